@@ -1,0 +1,25 @@
+using System.Management;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using System.Xml.Serialization;
+using Ibt.Ortc.Extensibility;
+using Ibt.Ortc.Api;
+using DevExpress.XtraEditors.Drawing;
+using DevExpress.XtraRichEdit.API.Native;
+using DevExpress.XtraRichEdit.API.Layout;
+using DevExpress.XtraTabbedMdi;
+namespace JaldeZa
+{
+    public partial class FrmSaleFasts : DevExpress.XtraEditors.XtraForm
+    {
+        /// <summary>
+        /// Any method taking one string and returning nothing fits this delegate, so Control.Invoke
+        /// can run it on the UI thread.
+        /// </summary>
+        delegate void SetTextDeleg(string text);
+    }
+}
