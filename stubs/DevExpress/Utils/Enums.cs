@@ -1,0 +1,11 @@
+// Stand-in for enumerations of DevExpress.Utils (DevExpress is not served here).
+namespace DevExpress.Utils
+{
+    public enum DefaultBoolean { True, False, Default }
+
+    public enum HorzAlignment { Default, Near, Center, Far }
+
+    public enum VertAlignment { Default, Top, Center, Bottom }
+
+    public enum FormatType { None, Numeric, DateTime, Custom }
+}

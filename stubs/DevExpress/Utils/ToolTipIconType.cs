@@ -1,0 +1,5 @@
+// Stand-in for DevExpress.Utils.ToolTipIconType (DevExpress is not served here).
+namespace DevExpress.Utils
+{
+    public enum ToolTipIconType { None, Application, Asterisk, Error, Exclamation, Hand, Information, Question, Warning, WindLogo }
+}
