@@ -4,6 +4,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
@@ -16,7 +17,7 @@ namespace DevExpress.XtraEditors
         public BaseEdit()
         {
             properties = CreateRepositoryItem();
-            properties.OwnerEdit = this;
+            properties.PropertiesChanged += (s, e) => OnPropertiesChanged();
             SetStyle(ControlStyles.Selectable, true);
         }
 
@@ -38,6 +39,10 @@ namespace DevExpress.XtraEditors
 
         public bool EnterMoveNextControl { get; set; }
 
+        public BorderStyles BorderStyle { get { return Properties.BorderStyle; } set { Properties.BorderStyle = value; } }
+
+        public bool ReadOnly { get { return Properties.ReadOnly; } set { Properties.ReadOnly = value; } }
+
         public string ToolTip { get; set; } = "";
 
         public string ToolTipTitle { get; set; } = "";
@@ -48,6 +53,12 @@ namespace DevExpress.XtraEditors
 
         /// <summary>True while the user is in the editor.</summary>
         public bool IsEditorActive { get { return ContainsFocus; } }
+
+        /// <summary>True while the editor, or a part of it, has the input focus.</summary>
+        public override bool Focused { get { return ContainsFocus; } }
+
+        /// <summary>True while the editor does not have the input focus.</summary>
+        public bool IsNeedFocus { get { return !ContainsFocus; } }
 
         protected virtual RepositoryItem CreateRepositoryItem()
         {
@@ -83,10 +94,28 @@ namespace DevExpress.XtraEditors
                 properties.RaiseKeyDown(this, e);
             if (!e.Handled && EnterMoveNextControl && e.KeyCode == Keys.Enter && e.Modifiers == Keys.None)
             {
-                Form form = FindForm();
-                if (form != null)
-                    form.SelectNextControl(this, true, true, true, true);
+                SelectNextOutside();
                 e.Handled = true;
+            }
+        }
+
+        /// <summary>Moves the focus to the next control in tab order that is not a part of this editor.</summary>
+        private void SelectNextOutside()
+        {
+            Form form = FindForm();
+            if (form == null)
+                return;
+            Control next = this;
+            for (int guard = 0; guard < 10000; guard++)
+            {
+                next = form.GetNextControl(next, true);
+                if (next == null || next == this)
+                    return;
+                if (!Contains(next) && next.CanSelect && next.TabStop && !(next.Parent is BaseEdit))
+                {
+                    next.Focus();
+                    return;
+                }
             }
         }
     }

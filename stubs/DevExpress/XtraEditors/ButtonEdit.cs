@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.ButtonEdit (DevExpress is not served here): a text editor with
 // its buttons as Windows Forms buttons beside the text box, raising ButtonPressed and ButtonClick.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
@@ -16,6 +17,11 @@ namespace DevExpress.XtraEditors
         {
             Controls.Add(buttonPanel);
             buttonPanel.SendToBack();
+            MaskBox.MouseUp += (s, e) =>
+            {
+                if (e.Button == MouseButtons.Right)
+                    Properties.RaiseBeforeShowMenu(this);
+            };
         }
 
         public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)base.Properties; } }
@@ -48,6 +54,12 @@ namespace DevExpress.XtraEditors
             OnButtonPressed(button);
         }
 
+        /// <summary>The buttons shown beside the text.</summary>
+        protected virtual IList<EditorButton> GetShownButtons()
+        {
+            return Properties.Buttons;
+        }
+
         /// <summary>What the editor itself does when one of its buttons is pressed (a drop-down opens).</summary>
         protected virtual void OnButtonPressed(EditorButton button)
         {
@@ -64,9 +76,10 @@ namespace DevExpress.XtraEditors
             MaskBox.ReadOnly = p.ReadOnly || p.TextEditStyle == TextEditStyles.DisableTextEditor;
             buttonPanel.Controls.Clear();
             int width = 0;
-            for (int i = p.Buttons.Count - 1; i >= 0; i--)
+            IList<EditorButton> buttons = GetShownButtons();
+            for (int i = buttons.Count - 1; i >= 0; i--)
             {
-                EditorButton eb = p.Buttons[i];
+                EditorButton eb = buttons[i];
                 if (!eb.Visible)
                     continue;
                 var b = new Button
@@ -113,6 +126,8 @@ namespace DevExpress.XtraEditors
                 case ButtonPredefines.Search: return "?";
                 case ButtonPredefines.Redo: return ">";
                 case ButtonPredefines.Undo: return "<";
+                case ButtonPredefines.SpinUp: return "+";
+                case ButtonPredefines.SpinDown: return "-";
                 default: return eb.Caption ?? "";
             }
         }

@@ -21,6 +21,8 @@ namespace DevExpress.XtraEditors
 
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 
+        public bool AllowTouchScroll { get; set; }
+
         public new BorderStyles BorderStyle
         {
             get { return borderStyle; }

@@ -31,6 +31,14 @@ namespace DevExpress.XtraEditors
 
         public string ToolTip { get; set; } = "";
 
+        public string ToolTipTitle { get; set; } = "";
+
+        public ToolTipIconType ToolTipIconType { get; set; }
+
+        public SuperToolTip SuperTip { get; set; }
+
+        public BorderStyles BorderStyle { get; set; } = BorderStyles.Default;
+
         public ImageLocation ImageLocation
         {
             get { return imageLocation; }
@@ -39,7 +47,8 @@ namespace DevExpress.XtraEditors
                 imageLocation = value;
                 switch (value)
                 {
-                    case ImageLocation.MiddleLeft: ImageAlign = ContentAlignment.MiddleLeft; TextImageRelation = TextImageRelation.ImageBeforeText; break;
+                    case ImageLocation.MiddleLeft:
+                    case ImageLocation.LeftCenter: ImageAlign = ContentAlignment.MiddleLeft; TextImageRelation = TextImageRelation.ImageBeforeText; break;
                     case ImageLocation.MiddleRight: ImageAlign = ContentAlignment.MiddleRight; TextImageRelation = TextImageRelation.TextBeforeImage; break;
                     case ImageLocation.TopCenter: ImageAlign = ContentAlignment.TopCenter; TextImageRelation = TextImageRelation.ImageAboveText; break;
                     case ImageLocation.BottomCenter: ImageAlign = ContentAlignment.BottomCenter; TextImageRelation = TextImageRelation.TextAboveImage; break;

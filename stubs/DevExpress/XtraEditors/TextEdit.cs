@@ -76,9 +76,22 @@ namespace DevExpress.XtraEditors
             MaskBox.Focus();
         }
 
-        protected override void OnResize(EventArgs e)
+        protected override void OnTabStopChanged(EventArgs e)
         {
-            base.OnResize(e);
+            base.OnTabStopChanged(e);
+            MaskBox.TabStop = TabStop;
+        }
+
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            base.OnEnabledChanged(e);
+            MaskBox.Enabled = Enabled;
+        }
+
+        protected override void OnBackColorChanged(EventArgs e)
+        {
+            base.OnBackColorChanged(e);
+            MaskBox.BackColor = BackColor;
         }
 
         internal override void OnPropertiesChanged()
@@ -90,6 +103,7 @@ namespace DevExpress.XtraEditors
             MaskBox.CharacterCasing = p.CharacterCasing;
             MaskBox.PasswordChar = p.PasswordChar;
             MaskBox.Font = Font;
+            MaskBox.BorderStyle = p.BorderStyle == DevExpress.XtraEditors.Controls.BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
             if (p.Appearance.Options.UseBackColor && !p.Appearance.BackColor.IsEmpty && p.Appearance.BackColor != Color.Transparent)
                 MaskBox.BackColor = p.Appearance.BackColor;
             if (p.Appearance.Options.UseForeColor && !p.Appearance.ForeColor.IsEmpty)

@@ -2,11 +2,19 @@
 // the Windows Forms form and user control with look-and-feel settings kept as plain properties.
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
     public class XtraForm : Form
     {
+        public XtraForm()
+        {
+            Appearance.Changed += (s, e) => BaseEdit.ApplyAppearance(this, Appearance);
+        }
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 

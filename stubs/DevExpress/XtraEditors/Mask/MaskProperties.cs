@@ -11,5 +11,7 @@ namespace DevExpress.XtraEditors.Mask
         public string EditMask { get; set; } = "";
 
         public bool UseMaskAsDisplayFormat { get; set; }
+
+        public char PlaceHolder { get; set; } = '_';
     }
 }

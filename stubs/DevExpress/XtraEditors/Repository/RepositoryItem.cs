@@ -30,7 +30,9 @@ namespace DevExpress.XtraEditors.Repository
 
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; OnPropertiesChanged(); } }
 
-        public BorderStyles BorderStyle { get; set; } = BorderStyles.Default;
+        private BorderStyles borderStyle = BorderStyles.Default;
+
+        public BorderStyles BorderStyle { get { return borderStyle; } set { borderStyle = value; OnPropertiesChanged(); } }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
 
@@ -42,8 +44,8 @@ namespace DevExpress.XtraEditors.Repository
 
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 
-        /// <summary>The editor these settings belong to (none for a grid column's item).</summary>
-        internal BaseEdit OwnerEdit { get; set; }
+        /// <summary>Tells the editor these settings belong to (if any) that one of them changed.</summary>
+        internal event EventHandler PropertiesChanged;
 
         public void BeginInit()
         {
@@ -62,7 +64,7 @@ namespace DevExpress.XtraEditors.Repository
 
         internal virtual void OnPropertiesChanged()
         {
-            OwnerEdit?.OnPropertiesChanged();
+            PropertiesChanged?.Invoke(this, EventArgs.Empty);
         }
 
         internal void RaiseEditValueChanged(object sender)

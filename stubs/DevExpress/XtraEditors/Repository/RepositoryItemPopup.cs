@@ -49,6 +49,9 @@ namespace DevExpress.XtraEditors.Repository
 
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
 
+        /// <summary>These settings themselves.</summary>
+        public RepositoryItemComboBox Properties { get { return this; } }
+
         internal void RaiseSelectedIndexChanged(object sender)
         {
             SelectedIndexChanged?.Invoke(sender, EventArgs.Empty);
@@ -136,6 +139,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
+        public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
     }
 
     public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
@@ -173,6 +177,17 @@ namespace DevExpress.XtraEditors.Repository
         {
             Buttons.Add(new EditorButton(ButtonPredefines.Combo));
         }
+
+        public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
+
+        internal override string GetDisplayText(object value)
+        {
+            return value is DateTime ? DateEdit.FormatDate(value, this, false) : base.GetDisplayText(value);
+        }
+    }
+
+    public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
+    {
     }
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
@@ -181,7 +196,9 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemCheckEdit : RepositoryItem
     {
-        public string Caption { get; set; } = "";
+        private string caption = "";
+
+        public string Caption { get { return caption; } set { caption = value ?? ""; OnPropertiesChanged(); } }
 
         public object ValueChecked { get; set; } = true;
 
@@ -190,7 +207,9 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemPictureEdit : RepositoryItem
     {
-        public PictureSizeMode SizeMode { get; set; }
+        private PictureSizeMode sizeMode;
+
+        public PictureSizeMode SizeMode { get { return sizeMode; } set { sizeMode = value; OnPropertiesChanged(); } }
     }
 }
 

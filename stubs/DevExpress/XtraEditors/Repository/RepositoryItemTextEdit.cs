@@ -22,6 +22,17 @@ namespace DevExpress.XtraEditors.Repository
 
         public string NullText { get; set; } = "";
 
+        public string NullValuePrompt { get; set; } = "";
+
+        public bool NullValuePromptShowForEmptyValue { get; set; }
+
+        public bool ShowNullValuePromptWhenFocused { get; set; }
+
+        public bool ValidateOnEnterKey { get; set; }
+
+        /// <summary>The mask's pattern (the same as Mask.EditMask).</summary>
+        public string EditMask { get { return Mask.EditMask; } set { Mask.EditMask = value; } }
+
         public int MaxLength { get { return maxLength; } set { maxLength = value; OnPropertiesChanged(); } }
 
         public CharacterCasing CharacterCasing { get { return characterCasing; } set { characterCasing = value; OnPropertiesChanged(); } }
@@ -54,6 +65,8 @@ namespace DevExpress.XtraEditors.Repository
 
         public event ButtonPressedEventHandler ButtonPressed;
 
+        public event BeforeShowMenuEventHandler BeforeShowMenu;
+
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
 
         public TextEditStyles TextEditStyle { get { return textEditStyle; } set { textEditStyle = value; OnPropertiesChanged(); } }
@@ -61,6 +74,11 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseButtonPressed(object sender, ButtonPressedEventArgs e)
         {
             ButtonPressed?.Invoke(sender, e);
+        }
+
+        internal void RaiseBeforeShowMenu(object sender)
+        {
+            BeforeShowMenu?.Invoke(sender, new BeforeShowMenuEventArgs());
         }
 
         internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e)
@@ -73,4 +91,10 @@ namespace DevExpress.XtraEditors.Repository
 namespace DevExpress.XtraEditors.Controls
 {
     public enum EditValueChangedFiringMode { Default, Buffered }
+
+    public class BeforeShowMenuEventArgs : EventArgs
+    {
+    }
+
+    public delegate void BeforeShowMenuEventHandler(object sender, BeforeShowMenuEventArgs e);
 }
