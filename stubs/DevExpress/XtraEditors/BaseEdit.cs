@@ -60,6 +60,12 @@ namespace DevExpress.XtraEditors
         /// <summary>True while the editor does not have the input focus.</summary>
         public bool IsNeedFocus { get { return !ContainsFocus; } }
 
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            OnPropertiesChanged();
+        }
+
         protected virtual RepositoryItem CreateRepositoryItem()
         {
             return new RepositoryItem();

@@ -91,6 +91,8 @@ namespace DevExpress.XtraEditors
                     Width = eb.Width > 0 ? eb.Width : 20,
                     TabStop = false,
                     FlatStyle = FlatStyle.Flat,
+                    Padding = Padding.Empty,
+                    Font = new Font(FontFamily.GenericSansSerif, 7f),
                     Tag = eb,
                 };
                 b.Click += (s, e) => PerformClick((EditorButton)((Control)s).Tag);

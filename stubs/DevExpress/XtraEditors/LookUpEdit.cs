@@ -175,11 +175,19 @@ namespace DevExpress.XtraEditors
             search.Text = initialSearch;
             initialSearch = "";
             fill();
-            if (HasSearch)
+            search.SelectionStart = search.Text.Length;
+            panel.VisibleChanged += (s, e) =>
             {
-                search.SelectionStart = search.Text.Length;
-                panel.VisibleChanged += (s, e) => { if (panel.Visible) search.Focus(); };
-            }
+                if (!panel.Visible)
+                    return;
+                int current = shown.FindIndex(r => RepositoryItemLookUpEditBase.SameValue(RepositoryItemLookUpEditBase.GetField(r, Properties.ValueMember), EditValue));
+                if (current >= 0 && grid.Columns.Count > 0)
+                    grid.CurrentCell = grid.Rows[current].Cells[0];
+                if (HasSearch)
+                    search.Focus();
+                else
+                    grid.Focus();
+            };
             return panel;
         }
     }

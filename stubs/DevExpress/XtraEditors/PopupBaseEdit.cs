@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.PopupBaseEdit and ComboBoxEdit (DevExpress is not served here):
 // a button editor that drops down a Windows Forms list; the combo's value is the chosen item.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
@@ -10,6 +11,7 @@ namespace DevExpress.XtraEditors
 {
     public class PopupBaseEdit : ButtonEdit
     {
+        private readonly EditorButton defaultButton = new EditorButton(ButtonPredefines.Combo);
         private ToolStripDropDown dropDown;
 
         public event EventHandler Popup
@@ -37,6 +39,12 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem()
         {
             return new RepositoryItemPopupBase();
+        }
+
+        /// <summary>A drop-down editor made in code, without buttons, still shows its drop-down button.</summary>
+        protected override IList<EditorButton> GetShownButtons()
+        {
+            return Properties.Buttons.Count > 0 ? Properties.Buttons : (IList<EditorButton>)new[] { defaultButton };
         }
 
         public void ShowPopup()

@@ -40,11 +40,6 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemComboBox : RepositoryItemPopupBase
     {
-        public RepositoryItemComboBox()
-        {
-            Buttons.Add(new EditorButton(ButtonPredefines.Combo));
-        }
-
         public event EventHandler SelectedIndexChanged;
 
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
@@ -63,11 +58,6 @@ namespace DevExpress.XtraEditors.Repository
         private object dataSource;
         private string displayMember = "";
         private string valueMember = "";
-
-        public RepositoryItemLookUpEditBase()
-        {
-            Buttons.Add(new EditorButton(ButtonPredefines.Combo));
-        }
 
         public object DataSource { get { return dataSource; } set { dataSource = value; OnPropertiesChanged(); } }
 
@@ -163,21 +153,11 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemCalcEdit : RepositoryItemPopupBase
     {
-        public RepositoryItemCalcEdit()
-        {
-            Buttons.Add(new EditorButton(ButtonPredefines.Combo));
-        }
-
         public int Precision { get; set; } = 6;
     }
 
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
     {
-        public RepositoryItemDateEdit()
-        {
-            Buttons.Add(new EditorButton(ButtonPredefines.Combo));
-        }
-
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
 
         internal override string GetDisplayText(object value)
