@@ -74,6 +74,8 @@ namespace DevExpress.XtraEditors
             bool hideText = p.TextEditStyle == TextEditStyles.HideTextEditor;
             MaskBox.Visible = !hideText;
             MaskBox.ReadOnly = p.ReadOnly || p.TextEditStyle == TextEditStyles.DisableTextEditor;
+            if (!p.ReadOnly)
+                MaskBox.BackColor = BackColor;
             buttonPanel.Controls.Clear();
             int width = 0;
             IList<EditorButton> buttons = GetShownButtons();

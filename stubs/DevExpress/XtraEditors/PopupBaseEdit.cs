@@ -14,6 +14,15 @@ namespace DevExpress.XtraEditors
         private readonly EditorButton defaultButton = new EditorButton(ButtonPredefines.Combo);
         private ToolStripDropDown dropDown;
 
+        public PopupBaseEdit()
+        {
+            MaskBox.MouseDown += (s, e) =>
+            {
+                if (e.Button == MouseButtons.Left && Properties.TextEditStyle != TextEditStyles.Standard && !Properties.ReadOnly && !IsPopupOpen)
+                    ShowPopup();
+            };
+        }
+
         public event EventHandler Popup
         {
             add { Properties.Popup += value; }

@@ -15,6 +15,7 @@ namespace DevExpress.XtraEditors
         public SimpleButton()
         {
             Appearance.Changed += (s, e) => ApplyAppearance();
+            TextImageRelation = TextImageRelation.ImageBeforeText;
         }
 
         public new AppearanceObject Appearance { get; } = new AppearanceObject();

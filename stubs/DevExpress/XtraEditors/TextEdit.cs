@@ -43,7 +43,12 @@ namespace DevExpress.XtraEditors
         public override string Text
         {
             get { return MaskBox == null ? "" : MaskBox.Text; }
-            set { MaskBox.Text = value ?? ""; }
+            set
+            {
+                MaskBox.Text = value ?? "";
+                if (!MaskBox.Focused)
+                    ShowDisplayText();
+            }
         }
 
         public override object EditValue
