@@ -17,9 +17,13 @@ namespace DevExpress.Utils.Menu
                 Click += click;
         }
 
+        protected DXMenuItem()
+        {
+        }
+
         public event EventHandler Click;
 
-        public string Caption { get; set; }
+        public string Caption { get; set; } = "";
 
         public Image Image { get; set; }
 
@@ -31,32 +35,46 @@ namespace DevExpress.Utils.Menu
         {
             Click?.Invoke(this, EventArgs.Empty);
         }
+
+        /// <summary>The Windows Forms menu item that shows this item.</summary>
+        internal virtual ToolStripMenuItem CreateToolStripItem()
+        {
+            var mi = new ToolStripMenuItem(Caption, Image) { Enabled = Enabled };
+            mi.Click += (s, e) => OnClick();
+            return mi;
+        }
     }
 
     public class DXMenuItemCollection : Collection<DXMenuItem>
     {
     }
 
-    public class DXPopupMenu
+    public class DXSubMenuItem : DXMenuItem
+    {
+        public DXMenuItemCollection Items { get; } = new DXMenuItemCollection();
+
+        internal override ToolStripMenuItem CreateToolStripItem()
+        {
+            ToolStripMenuItem mi = base.CreateToolStripItem();
+            foreach (DXMenuItem item in Items)
+                if (item.Visible)
+                    mi.DropDownItems.Add(item.CreateToolStripItem());
+            return mi;
+        }
+    }
+
+    public class DXPopupMenu : DXSubMenuItem
     {
         private ContextMenuStrip strip;
 
-        public DXMenuItemCollection Items { get; } = new DXMenuItemCollection();
-
-        /// <summary>Shows the visible items below a point of a control.</summary>
+        /// <summary>Shows the visible items at a point of a control.</summary>
         internal void ShowAt(Control owner, Point location)
         {
             Close();
             strip = new ContextMenuStrip();
             foreach (DXMenuItem item in Items)
-            {
-                if (!item.Visible)
-                    continue;
-                DXMenuItem it = item;
-                var mi = new ToolStripMenuItem(it.Caption, it.Image) { Enabled = it.Enabled };
-                mi.Click += (s, e) => it.OnClick();
-                strip.Items.Add(mi);
-            }
+                if (item.Visible)
+                    strip.Items.Add(item.CreateToolStripItem());
             strip.Show(owner, location);
         }
 
