@@ -4,7 +4,7 @@ namespace DevExpress.Skins
 {
     public static class SkinManager
     {
-        public static bool FormSkinsEnabled { get; private set; }
+        internal static bool FormSkinsEnabled { get; private set; }
 
         public static void EnableFormSkins()
         {

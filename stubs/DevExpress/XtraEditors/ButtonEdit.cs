@@ -44,7 +44,7 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>Presses a button as a click on it does.</summary>
-        public void PerformClick(EditorButton button)
+        internal void PerformClick(EditorButton button)
         {
             if (button == null || !button.Enabled)
                 return;

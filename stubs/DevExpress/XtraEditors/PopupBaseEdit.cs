@@ -43,7 +43,7 @@ namespace DevExpress.XtraEditors
 
         public new RepositoryItemPopupBase Properties { get { return (RepositoryItemPopupBase)base.Properties; } }
 
-        public bool IsPopupOpen { get { return dropDown != null && dropDown.Visible; } }
+        internal bool IsPopupOpen { get { return dropDown != null && dropDown.Visible; } }
 
         protected override RepositoryItem CreateRepositoryItem()
         {
@@ -74,7 +74,7 @@ namespace DevExpress.XtraEditors
             content.Focus();
         }
 
-        public void ClosePopup()
+        internal void ClosePopup()
         {
             if (dropDown == null)
                 return;

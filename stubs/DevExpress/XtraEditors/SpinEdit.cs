@@ -56,7 +56,7 @@ namespace DevExpress.XtraEditors
 
         public new RepositoryItemSpinEdit Properties { get { return (RepositoryItemSpinEdit)base.Properties; } }
 
-        public decimal Value
+        private decimal Value
         {
             get { return EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue, CultureInfo.CurrentCulture); }
             set { EditValue = Clamp(value); }
@@ -106,12 +106,6 @@ namespace DevExpress.XtraEditors
     public class DateEdit : PopupBaseEdit
     {
         public new RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)base.Properties; } }
-
-        public DateTime DateTime
-        {
-            get { return EditValue is DateTime d ? d : DateTime.MinValue; }
-            set { EditValue = value; }
-        }
 
         protected override RepositoryItem CreateRepositoryItem()
         {

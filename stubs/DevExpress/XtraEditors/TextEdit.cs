@@ -45,6 +45,8 @@ namespace DevExpress.XtraEditors
             get { return MaskBox == null ? "" : MaskBox.Text; }
             set
             {
+                if (MaskBox == null)
+                    return;
                 MaskBox.Text = value ?? "";
                 if (!MaskBox.Focused)
                     ShowDisplayText();
