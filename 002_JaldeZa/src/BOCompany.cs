@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 
 using System.Data;
-using BusinessHelp;
 using System.IO;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;

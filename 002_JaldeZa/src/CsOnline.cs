@@ -112,7 +112,7 @@ namespace JaldeZa
             try
             {
                 System.Net.NetworkInformation.Ping myPing = new System.Net.NetworkInformation.Ping();
-                System.Net.NetworkInformation.PingReply reply = myPing.Send("203.0.113.10", 1000);
+                System.Net.NetworkInformation.PingReply reply = myPing.Send(cSystemLib.ReadIni("VENDORSERVER") is string s && s.Length > 0 ? s : "127.0.0.1", 1000);
                 if (reply.Status != System.Net.NetworkInformation.IPStatus.Success)
                 {
                     return false;

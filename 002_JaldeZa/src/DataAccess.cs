@@ -10,6 +10,12 @@ namespace JaldeZa
 {
     public class DataAccess
     {
+        public const string ISTORE = "01";
+        public const string ISTOREEXPORT = "02";
+        public const string ISTOREMORE = "03";
+        public const string ISTOREBALIMPORT = "04";
+        public const string ISTOREBALEXPORT = "05";
+        public const string ISTOREINVENTORY = "06";
         /// <summary>
         /// Runs a non-query on whichever database the global offline flag selects. The connection
         /// is opened and closed per call. Errors are shown to the user and give false.

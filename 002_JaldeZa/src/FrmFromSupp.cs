@@ -3,11 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using JaldeZa.DA;
 #region Ba file viết thêm
-using JaldeZa.DA.BO;
-using JaldeZa.DA.LIB;
-using JaldeZa.DV;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 #endregion

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using System.Data;
 using DevExpress.XtraGrid.Views.Grid;
-using Ibt.Ortc.Api.Extensibility;
 using System.Security.Cryptography;
 using System.Drawing;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -15,8 +14,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraBars;
 using DevExpress.Utils;
-using Ibt.Ortc.Extensibility;
-using Ibt.Ortc.Api;
 using DevExpress.Utils.Menu;
 using DevExpress.Utils.Drawing;
 

@@ -5,10 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using BarcodeLib;
 using System.Data.SqlServerCe;
-using Ibt.Ortc.Api;
-using Ibt.Ortc.Api.Extensibility;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.UserSkins;
 

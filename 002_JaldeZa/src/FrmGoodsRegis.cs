@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using System.Drawing;
 using System.Drawing.Imaging;
 using DevExpress.XtraEditors.Repository;
-using BarcodeLib;
 
 
 #endregion

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraReports.UI;
 using System.Data;
-using TorvaRel;
 using DevExpress.Utils;
 namespace JaldeZa
 {

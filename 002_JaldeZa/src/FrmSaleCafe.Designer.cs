@@ -5,7 +5,6 @@ namespace JaldeZa
     using System.Drawing;
     using System.Windows.Forms;
     using System.IO.Ports;
-    using BarcodeLib;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraGrid.Views.Grid;

@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.DXErrorProvider;
-using App.CheckErr;
 using System.Collections.Generic;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraNavBar;
@@ -17,15 +16,12 @@ using System.Threading;
 using System.Xml.Serialization;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Controls;
-using App.Data;
-using App;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Views.Base;
 using Microsoft.VisualBasic;
 using System.IO.Ports;
 using System.Threading;
 using DevExpress.XtraReports.UI;
-using Devutil;
 using DevExpress.XtraRichEdit.Menu;
 
 

@@ -1,13 +1,9 @@
 using DevExpress.XtraBars;
-using SqlViet;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using Shared;
 using DevExpress.XtraPrinting;
-using SqlVietCurrency;
 using DevExpress.XtraWizard;
 using DevExpress.XtraEditors;
-using SqlVietTouchGui;
 using System.Runtime.CompilerServices;
 using DevExpress.XtraReports.UI;
 using JaldeZa.Properties;

@@ -5,9 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
-using LorvevikClass;
-using LorvevikClass.Utilities;
-using LorvevikClass.Properties;
 using System.Data;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -17,8 +14,6 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTabbedMdi;
 using System.Data.SqlClient;
-using LorvevikBusiness;
-using LorvevikClass.Cls;
 using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Menu;

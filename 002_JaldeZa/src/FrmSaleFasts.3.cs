@@ -9,7 +9,6 @@ using DevExpress.Utils;
 using DevExpress.LookAndFeel;
 using System.Threading;
 
-using BarcodeLib;
 
 namespace JaldeZa
 {

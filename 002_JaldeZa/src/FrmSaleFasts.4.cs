@@ -6,8 +6,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using System.Xml.Serialization;
-using Ibt.Ortc.Extensibility;
-using Ibt.Ortc.Api;
 using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraRichEdit.API.Layout;

@@ -21,9 +21,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
-using JaldeZa.PosData;
-using TorvaRel;
-using TorvaRel.Properties;
 
 namespace JaldeZa
 {
@@ -265,7 +262,7 @@ namespace JaldeZa
             try
             {
                 BOtblGoods.AddSearchLookUpEdit(this.txt_gs, this.Txt_GoodsId, "Tìm theo tên / mã vạch / chọn danh sách -> Enter", MyVariable.m_global_branchID, "", this.Goods_Look_GrdView);
-                DataSet ds = JaldeZa.DataAccess.DataAccess.MyExecuteDataset("select id ,description FROM tblUnit", "Table2");
+                DataSet ds = JaldeZa.DataAccess.MyExecuteDataset("select id ,description FROM tblUnit", "Table2");
                 this.dataSet1.Tables["Table2"].Clear();
                 this.dataSet1.Merge(ds.Tables["Table2"]);
                 try
@@ -273,7 +270,7 @@ namespace JaldeZa
                     this.dataSet1.Tables["Table3"].Clear();
                     // Loads only promotions whose date range covers the current date and whose
                     // status is 1. If the query fails, the promotions are simply left out.
-                    this.dataSet1.Tables["Table3"].Merge(JaldeZa.DataAccess.DataAccess.MyExecuteDataset(string.Concat(new object[] { "select dis_percent,dis_amt,piceunit, goods_id,qty_buy,qty_km,goods_id_km FROM tblGoods WHERE dis_frmdate <= '", MyVariable.m_global_cur_date, "' and dis_todate >='", MyVariable.m_global_cur_date, "' and status = 1" }), "Table3").Tables["Table3"]);
+                    this.dataSet1.Tables["Table3"].Merge(JaldeZa.DataAccess.MyExecuteDataset(string.Concat(new object[] { "select dis_percent,dis_amt,piceunit, goods_id,qty_buy,qty_km,goods_id_km FROM tblGoods WHERE dis_frmdate <= '", MyVariable.m_global_cur_date, "' and dis_todate >='", MyVariable.m_global_cur_date, "' and status = 1" }), "Table3").Tables["Table3"]);
                 }
                 catch
                 {

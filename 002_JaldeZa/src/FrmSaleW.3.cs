@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.UserSkins;
-using BarcodeLib;
 using DevExpress.Data;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -15,7 +14,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;
 using DevExpress.XtraReports.Templates;
 using DevExpress.XtraReports.UI;
-using JaldeZa._REPOS_CS;
 
 namespace JaldeZa
 {

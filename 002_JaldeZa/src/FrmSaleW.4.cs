@@ -15,15 +15,12 @@ using System.Drawing;
 
 using System.Data.SqlClient;
 
-using BarcodeLib;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
 using System.Drawing.Printing;
-using JaldeZa.FormReportHD;
 
 
 using System.Drawing.Drawing2D;
-using JaldeZa.FormPOS;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraBars;

@@ -9,7 +9,6 @@ using System.Data.OleDb;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTreeList;
 using JaldeZa;
-using JaldeZa.Function;
 
 namespace JaldeZa
 {

@@ -10,9 +10,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using TorvaRel;
-using TorvaRel.ClassLib;
-using TorvaRel.Properties;
 
 #endregion
 

@@ -3,8 +3,6 @@ using System;
 using System.Data;
 using System.ServiceModel;
 using System.Windows.Forms;
-using JaldeZa.Classs;
-using Ibt.Ortc.Api;
 using System.Data.SqlServerCe;
 using System.Data.SqlClient;
 using System.IO;
@@ -64,7 +62,7 @@ namespace JaldeZa
 
             try
             {
-                MyVariable.m_softname = JaldeZa.BOObject.BOObject.ConfigSoftware();
+                MyVariable.m_softname = JaldeZa.BOObject.ConfigSoftware();
                 Application.Run(new FrmLogIn());
             }
             catch (Exception ex)

@@ -10,7 +10,7 @@ namespace JaldeZa
     {
         #region Define
         // Data source, 1433 is the default port for using Sql Server
-        public static string strSQLconn = "Data Source=203.0.113.25, 1619;Initial Catalog=SampleCompanyDb;Persist Security Info=True;User ID=<db_user>;Password=<db_password>";
+        public static string strSQLconn = "Data Source=" + (cSystemLib.ReadIni("VENDORSERVER") is string s && s.Length > 0 ? s : "127.0.0.1") + ", 1619;Initial Catalog=SampleCompanyDb;Persist Security Info=True;User ID=<db_user>;Password=<db_password>";
         #endregion
         #region Method
         public static bool MyExecuteNonQuery(string sSql)

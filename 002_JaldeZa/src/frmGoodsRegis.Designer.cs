@@ -1,4 +1,3 @@
-using TorvaRel.Component;
 namespace JaldeZa
 {
     partial class FrmGoodsRegis

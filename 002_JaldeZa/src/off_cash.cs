@@ -3,8 +3,6 @@ using System.Data;
 using System.Web;
 using System.Data.SqlClient;
 using System.Web.Configuration;
-using JaldeZa.Core;
-using JaldeZa.Report;
 using JaldeZa.Properties;
 namespace JaldeZa
 {

@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Web;
 using System.Data.SqlClient;
-using JaldeZa.Core;
-using JaldeZa.Report;
 using System.Linq;
 using JaldeZa.Properties;
 using Newtonsoft.Json;

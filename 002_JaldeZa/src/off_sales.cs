@@ -1,4 +1,3 @@
-using Pos.Statistics;
 using System;
 using System.Data;
 using System.Data.SqlClient;

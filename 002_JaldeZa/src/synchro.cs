@@ -9,7 +9,6 @@ using System.Data.SqlServerCe;
 using System.Data.SqlClient;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.BarCode;
-using BarcodeLib.Barcode;
 
 using System.Security.Cryptography;
 

@@ -2,9 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using JaldeZa.Common;
-using JaldeZa.Library;
-using JaldeZa.Object;
 namespace JaldeZa.Pos
 {
     public partial class FrmSale : DevExpress.XtraEditors.XtraForm

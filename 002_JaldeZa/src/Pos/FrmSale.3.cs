@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
 using System.Threading;
-using JaldeZa.Billing;
 using DevExpress.Utils;
 namespace JaldeZa.Pos
 {

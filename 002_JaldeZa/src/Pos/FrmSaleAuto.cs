@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using BarcodeLib;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
@@ -14,15 +13,11 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
-using JaldeZa.Common.Export;
 using System.Drawing;
 using System.Linq;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using DevExpress.XtraTab;
-using JaldeZa.Data.Reports;
-using JaldeZa.Conns;
 using JaldeZa.Properties;
-using JaldeZa.Pos.reports;
 using System.IO.Ports;
 
 

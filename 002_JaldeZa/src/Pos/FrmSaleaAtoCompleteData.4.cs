@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using JaldeZa.Properties;
-using JaldeZa.BOBanhang;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -11,7 +10,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Views.Base;
-using JaldeZa.BOMHbaby;
 using DevExpress.XtraGrid;
 using System.Linq;
 
