@@ -132,6 +132,9 @@ namespace DevExpress.XtraGrid.Columns
 
         public GridColumnCollection(ColumnView view) { this.view = view; }
 
+        /// <summary>True while the columns are the ones made from the data source's fields.</summary>
+        internal bool AutoPopulated { get; set; }
+
         public GridColumn this[int index] { get { return (GridColumn)List[index]; } }
 
         /// <summary>The column bound to the field (or named so); null when there is none.</summary>
@@ -152,9 +155,14 @@ namespace DevExpress.XtraGrid.Columns
             return c;
         }
 
-        public int Add(GridColumn column) { return List.Add(column); }
+        /// <summary>Adds a column; columns made from the data source give way to the first declared one.</summary>
+        public int Add(GridColumn column)
+        {
+            if (AutoPopulated) { AutoPopulated = false; Clear(); }
+            return List.Add(column);
+        }
 
-        public GridColumn AddField(string fieldName)
+        internal GridColumn AddField(string fieldName)
         {
             GridColumn c = new GridColumn { FieldName = fieldName, Caption = fieldName, Name = "col" + fieldName };
             Add(c);
@@ -165,8 +173,6 @@ namespace DevExpress.XtraGrid.Columns
         {
             foreach (GridColumn c in columns) Add(c);
         }
-
-        public GridColumn ColumnByFieldName(string fieldName) { return this[fieldName]; }
 
         protected override void OnInsertComplete(int index, object value)
         {

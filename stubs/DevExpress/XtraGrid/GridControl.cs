@@ -82,8 +82,6 @@ namespace DevExpress.XtraGrid
             RepositoryItems = new RepositoryItemCollection();
         }
 
-        public static int NewItemRowHandle { get { return int.MinValue + 1; } }
-
         /// <summary>The record navigator under the grid; only its margin is set here.</summary>
         public GridEmbeddedNavigator EmbeddedNavigator { get; } = new GridEmbeddedNavigator();
         public List<BaseView> ViewCollection { get; private set; }
@@ -122,9 +120,6 @@ namespace DevExpress.XtraGrid
 
         public void BeginInit() { }
         public void EndInit() { mainView?.OnDataSourceChanged(); }
-
-        /// <summary>Reads the data source again and redraws.</summary>
-        public void RefreshDataSource() { mainView?.OnDataSourceChanged(); }
 
         // ---- showing the view ----
 

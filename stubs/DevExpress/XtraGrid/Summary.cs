@@ -26,9 +26,9 @@ namespace DevExpress.XtraGrid
         public string DisplayFormat { get; set; } = "";
 
         /// <summary>The value computed over the view's rows at the last refresh.</summary>
-        public object SummaryValue { get; internal set; }
+        internal object SummaryValue { get; set; }
 
-        public string SummaryText
+        internal string SummaryText
         {
             get
             {
@@ -94,7 +94,7 @@ namespace DevExpress.XtraGrid
         {
             ShowInGroupColumnFooter = showInGroupColumnFooter;
         }
-        public GridColumn ShowInGroupColumnFooter { get; set; }
+        internal GridColumn ShowInGroupColumnFooter { get; set; }
     }
 
     public class GridColumnSummaryItemCollection : List<GridColumnSummaryItem>
@@ -140,7 +140,6 @@ namespace DevExpress.XtraGrid
         public GridColumn Column { get; set; }
         public object Tag { get; set; }
         public object Value1 { get; set; }
-        public object Value2 { get; set; }
         public bool ApplyToRow { get; set; }
         public AppearanceObject Appearance { get; } = DevExpress.XtraGrid.Views.Grid.GridViewAppearances.NewAppearance();
 
@@ -156,8 +155,6 @@ namespace DevExpress.XtraGrid
                 case FormatConditionEnum.Greater: return c1 > 0;
                 case FormatConditionEnum.LessOrEqual: return c1 <= 0;
                 case FormatConditionEnum.GreaterOrEqual: return c1 >= 0;
-                case FormatConditionEnum.Between: return c1 >= 0 && CompareTo(value, Value2) <= 0;
-                case FormatConditionEnum.NotBetween: return c1 < 0 || CompareTo(value, Value2) > 0;
                 default: return false;
             }
         }

@@ -39,7 +39,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual void OnDataSourceChanged() { }
 
         /// <summary>Redraws the control that shows this view.</summary>
-        public void LayoutChanged()
+        internal void LayoutChanged()
         {
             if (gridControl != null && gridControl.MainView == this) gridControl.RefreshView();
         }
@@ -98,12 +98,11 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>The text of a cell as the column's display format shows it.</summary>
-        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
+        internal string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
             return FormatValue(column, GetRowCellValue(rowHandle, column));
         }
 
-        public void MoveFirst() { FocusedRowHandle = 0; }
         public void MoveLast() { FocusedRowHandle = RowCount - 1; }
 
         public void ClearSorting()
@@ -111,7 +110,7 @@ namespace DevExpress.XtraGrid.Views.Base
             foreach (GridColumn c in Columns) c.SortOrder = ColumnSortOrder.None;
         }
 
-        public void RefreshData()
+        internal void RefreshData()
         {
             dirty = true;
             LayoutChanged();
@@ -133,7 +132,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 list = ResolveList(grid.DataSource, grid.DataMember);
             }
             if (list is IBindingList bl) bl.ListChanged += OnListChanged;
-            if (Columns.Count == 0) PopulateColumns();
+            if (Columns.Count == 0 || Columns.AutoPopulated) PopulateColumns();
             RefreshData();
         }
 
@@ -153,22 +152,25 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            if (Columns.Count == 0 && e.ListChangedType == ListChangedType.PropertyDescriptorAdded) PopulateColumns();
+            if ((Columns.Count == 0 || Columns.AutoPopulated) && (e.ListChangedType == ListChangedType.PropertyDescriptorAdded
+                || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted)) PopulateColumns();
             RefreshData();
         }
 
         /// <summary>Makes a visible column for every field of the bound list.</summary>
-        public void PopulateColumns()
+        internal void PopulateColumns()
         {
             if (list == null) return;
             PropertyDescriptorCollection props = ListBindingHelper.GetListItemProperties(list);
             if (props.Count == 0) return;
+            Columns.AutoPopulated = false;
             Columns.Clear();
             foreach (PropertyDescriptor p in props)
             {
                 GridColumn c = Columns.AddField(p.Name);
                 c.Visible = true;
             }
+            Columns.AutoPopulated = true;
         }
 
         internal void EnsureRows()

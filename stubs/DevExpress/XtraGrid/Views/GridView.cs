@@ -74,7 +74,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         Form customizationForm;
 
         public GridView() { }
-        public GridView(GridControl grid) { GridControl = grid; }
 
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
