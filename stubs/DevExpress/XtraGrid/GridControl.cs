@@ -26,6 +26,7 @@ namespace DevExpress.XtraGrid
         readonly Panel filterPanel;
         readonly Panel footer;
         readonly List<TextBox> filterBoxes = new List<TextBox>();
+        string shownSettings;
         List<GridColumn> shown = new List<GridColumn>();
         BaseView mainView;
         object dataSource;
@@ -52,6 +53,12 @@ namespace DevExpress.XtraGrid
             table.CellValuePushed += OnCellValuePushed;
             table.CellFormatting += OnCellFormatting;
             table.CellParsing += OnCellParsing;
+            table.CellBeginEdit += (s, e) =>
+            {
+                GridColumn c = ColumnAt(e.ColumnIndex);
+                GridView v = View;
+                if (v == null || c == null || !v.OptionsBehavior.Editable || v.OptionsBehavior.ReadOnly || !c.OptionsColumn.AllowEdit) e.Cancel = true;
+            };
             table.CellPainting += OnCellPainting;
             table.CellContentClick += OnCellContentClick;
             table.CurrentCellChanged += OnCurrentCellChanged;
@@ -59,7 +66,13 @@ namespace DevExpress.XtraGrid
             table.DataError += (s, e) => e.ThrowException = false;
             table.Paint += OnTablePaint;
             table.Scroll += (s, e) => PlaceFilterBoxes();
-            table.ColumnWidthChanged += (s, e) => { PlaceFilterBoxes(); footer.Invalidate(); };
+            table.ColumnWidthChanged += (s, e) =>
+            {
+                if (!syncing && e.Column.Tag is GridColumn c) c.Width = e.Column.Width;
+                PlaceFilterBoxes();
+                footer.Invalidate();
+            };
+            table.ContextMenuStrip = ContextMenuStrip;
             table.Click += (s, e) => OnClick(e);
             table.DoubleClick += (s, e) => OnDoubleClick(e);
             table.KeyDown += (s, e) => OnKeyDown(e);
@@ -166,11 +179,31 @@ namespace DevExpress.XtraGrid
                 footer.Visible = view.OptionsView.ShowFooter;
                 SyncFocusCore(view);
                 view.CalculateSummaries();
+                shownSettings = Settings(view);
                 table.Invalidate();
                 footer.Invalidate();
                 PlaceFilterBoxes();
             }
             finally { syncing = false; }
+        }
+
+        /// <summary>The view's settings that the table shows, to notice changes made after the last refresh.</summary>
+        static string Settings(GridView view)
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            sb.Append(view.OptionsBehavior.Editable).Append(view.OptionsBehavior.ReadOnly).Append(view.OptionsFind.AlwaysVisible)
+                .Append(view.OptionsView.ShowAutoFilterRow).Append(view.OptionsView.ShowFooter).Append(view.IndicatorWidth)
+                .Append(view.RowHeight).Append(view.ColumnPanelRowHeight);
+            foreach (GridColumn c in view.Columns)
+                sb.Append('|').Append(c.Caption).Append(c.Width).Append(c.VisibleIndex).Append(c.OptionsColumn.AllowEdit)
+                    .Append(c.DisplayFormat.FormatType).Append(c.DisplayFormat.FormatString).Append(c.Summary.Count);
+            return sb.ToString();
+        }
+
+        protected override void OnContextMenuStripChanged(EventArgs e)
+        {
+            base.OnContextMenuStripChanged(e);
+            table.ContextMenuStrip = ContextMenuStrip;
         }
 
         void BuildColumns(GridView view, List<GridColumn> cols)
@@ -270,7 +303,8 @@ namespace DevExpress.XtraGrid
             if (table.Columns[e.ColumnIndex] is DataGridViewButtonColumn)
             {
                 RepositoryItemButtonEdit b = (RepositoryItemButtonEdit)c.ColumnEdit;
-                e.Value = b.Buttons.Count > 0 && !string.IsNullOrEmpty(b.Buttons[0].Caption) ? b.Buttons[0].Caption : c.Caption;
+                e.Value = b.Buttons.Count > 0 && !string.IsNullOrEmpty(b.Buttons[0].Caption) ? b.Buttons[0].Caption
+                    : b.Buttons.Count > 0 && b.Buttons[0].Image != null ? "" : c.Caption;
                 return;
             }
             e.Value = View.GetRowCellValue(e.RowIndex, c);
@@ -319,11 +353,26 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        /// <summary>Draws the row indicator, letting CustomDrawRowIndicator set its text or draw it.</summary>
+        /// <summary>Draws the row indicator, letting CustomDrawRowIndicator set its text or draw it,
+        /// and the image of a button cell whose editor button has one.</summary>
         void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             GridView view = View;
-            if (view == null || e.ColumnIndex != -1 || e.RowIndex < 0) return;
+            if (view == null || e.RowIndex < 0) return;
+            if (e.ColumnIndex >= 0)
+            {
+                GridColumn c = ColumnAt(e.ColumnIndex);
+                if (!(table.Columns[e.ColumnIndex] is DataGridViewButtonColumn) || c == null) return;
+                RepositoryItemButtonEdit b = (RepositoryItemButtonEdit)c.ColumnEdit;
+                Image img = b.Buttons.Count > 0 ? b.Buttons[0].Image : null;
+                if (img == null) return;
+                e.Paint(e.ClipBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
+                int size = Math.Min(Math.Min(img.Width, e.CellBounds.Width - 4), e.CellBounds.Height - 4);
+                if (size > 0)
+                    e.Graphics.DrawImage(img, e.CellBounds.X + (e.CellBounds.Width - size) / 2, e.CellBounds.Y + (e.CellBounds.Height - size) / 2, size, size);
+                e.Handled = true;
+                return;
+            }
             RowIndicatorCustomDrawEventArgs args = new RowIndicatorCustomDrawEventArgs(e.Graphics, e.CellBounds, view.Appearance.Row, e.RowIndex);
             if (view.RaiseCustomDrawRowIndicator(args)) { e.Handled = true; return; }
             e.Paint(e.ClipBounds, DataGridViewPaintParts.Background | DataGridViewPaintParts.Border);
@@ -335,6 +384,7 @@ namespace DevExpress.XtraGrid
         void OnTablePaint(object sender, PaintEventArgs e)
         {
             GridView view = View;
+            if (view != null && Settings(view) != shownSettings) RefreshView();
             if (view == null || view.RowCount != 0) return;
             Rectangle r = table.DisplayRectangle;
             r = new Rectangle(r.X, r.Y + table.ColumnHeadersHeight, r.Width, Math.Max(0, r.Height - table.ColumnHeadersHeight));
