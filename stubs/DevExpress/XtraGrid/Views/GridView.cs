@@ -97,7 +97,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void ExpandAllGroups() { LayoutChanged(); }
         public void CollapseAllGroups() { LayoutChanged(); }
 
-        /// <summary>Fits each visible column to its caption and the longest text of its cells.</summary>
+        /// <summary>Fits each visible column to its caption and the longest text of its cells (the first thousand rows).</summary>
         public void BestFitColumns()
         {
             Font font = GridControl != null ? GridControl.Font : Control.DefaultFont;
@@ -105,7 +105,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (!c.Visible) continue;
                 int w = TextRenderer.MeasureText(c.Caption, font).Width;
-                for (int i = 0; i < RowCount; i++)
+                for (int i = 0; i < Math.Min(RowCount, 1000); i++)
                     w = Math.Max(w, TextRenderer.MeasureText(GetRowCellDisplayText(i, c), font).Width);
                 w += 12;
                 if (c.MaxWidth > 0) w = Math.Min(w, c.MaxWidth);
