@@ -63,16 +63,18 @@ namespace DevExpress.XtraBars
         public bool UseWholeRow { get; set; }
     }
 
-    /// <summary>One link of a bar to an item: the item, and whether a group line comes before it.</summary>
+    /// <summary>One link of a bar to an item: the item, whether a group line comes before it and whether it
+    /// shows; the other settings are looks only.</summary>
     public class LinkPersistInfo
     {
         public LinkPersistInfo(BarItem item)
         {
             Item = item;
+            Visible = true;
         }
 
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, BarItemPaintStyle paintStyle)
-            : this(userDefine, item, "", false, true, true, 0, null, paintStyle)
+            : this(item)
         {
         }
 
@@ -80,33 +82,15 @@ namespace DevExpress.XtraBars
             bool mostRecentlyUsed, int width, string hint, BarItemPaintStyle paintStyle)
         {
             Item = item;
-            UserDefine = userDefine;
-            KeyTip = keyTip;
             BeginGroup = beginGroup;
             Visible = visible;
-            MostRecentlyUsed = mostRecentlyUsed;
-            Width = width;
-            Hint = hint;
-            PaintStyle = paintStyle;
         }
 
-        public BarItem Item { get; }
+        internal BarItem Item { get; }
 
-        public BarLinkUserDefines UserDefine { get; }
+        internal bool BeginGroup { get; }
 
-        public string KeyTip { get; }
-
-        public bool BeginGroup { get; }
-
-        public bool Visible { get; } = true;
-
-        public bool MostRecentlyUsed { get; }
-
-        public int Width { get; }
-
-        public string Hint { get; }
-
-        public BarItemPaintStyle PaintStyle { get; }
+        internal bool Visible { get; }
     }
 
     public class LinksInfo : Collection<LinkPersistInfo>

@@ -16,7 +16,7 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item)
+        internal ItemClickEventArgs(BarItem item)
         {
             Item = item;
         }
@@ -88,7 +88,7 @@ namespace DevExpress.XtraBars
         public BarItemAppearances ItemInMenuAppearance { get; } = new BarItemAppearances();
 
         /// <summary>Raises ItemClick as a click on one of the item's links does.</summary>
-        protected internal virtual void OnItemClick()
+        internal void OnItemClick()
         {
             ItemClick?.Invoke(this, new ItemClickEventArgs(this));
         }

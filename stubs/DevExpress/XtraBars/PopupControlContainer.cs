@@ -10,11 +10,7 @@ namespace DevExpress.XtraBars
     {
         private BorderStyles borderStyle = BorderStyles.Default;
 
-        public PopupControlContainer()
-        {
-        }
-
-        public PopupControlContainer(IContainer container) : this()
+        public PopupControlContainer(IContainer container)
         {
             container?.Add(this);
         }

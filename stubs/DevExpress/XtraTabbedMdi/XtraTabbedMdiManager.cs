@@ -16,18 +16,14 @@ namespace DevExpress.XtraTabbedMdi
         private readonly TabControl tabs = new TabControl();
         private Form mdiParent;
 
-        public XtraTabbedMdiManager()
+        public XtraTabbedMdiManager(IContainer container)
         {
+            container?.Add(this);
             tabs.Dock = DockStyle.Top;
             tabs.Height = tabs.Font.Height + 10;
             tabs.Visible = false;
             tabs.SelectedIndexChanged += (s, e) => ActivateSelected();
             tabs.MouseUp += TabsMouseUp;
-        }
-
-        public XtraTabbedMdiManager(IContainer container) : this()
-        {
-            container?.Add(this);
         }
 
         public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }

@@ -17,22 +17,18 @@ namespace DevExpress.XtraBars.Alerter
             Image = image;
         }
 
-        public string Caption { get; }
+        internal string Caption { get; }
 
-        public string Text { get; }
+        internal string Text { get; }
 
-        public string HotTrackedText { get; }
+        internal string HotTrackedText { get; }
 
-        public Image Image { get; }
+        internal Image Image { get; }
     }
 
     public class AlertControl : Component
     {
-        public AlertControl()
-        {
-        }
-
-        public AlertControl(IContainer container) : this()
+        public AlertControl(IContainer container)
         {
             container?.Add(this);
         }

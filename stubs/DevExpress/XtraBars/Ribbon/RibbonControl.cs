@@ -121,7 +121,7 @@ namespace DevExpress.XtraBars.Ribbon
             Panel.AutoScroll = true;
         }
 
-        public string Text { get; set; }
+        internal string Text { get; }
 
         public int ImageIndex { get; set; } = -1;
 

@@ -17,11 +17,7 @@ namespace DevExpress.ExpressApp.Win.Templates.Controls
         private bool laidOut;
         private Control form;
 
-        public XafBarManager()
-        {
-        }
-
-        public XafBarManager(IContainer container) : this()
+        public XafBarManager(IContainer container)
         {
             container?.Add(this);
         }
