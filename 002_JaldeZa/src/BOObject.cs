@@ -9,7 +9,6 @@ using System.IO;
 using System.Xml;
 using System.Security.Cryptography;
 using System.Text;
-using DevExpress.XtraRichEdit.Export;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using System.Drawing.Printing;

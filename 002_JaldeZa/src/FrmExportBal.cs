@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraCharts;
 using DevExpress.XtraTab;
 using DevExpress.XtraTabbedMdi;
 using DevExpress.XtraGrid.Columns;

@@ -16,13 +16,6 @@ using System.Drawing;
 using JaldeZa.Classes;
 using System.Threading;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking;
-using DevExpress.XtraBars.Docking2010;
-using DevExpress.XtraNavBar.ViewInfo;
-using DevExpress.XtraNavBar.Rendering;
-using DevExpress.XtraNavBar.Customization;
-using DevExpress.XtraNavBar.Events;
-using DevExpress.XtraNavBar.Tiles;
 using DevExpress.XtraNavBar;
 
 namespace JaldeZa

@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraCharts;
 namespace JaldeZa
 {
     public partial class FrmGoods : DevExpress.XtraEditors.XtraForm

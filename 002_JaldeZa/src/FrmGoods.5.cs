@@ -3,7 +3,6 @@ using DevExpress.Skins;
 using DevExpress.UserSkins;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using System;
@@ -23,7 +22,6 @@ using System.Data.Sql;
 
 using System.Data.SqlClient;
 using System.Drawing.Printing;
-using DevExpress.Export;
 using DevExpress.XtraGrid.Localization;
 
 namespace JaldeZa

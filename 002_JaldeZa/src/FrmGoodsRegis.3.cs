@@ -1,14 +1,11 @@
 using System;
 using System.Linq;
-using DevExpress.Accessibility;
 using DevExpress.Data;
 using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.UserSkins;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Calendar;
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
 using System.Windows.Forms;
 using DevExpress.XtraNavBar;
 using System.Windows.Forms.Layout;

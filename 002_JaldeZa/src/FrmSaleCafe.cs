@@ -22,7 +22,6 @@ using Microsoft.VisualBasic;
 using System.IO.Ports;
 using System.Threading;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraRichEdit.Menu;
 
 
 namespace JaldeZa

@@ -2,7 +2,6 @@ using DevExpress.XtraBars;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraWizard;
 using DevExpress.XtraEditors;
 using System.Runtime.CompilerServices;
 using DevExpress.XtraReports.UI;

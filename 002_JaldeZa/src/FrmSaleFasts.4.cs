@@ -7,8 +7,6 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using System.Xml.Serialization;
 using DevExpress.XtraEditors.Drawing;
-using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraRichEdit.API.Layout;
 using DevExpress.XtraTabbedMdi;
 namespace JaldeZa
 {

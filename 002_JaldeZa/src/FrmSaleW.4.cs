@@ -21,8 +21,6 @@ using System.Drawing.Printing;
 
 
 using System.Drawing.Drawing2D;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraRichEdit.API.Native;
 using DevExpress.XtraBars;
 
 namespace JaldeZa

@@ -9,10 +9,8 @@ using DevExpress.XtraEditors.Controls;
 using System.Drawing;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Data;
-using DevExpress.XtraRichEdit.Commands;
 using DevExpress.XtraPrintingLinks;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraCharts;
 using DevExpress.XtraGrid;
 using DevExpress.Utils.Menu;
 

@@ -11,7 +11,6 @@ using System.Net.Sockets;
 
 using System.Data.OleDb;
 using System.Runtime.InteropServices;
-using DevExpress.Export;
 using DevExpress.XtraPrinting;
 
 

@@ -13,8 +13,6 @@ using DevExpress.XtraGrid;
 using System.Management;
 using System.Net.NetworkInformation;
 using DevExpress.XtraReports.UI;
-using DevExpress.XtraCharts;
-using DevExpress.XtraRichEdit.Layout;
 using System.Drawing.Imaging;
 
 

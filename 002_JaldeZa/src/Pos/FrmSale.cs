@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Threading;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraRichEdit;
 using JaldeZa.Pos;
 using System.Data.OleDb;
 using System.Data.SqlClient;
