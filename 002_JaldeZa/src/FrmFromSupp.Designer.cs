@@ -10,23 +10,12 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using JaldeZa;
-using BusinessLib;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
-using BusinessLib.Class;
 using JaldeZa.Classes;
-using JaldeZa.BusinessObjects;
-using JaldeZa.DataClasses;
 using System.Threading;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Docking;
-using DevExpress.XtraBars.Docking2010;
-using DevExpress.XtraNavBar.ViewInfo;
-using DevExpress.XtraNavBar.Rendering;
-using DevExpress.XtraNavBar.Customization;
-using DevExpress.XtraNavBar.Events;
-using DevExpress.XtraNavBar.Tiles;
 using DevExpress.XtraNavBar;
 
 namespace JaldeZa

@@ -6,11 +6,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using System.Xml.Serialization;
-using Ibt.Ortc.Extensibility;
-using Ibt.Ortc.Api;
 using DevExpress.XtraEditors.Drawing;
-using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraRichEdit.API.Layout;
 using DevExpress.XtraTabbedMdi;
 namespace JaldeZa
 {
