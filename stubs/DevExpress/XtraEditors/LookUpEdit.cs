@@ -218,6 +218,22 @@ namespace DevExpress.XtraEditors
 
         protected override bool HasSearch { get { return true; } }
 
+        protected override IList<KeyValuePair<string, string>> GetPopupFields()
+        {
+            var columns = new List<DevExpress.XtraGrid.Columns.GridColumn>();
+            if (Properties.View != null)
+                foreach (DevExpress.XtraGrid.Columns.GridColumn c in Properties.View.Columns)
+                    if (c.Visible && !string.IsNullOrEmpty(c.FieldName))
+                        columns.Add(c);
+            if (columns.Count == 0)
+                return base.GetPopupFields();
+            columns.Sort((a, b) => a.VisibleIndex.CompareTo(b.VisibleIndex));
+            var fields = new List<KeyValuePair<string, string>>();
+            foreach (DevExpress.XtraGrid.Columns.GridColumn c in columns)
+                fields.Add(new KeyValuePair<string, string>(c.FieldName, string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption));
+            return fields;
+        }
+
         protected override RepositoryItem CreateRepositoryItem()
         {
             return new RepositoryItemGridLookUpEdit();

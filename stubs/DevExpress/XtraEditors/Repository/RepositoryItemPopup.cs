@@ -134,6 +134,8 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
     {
+        /// <summary>The grid view whose visible columns the drop-down shows.</summary>
+        public DevExpress.XtraGrid.Views.Grid.GridView View { get; set; }
     }
 
     public class RepositoryItemSearchLookUpEdit : RepositoryItemGridLookUpEdit
