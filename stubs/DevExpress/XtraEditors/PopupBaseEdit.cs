@@ -149,7 +149,7 @@ namespace DevExpress.XtraEditors
             set
             {
                 if (value < -1 || value >= Properties.Items.Count)
-                    throw new ArgumentOutOfRangeException(nameof(value));
+                    value = -1;
                 EditValue = value < 0 ? null : Properties.Items[value];
             }
         }
