@@ -27,8 +27,16 @@ namespace DevExpress.XtraEditors
             MaskBox.KeyUp += (s, e) => OnKeyUp(e);
             MaskBox.KeyPress += MaskBox_KeyPress;
             MaskBox.PreviewKeyDown += (s, e) => OnPreviewKeyDown(e);
-            MaskBox.GotFocus += (s, e) => ShowEditText();
-            MaskBox.LostFocus += (s, e) => ShowDisplayText();
+            MaskBox.GotFocus += (s, e) =>
+            {
+                ShowFocusedAppearance(true);
+                ShowEditText();
+            };
+            MaskBox.LostFocus += (s, e) =>
+            {
+                ShowFocusedAppearance(false);
+                ShowDisplayText();
+            };
             MaskBox.Click += (s, e) => OnClick(e);
             MaskBox.DoubleClick += (s, e) => OnDoubleClick(e);
             Controls.Add(MaskBox);
@@ -178,6 +186,16 @@ namespace DevExpress.XtraEditors
             if (f.FormatType != FormatType.None && !string.IsNullOrEmpty(f.FormatString) && !(value is string))
                 return f.GetDisplayText(value);
             return Convert.ToString(value, CultureInfo.CurrentCulture);
+        }
+
+        /// <summary>Shows the focused appearance's font and back colour while the box has the focus.</summary>
+        private void ShowFocusedAppearance(bool focused)
+        {
+            AppearanceObject a = Properties.AppearanceFocused;
+            bool font = focused && a.Options.UseFont && a.Font != null;
+            bool back = focused && a.Options.UseBackColor && !a.BackColor.IsEmpty;
+            MaskBox.Font = font ? a.Font : Font;
+            MaskBox.BackColor = back ? a.BackColor : BackColor;
         }
 
         private void ShowText()
