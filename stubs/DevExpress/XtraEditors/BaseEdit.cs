@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.BaseEdit (DevExpress is not served here): a Windows Forms control
 // that holds an edit value, its settings (Properties) and the events the editors share.
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -9,7 +10,7 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class BaseEdit : Control
+    public class BaseEdit : Control, ISupportInitialize
     {
         private readonly RepositoryItem properties;
         private object editValue;
@@ -59,6 +60,14 @@ namespace DevExpress.XtraEditors
 
         /// <summary>True while the editor does not have the input focus.</summary>
         public bool IsNeedFocus { get { return !ContainsFocus; } }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
 
         protected override void OnHandleCreated(EventArgs e)
         {

@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraEditors.PanelControl (DevExpress is not served here): a Windows Forms
 // panel whose appearance applies its colours and font.
+using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -7,7 +8,7 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
         private BorderStyles borderStyle = BorderStyles.Default;
 
@@ -22,6 +23,14 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 
         public bool AllowTouchScroll { get; set; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
 
         public new BorderStyles BorderStyle
         {
