@@ -13,8 +13,6 @@ namespace DevExpress.LookAndFeel
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
 
         public bool UseWindowsXPTheme { get; set; }
-
-        public bool UseDefaultLookAndFeel { get; set; } = true;
     }
 
     public class DefaultLookAndFeel : Component

@@ -34,7 +34,7 @@ namespace DevExpress.Utils
 
         public Color ForeColor { get { return foreColor; } set { foreColor = value; Options.UseForeColor = !value.IsEmpty; } }
 
-        public Color BorderColor { get { return borderColor; } set { borderColor = value; Options.UseBorderColor = !value.IsEmpty; } }
+        public Color BorderColor { get { return borderColor; } set { borderColor = value; OnChanged(); } }
 
         public Image Image { get { return image; } set { image = value; Options.UseImage = value != null; } }
 
@@ -51,7 +51,7 @@ namespace DevExpress.Utils
     public class AppearanceOptions
     {
         private readonly AppearanceObject owner;
-        private bool useFont, useBackColor, useForeColor, useBorderColor, useImage, useTextOptions;
+        private bool useFont, useBackColor, useForeColor, useImage, useTextOptions;
 
         internal AppearanceOptions(AppearanceObject owner)
         {
@@ -64,8 +64,6 @@ namespace DevExpress.Utils
 
         public bool UseForeColor { get { return useForeColor; } set { useForeColor = value; owner.OnChanged(); } }
 
-        public bool UseBorderColor { get { return useBorderColor; } set { useBorderColor = value; owner.OnChanged(); } }
-
         public bool UseImage { get { return useImage; } set { useImage = value; owner.OnChanged(); } }
 
         public bool UseTextOptions { get { return useTextOptions; } set { useTextOptions = value; owner.OnChanged(); } }
@@ -75,7 +73,6 @@ namespace DevExpress.Utils
     {
         private readonly AppearanceObject owner;
         private HorzAlignment hAlignment;
-        private VertAlignment vAlignment;
 
         internal TextOptions(AppearanceObject owner)
         {
@@ -83,7 +80,5 @@ namespace DevExpress.Utils
         }
 
         public HorzAlignment HAlignment { get { return hAlignment; } set { hAlignment = value; owner.OnChanged(); } }
-
-        public VertAlignment VAlignment { get { return vAlignment; } set { vAlignment = value; owner.OnChanged(); } }
     }
 }

@@ -5,7 +5,5 @@ namespace DevExpress.Utils
 
     public enum HorzAlignment { Default, Near, Center, Far }
 
-    public enum VertAlignment { Default, Top, Center, Bottom }
-
     public enum FormatType { None, Numeric, DateTime, Custom }
 }

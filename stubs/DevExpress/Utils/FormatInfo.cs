@@ -10,8 +10,6 @@ namespace DevExpress.Utils
 
         public string FormatString { get; set; } = "";
 
-        public IFormatProvider Format { get; set; }
-
         public virtual string GetDisplayText(object val)
         {
             if (val == null || val is DBNull)
@@ -23,7 +21,7 @@ namespace DevExpress.Utils
             {
                 if (FormatType == FormatType.Numeric && val is string s && decimal.TryParse(s, out decimal d))
                     val = d;
-                return string.Format(Format, fmt, val);
+                return string.Format(fmt, val);
             }
             catch (FormatException)
             {

@@ -20,8 +20,8 @@ namespace DevExpress.XtraEditors
 
         public object EditValue
         {
-            get { return Checked ? Properties.ValueChecked : Properties.ValueUnchecked; }
-            set { Checked = value != null && !(value is DBNull) && (Equals(value, Properties.ValueChecked) || (value is bool b && b)); }
+            get { return Checked; }
+            set { Checked = value != null && !(value is DBNull) && Convert.ToBoolean(value); }
         }
 
         public override string Text

@@ -51,9 +51,8 @@ namespace DevExpress.XtraEditors
                 Image = Appearance.Image;
             if (Appearance.Options.UseTextOptions)
             {
-                int h = Appearance.TextOptions.HAlignment == HorzAlignment.Far ? 2 : Appearance.TextOptions.HAlignment == HorzAlignment.Center ? 1 : 0;
-                int v = Appearance.TextOptions.VAlignment == VertAlignment.Bottom ? 2 : Appearance.TextOptions.VAlignment == VertAlignment.Top ? 0 : 1;
-                TextAlign = (ContentAlignment)((1 << h) << (4 * v));
+                HorzAlignment h = Appearance.TextOptions.HAlignment;
+                TextAlign = h == HorzAlignment.Far ? ContentAlignment.MiddleRight : h == HorzAlignment.Center ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft;
             }
         }
     }

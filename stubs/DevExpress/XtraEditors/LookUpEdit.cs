@@ -212,7 +212,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class GridLookUpEdit : LookUpEditBase
+    public class SearchLookUpEdit : LookUpEditBase
     {
         public new RepositoryItemGridLookUpEdit Properties { get { return (RepositoryItemGridLookUpEdit)base.Properties; } }
 
@@ -237,16 +237,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem()
         {
             return new RepositoryItemGridLookUpEdit();
-        }
-    }
-
-    public class SearchLookUpEdit : GridLookUpEdit
-    {
-        public new RepositoryItemSearchLookUpEdit Properties { get { return (RepositoryItemSearchLookUpEdit)base.Properties; } }
-
-        protected override RepositoryItem CreateRepositoryItem()
-        {
-            return new RepositoryItemSearchLookUpEdit();
         }
     }
 }

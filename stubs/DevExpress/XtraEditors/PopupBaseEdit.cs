@@ -29,18 +29,6 @@ namespace DevExpress.XtraEditors
             remove { Properties.Popup -= value; }
         }
 
-        public event EventHandler CloseUp
-        {
-            add { Properties.CloseUp += value; }
-            remove { Properties.CloseUp -= value; }
-        }
-
-        public event System.ComponentModel.CancelEventHandler QueryPopUp
-        {
-            add { Properties.QueryPopUp += value; }
-            remove { Properties.QueryPopUp -= value; }
-        }
-
         public new RepositoryItemPopupBase Properties { get { return (RepositoryItemPopupBase)base.Properties; } }
 
         internal bool IsPopupOpen { get { return dropDown != null && dropDown.Visible; } }
@@ -58,7 +46,7 @@ namespace DevExpress.XtraEditors
 
         public void ShowPopup()
         {
-            if (IsPopupOpen || !Properties.RaiseQueryPopUp(this))
+            if (IsPopupOpen)
                 return;
             Control content = CreatePopupContent();
             if (content == null)
@@ -67,7 +55,6 @@ namespace DevExpress.XtraEditors
             var host = new ToolStripControlHost(content) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false, Size = content.Size };
             dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
             dropDown.Items.Add(host);
-            dropDown.Closed += (s, e) => Properties.RaiseCloseUp(this);
             Properties.RaisePopup(this);
             if (IsHandleCreated && Visible)
                 dropDown.Show(this, new Point(0, Height));

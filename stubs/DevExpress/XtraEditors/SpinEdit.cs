@@ -54,52 +54,30 @@ namespace DevExpress.XtraEditors
             EditValue = 0m;
         }
 
-        public new RepositoryItemSpinEdit Properties { get { return (RepositoryItemSpinEdit)base.Properties; } }
-
-        private decimal Value
-        {
-            get { return EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue, CultureInfo.CurrentCulture); }
-            set { EditValue = Clamp(value); }
-        }
-
-        protected override RepositoryItem CreateRepositoryItem()
-        {
-            return new RepositoryItemSpinEdit();
-        }
 
         protected override void Spin(bool up)
         {
-            Value = Value + (up ? Properties.Increment : -Properties.Increment);
+            decimal d = EditValue == null || EditValue is DBNull ? 0m : Convert.ToDecimal(EditValue, CultureInfo.CurrentCulture);
+            EditValue = d + (up ? 1m : -1m);
         }
 
         protected override object ParseText(string text)
         {
-            string s = text.Replace("%", "").Trim();
-            if (s.Length == 0)
+            if (text.Trim().Length == 0)
                 return 0m;
-            if (decimal.TryParse(s, NumberStyles.Number, CultureInfo.CurrentCulture, out decimal d))
-                return Clamp(d);
+            if (Properties.Mask.MaskType == MaskType.Numeric)
+                return base.ParseText(text);
+            if (decimal.TryParse(text.Trim(), NumberStyles.Number, CultureInfo.CurrentCulture, out decimal d))
+                return d;
             return EditValue;
         }
 
         protected override string FormatValue(object value, bool editing)
         {
-            if (Properties.Mask.MaskType == MaskType.None && !(value is string) && value != null && !(value is DBNull))
-            {
-                decimal d = Convert.ToDecimal(value, CultureInfo.CurrentCulture);
-                if (!Properties.IsFloatValue)
-                    d = decimal.Truncate(d);
-                if ((editing ? Properties.EditFormat : Properties.DisplayFormat).FormatType == DevExpress.Utils.FormatType.None)
-                    return d.ToString(CultureInfo.CurrentCulture);
-            }
+            if (Properties.Mask.MaskType == MaskType.None && !(value is string) && value != null && !(value is DBNull)
+                && (editing ? Properties.EditFormat : Properties.DisplayFormat).FormatType == DevExpress.Utils.FormatType.None)
+                return Convert.ToDecimal(value, CultureInfo.CurrentCulture).ToString(CultureInfo.CurrentCulture);
             return base.FormatValue(value, editing);
-        }
-
-        private decimal Clamp(decimal d)
-        {
-            if (Properties.MinValue != 0m || Properties.MaxValue != 0m)
-                d = Math.Max(Properties.MinValue, Math.Min(Properties.MaxValue, d));
-            return d;
         }
     }
 
@@ -195,13 +173,6 @@ namespace DevExpress.XtraEditors
 
     public class TimeEdit : BaseSpinEdit
     {
-        public new RepositoryItemTimeEdit Properties { get { return (RepositoryItemTimeEdit)base.Properties; } }
-
-        protected override RepositoryItem CreateRepositoryItem()
-        {
-            return new RepositoryItemTimeEdit();
-        }
-
         protected override object ParseText(string text)
         {
             return DateEdit.ParseDate(text, Properties, EditValue);
@@ -229,13 +200,6 @@ namespace DevExpress.XtraEditors
             MaskBox.ScrollBars = ScrollBars.Vertical;
             MaskBox.AcceptsReturn = true;
             Height = 96;
-        }
-
-        public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)base.Properties; } }
-
-        protected override RepositoryItem CreateRepositoryItem()
-        {
-            return new RepositoryItemMemoEdit();
         }
     }
 }

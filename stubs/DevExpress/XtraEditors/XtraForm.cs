@@ -1,5 +1,5 @@
-// Stand-in for DevExpress.XtraEditors.XtraForm and XtraUserControl (DevExpress is not served here):
-// the Windows Forms form and user control with look-and-feel settings kept as plain properties.
+// Stand-in for DevExpress.XtraEditors.XtraForm (DevExpress is not served here): the Windows Forms form
+// whose appearance applies its colours and font; look-and-feel settings are plain properties.
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -15,11 +15,6 @@ namespace DevExpress.XtraEditors
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
 
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-    }
-
-    public class XtraUserControl : UserControl
-    {
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 }

@@ -28,15 +28,7 @@ namespace DevExpress.XtraEditors.Controls
             Width = width;
             Enabled = enabled;
             Visible = visible;
-            IsLeft = isLeft;
-            ImageLocation = imageLocation;
             Image = image;
-            Shortcut = shortcut;
-            if (appearance != null)
-                Appearance = appearance;
-            ToolTip = toolTip;
-            Tag = tag;
-            SuperTip = superTip;
         }
 
         public ButtonPredefines Kind { get; set; }
@@ -49,23 +41,7 @@ namespace DevExpress.XtraEditors.Controls
 
         public bool Visible { get; set; } = true;
 
-        public bool IsLeft { get; set; }
-
-        public ImageLocation ImageLocation { get; set; }
-
         public Image Image { get; set; }
-
-        public KeyShortcut Shortcut { get; set; }
-
-        public AppearanceObject Appearance { get; set; } = new SerializableAppearanceObject();
-
-        public string ToolTip { get; set; } = "";
-
-        public object Tag { get; set; }
-
-        public SuperToolTip SuperTip { get; set; }
-
-        public int Index { get; internal set; }
     }
 
     public class EditorButtonCollection : Collection<EditorButton>
@@ -81,31 +57,24 @@ namespace DevExpress.XtraEditors.Controls
         protected override void InsertItem(int index, EditorButton item)
         {
             base.InsertItem(index, item);
-            Renumber();
+            CollectionChanged?.Invoke(this, EventArgs.Empty);
         }
 
         protected override void RemoveItem(int index)
         {
             base.RemoveItem(index);
-            Renumber();
+            CollectionChanged?.Invoke(this, EventArgs.Empty);
         }
 
         protected override void ClearItems()
         {
             base.ClearItems();
-            Renumber();
+            CollectionChanged?.Invoke(this, EventArgs.Empty);
         }
 
         protected override void SetItem(int index, EditorButton item)
         {
             base.SetItem(index, item);
-            Renumber();
-        }
-
-        private void Renumber()
-        {
-            for (int i = 0; i < Count; i++)
-                this[i].Index = i;
             CollectionChanged?.Invoke(this, EventArgs.Empty);
         }
     }

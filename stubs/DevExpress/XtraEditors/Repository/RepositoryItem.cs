@@ -3,7 +3,6 @@
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -13,6 +12,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItem : Component, ISupportInitialize
     {
         private bool readOnly;
+        private BorderStyles borderStyle = BorderStyles.Default;
 
         public RepositoryItem()
         {
@@ -22,25 +22,17 @@ namespace DevExpress.XtraEditors.Repository
 
         public event EventHandler EditValueChanged;
 
-        public event KeyEventHandler KeyDown;
-
         public string Name { get; set; } = "";
 
         public bool AutoHeight { get; set; } = true;
 
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; OnPropertiesChanged(); } }
 
-        private BorderStyles borderStyle = BorderStyles.Default;
-
         public BorderStyles BorderStyle { get { return borderStyle; } set { borderStyle = value; OnPropertiesChanged(); } }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
 
         public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
-
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-
-        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
 
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 
@@ -70,11 +62,6 @@ namespace DevExpress.XtraEditors.Repository
         internal void RaiseEditValueChanged(object sender)
         {
             EditValueChanged?.Invoke(sender, EventArgs.Empty);
-        }
-
-        internal void RaiseKeyDown(object sender, KeyEventArgs e)
-        {
-            KeyDown?.Invoke(sender, e);
         }
     }
 

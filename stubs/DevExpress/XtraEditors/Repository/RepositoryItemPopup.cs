@@ -12,29 +12,13 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
-        public event CancelEventHandler QueryPopUp;
-
         public event EventHandler Popup;
 
-        public event EventHandler CloseUp;
-
         public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
-
-        internal bool RaiseQueryPopUp(object sender)
-        {
-            var e = new CancelEventArgs();
-            QueryPopUp?.Invoke(sender, e);
-            return !e.Cancel;
-        }
 
         internal void RaisePopup(object sender)
         {
             Popup?.Invoke(sender, EventArgs.Empty);
-        }
-
-        internal void RaiseCloseUp(object sender)
-        {
-            CloseUp?.Invoke(sender, EventArgs.Empty);
         }
     }
 
@@ -138,29 +122,13 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.XtraGrid.Views.Grid.GridView View { get; set; }
     }
 
-    public class RepositoryItemSearchLookUpEdit : RepositoryItemGridLookUpEdit
-    {
-    }
-
-    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
-    {
-        public decimal MinValue { get; set; }
-
-        public decimal MaxValue { get; set; }
-
-        public decimal Increment { get; set; } = 1;
-
-        public bool IsFloatValue { get; set; } = true;
-    }
-
     public class RepositoryItemCalcEdit : RepositoryItemPopupBase
     {
-        public int Precision { get; set; } = 6;
     }
 
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
     {
-        public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
+        public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
 
         internal override string GetDisplayText(object value)
         {
@@ -168,23 +136,12 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
-    {
-    }
-
-    public class RepositoryItemMemoEdit : RepositoryItemTextEdit
-    {
-    }
 
     public class RepositoryItemCheckEdit : RepositoryItem
     {
         private string caption = "";
 
         public string Caption { get { return caption; } set { caption = value ?? ""; OnPropertiesChanged(); } }
-
-        public object ValueChecked { get; set; } = true;
-
-        public object ValueUnchecked { get; set; } = false;
     }
 
     public class RepositoryItemPictureEdit : RepositoryItem
