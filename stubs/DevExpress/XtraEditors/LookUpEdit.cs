@@ -91,7 +91,7 @@ namespace DevExpress.XtraEditors
                     fields.Add(new KeyValuePair<string, string>(pd.Name, pd.Name));
 
             var panel = new Panel { Size = new Size(Math.Max(Width, 300), 240), Font = Font };
-            var grid = new DataGridView
+            var grid = new PopupGrid
             {
                 Dock = DockStyle.Fill,
                 ReadOnly = true,
@@ -160,17 +160,11 @@ namespace DevExpress.XtraEditors
             };
             grid.CellDoubleClick += (s, e) => choose();
             grid.CellClick += (s, e) => { if (!HasSearch) choose(); };
+            grid.EnterPressed += (s, e) => choose();
             grid.KeyDown += (s, e) =>
             {
-                if (e.KeyCode == Keys.Enter)
-                {
-                    choose();
-                    e.Handled = true;
-                }
-                else if (e.KeyCode == Keys.Escape)
-                {
+                if (e.KeyCode == Keys.Escape)
                     ClosePopup();
-                }
             };
             search.Text = initialSearch;
             initialSearch = "";
@@ -189,6 +183,32 @@ namespace DevExpress.XtraEditors
                     grid.Focus();
             };
             return panel;
+        }
+    }
+
+    /// <summary>The drop-down's grid: Enter picks the current row instead of moving down.</summary>
+    internal class PopupGrid : DataGridView
+    {
+        public event EventHandler EnterPressed;
+
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (keyData == Keys.Enter)
+            {
+                EnterPressed?.Invoke(this, EventArgs.Empty);
+                return true;
+            }
+            return base.ProcessDialogKey(keyData);
+        }
+
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter && e.Modifiers == Keys.None)
+            {
+                EnterPressed?.Invoke(this, EventArgs.Empty);
+                return true;
+            }
+            return base.ProcessDataGridViewKey(e);
         }
     }
 
