@@ -19,7 +19,8 @@ namespace DevExpress.XtraEditors
         {
             properties = CreateRepositoryItem();
             properties.PropertiesChanged += (s, e) => OnPropertiesChanged();
-            SetStyle(ControlStyles.Selectable, true);
+            // The tab key goes to the parts (the text box), not to the editor itself.
+            SetStyle(ControlStyles.Selectable, false);
         }
 
         public event EventHandler EditValueChanged;
@@ -60,6 +61,13 @@ namespace DevExpress.XtraEditors
 
         /// <summary>True while the editor does not have the input focus.</summary>
         public bool IsNeedFocus { get { return !ContainsFocus; } }
+
+        /// <summary>Gives the focus to the editor (its text box); true when it has it.</summary>
+        public new bool Focus()
+        {
+            base.Focus();
+            return ContainsFocus;
+        }
 
         public void BeginInit()
         {
@@ -124,7 +132,7 @@ namespace DevExpress.XtraEditors
                 next = form.GetNextControl(next, true);
                 if (next == null || next == this)
                     return;
-                if (!Contains(next) && next.CanSelect && next.TabStop && !(next.Parent is BaseEdit))
+                if (!Contains(next) && next.CanSelect && next.TabStop)
                 {
                     next.Focus();
                     return;
