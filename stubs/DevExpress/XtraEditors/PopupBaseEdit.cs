@@ -48,6 +48,7 @@ namespace DevExpress.XtraEditors
         {
             if (IsPopupOpen)
                 return;
+            ClosePopup();
             Control content = CreatePopupContent();
             if (content == null)
                 return;
