@@ -15,7 +15,6 @@ using DevExpress.XtraGrid.Views;
 using DevExpress.XtraBars;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
-using DevExpress.Utils.Drawing;
 
 namespace JaldeZa
 {

@@ -2,7 +2,6 @@ namespace JaldeZa
 {
     using DevExpress.Data;
     using DevExpress.Utils;
-    using DevExpress.Utils.Drawing;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Mask;

@@ -5,7 +5,6 @@ using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.UserSkins;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Calendar;
 using System.Windows.Forms;
 using DevExpress.XtraNavBar;
 using System.Windows.Forms.Layout;

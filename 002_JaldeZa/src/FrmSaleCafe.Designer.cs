@@ -11,7 +11,6 @@ namespace JaldeZa
     using DevExpress.XtraGrid.Columns;
     using System.Management;
     using DevExpress.XtraEditors.Repository;
-    using DevExpress.XtraEditors.Drawing;
 
     public partial class FrmSaleCafe : DevExpress.XtraEditors.XtraForm
     {

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraEditors.DXErrorProvider;
 using System.Collections.Generic;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraNavBar;

@@ -15,7 +15,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
 using System.Data.SqlClient;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.LookAndFeel;
 
 namespace JaldeZa

@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using System.Xml.Serialization;
-using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraTabbedMdi;
 namespace JaldeZa
 {

@@ -19,7 +19,6 @@ namespace JaldeZa {
     using DevExpress.XtraPrinting;
     using System.Windows.Forms;
     using DevExpress.XtraReports.UI;
-    using DevExpress.XtraEditors.ViewInfo;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.Utils;
     using Microsoft.VisualBasic;
