@@ -2,8 +2,6 @@ namespace JaldeZa
 {
     partial class FrmSaleCafe
     {
-        private System.ComponentModel.IContainer components = null;
-
         #region Windows Form Designer generated code
 
         private void InitializeComponent()
