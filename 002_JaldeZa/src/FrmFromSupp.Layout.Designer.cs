@@ -552,6 +552,7 @@ namespace JaldeZa
             this.dataTable1.TableName = "Table1";
             this.dataTable1.Columns.AddRange(new System.Data.DataColumn[] {
             this.dataColumn23});
+            this.dataTable1.Columns.Add(new System.Data.DataColumn("pricevat", typeof(decimal)));
             // 
             // goods_id
             // 
@@ -863,6 +864,14 @@ namespace JaldeZa
             this.dataSet1.Tables.AddRange(new System.Data.DataTable[] {
             this.dataTable1,
             this.dataTable2});
+            this.dataSet1.Tables.Add(new System.Data.DataTable("Table4"));
+            this.dataSet1.Tables["Table4"].Columns.AddRange(new System.Data.DataColumn[] {
+            new System.Data.DataColumn("goods_id"),
+            new System.Data.DataColumn("piceunit"),
+            new System.Data.DataColumn("sizes"),
+            new System.Data.DataColumn("timeout"),
+            new System.Data.DataColumn("dis_amt", typeof(decimal)),
+            new System.Data.DataColumn("dis_percent", typeof(decimal))});
             // 
             // dataColumn35
             // 
