@@ -726,9 +726,9 @@ namespace JaldeZa
             // btn_addnew
             // 
             this.btn_addnew.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btn_addnew.Location = new System.Drawing.Point(6, 10);
+            this.btn_addnew.Location = new System.Drawing.Point(4, 11);
             this.btn_addnew.Name = "btn_addnew";
-            this.btn_addnew.Size = new System.Drawing.Size(31, 32);
+            this.btn_addnew.Size = new System.Drawing.Size(27, 32);
             this.btn_addnew.TabIndex = 0;
             this.btn_addnew.TabStop = false;
             this.btn_addnew.ToolTip = "Thêm mới mặt hàng";
@@ -937,14 +937,13 @@ namespace JaldeZa
             // btn_Goods_Edit
             // 
             this.btn_Goods_Edit.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.HotFlat;
-            this.btn_Goods_Edit.ImageLocation = DevExpress.XtraEditors.ImageLocation.TopCenter;
-            this.btn_Goods_Edit.Location = new System.Drawing.Point(40, 10);
+            this.btn_Goods_Edit.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
+            this.btn_Goods_Edit.Location = new System.Drawing.Point(33, 11);
             this.btn_Goods_Edit.Name = "btn_Goods_Edit";
-            this.btn_Goods_Edit.Size = new System.Drawing.Size(23, 32);
+            this.btn_Goods_Edit.Size = new System.Drawing.Size(25, 32);
             this.btn_Goods_Edit.TabIndex = 1;
             this.btn_Goods_Edit.TabStop = false;
             this.btn_Goods_Edit.ToolTip = "Sửa thông tin hàng";
-            this.btn_Goods_Edit.Visible = false;
             this.btn_Goods_Edit.Click += new System.EventHandler(this.btn_Goods_Edit_Click);
             // 
             // btn_addNcc
