@@ -2082,7 +2082,7 @@ namespace JaldeZa
             this.colrtprice.FieldName = "rtprice";
             this.colrtprice.Name = "colrtprice";
             this.colrtprice.Visible = true;
-            this.colrtprice.VisibleIndex = 1;
+            this.colrtprice.VisibleIndex = 7;
             // 
             // colwsprice
             // 
@@ -2090,7 +2090,7 @@ namespace JaldeZa
             this.colwsprice.FieldName = "wsprice";
             this.colwsprice.Name = "colwsprice";
             this.colwsprice.Visible = true;
-            this.colwsprice.VisibleIndex = 2;
+            this.colwsprice.VisibleIndex = 8;
             // 
             // dataColumn24
             // 
@@ -2122,7 +2122,7 @@ namespace JaldeZa
             this.colpricevat.FieldName = "pricevat";
             this.colpricevat.Name = "colpricevat";
             this.colpricevat.Visible = true;
-            this.colpricevat.VisibleIndex = 3;
+            this.colpricevat.VisibleIndex = 9;
             // 
             // txt_dispercent
             // 

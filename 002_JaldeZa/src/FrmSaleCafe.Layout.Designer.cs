@@ -781,7 +781,7 @@ namespace JaldeZa
             // 
             // lbl_fullname
             // 
-            this.lbl_fullname.Location = new System.Drawing.Point(298, 69);
+            this.lbl_fullname.Location = new System.Drawing.Point(298, 77);
             this.lbl_fullname.Size = new System.Drawing.Size(80, 13);
             this.lbl_fullname.Name = "lbl_fullname";
             this.lbl_fullname.TabIndex = 16;
@@ -960,7 +960,7 @@ namespace JaldeZa
             // 
             // labelControl8
             // 
-            this.labelControl8.Location = new System.Drawing.Point(178, 62);
+            this.labelControl8.Location = new System.Drawing.Point(92, 62);
             this.labelControl8.Size = new System.Drawing.Size(80, 13);
             this.labelControl8.Name = "labelControl8";
             this.labelControl8.TabIndex = 23;
@@ -1389,7 +1389,7 @@ namespace JaldeZa
             // 
             // labelControl3
             // 
-            this.labelControl3.Location = new System.Drawing.Point(6, 88);
+            this.labelControl3.Location = new System.Drawing.Point(6, 96);
             this.labelControl3.Size = new System.Drawing.Size(80, 13);
             this.labelControl3.Name = "labelControl3";
             this.labelControl3.Text = "Chiết khấu KH";
@@ -1420,7 +1420,7 @@ namespace JaldeZa
             this.txt_cusDisPer.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.txt_cusDisPer.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.txt_cusDisPer.TabStop = false;
-            this.txt_cusDisPer.Location = new System.Drawing.Point(92, 85);
+            this.txt_cusDisPer.Location = new System.Drawing.Point(92, 93);
             this.txt_cusDisPer.Size = new System.Drawing.Size(150, 20);
             // 
             // lbl_point
@@ -1434,7 +1434,7 @@ namespace JaldeZa
             this.lbl_point.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.UltraFlat;
             this.lbl_point.Name = "lbl_point";
             this.lbl_point.Padding = new System.Windows.Forms.Padding(3, 0, 0, 0);
-            this.lbl_point.Location = new System.Drawing.Point(92, 114);
+            this.lbl_point.Location = new System.Drawing.Point(92, 122);
             this.lbl_point.Size = new System.Drawing.Size(80, 13);
             // 
             // txt_cus_disAmt
@@ -1462,7 +1462,7 @@ namespace JaldeZa
             this.txt_cus_disAmt.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.txt_cus_disAmt.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.txt_cus_disAmt.TabStop = false;
-            this.txt_cus_disAmt.Location = new System.Drawing.Point(248, 85);
+            this.txt_cus_disAmt.Location = new System.Drawing.Point(248, 93);
             this.txt_cus_disAmt.Size = new System.Drawing.Size(150, 20);
             // 
             // btn_EditCus
@@ -1474,7 +1474,7 @@ namespace JaldeZa
             this.btn_EditCus.TabStop = false;
             this.btn_EditCus.ToolTip = "Sửa thông tin khách hàng";
             this.btn_EditCus.Click += new System.EventHandler(this.btn_EditCus_Click);
-            this.btn_EditCus.Location = new System.Drawing.Point(112, 32);
+            this.btn_EditCus.Location = new System.Drawing.Point(6, 40);
             this.btn_EditCus.Size = new System.Drawing.Size(100, 28);
             // 
             // btn_addcus
@@ -1486,7 +1486,7 @@ namespace JaldeZa
             this.btn_addcus.Text = "F6";
             this.btn_addcus.ToolTip = "Thêm mới khách hàng";
             this.btn_addcus.Click += new System.EventHandler(this.btn_addcus_Click);
-            this.btn_addcus.Location = new System.Drawing.Point(6, 32);
+            this.btn_addcus.Location = new System.Drawing.Point(504, 6);
             this.btn_addcus.Size = new System.Drawing.Size(100, 28);
             // 
             // lbl_cs_name
@@ -1500,7 +1500,7 @@ namespace JaldeZa
             this.lbl_cs_name.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.UltraFlat;
             this.lbl_cs_name.Name = "lbl_cs_name";
             this.lbl_cs_name.Padding = new System.Windows.Forms.Padding(3, 0, 0, 0);
-            this.lbl_cs_name.Location = new System.Drawing.Point(6, 69);
+            this.lbl_cs_name.Location = new System.Drawing.Point(6, 77);
             this.lbl_cs_name.Size = new System.Drawing.Size(200, 13);
             // 
             // lbl_cs_type
@@ -1514,7 +1514,7 @@ namespace JaldeZa
             this.lbl_cs_type.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.UltraFlat;
             this.lbl_cs_type.Name = "lbl_cs_type";
             this.lbl_cs_type.Padding = new System.Windows.Forms.Padding(3, 0, 0, 0);
-            this.lbl_cs_type.Location = new System.Drawing.Point(212, 69);
+            this.lbl_cs_type.Location = new System.Drawing.Point(212, 77);
             this.lbl_cs_type.Size = new System.Drawing.Size(80, 13);
             // 
             // txt_cs_id
@@ -1623,7 +1623,7 @@ namespace JaldeZa
             // 
             // labelControl28
             // 
-            this.labelControl28.Location = new System.Drawing.Point(6, 114);
+            this.labelControl28.Location = new System.Drawing.Point(6, 122);
             this.labelControl28.Size = new System.Drawing.Size(80, 13);
             this.labelControl28.Name = "labelControl28";
             this.labelControl28.Text = "Điểm";
@@ -1644,7 +1644,7 @@ namespace JaldeZa
             // 
             // textEdit1
             // 
-            this.textEdit1.Location = new System.Drawing.Point(264, 59);
+            this.textEdit1.Location = new System.Drawing.Point(178, 59);
             this.textEdit1.Size = new System.Drawing.Size(150, 20);
             this.textEdit1.Name = "textEdit1";
             this.textEdit1.TabIndex = 48;
@@ -1660,14 +1660,14 @@ namespace JaldeZa
             // 
             // labelControl30
             // 
-            this.labelControl30.Location = new System.Drawing.Point(92, 62);
+            this.labelControl30.Location = new System.Drawing.Point(6, 62);
             this.labelControl30.Size = new System.Drawing.Size(80, 13);
             this.labelControl30.Name = "labelControl30";
             this.labelControl30.TabIndex = 49;
             // 
             // labelControl29
             // 
-            this.labelControl29.Location = new System.Drawing.Point(6, 62);
+            this.labelControl29.Location = new System.Drawing.Point(522, 43);
             this.labelControl29.Size = new System.Drawing.Size(80, 13);
             this.labelControl29.Name = "labelControl29";
             this.labelControl29.TabIndex = 50;
@@ -1917,7 +1917,7 @@ namespace JaldeZa
             // 
             // simpleButton3
             // 
-            this.simpleButton3.Location = new System.Drawing.Point(178, 111);
+            this.simpleButton3.Location = new System.Drawing.Point(178, 119);
             this.simpleButton3.Size = new System.Drawing.Size(100, 28);
             this.simpleButton3.Name = "simpleButton3";
             this.simpleButton3.Text = "Điểm sử dụng";
@@ -1950,7 +1950,7 @@ namespace JaldeZa
             // 
             // simpleButton4
             // 
-            this.simpleButton4.Location = new System.Drawing.Point(6, 145);
+            this.simpleButton4.Location = new System.Drawing.Point(6, 153);
             this.simpleButton4.Size = new System.Drawing.Size(100, 28);
             this.simpleButton4.Name = "simpleButton4";
             this.simpleButton4.Text = "Tiền nhận F9";
@@ -1976,7 +1976,7 @@ namespace JaldeZa
             this.txt_usespoint.Properties.NullText = "0";
             this.txt_usespoint.TabStop = false;
             this.txt_usespoint.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_usespoint_KeyDown);
-            this.txt_usespoint.Location = new System.Drawing.Point(284, 111);
+            this.txt_usespoint.Location = new System.Drawing.Point(284, 119);
             this.txt_usespoint.Size = new System.Drawing.Size(150, 20);
             // 
             // lbl_diemdat
@@ -1990,7 +1990,7 @@ namespace JaldeZa
             this.lbl_diemdat.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.UltraFlat;
             this.lbl_diemdat.Name = "lbl_diemdat";
             this.lbl_diemdat.Padding = new System.Windows.Forms.Padding(3, 0, 0, 0);
-            this.lbl_diemdat.Location = new System.Drawing.Point(440, 114);
+            this.lbl_diemdat.Location = new System.Drawing.Point(440, 122);
             this.lbl_diemdat.Size = new System.Drawing.Size(80, 13);
             // 
             // gridColumn9
