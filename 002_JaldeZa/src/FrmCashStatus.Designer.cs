@@ -574,6 +574,7 @@ namespace JaldeZa
             this.TransView.OptionsView.ShowAutoFilterRow = true;
             this.TransView.OptionsView.ShowFooter = true;
             this.TransView.OptionsView.ShowGroupPanel = false;
+            this.TransView.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.TransView_CustomDrawRowIndicator);
             // 
             // coltrans_num
             // 

@@ -1511,6 +1511,7 @@ namespace JaldeZa
             this.TransView.OptionsView.ShowFooter = true;
             this.TransView.CustomDrawEmptyForeground += new DevExpress.XtraGrid.Views.Base.CustomDrawEventHandler(this.TransView_CustomDrawEmptyForeground);
             this.TransView.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.TransView_FocusedRowChanged);
+            this.TransView.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.TransView_CustomDrawRowIndicator);
             // 
             // coltrans_num1
             // 

@@ -432,6 +432,7 @@ namespace JaldeZa
             this.list_barcode.Name = "list_barcode";
             this.list_barcode.Size = new System.Drawing.Size(166, 107);
             this.list_barcode.TabIndex = 452;
+            this.list_barcode.SelectedIndexChanged += new System.EventHandler(this.list_barcode_SelectedIndexChanged);
             // 
             // btn_editMadein
             // 

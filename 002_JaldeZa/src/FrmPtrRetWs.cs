@@ -2085,6 +2085,7 @@ namespace JaldeZa
             this.txt_cs_id.TabIndex = 547;
             this.txt_cs_id.TabStop = false;
             this.txt_cs_id.EditValueChanged += new System.EventHandler(this.txt_cs_id_EditValueChanged);
+            this.txt_cs_id.Leave += new System.EventHandler(this.txt_cs_id_Leave);
             // 
             // groupControl3
             // 

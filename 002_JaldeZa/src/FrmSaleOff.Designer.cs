@@ -1384,6 +1384,8 @@ namespace JaldeZa
             this.txt_pay_ncc.Size = new System.Drawing.Size(159, 26);
             this.txt_pay_ncc.TabIndex = 512;
             this.txt_pay_ncc.TabStop = false;
+            this.txt_pay_ncc.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_pay_ncc_KeyDown);
+            this.txt_pay_ncc.EditValueChanged += new System.EventHandler(this.txt_pay_ncc_EditValueChanged);
             // 
             // labelControl3
             // 

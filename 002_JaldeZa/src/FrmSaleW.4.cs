@@ -2025,6 +2025,7 @@ namespace JaldeZa
             this.txt_cs_id.TabStop = false;
             this.txt_cs_id.ToolTip = "CTR + Z : Tìm khách hàng";
             this.txt_cs_id.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_cs_id_KeyDown);
+            this.txt_cs_id.Leave += new System.EventHandler(this.txt_cs_id_Leave);
             // 
             // labelControl3
             // 
@@ -2436,6 +2437,7 @@ namespace JaldeZa
             this.Txt_GoodsId.TabIndex = 2;
             this.Txt_GoodsId.ToolTip = "CTR + SPACE  Tìm mặt hàng";
             this.Txt_GoodsId.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Txt_GoodsId_KeyDown);
+            this.Txt_GoodsId.Leave += new System.EventHandler(this.Txt_GoodsId_Leave);
             // 
             // txt_unit
             // 
@@ -2575,6 +2577,7 @@ namespace JaldeZa
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.FrmFromSupp_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmFromSupp_KeyDown);
+            this.Activated += new System.EventHandler(this.FrmSale_Activated);
             ((System.ComponentModel.ISupportInitialize)(this.btn_addRows)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btn_reAddRows)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnDelRows)).EndInit();

@@ -782,6 +782,7 @@ namespace JaldeZa
             xr_text_amt.StylePriority.UseTextAlignment = false;
             xr_text_amt.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             xr_text_amt.Weight = 3.034341906655519D;
+            xr_text_amt.BeforePrint += new System.Drawing.Printing.PrintEventHandler(xr_text_amt_BeforePrint);
             xrTable6.BorderColor = System.Drawing.Color.DarkGray;
             xrTable6.Borders = BorderSide.Top;
             xrTable6.Dpi = 254F;

@@ -1999,6 +1999,7 @@ namespace JaldeZa
             this.txt_cs_id.TabStop = false;
             this.txt_cs_id.ToolTip = "CTR + Z : Tìm khách hàng";
             this.txt_cs_id.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_cs_id_KeyDown);
+            this.txt_cs_id.Leave += new System.EventHandler(this.txt_cs_id_Leave);
             // 
             // labelControl3
             // 
@@ -2517,6 +2518,7 @@ namespace JaldeZa
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.FrmFromSupp_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmFromSupp_KeyDown);
+            this.Activated += new System.EventHandler(this.FrmSale_Activated);
             ((System.ComponentModel.ISupportInitialize)(this.btn_addRows)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btn_reAddRows)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnDelRows)).EndInit();

@@ -344,6 +344,7 @@ namespace JaldeZa.Pos
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.DropDown)});
             this.btn_RowUnit.Name = "btn_RowUnit";
             this.btn_RowUnit.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.btn_RowUnit.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.btn_RowUnit_ButtonClick);
             // 
             // btn_RowDis
             // 
@@ -352,6 +353,7 @@ namespace JaldeZa.Pos
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, global::JaldeZa.Properties.Resources.Dollar, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject4, "", null, null, true)});
             this.btn_RowDis.Name = "btn_RowDis";
             this.btn_RowDis.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.btn_RowDis.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.btn_RowDis_ButtonClick);
             // 
             // btn_add
             // 
@@ -384,6 +386,7 @@ namespace JaldeZa.Pos
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, ((System.Drawing.Image)(resources.GetObject("btn_DelRow.Buttons"))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject8, "", null, null, true)});
             this.btn_DelRow.Name = "btn_DelRow";
             this.btn_DelRow.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
+            this.btn_DelRow.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.btn_delRow_ButtonClick);
             // 
             // repositoryItemButtonEdit2
             // 
@@ -2082,6 +2085,7 @@ namespace JaldeZa.Pos
             this.txt_cs_id.TabStop = false;
             this.txt_cs_id.ToolTip = "CTR + Z : Tìm khách hàng";
             this.txt_cs_id.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_cs_id_KeyDown);
+            this.txt_cs_id.Leave += new System.EventHandler(this.txt_cs_id_Leave);
             // 
             // labelControl14
             // 
@@ -2683,6 +2687,7 @@ namespace JaldeZa.Pos
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.FrmFromSupp_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmFromSupp_KeyDown);
+            this.Activated += new System.EventHandler(this.FrmSale_Activated);
             ((System.ComponentModel.ISupportInitialize)(this.txt_EditN0)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_EditN2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_EditP1)).EndInit();

@@ -2139,6 +2139,7 @@ namespace JaldeZa.Pos {
             this.txt_cs_id.TabStop = false;
             this.txt_cs_id.ToolTip = "CTR + Z : Tìm khách hàng";
             this.txt_cs_id.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_cs_id_KeyDown);
+            this.txt_cs_id.Leave += new System.EventHandler(this.txt_cs_id_Leave);
             // 
             // labelControl14
             // 
@@ -2546,6 +2547,7 @@ namespace JaldeZa.Pos {
             this.Txt_GoodsId.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Txt_GoodsId_KeyDown);
             this.Txt_GoodsId.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Txt_GoodsId_KeyPress);
             this.Txt_GoodsId.PreviewKeyDown += new System.Windows.Forms.PreviewKeyDownEventHandler(this.Txt_GoodsId_PreviewKeyDown);
+            this.Txt_GoodsId.Leave += new System.EventHandler(this.Txt_GoodsId_Leave);
             // 
             // txt_unit
             // 
@@ -2769,6 +2771,7 @@ namespace JaldeZa.Pos {
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.FrmFromSupp_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmFromSupp_KeyDown);
+            this.Activated += new System.EventHandler(this.FrmSale_Activated);
             ((System.ComponentModel.ISupportInitialize)(this.txt_EditN0)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_EditN2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_EditP1)).EndInit();
