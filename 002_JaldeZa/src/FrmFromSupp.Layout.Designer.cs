@@ -1969,7 +1969,6 @@ namespace JaldeZa
             this.txt_cs_id.TabIndex = 25;
             this.txt_cs_id.TabStop = false;
             this.txt_cs_id.ToolTip = "CTR + Z : Tìm khách hàng";
-            this.txt_cs_id.EditValueChanged += new System.EventHandler(this.txt_cs_id_EditValueChanged);
             this.txt_cs_id.EditValueChanged += new System.EventHandler(this.txt_cs_id_EditValueChanged_1);
             this.txt_cs_id.MouseDown += new System.Windows.Forms.MouseEventHandler(this.txt_cs_id_MouseDown);
             // 

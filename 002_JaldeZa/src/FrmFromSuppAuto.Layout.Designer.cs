@@ -1865,7 +1865,6 @@ namespace JaldeZa
             this.txt_cs_id.TabIndex = 25;
             this.txt_cs_id.TabStop = false;
             this.txt_cs_id.ToolTip = "CTR + Z : Tìm khách hàng";
-            this.txt_cs_id.EditValueChanged += new System.EventHandler(this.txt_cs_id_EditValueChanged);
             this.txt_cs_id.EditValueChanged += new System.EventHandler(this.txt_cs_id_EditValueChanged_1);
             this.txt_cs_id.MouseDown += new System.Windows.Forms.MouseEventHandler(this.txt_cs_id_MouseDown);
             // 
@@ -2005,7 +2004,6 @@ namespace JaldeZa
             this.txt_gs.TabStop = false;
             this.txt_gs.ToolTip = "Click vào mũi tên tìm mặt hàng theo bất kỳ ký tự nào";
             this.txt_gs.Popup += new System.EventHandler(this.txt_gs_Popup);
-            this.txt_gs.EditValueChanged += new System.EventHandler(this.txt_gs_EditValueChanged);
             this.txt_gs.EditValueChanged += new System.EventHandler(this.txt_gs_EditValueChanged_1);
             // 
             // Goods_Look_GrdView

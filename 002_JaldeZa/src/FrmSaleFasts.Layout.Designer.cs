@@ -1068,9 +1068,9 @@ namespace JaldeZa
             this.txt_cs_id.TabStop = false;
             this.txt_cs_id.ToolTip = "CTR + Z : Tìm khách hàng";
             this.txt_cs_id.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_cs_id_KeyDown);
+            this.txt_cs_id.Leave += new System.EventHandler(this.txt_cs_id_Leave);
             this.txt_cs_id.Location = new System.Drawing.Point(6, 104);
             this.txt_cs_id.Size = new System.Drawing.Size(150, 20);
-            this.txt_cs_id.Leave += new System.EventHandler(this.txt_cs_id_Leave);
             // 
             // btn_EditCus
             // 

@@ -1986,7 +1986,6 @@ namespace JaldeZa
             this.cmb_unit.TabIndex = 6;
             this.cmb_unit.Properties.NullValuePrompt = "Đơn vị";
             this.cmb_unit.Properties.NullValuePromptShowForEmptyValue = true;
-            this.cmb_unit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cmb_unit_KeyDown);
             this.cmb_unit.SelectedIndexChanged += new System.EventHandler(this.cmb_unit_SelectedIndexChanged);
             this.cmb_unit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.cmb_unit_KeyDown_1);
             // 
