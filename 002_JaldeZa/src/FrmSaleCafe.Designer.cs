@@ -5,14 +5,12 @@ namespace JaldeZa
     using System.Drawing;
     using System.Windows.Forms;
     using System.IO.Ports;
-    using BarcodeLib;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraGrid.Columns;
     using System.Management;
     using DevExpress.XtraEditors.Repository;
-    using DevExpress.XtraCharts;
     using DevExpress.XtraEditors.Drawing;
 
     public partial class FrmSaleCafe : DevExpress.XtraEditors.XtraForm
