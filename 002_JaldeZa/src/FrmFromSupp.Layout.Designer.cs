@@ -1618,6 +1618,8 @@ namespace JaldeZa
             // imageList1
             // 
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
+            this.imageList1.Images.Add("Barcode_scanner_hide.png", new System.Drawing.Bitmap(16, 16));
+            this.imageList1.Images.Add("Barcode_scanner.png", new System.Drawing.Bitmap(16, 16));
             // 
             // txt_timeout
             // 
@@ -1725,6 +1727,14 @@ namespace JaldeZa
             // imgSmall
             // 
             this.imgSmall.TransparentColor = System.Drawing.Color.Transparent;
+            this.imgSmall.Images.Add("barcode.png", new System.Drawing.Bitmap(16, 16));
+            this.imgSmall.Images.Add("Excel.png", new System.Drawing.Bitmap(16, 16));
+            this.imgSmall.Images.Add("expExcel.png", new System.Drawing.Bitmap(16, 16));
+            this.imgSmall.Images.Add("Repair.gif", new System.Drawing.Bitmap(16, 16));
+            this.imgSmall.Images.Add("Report.gif", new System.Drawing.Bitmap(16, 16));
+            this.imgSmall.Images.Add("Wrench.gif", new System.Drawing.Bitmap(16, 16));
+            this.imgSmall.Images.Add("List.gif", new System.Drawing.Bitmap(16, 16));
+            this.imgSmall.Images.Add("Modify.gif", new System.Drawing.Bitmap(16, 16));
             // 
             // gridunit
             // 

@@ -426,6 +426,8 @@ namespace JaldeZa
             // imageList1
             // 
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
+            this.imageList1.Images.Add("Barcode_scanner_hide.png", new System.Drawing.Bitmap(16, 16));
+            this.imageList1.Images.Add("Barcode_scanner.png", new System.Drawing.Bitmap(16, 16));
             // 
             // Chk_includedisc
             // 

@@ -677,6 +677,12 @@ namespace JaldeZa
             this.gridColumn13.Name = "gridColumn13";
             this.gridColumn13.Visible = false;
             // 
+            // SmallImage
+            // 
+            this.SmallImage.Images.Add("busy", new System.Drawing.Bitmap(16, 16));
+            this.SmallImage.Images.Add("free", new System.Drawing.Bitmap(16, 16));
+            this.SmallImage.Images.Add("booked", new System.Drawing.Bitmap(16, 16));
+            // 
             // lbl_chuacokhach
             // 
             this.lbl_chuacokhach.Location = new System.Drawing.Point(514, 9);

@@ -390,6 +390,12 @@ namespace JaldeZa
             this.btn_print_bep.TabIndex = 3;
             this.btn_print_bep.Click += new System.EventHandler(this.btn_print_bep_Click);
             // 
+            // SmallImage
+            // 
+            this.SmallImage.Images.Add("busy", new System.Drawing.Bitmap(16, 16));
+            this.SmallImage.Images.Add("free", new System.Drawing.Bitmap(16, 16));
+            this.SmallImage.Images.Add("booked", new System.Drawing.Bitmap(16, 16));
+            // 
             // xtraTabControl1
             // 
             this.xtraTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;

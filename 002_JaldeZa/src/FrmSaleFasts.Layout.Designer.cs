@@ -1884,6 +1884,7 @@ namespace JaldeZa
             // imageList1
             // 
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
+            this.imageList1.Images.Add("arrow_down_blue.png", new System.Drawing.Bitmap(16, 16));
             // 
             // rdio_tt
             // 

@@ -1920,6 +1920,8 @@ namespace JaldeZa.Pos
             // imageList1
             // 
             this.imageList1.TransparentColor = System.Drawing.Color.Transparent;
+            this.imageList1.Images.Add("Barcode_scanner_hide.png", new System.Drawing.Bitmap(16, 16));
+            this.imageList1.Images.Add("Barcode_scanner.png", new System.Drawing.Bitmap(16, 16));
             // 
             // gridColumn18
             // 
@@ -2243,6 +2245,14 @@ namespace JaldeZa.Pos
             // imgSmall
             // 
             this.imgSmall.TransparentColor = System.Drawing.Color.Transparent;
+            this.imgSmall.Images.Add("barcode.png", new System.Drawing.Bitmap(16, 16));
+            this.imgSmall.Images.Add("Excel.png", new System.Drawing.Bitmap(16, 16));
+            this.imgSmall.Images.Add("expExcel.png", new System.Drawing.Bitmap(16, 16));
+            this.imgSmall.Images.Add("Repair.gif", new System.Drawing.Bitmap(16, 16));
+            this.imgSmall.Images.Add("Report.gif", new System.Drawing.Bitmap(16, 16));
+            this.imgSmall.Images.Add("Wrench.gif", new System.Drawing.Bitmap(16, 16));
+            this.imgSmall.Images.Add("List.gif", new System.Drawing.Bitmap(16, 16));
+            this.imgSmall.Images.Add("Modify.gif", new System.Drawing.Bitmap(16, 16));
             // 
             // dataColumn43
             // 
