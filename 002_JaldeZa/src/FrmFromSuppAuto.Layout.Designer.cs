@@ -2120,6 +2120,15 @@ namespace JaldeZa
             this.Controls.Add(this.lbl_rtprice);
             this.Controls.Add(this.lbl_goods_id);
             this.Controls.Add(this.txt_gs);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1102, 529);
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.Name = "FrmFromSuppAuto";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Tag = "";
+            this.Text = "PHIẾU NHẬP HÀNG";
             this.Load += new System.EventHandler(this.FrmFromSupp_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmFromSupp_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.Txt_TransNum.Properties)).EndInit();

@@ -1730,6 +1730,15 @@ namespace JaldeZa
             this.Controls.Add(this.lbl_lo);
             this.Controls.Add(this.txt_lo);
             this.Controls.Add(this.txt_unit);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1100, 560);
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.Name = "FrmFromSuppOrder";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Tag = "";
+            this.Text = "PHIẾU ĐẶT HÀNG NHÀ CUNG CẤP";
             this.Load += new System.EventHandler(this.FrmFromSupp_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmFromSupp_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.Txt_TransNum.Properties)).EndInit();

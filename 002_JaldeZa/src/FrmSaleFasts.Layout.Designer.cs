@@ -2449,6 +2449,15 @@ namespace JaldeZa
             this.Controls.Add(this.rdio_tt);
             this.Controls.Add(this.btn_grpall);
             this.Controls.Add(this.simpleButton2);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1550, 680);
+            this.KeyPreview = true;
+            this.Name = "FrmSaleFasts";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Tag = "";
+            this.Text = "BÁN NHANH";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.FrmFromSupp_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmFromSupp_KeyDown);
             this.Activated += new System.EventHandler(this.FrmSale_Activated);

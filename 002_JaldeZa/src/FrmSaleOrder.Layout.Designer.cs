@@ -2021,6 +2021,15 @@ namespace JaldeZa
             this.Controls.Add(this.rdio_tt);
             this.Controls.Add(this.ck_malunit);
             this.Controls.Add(this.cmb_unit);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1029, 540);
+            this.KeyPreview = true;
+            this.Name = "FrmSaleOrder";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Tag = "";
+            this.Text = "PHIẾU ĐẶT HÀNG";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.FrmFromSupp_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmFromSupp_KeyDown);
             this.Activated += new System.EventHandler(this.FrmSale_Activated);

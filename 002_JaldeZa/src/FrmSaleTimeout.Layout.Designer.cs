@@ -2162,6 +2162,15 @@ namespace JaldeZa
             this.Controls.Add(this.Txt_GoodsId);
             this.Controls.Add(this.txt_gs);
             this.Controls.Add(this.btn_viewBar);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1029, 540);
+            this.KeyPreview = true;
+            this.Name = "FrmSaleTimeout";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Tag = "";
+            this.Text = "PHIẾU BÁN LẺ (HẠN DÙNG)";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.FrmFromSupp_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmFromSupp_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.Txt_Remark.Properties)).EndInit();

@@ -2786,6 +2786,16 @@ namespace JaldeZa.Pos
             this.Controls.Add(this.lbl_remark);
             this.Controls.Add(this.lbl_cccd);
             this.Controls.Add(this.lbl_address);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1634, 693);
+            this.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.KeyPreview = true;
+            this.Name = "FrmSale";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Tag = "";
+            this.Text = "PHIẾU BÁN LẺ";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Load += new System.EventHandler(this.FrmFromSupp_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmFromSupp_KeyDown);
             this.Activated += new System.EventHandler(this.FrmSale_Activated);
