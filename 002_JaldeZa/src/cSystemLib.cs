@@ -408,7 +408,6 @@ namespace JaldeZa
         /// </summary>
         public static void BrowseSearchData(string _sql, string _moneyColumn)
         {
-            FrmBrowse.strReturn = string.Empty;
             DataTable dt = DataAccess.MyExecuteDataTable(_sql);
             if (dt == null) return;
             if (!string.IsNullOrEmpty(_moneyColumn) && dt.Columns.Contains(_moneyColumn))
