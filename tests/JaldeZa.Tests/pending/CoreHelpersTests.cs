@@ -39,15 +39,12 @@ namespace JaldeZa.Tests
             Timer t = new Timer { Interval = 100 };
             t.Tick += (s, e) =>
             {
+                Form box = Form.ActiveForm;
                 foreach (Form f in Application.OpenForms)
-                {
-                    if (f.Modal)
-                    {
-                        t.Stop();
-                        f.DialogResult = result;
-                        return;
-                    }
-                }
+                    if (f.Modal) box = f;
+                if (box == null || !box.Modal) return;
+                t.Stop();
+                box.DialogResult = result;
             };
             t.Start();
             return t;
