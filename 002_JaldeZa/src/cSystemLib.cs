@@ -548,16 +548,6 @@ namespace JaldeZa
                 ? System.Windows.MessageBoxResult.OK : System.Windows.MessageBoxResult.Cancel;
         }
 
-        public static int NewMsgBox(string _msg, DevMessage.typeMessageBox _type)
-        {
-            return NewMsgBox(_msg, _type == DevMessage.typeMessageBox.messageBoxOkCancel ? 2 : 1);
-        }
-
-        public static DialogResult NewMsgBox(string _msg, LorvevikMessageBoxButtons _buttons)
-        {
-            return NewMsgBox(_msg, _buttons == LorvevikMessageBoxButtons.YesNo ? MessageBoxButtons.YesNo : MessageBoxButtons.OK);
-        }
-
         public static MsgBoxResult NewMsgBox(string _msg, MsgBoxStyle _style)
         {
             if ((_style & MsgBoxStyle.OkCancel) == MsgBoxStyle.OkCancel)
