@@ -12,42 +12,24 @@ namespace DevExpress.XtraEditors.Repository
 {
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
-        public event CancelEventHandler QueryPopUp;
-
         public event EventHandler Popup;
 
-        public event EventHandler CloseUp;
-
         public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
-
-        internal bool RaiseQueryPopUp(object sender)
-        {
-            var e = new CancelEventArgs();
-            QueryPopUp?.Invoke(sender, e);
-            return !e.Cancel;
-        }
 
         internal void RaisePopup(object sender)
         {
             Popup?.Invoke(sender, EventArgs.Empty);
         }
-
-        internal void RaiseCloseUp(object sender)
-        {
-            CloseUp?.Invoke(sender, EventArgs.Empty);
-        }
     }
 
     public class RepositoryItemComboBox : RepositoryItemPopupBase
     {
-        public RepositoryItemComboBox()
-        {
-            Buttons.Add(new EditorButton(ButtonPredefines.Combo));
-        }
-
         public event EventHandler SelectedIndexChanged;
 
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
+
+        /// <summary>These settings themselves.</summary>
+        public RepositoryItemComboBox Properties { get { return this; } }
 
         internal void RaiseSelectedIndexChanged(object sender)
         {
@@ -60,11 +42,6 @@ namespace DevExpress.XtraEditors.Repository
         private object dataSource;
         private string displayMember = "";
         private string valueMember = "";
-
-        public RepositoryItemLookUpEditBase()
-        {
-            Buttons.Add(new EditorButton(ButtonPredefines.Combo));
-        }
 
         public object DataSource { get { return dataSource; } set { dataSource = value; OnPropertiesChanged(); } }
 
@@ -136,61 +113,42 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
+        public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
     }
 
     public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
     {
-    }
-
-    public class RepositoryItemSearchLookUpEdit : RepositoryItemGridLookUpEdit
-    {
-    }
-
-    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
-    {
-        public decimal MinValue { get; set; }
-
-        public decimal MaxValue { get; set; }
-
-        public decimal Increment { get; set; } = 1;
-
-        public bool IsFloatValue { get; set; } = true;
+        /// <summary>The grid view whose visible columns the drop-down shows.</summary>
+        public DevExpress.XtraGrid.Views.Grid.GridView View { get; set; }
     }
 
     public class RepositoryItemCalcEdit : RepositoryItemPopupBase
     {
-        public RepositoryItemCalcEdit()
-        {
-            Buttons.Add(new EditorButton(ButtonPredefines.Combo));
-        }
-
-        public int Precision { get; set; } = 6;
     }
 
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
     {
-        public RepositoryItemDateEdit()
+        public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
+
+        internal override string GetDisplayText(object value)
         {
-            Buttons.Add(new EditorButton(ButtonPredefines.Combo));
+            return value is DateTime ? DateEdit.FormatDate(value, this, false) : base.GetDisplayText(value);
         }
     }
 
-    public class RepositoryItemMemoEdit : RepositoryItemTextEdit
-    {
-    }
 
     public class RepositoryItemCheckEdit : RepositoryItem
     {
-        public string Caption { get; set; } = "";
+        private string caption = "";
 
-        public object ValueChecked { get; set; } = true;
-
-        public object ValueUnchecked { get; set; } = false;
+        public string Caption { get { return caption; } set { caption = value ?? ""; OnPropertiesChanged(); } }
     }
 
     public class RepositoryItemPictureEdit : RepositoryItem
     {
-        public PictureSizeMode SizeMode { get; set; }
+        private PictureSizeMode sizeMode;
+
+        public PictureSizeMode SizeMode { get { return sizeMode; } set { sizeMode = value; OnPropertiesChanged(); } }
     }
 }
 
