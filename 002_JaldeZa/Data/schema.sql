@@ -225,6 +225,7 @@ CREATE TABLE [tblStore] (
   [point] float DEFAULT 0,
   [remark] nvarchar(250),
   [sex] bit DEFAULT 0,
+  [sname] nvarchar(150),
   [status] bit DEFAULT 1,
   [supplierid] nvarchar(50),
   [tran_date] datetime,

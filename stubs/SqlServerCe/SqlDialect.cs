@@ -222,6 +222,14 @@ namespace SqlStandIn
             int first = Next(t, -1);
             if (At(t, first, "DELETE") && !At(t, Next(t, first), "FROM"))
                 t.Insert(first + 1, new Tok(K.Word, " FROM"));
+            if (At(t, first, "INSERT"))
+            {
+                if (!At(t, Next(t, first), "INTO")) t.Insert(first + 1, new Tok(K.Word, " INTO"));
+                int open = t.FindIndex(first, x => x.Is("(") || x.Is("VALUES") || x.Is("SELECT"));
+                int close = open >= 0 && t[open].Is("(") ? Close(t, open) : -1;
+                for (int i = close - 1; i > open; i--)   // SQL Server ignores a qualifier in the column list (A.online)
+                    if (t[i].Is(".") && i > 0 && (t[i - 1].Kind == K.Word || t[i - 1].Kind == K.Bracket)) { t.RemoveRange(i - 1, 2); i--; }
+            }
             if (At(t, first, "SELECT"))
             {
                 int depth = 0;
@@ -375,8 +383,9 @@ namespace SqlStandIn
                         else if (o[p].Is("AND") && betweenDate && o[pp].Kind == K.Str) { date = true; betweenDate = false; }
                     }
                     int n1 = Next(t, i), n2 = Next(t, n1);
+                    while (n2 < t.Count && At(t, Next(t, n2), ".")) n2 = Next(t, Next(t, n2));   // A.dis_todate
                     if (n1 < t.Count && n2 < t.Count && IsCompare(t[n1]) && (t[n2].Kind == K.Word || t[n2].Kind == K.Bracket) && !At(t, Next(t, n2), "(")
-                        && !At(t, Next(t, n2), ".") && Contains(dateColumns, t[n2].Name)) date = true;
+                        && Contains(dateColumns, t[n2].Name)) date = true;
                     if (date) k = new Tok(K.Str, "'" + ToStored(k.Value) + "'");
                 }
                 o.Add(k);
