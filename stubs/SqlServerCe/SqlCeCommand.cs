@@ -37,7 +37,7 @@ namespace System.Data.SqlServerCe
         }
 
         /// <summary>Runs fn on the statement to execute; an IF EXISTS batch runs its test, then one branch.</summary>
-        T Run<T>(Func<SqliteCommand, T> fn, T none, bool keepCommand = false)
+        T Run<T>(Func<SqliteCommand, T> fn, T none)
         {
             CheckOpen();
             try
@@ -49,10 +49,8 @@ namespace System.Data.SqlServerCe
                     using (var t = Prepare(test)) sql = Convert.ToInt64(t.ExecuteScalar()) == 1 ? then : otherwise;
                     if (sql == null) return none;
                 }
-                var cmd = Prepare(sql);
                 T result;
-                try { result = fn(cmd); }
-                finally { if (!keepCommand) cmd.Dispose(); }   // a reader keeps its command until it closes
+                using (var cmd = Prepare(sql)) result = fn(cmd);
                 if (SqlDialect.IsDdl(sql)) Connection.LoadDateColumns();
                 return result;
             }
@@ -72,7 +70,7 @@ namespace System.Data.SqlServerCe
 
         public SqlCeDataReader ExecuteReader()
         {
-            return Run(c => new SqlCeDataReader(c.ExecuteReader()), null, true);
+            return Run(c => new SqlCeDataReader(c.ExecuteReader()), null);
         }
 
         public void Dispose() { }

@@ -72,6 +72,11 @@ namespace System.Data.SqlServerCe
             return Add(new SqlCeParameter(parameterName, dbType, size));
         }
 
+        public SqlCeParameter Add(string parameterName, object value)
+        {
+            return Add(new SqlCeParameter(parameterName, value));
+        }
+
         public new SqlCeParameter Add(SqlCeParameter parameter)
         {
             base.Add(parameter);
