@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlServerCe;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using JaldeZa;
+using Xunit;
+
+namespace JaldeZa.Tests
+{
+    /// <summary>
+    /// Offline mode: DataAccess and the BO classes on a temporary local database made, as the program
+    /// makes it, from the shipped Data/schema.sql and Data/seed.sql.
+    /// </summary>
+    public class LocalDatabaseTests : IDisposable
+    {
+        readonly string file = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".sdf");
+        readonly CultureInfo culture = CultureInfo.CurrentCulture;
+
+        public LocalDatabaseTests()
+        {
+            // The program writes dates into SQL as US English text (it asks for an AM/PM Windows setting).
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            string conn = "Data Source=" + file;
+            new SqlCeEngine(conn).CreateDatabase();
+            using (var c = new SqlCeConnection(conn))
+            {
+                c.Open();
+                foreach (string script in new[] { "schema.sql", "seed.sql" })
+                    foreach (string sql in Regex.Split(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", script)), @"^\s*GO\s*$", RegexOptions.Multiline))
+                        if (sql.Trim().Length > 0) new SqlCeCommand(sql, c).ExecuteNonQuery();
+            }
+            cSystemLib.strSQLCeconn = conn;
+            MyVariable.m_globle_offline = true;
+            MyVariable.m_global_cur_date = DateTime.Today;
+        }
+
+        public void Dispose()
+        {
+            CultureInfo.CurrentCulture = culture;
+            File.Delete(file);
+        }
+
+        static tblGoods Milk(double rtprice)
+        {
+            return new tblGoods
+            {
+                Goods_id = "000001", Full_name = "Sữa tươi", Barcode = "8930001", Sizes = "", Grp_id = "0001", Grp_name = "Đồ uống",
+                Piceunit = "CHA", Piceunit_name = "Chai", Rtprice = rtprice, Wsprice = 11000, Lastimpprice = 9000,
+                Open_date = "12/14/2026", Dis_frmdate = "", Dis_todate = "", Image = new byte[] { 1 }, Status = true
+            };
+        }
+
+        [Fact]
+        public void GoodsAreAddedReadChangedAndDeleted()
+        {
+            Assert.True(BOtblGoods.InsertOrUpdate(Milk(12000), false));
+            tblGoods read = BOtblGoods.SelectByID("000001");
+            Assert.Equal("Sữa tươi", read.Full_name);
+            Assert.Equal(12000, read.Rtprice);
+            Assert.True(read.Status);
+
+            Assert.True(BOtblGoods.InsertOrUpdate(Milk(13500), true));
+            Assert.Equal(13500, BOtblGoods.SelectByID("000001").Rtprice);
+
+            BOtblGoods.DelAllTableByGoods_id("000001");
+            Assert.Null(BOtblGoods.SelectByID("000001"));
+        }
+
+        [Fact]
+        public void ImportThenSaleLeavesTheDifferenceInStock()
+        {
+            Assert.True(BOtblTransaction.UpdateStockinfo("S00001", "Cửa hàng chính", "000001", "", "", "imp_qty", "imp_amt", 10, 90000, ""));
+            Assert.True(BOtblTransaction.UpdateStockinfo("S00001", "Cửa hàng chính", "000001", "", "", "sale_qty", "sale_amt", 3, 36000, ""));
+            Assert.Equal(7, BOtblStockInfo.endqty("000001", "S00001", ""));
+        }
+
+        [Fact]
+        public void DayFirstDateTextTakesTheDateFormatErrorPath()
+        {
+            Assert.True(BOtblGoods.InsertOrUpdate(Milk(12000), false));
+            string before = BOtblGoods.SelectByID("000001").Dis_frmdate;
+            var captions = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) { captions.Add(f.Text); f.Close(); }
+            };
+            timer.Start();
+            // After its "AM/PM" message the method opens a help page, which throws where no browser exists.
+            Exception ex = Record.Exception(() => DataAccess.MyExecuteNonQuery("update tblGoods set dis_frmdate = '25/12/2026' where goods_id = '000001'"));
+            timer.Stop();
+
+            Assert.True(ex == null || ex is System.ComponentModel.Win32Exception, ex?.ToString());
+            Assert.Equal(new[] { "Error" }, captions);
+            Assert.Equal(before, BOtblGoods.SelectByID("000001").Dis_frmdate);
+        }
+    }
+}
