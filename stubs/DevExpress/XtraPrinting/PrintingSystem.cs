@@ -141,9 +141,7 @@ namespace DevExpress.XtraPrinting
                 var font = new Font("Arial", 8f);
                 var bold = new Font("Arial", 8f, FontStyle.Bold);
                 float[] widths = ColumnWidths(columns, rows, font, width);
-                float rowHeight;
-                using (Graphics g = DocumentPainter.MeasureGraphics())
-                    rowHeight = font.GetHeight(g) + 6;
+                float rowHeight = font.GetHeight(100f) + 6;
                 Action<string[], Font> line = (cells, f) =>
                 {
                     float x = Margins.Left;
@@ -186,11 +184,12 @@ namespace DevExpress.XtraPrinting
         {
             var need = new float[columns.Length];
             using (Graphics g = DocumentPainter.MeasureGraphics())
+            using (Font world = DocumentPainter.WorldFont(font))
                 for (int i = 0; i < columns.Length; i++)
                 {
-                    need[i] = g.MeasureString(columns[i], font).Width;
+                    need[i] = g.MeasureString(columns[i], world).Width;
                     foreach (string[] r in rows)
-                        if (i < r.Length) need[i] = Math.Max(need[i], g.MeasureString(r[i] ?? "", font).Width);
+                        if (i < r.Length) need[i] = Math.Max(need[i], g.MeasureString(r[i] ?? "", world).Width);
                     need[i] += 8;
                 }
             float sum = 0;

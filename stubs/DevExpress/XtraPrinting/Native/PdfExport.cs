@@ -110,12 +110,18 @@ namespace DevExpress.XtraPrinting.Native
         static void Text(StringBuilder c, PrintedItem item, Graphics measure, Func<float, string> X, Func<float, string> Y)
         {
             Font font = item.Font ?? SystemFonts.DefaultFont;
+            using (Font world = DocumentPainter.WorldFont(font))
+                Text(c, item, font, world, measure, X, Y);
+        }
+
+        static void Text(StringBuilder c, PrintedItem item, Font font, Font world, Graphics measure, Func<float, string> X, Func<float, string> Y)
+        {
             RectangleF tr = item.TextBounds;
             bool rotated = item.Angle != 0;
             float width = rotated ? tr.Height : tr.Width;
             float height = rotated ? tr.Width : tr.Height;
-            List<string> lines = BreakLines(item.Text, font, width, item.WordWrap, measure);
-            float lineH = font.GetHeight(measure);
+            List<string> lines = BreakLines(item.Text, world, width, item.WordWrap, measure);
+            float lineH = font.GetHeight(100f);
             int col = (int)item.Alignment % 3, row = (int)item.Alignment / 3;
             float top = row == 0 ? 0 : row == 1 ? (height - lineH * lines.Count) / 2 : height - lineH * lines.Count;
             bool times = font.FontFamily.Name.IndexOf("Times", StringComparison.OrdinalIgnoreCase) >= 0;
@@ -124,7 +130,7 @@ namespace DevExpress.XtraPrinting.Native
             c.Append(Rgb(item.ForeColor) + " rg\n");
             for (int i = 0; i < lines.Count; i++)
             {
-                float w = measure.MeasureString(lines[i], font, PointF.Empty, StringFormat.GenericTypographic).Width;
+                float w = measure.MeasureString(lines[i], world, PointF.Empty, StringFormat.GenericTypographic).Width;
                 float left = col == 0 ? 0 : col == 1 ? (width - w) / 2 : width - w;
                 float baseline = top + lineH * i + lineH * 0.8f;
                 string pos;

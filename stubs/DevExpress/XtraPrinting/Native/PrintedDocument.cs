@@ -49,10 +49,28 @@ namespace DevExpress.XtraPrinting.Native
     /// <summary>Draws pages on a Graphics whose unit is set here to hundredths of an inch.</summary>
     internal static class DocumentPainter
     {
-        public static void DrawPage(Graphics g, PrintedPage page)
+        /// <summary>
+        /// Makes one world unit a hundredth of an inch, the page's top at offsetY. Text is drawn with
+        /// fonts sized in world units (see WorldFont), since libgdiplus draws no text in Inch or
+        /// Document page units.
+        /// </summary>
+        public static void SetUnits(Graphics g, float offsetY)
         {
-            g.PageUnit = GraphicsUnit.Inch;
-            g.PageScale = 0.01f;
+            g.PageUnit = GraphicsUnit.Pixel;
+            g.ResetTransform();
+            g.ScaleTransform(g.DpiX / 100f, g.DpiY / 100f);
+            g.TranslateTransform(0, offsetY);
+        }
+
+        /// <summary>The font with its size in hundredths of an inch, for a Graphics set up by SetUnits.</summary>
+        public static Font WorldFont(Font font)
+        {
+            return new Font(font.FontFamily, font.SizeInPoints * 100f / 72f, font.Style, GraphicsUnit.World);
+        }
+
+        public static void DrawPage(Graphics g, PrintedPage page, float offsetY = 0)
+        {
+            SetUnits(g, offsetY);
             g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
             foreach (PrintedItem item in page.Items)
                 DrawItem(g, item);
@@ -88,7 +106,7 @@ namespace DevExpress.XtraPrinting.Native
 
         static void DrawText(Graphics g, PrintedItem item)
         {
-            Font font = item.Font ?? SystemFonts.DefaultFont;
+            using (Font font = WorldFont(item.Font ?? SystemFonts.DefaultFont))
             using (var brush = new SolidBrush(item.ForeColor))
             using (StringFormat sf = MakeFormat(item.Alignment, item.WordWrap))
             {
@@ -145,8 +163,7 @@ namespace DevExpress.XtraPrinting.Native
         public static Graphics MeasureGraphics()
         {
             Graphics g = Graphics.FromImage(MeasureBitmap);
-            g.PageUnit = GraphicsUnit.Inch;
-            g.PageScale = 0.01f;
+            SetUnits(g, 0);
             return g;
         }
 
@@ -202,14 +219,7 @@ namespace DevExpress.XtraPrinting.Native
                 {
                     g.Clear(Color.White);
                     for (int i = 0; i < doc.Pages.Count; i++)
-                    {
-                        GraphicsState state = g.Save();
-                        g.PageUnit = GraphicsUnit.Inch;
-                        g.PageScale = 0.01f;
-                        g.TranslateTransform(0, i * doc.PageHeight);
-                        DocumentPainter.DrawPage(g, doc.Pages[i]);
-                        g.Restore(state);
-                    }
+                        DocumentPainter.DrawPage(g, doc.Pages[i], i * doc.PageHeight);
                 }
                 bmp.Save(path, FormatOf(path));
             }

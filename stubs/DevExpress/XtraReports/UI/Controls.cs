@@ -191,7 +191,7 @@ namespace DevExpress.XtraReports.UI
         public double Weight { get; set; } = 1;
     }
 
-    public class XRTable : XRControl
+    public class XRTable : XRControl, ISupportInitialize
     {
         public XRTable()
         {

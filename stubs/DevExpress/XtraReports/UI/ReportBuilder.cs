@@ -296,8 +296,10 @@ namespace DevExpress.XtraReports.UI
                 item.Angle = label.Angle;
                 if (label.CanGrow && label.WordWrap && label.Angle == 0 && !string.IsNullOrEmpty(label.Text))
                 {
-                    float need = measure.MeasureString(label.Text, item.Font, new SizeF(Math.Max(1, item.TextBounds.Width), 100000f)).Height
-                        + c.Padding.VerticalHundredths;
+                    float need;
+                    using (Font font = DocumentPainter.WorldFont(item.Font))
+                        need = measure.MeasureString(label.Text, font, new SizeF(Math.Max(1, item.TextBounds.Width), 100000f)).Height
+                            + c.Padding.VerticalHundredths;
                     if (need > r.Height) Stretch(item, need);
                 }
             }
@@ -381,10 +383,11 @@ namespace DevExpress.XtraReports.UI
             string text = barCode.Text ?? "";
             item.Text = text;
             item.Alignment = TextAlignment.BottomCenter;
+            item.WordWrap = false;
             int[] widths = barCode.Symbology != null ? barCode.Symbology.Encode(text) : null;
             if (widths == null) return;
             RectangleF area = item.TextBounds;
-            float textHeight = item.Font.GetHeight(measure);
+            float textHeight = item.Font.GetHeight(100f);
             float barHeight = Math.Max(1, area.Height - textHeight);
             int modules = widths.Sum();
             float module = barCode.AutoModule ? area.Width / modules : barCode.Module * k;
