@@ -179,6 +179,26 @@ namespace DevExpress.XtraReports.UI
             ImageExport.Write(Document, path);
         }
 
+        /// <summary>Writes the layout (bands, controls, bindings, page settings) to a file of this stand-in's own format.</summary>
+        public void SaveLayout(string fileName)
+        {
+            ReportLayout.Save(this, fileName);
+        }
+
+        /// <summary>Replaces the bands, page settings and parameters by those of a file written by SaveLayout.</summary>
+        public void LoadLayout(string fileName)
+        {
+            ReportLayout.Load(this, fileName);
+            document = null;
+        }
+
+        public static XtraReport FromFile(string path, bool loadState)
+        {
+            var report = new XtraReport();
+            report.LoadLayout(path);
+            return report;
+        }
+
         /// <summary>
         /// The preview, with an editor per parameter when the report has parameters; pressing the
         /// submit button stores the edited values and builds the document again.
