@@ -182,6 +182,13 @@ namespace DevExpress.XtraPrinting.Native
     {
         public static void Print(PrintedDocument doc, string printerName)
         {
+            // Without this, a missing printer shows as a NullReferenceException under mono.
+            var installed = new List<string>();
+            foreach (string p in PrinterSettings.InstalledPrinters) installed.Add(p);
+            if (installed.Count == 0)
+                throw new InvalidOperationException("No printer is installed.");
+            if (!string.IsNullOrEmpty(printerName) && !installed.Contains(printerName))
+                throw new InvalidOperationException("Printer '" + printerName + "' is not installed.");
             using (var pd = new PrintDocument())
             {
                 if (!string.IsNullOrEmpty(printerName))
