@@ -126,13 +126,14 @@ namespace DevExpress.XtraPrinting
 
             var header = new BrickGraphics(new SizeF(width, bottom - Margins.Top));
             CreateReportHeaderArea?.Invoke(this, new CreateAreaEventArgs(header));
+            float headerHeight = header.Bottom;
             foreach (PrintedItem item in header.Items)
             {
                 item.Bounds.Offset(Margins.Left, y);
                 item.TextBounds.Offset(Margins.Left, y);
                 page.Items.Add(item);
             }
-            y += header.Bottom;
+            y += headerHeight;
 
             string[] columns;
             List<string[]> rows;
