@@ -69,6 +69,7 @@ namespace DevExpress.XtraReports.UI
     /// </summary>
     public class XRControl : Component
     {
+        static readonly Font DefaultFont = new Font("Times New Roman", 9.75f);
         Font font;
         Color? foreColor, backColor, borderColor;
         BorderSide? borders;
@@ -102,7 +103,7 @@ namespace DevExpress.XtraReports.UI
 
         public Font Font
         {
-            get { return font ?? (Parent != null ? Parent.Font : new Font("Times New Roman", 9.75f)); }
+            get { return font ?? (Parent != null ? Parent.Font : DefaultFont); }
             set { font = value; }
         }
 
