@@ -59,8 +59,10 @@ namespace DevExpress.XtraReports.UI
                 Band pageFooter = report.Bands[BandKind.PageFooter];
                 contentBottom = doc.PageHeight - bottomMargin - (pageFooter != null && pageFooter.Visible ? pageFooter.HeightF * k : 0);
 
-                StartPage();
+                // On the first page the report header comes before the page header.
+                StartPage(false);
                 PlaceBand(report.Bands[BandKind.ReportHeader], Whole(rows.Count > 0 ? rows[0] : null));
+                PlacePageHeader();
                 if (report.DataSource == null)
                     PlaceDetail(new Scope { Row = null });
                 else
@@ -137,12 +139,18 @@ namespace DevExpress.XtraReports.UI
             return false;
         }
 
-        void StartPage()
+        void StartPage(bool pageHeader = true)
         {
             page = new PrintedPage();
             doc.Pages.Add(page);
             PlaceFixed(report.Bands[BandKind.TopMargin], 0, PageScope());
             y = topMargin;
+            bodyTop = y;
+            if (pageHeader) PlacePageHeader();
+        }
+
+        void PlacePageHeader()
+        {
             Band header = report.Bands[BandKind.PageHeader];
             if (header != null && header.Visible && header.RaiseBeforePrint())
             {
