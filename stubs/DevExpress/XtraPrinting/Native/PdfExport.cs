@@ -183,19 +183,31 @@ namespace DevExpress.XtraPrinting.Native
                 if (c == 'đ') c = 'd';
                 if (c == 'Đ') c = 'D';
                 byte b;
-                if (!TryAnsi(ansi, c, out b))
-                {
-                    string bare = c.ToString().Normalize(NormalizationForm.FormD);
-                    char baseChar = bare[0];
-                    string again = (baseChar + (bare.Length > 1 ? bare.Substring(1).Replace("\u031B", "").Replace("\u0306", "") : "")).Normalize(NormalizationForm.FormC);
-                    if (!(again.Length == 1 && TryAnsi(ansi, again[0], out b)) && !TryAnsi(ansi, baseChar, out b))
-                        b = (byte)'?';
-                }
+                if (!TryAnsi(ansi, c, out b) && !TryAnsi(ansi, Latin1Look(c), out b))
+                    b = (byte)'?';
                 if (b == '(' || b == ')' || b == '\\') sb.Append('\\').Append((char)b);
                 else if (b < 32 || b > 126) sb.Append('\\').Append(Convert.ToString(b, 8).PadLeft(3, '0'));
                 else sb.Append((char)b);
             }
             return sb.ToString();
+        }
+
+        /// <summary>
+        /// The nearest letter with the marks WinAnsi has: ệ keeps its circumflex (ê), ầ its first mark
+        /// (â); ơ, ư, ạ lose theirs.
+        /// </summary>
+        static char Latin1Look(char c)
+        {
+            string d = c.ToString().Normalize(NormalizationForm.FormD);
+            var kept = new StringBuilder();
+            for (int i = 1; i < d.Length; i++)
+                if ("\u0300\u0301\u0302\u0303\u0308".IndexOf(d[i]) >= 0) kept.Append(d[i]);
+            foreach (string marks in new[] { kept.ToString(), kept.Length > 0 ? kept.ToString(0, 1) : "" })
+            {
+                string x = (d[0] + marks).Normalize(NormalizationForm.FormC);
+                if (x.Length == 1 && x[0] < 256) return x[0];
+            }
+            return d[0];
         }
 
         static bool TryAnsi(Encoding ansi, char c, out byte b)
