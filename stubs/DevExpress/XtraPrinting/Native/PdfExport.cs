@@ -92,7 +92,7 @@ namespace DevExpress.XtraPrinting.Native
                     c.Append(Rgb(item.ForeColor) + " RG " + N(item.BorderWidth * 0.72f) + " w [] 0 d " + X(r.Left) + " " + Y(r.Top + r.Height / 2) + " m " +
                         X(r.Right) + " " + Y(r.Top + r.Height / 2) + " l S\n");
                 if (!string.IsNullOrEmpty(item.Text))
-                    Text(c, item, measure, X, Y);
+                    Text(c, item, measure, pageHeight);
                 if (item.Borders != BorderSide.None)
                 {
                     string dash = item.DashStyle == BorderDashStyle.Dash ? "[3 2] 0 d" : item.DashStyle == BorderDashStyle.Dot ? "[1 1] 0 d" : "[] 0 d";
@@ -107,19 +107,19 @@ namespace DevExpress.XtraPrinting.Native
         }
 
         /// <summary>Breaks the text into lines that fit the text bounds and places them by the alignment.</summary>
-        static void Text(StringBuilder c, PrintedItem item, Graphics measure, Func<float, string> X, Func<float, string> Y)
+        static void Text(StringBuilder c, PrintedItem item, Graphics measure, float pageHeight)
         {
             Font font = item.Font ?? SystemFonts.DefaultFont;
             using (Font world = DocumentPainter.WorldFont(font))
-                Text(c, item, font, world, measure, X, Y);
+                Text(c, item, font, world, measure, pageHeight);
         }
 
-        static void Text(StringBuilder c, PrintedItem item, Font font, Font world, Graphics measure, Func<float, string> X, Func<float, string> Y)
+        static void Text(StringBuilder c, PrintedItem item, Font font, Font world, Graphics measure, float pageHeight)
         {
             RectangleF tr = item.TextBounds;
-            bool rotated = item.Angle != 0;
-            float width = rotated ? tr.Height : tr.Width;
-            float height = rotated ? tr.Width : tr.Height;
+            bool quarter = Math.Abs(item.Angle % 180) == 90;
+            float width = quarter ? tr.Height : tr.Width;
+            float height = quarter ? tr.Width : tr.Height;
             List<string> lines = BreakLines(item.Text, world, width, item.WordWrap, measure);
             float lineH = font.GetHeight(100f);
             int col = (int)item.Alignment % 3, row = (int)item.Alignment / 3;
@@ -127,20 +127,18 @@ namespace DevExpress.XtraPrinting.Native
             bool times = font.FontFamily.Name.IndexOf("Times", StringComparison.OrdinalIgnoreCase) >= 0;
             string fontRes = "/F" + ((times ? 2 : 0) + (font.Bold ? 1 : 0));
             float size = font.SizeInPoints;
+            double a = item.Angle * Math.PI / 180;
+            float cos = (float)Math.Cos(a), sin = (float)Math.Sin(a);
+            float cx = (tr.Left + tr.Width / 2) * 0.72f, cy = (pageHeight - tr.Top - tr.Height / 2) * 0.72f;
             c.Append(Rgb(item.ForeColor) + " rg\n");
             for (int i = 0; i < lines.Count; i++)
             {
                 float w = measure.MeasureString(lines[i], world, PointF.Empty, StringFormat.GenericTypographic).Width;
                 float left = col == 0 ? 0 : col == 1 ? (width - w) / 2 : width - w;
                 float baseline = top + lineH * i + lineH * 0.8f;
-                string pos;
-                if (!rotated)
-                    pos = "1 0 0 1 " + X(tr.Left + left) + " " + Y(tr.Top + baseline);
-                else
-                {
-                    // Turned a quarter counter-clockwise: the text runs up the left edge of the bounds.
-                    pos = "0 1 -1 0 " + X(tr.Left + baseline) + " " + Y(tr.Bottom - left);
-                }
+                // The line's start relative to the centre of the bounds, turned counter-clockwise by the angle.
+                float lx = (left - width / 2) * 0.72f, ly = (height / 2 - baseline) * 0.72f;
+                string pos = N(cos) + " " + N(sin) + " " + N(-sin) + " " + N(cos) + " " + N(cx + lx * cos - ly * sin) + " " + N(cy + lx * sin + ly * cos);
                 c.Append("BT " + fontRes + " " + N(size) + " Tf " + pos + " Tm (" + PdfString(lines[i]) + ") Tj ET\n");
             }
         }

@@ -117,6 +117,7 @@ namespace DevExpress.XtraPrinting.Native
                     return;
                 }
                 GraphicsState state = g.Save();
+                sf.FormatFlags |= StringFormatFlags.NoClip;
                 g.TranslateTransform(tr.Left + tr.Width / 2, tr.Top + tr.Height / 2);
                 g.RotateTransform(-item.Angle);
                 bool quarter = Math.Abs(item.Angle % 180) == 90;

@@ -71,15 +71,36 @@ namespace DevExpress.XtraReports.UI
                 EndPage();
 
                 for (int i = 0; i < doc.Pages.Count; i++)
+                {
                     foreach (PrintedItem item in doc.Pages[i].Items)
                         if (item.PageText != null)
                             item.Text = item.PageText(i + 1, doc.Pages.Count);
+                    if (!string.IsNullOrEmpty(report.Watermark.Text))
+                        doc.Pages[i].Items.Insert(0, WatermarkItem());
+                }
                 return doc;
             }
             finally
             {
                 measure.Dispose();
             }
+        }
+
+        /// <summary>The watermark text along the page's diagonal, in light grey.</summary>
+        PrintedItem WatermarkItem()
+        {
+            var page = new RectangleF(0, 0, doc.PageWidth, doc.PageHeight);
+            return new PrintedItem
+            {
+                Bounds = page,
+                TextBounds = page,
+                Text = report.Watermark.Text,
+                Font = new Font("Verdana", Math.Max(8f, Math.Min(48f, doc.PageWidth / 12f))),
+                ForeColor = Color.LightGray,
+                Alignment = TextAlignment.MiddleCenter,
+                WordWrap = false,
+                Angle = (float)(Math.Atan2(doc.PageHeight, doc.PageWidth) * 180 / Math.PI)
+            };
         }
 
         Scope Whole(DataRow row)

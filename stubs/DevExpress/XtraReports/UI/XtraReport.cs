@@ -47,6 +47,12 @@ namespace DevExpress.XtraReports.UI
         }
     }
 
+    /// <summary>A text printed large and light across every page, behind the content.</summary>
+    public class XRWatermark
+    {
+        public string Text { get; set; }
+    }
+
     /// <summary>Settings of the report designer, which this stand-in has not; kept as set.</summary>
     public class ReportDesignerOptions
     {
@@ -106,6 +112,7 @@ namespace DevExpress.XtraReports.UI
         public bool RequestParameters { get; set; }
         public ParameterCollection Parameters { get; private set; }
         public ReportDesignerOptions DesignerOptions { get; private set; } = new ReportDesignerOptions();
+        public XRWatermark Watermark { get; private set; } = new XRWatermark();
 
         public event EventHandler<ParametersRequestEventArgs> ParametersRequestBeforeShow;
 
