@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows;
 using System.Data.SqlServerCe;
-using System.Windows.Controls;
 
 namespace JaldeZa
 {

@@ -26,7 +26,6 @@ using DevExpress.XtraPrinting.Drawing;
 using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraPrinting.Control;
-using DevExpress.Skins.Info;
 using DevExpress.XtraBars;
 namespace JaldeZa
 {

@@ -14,29 +14,6 @@ namespace JaldeZa
 {
     public partial class FrmSaleWsOrder : DevExpress.XtraEditors.XtraForm
     {
-        internal DevExpress.XtraEditors.TextEdit Txt_Remark;
-        internal DevExpress.XtraEditors.TextEdit Txt_TransNum;
-        internal DevExpress.XtraEditors.TextEdit Txt_Voucher;
-        internal DevExpress.XtraEditors.TextEdit Txt_TotalPay;
-        internal DevExpress.XtraGrid.Views.Grid.GridView TransDetail;
-        private System.Data.DataColumn goods_id;
-        public System.Data.DataSet dataSet1;
-        internal DevExpress.XtraEditors.ComboBoxEdit cmb_store;
-        private DevExpress.XtraEditors.SearchLookUpEdit txt_gs;
-        private DevExpress.XtraGrid.Views.Grid.GridView Goods_Look_GrdView;
-        internal DevExpress.XtraEditors.ComboBoxEdit cmb_sizes;
-        internal DevExpress.XtraEditors.TextEdit txt_cs_id;
-        private DevExpress.XtraEditors.SearchLookUpEdit search_cs_id;
-        internal DevExpress.XtraEditors.LabelControl lbl_cs_name;
-        private DevExpress.XtraEditors.TextEdit txt_tran_date;
-        internal TextEdit Txt_GoodsId;
-        internal CheckEdit chk_inclVat;
-        internal TextEdit txt_vat_pc;
-        private TextEdit Txt_Qty;
-        private DevExpress.XtraEditors.SimpleButton btn_viewBar;
-        string trnum;
-        bool isEdit=false;         
-        private System.ComponentModel.IContainer components;
 
         private Boolean InsTblAcctrans(
          String _trnum,

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraSplashScreen;
 using DevExpress.XtraReports;
 using DevExpress.XtraGrid;
 using System.Management;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
-using DevExpress.XtraSplashScreen;
 using JaldeZa;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
