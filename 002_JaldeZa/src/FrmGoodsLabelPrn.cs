@@ -89,6 +89,22 @@ namespace JaldeZa
                 XtraMessageBox.Show("Nhập số tem vào cột [Số tem] của mặt hàng cần in");
                 return;
             }
+            try
+            {
+                ShowLabelReport();
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Shows the label report over tblLabelPrn: the branch's label report (Report\*.repx when
+        /// its design flag is set), Tem4 when the branch names none.
+        /// </summary>
+        internal static void ShowLabelReport()
+        {
             string _report = string.IsNullOrEmpty(MyBranch.m_tem_Print) ? "Tem4" : MyBranch.m_tem_Print;
             XtraReport rpt;
             try
