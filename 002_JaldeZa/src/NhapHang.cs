@@ -32,7 +32,7 @@ namespace JaldeZa
         {
             cSystemLib.Watermark(this);
             BOObject.BindCompany(Lbl_CompName, Lbl_CompAddress, Lbl_CompPhone);
-            DataTable dt = GetTrans(MyVariable.m_trnum.Trim());
+            DataTable dt = GetTrans((MyVariable.m_trnum ?? "").Trim());
             // With no rows the header is printed but no line.
             if (dt == null || dt.Rows.Count == 0) return;
             dataSet1.Clear();
