@@ -17,7 +17,7 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 namespace JaldeZa
 {
-    class BOObject
+    static class BOObject
     {
         public static void Split(string _str, char ch, ref string _value1, ref string _value2)
         {
@@ -864,7 +864,7 @@ namespace JaldeZa
                 return false;
             }
         }
-        public static bool CheckNullTextBox(DevExpress.XtraEditors.TextEdit _textEdit, string _msg)
+        public static bool CheckNullTextBox(this DevExpress.XtraEditors.TextEdit _textEdit, string _msg)
         {
             if (string.IsNullOrEmpty(_textEdit.Text))
             {

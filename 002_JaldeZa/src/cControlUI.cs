@@ -25,7 +25,7 @@ namespace JaldeZa
     /// Static helpers shared by the screens. All state lives on the controls passed in, apart from
     /// the public FLAG field.
     /// </summary>
-    class cControlUI
+    static class cControlUI
     {
         public static string FLAG;
 
@@ -501,7 +501,7 @@ namespace JaldeZa
         /// Returns the trimmed text before the first pipe, for example "12 | Beer" gives "12". Text
         /// without a pipe gives "".
         /// </summary>
-        public static string getcomboboxid(ComboBoxEdit _cmb)
+        public static string getcomboboxid(this ComboBoxEdit _cmb)
         {
             if (_cmb.Text.Contains("|") == false)
             {
@@ -590,7 +590,7 @@ namespace JaldeZa
         /// Returns the trimmed text between the first and second pipe, for example "12 | Beer"
         /// gives "Beer". Text without a pipe gives "".
         /// </summary>
-        public static string getcomboboxName(ComboBoxEdit _cmb)
+        public static string getcomboboxName(this ComboBoxEdit _cmb)
         {
             if (_cmb.Text.Contains("|") == false)
             {
@@ -1127,7 +1127,7 @@ namespace JaldeZa
         /// Thumbnail bytes in the given format at the editor's size. It returns a one-byte array
         /// when there is no image and null on failure, so callers must handle both.
         /// </summary>
-        public static byte[] ImageToByte(PictureEdit Pic, System.Drawing.Imaging.ImageFormat format)
+        public static byte[] ImageToByte(this PictureEdit Pic, System.Drawing.Imaging.ImageFormat format)
         {
             try
             {

@@ -102,7 +102,7 @@ namespace JaldeZa.Pos
         {
             try
             {
-                cControlUI.ClearTextValue((Form)this);
+                cControlUI.ClearTextValue(this);
                 dataSet1.Tables["Table1"].Clear();
                 dataSet1.Tables["Table3"].Clear();
                 dataSet1.Tables["Table4"].Clear();
