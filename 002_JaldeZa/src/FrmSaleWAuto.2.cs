@@ -332,9 +332,9 @@ namespace JaldeZa
             // empty table Compute returns DBNull, and the fields show an empty string.
             string Staramount = dataSet1.Tables["Table1"].Compute("sum(amount)", "").ToString();
             string totalPay = dataSet1.Tables["Table1"].Compute("sum(pay_amt)", "").ToString();
-            string discAmt = dataSet1.Tables["Table1"].Compute("sum(dis_amt)", "").ToString();
+            string sumDiscAmt = dataSet1.Tables["Table1"].Compute("sum(dis_amt)", "").ToString();
             string vatAmt = dataSet1.Tables["Table1"].Compute("sum(vat_amt)", "").ToString();
-            Txt_DiscAmt.Text  = discAmt;
+            Txt_DiscAmt.Text  = sumDiscAmt;
             Txt_TotalPay.Text= totalPay;
             Txt_TotalAmt.Text = Staramount;
             txt_vatamt.EditValue = vatAmt;
