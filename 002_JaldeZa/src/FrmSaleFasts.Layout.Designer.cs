@@ -1910,10 +1910,7 @@ namespace JaldeZa
             this.btn_grpall.Size = new System.Drawing.Size(519, 674);
             this.btn_grpall.Name = "btn_grpall";
             this.btn_grpall.TabIndex = 3;
-            this.btn_grpall.Pages.AddRange(new DevExpress.XtraBars.Navigation.NavigationPageBase[] {
-            this.tabNavigationPage1,
-            this.tabNavigationPage2});
-            this.btn_grpall.SelectedPage = this.tabNavigationPage1;
+            this.btn_grpall.SelectedTab = this.tabNavigationPage1;
             // 
             // tabNavigationPage1
             // 
@@ -1922,14 +1919,14 @@ namespace JaldeZa
             this.tabNavigationPage1.Controls.Add(this.panel1);
             this.tabNavigationPage1.Name = "tabNavigationPage1";
             this.tabNavigationPage1.TabIndex = 4;
-            this.tabNavigationPage1.Caption = "Thực đơn";
+            this.tabNavigationPage1.Text = "Thực đơn";
             // 
             // tabNavigationPage2
             // 
             this.tabNavigationPage2.Controls.Add(this.xtraTabControl2);
             this.tabNavigationPage2.Name = "tabNavigationPage2";
             this.tabNavigationPage2.TabIndex = 5;
-            this.tabNavigationPage2.Caption = "Hóa đơn";
+            this.tabNavigationPage2.Text = "Hóa đơn";
             // 
             // gridControl1
             // 

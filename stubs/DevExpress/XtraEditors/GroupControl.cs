@@ -23,6 +23,7 @@ namespace DevExpress.XtraEditors
 
     public class SplitContainerControl : SplitContainer
     {
+        public int SplitterPosition { get { return SplitterDistance; } set { SplitterDistance = value; } }
     }
 }
 

@@ -22,6 +22,8 @@ namespace DevExpress.XtraEditors.Repository
 
         public event EventHandler EditValueChanged;
 
+        public event EventHandler Leave;
+
         public string Name { get; set; } = "";
 
         public bool AutoHeight { get; set; } = true;
@@ -57,6 +59,11 @@ namespace DevExpress.XtraEditors.Repository
         internal virtual void OnPropertiesChanged()
         {
             PropertiesChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        internal void RaiseLeave(object sender)
+        {
+            Leave?.Invoke(sender, EventArgs.Empty);
         }
 
         internal void RaiseEditValueChanged(object sender)
