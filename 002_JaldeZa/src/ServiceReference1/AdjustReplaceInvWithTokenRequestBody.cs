@@ -1,0 +1,46 @@
+namespace JaldeZa.ServiceReference1 {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class AdjustReplaceInvWithTokenRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string Account;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string ACpass;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string xmlInvData;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string username;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string password;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=5)]
+        public int type;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=6)]
+        public string pattern;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=7)]
+        public string serial;
+        
+        public AdjustReplaceInvWithTokenRequestBody() {
+        }
+        
+        public AdjustReplaceInvWithTokenRequestBody(string Account, string ACpass, string xmlInvData, string username, string password, int type, string pattern, string serial) {
+            this.Account = Account;
+            this.ACpass = ACpass;
+            this.xmlInvData = xmlInvData;
+            this.username = username;
+            this.password = password;
+            this.type = type;
+            this.pattern = pattern;
+            this.serial = serial;
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace JaldeZa.ServiceReference1 {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class ConvertForVerifyRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string Account;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string Pass;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=2)]
+        public int Id;
+        
+        public ConvertForVerifyRequestBody() {
+        }
+        
+        public ConvertForVerifyRequestBody(string Account, string Pass, int Id) {
+            this.Account = Account;
+            this.Pass = Pass;
+            this.Id = Id;
+        }
+    }
+}

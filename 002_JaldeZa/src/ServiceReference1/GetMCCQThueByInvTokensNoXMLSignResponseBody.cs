@@ -1,0 +1,18 @@
+namespace JaldeZa.ServiceReference1 {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class GetMCCQThueByInvTokensNoXMLSignResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string GetMCCQThueByInvTokensNoXMLSignResult;
+        
+        public GetMCCQThueByInvTokensNoXMLSignResponseBody() {
+        }
+        
+        public GetMCCQThueByInvTokensNoXMLSignResponseBody(string GetMCCQThueByInvTokensNoXMLSignResult) {
+            this.GetMCCQThueByInvTokensNoXMLSignResult = GetMCCQThueByInvTokensNoXMLSignResult;
+        }
+    }
+}

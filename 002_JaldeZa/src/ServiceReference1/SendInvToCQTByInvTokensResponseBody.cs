@@ -1,0 +1,18 @@
+namespace JaldeZa.ServiceReference1 {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class SendInvToCQTByInvTokensResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string SendInvToCQTByInvTokensResult;
+        
+        public SendInvToCQTByInvTokensResponseBody() {
+        }
+        
+        public SendInvToCQTByInvTokensResponseBody(string SendInvToCQTByInvTokensResult) {
+            this.SendInvToCQTByInvTokensResult = SendInvToCQTByInvTokensResult;
+        }
+    }
+}

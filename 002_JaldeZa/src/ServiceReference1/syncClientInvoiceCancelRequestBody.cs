@@ -1,0 +1,26 @@
+namespace JaldeZa.ServiceReference1 {
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class syncClientInvoiceCancelRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string Account;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string Pass;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string xmlInvoiceCancel;
+        
+        public syncClientInvoiceCancelRequestBody() {
+        }
+        
+        public syncClientInvoiceCancelRequestBody(string Account, string Pass, string xmlInvoiceCancel) {
+            this.Account = Account;
+            this.Pass = Pass;
+            this.xmlInvoiceCancel = xmlInvoiceCancel;
+        }
+    }
+}
