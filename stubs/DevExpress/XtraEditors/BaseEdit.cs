@@ -1,14 +1,16 @@
 // Stand-in for DevExpress.XtraEditors.BaseEdit (DevExpress is not served here): a Windows Forms control
 // that holds an edit value, its settings (Properties) and the events the editors share.
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
 {
-    public class BaseEdit : Control
+    public class BaseEdit : Control, ISupportInitialize
     {
         private readonly RepositoryItem properties;
         private object editValue;
@@ -16,8 +18,9 @@ namespace DevExpress.XtraEditors
         public BaseEdit()
         {
             properties = CreateRepositoryItem();
-            properties.OwnerEdit = this;
-            SetStyle(ControlStyles.Selectable, true);
+            properties.PropertiesChanged += (s, e) => OnPropertiesChanged();
+            // The tab key goes to the parts (the text box), not to the editor itself.
+            SetStyle(ControlStyles.Selectable, false);
         }
 
         public event EventHandler EditValueChanged;
@@ -38,6 +41,10 @@ namespace DevExpress.XtraEditors
 
         public bool EnterMoveNextControl { get; set; }
 
+        public BorderStyles BorderStyle { get { return Properties.BorderStyle; } set { Properties.BorderStyle = value; } }
+
+        public bool ReadOnly { get { return Properties.ReadOnly; } set { Properties.ReadOnly = value; } }
+
         public string ToolTip { get; set; } = "";
 
         public string ToolTipTitle { get; set; } = "";
@@ -48,6 +55,33 @@ namespace DevExpress.XtraEditors
 
         /// <summary>True while the user is in the editor.</summary>
         public bool IsEditorActive { get { return ContainsFocus; } }
+
+        /// <summary>True while the editor, or a part of it, has the input focus.</summary>
+        public override bool Focused { get { return ContainsFocus; } }
+
+        /// <summary>True while the editor does not have the input focus.</summary>
+        public bool IsNeedFocus { get { return !ContainsFocus; } }
+
+        /// <summary>Gives the focus to the editor (its text box); true when it has it.</summary>
+        public new bool Focus()
+        {
+            base.Focus();
+            return ContainsFocus;
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            OnPropertiesChanged();
+        }
 
         protected virtual RepositoryItem CreateRepositoryItem()
         {
@@ -79,14 +113,30 @@ namespace DevExpress.XtraEditors
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
-            if (!e.Handled)
-                properties.RaiseKeyDown(this, e);
             if (!e.Handled && EnterMoveNextControl && e.KeyCode == Keys.Enter && e.Modifiers == Keys.None)
             {
-                Form form = FindForm();
-                if (form != null)
-                    form.SelectNextControl(this, true, true, true, true);
+                SelectNextOutside();
                 e.Handled = true;
+            }
+        }
+
+        /// <summary>Moves the focus to the next control in tab order that is not a part of this editor.</summary>
+        private void SelectNextOutside()
+        {
+            Form form = FindForm();
+            if (form == null)
+                return;
+            Control next = this;
+            for (int guard = 0; guard < 10000; guard++)
+            {
+                next = form.GetNextControl(next, true);
+                if (next == null || next == this)
+                    return;
+                if (!Contains(next) && next.CanSelect && next.TabStop)
+                {
+                    next.Focus();
+                    return;
+                }
             }
         }
     }

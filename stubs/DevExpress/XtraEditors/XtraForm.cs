@@ -1,17 +1,20 @@
-// Stand-in for DevExpress.XtraEditors.XtraForm and XtraUserControl (DevExpress is not served here):
-// the Windows Forms form and user control with look-and-feel settings kept as plain properties.
+// Stand-in for DevExpress.XtraEditors.XtraForm (DevExpress is not served here): the Windows Forms form
+// whose appearance applies its colours and font; look-and-feel settings are plain properties.
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
     public class XtraForm : Form
     {
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-    }
+        public XtraForm()
+        {
+            Appearance.Changed += (s, e) => BaseEdit.ApplyAppearance(this, Appearance);
+        }
 
-    public class XtraUserControl : UserControl
-    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 }

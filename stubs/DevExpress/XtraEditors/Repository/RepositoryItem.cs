@@ -3,7 +3,6 @@
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -13,6 +12,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItem : Component, ISupportInitialize
     {
         private bool readOnly;
+        private BorderStyles borderStyle = BorderStyles.Default;
 
         public RepositoryItem()
         {
@@ -22,28 +22,22 @@ namespace DevExpress.XtraEditors.Repository
 
         public event EventHandler EditValueChanged;
 
-        public event KeyEventHandler KeyDown;
-
         public string Name { get; set; } = "";
 
         public bool AutoHeight { get; set; } = true;
 
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; OnPropertiesChanged(); } }
 
-        public BorderStyles BorderStyle { get; set; } = BorderStyles.Default;
+        public BorderStyles BorderStyle { get { return borderStyle; } set { borderStyle = value; OnPropertiesChanged(); } }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
 
         public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
 
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-
-        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
-
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 
-        /// <summary>The editor these settings belong to (none for a grid column's item).</summary>
-        internal BaseEdit OwnerEdit { get; set; }
+        /// <summary>Tells the editor these settings belong to (if any) that one of them changed.</summary>
+        internal event EventHandler PropertiesChanged;
 
         public void BeginInit()
         {
@@ -62,17 +56,12 @@ namespace DevExpress.XtraEditors.Repository
 
         internal virtual void OnPropertiesChanged()
         {
-            OwnerEdit?.OnPropertiesChanged();
+            PropertiesChanged?.Invoke(this, EventArgs.Empty);
         }
 
         internal void RaiseEditValueChanged(object sender)
         {
             EditValueChanged?.Invoke(sender, EventArgs.Empty);
-        }
-
-        internal void RaiseKeyDown(object sender, KeyEventArgs e)
-        {
-            KeyDown?.Invoke(sender, e);
         }
     }
 
