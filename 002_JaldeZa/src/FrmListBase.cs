@@ -27,6 +27,12 @@ namespace JaldeZa
         protected virtual bool EditRow(string _id) { return false; }
         protected virtual bool DeleteRow(string _id) { return false; }
 
+        /// <summary>Asks before a row is removed; the lists call it unless their business method asks itself.</summary>
+        protected bool ConfirmDelete(string _id)
+        {
+            return cSystemLib.NewMsgBox("Bạn muốn xóa mã " + _id + " ?", MessageBoxButtons.YesNo) == DialogResult.Yes;
+        }
+
         protected void AddColumn(string _field, string _caption, int _width)
         {
             GridColumn col = new GridColumn();
@@ -96,7 +102,6 @@ namespace JaldeZa
                 XtraMessageBox.Show("Bạn chưa chọn dòng cần xóa");
                 return;
             }
-            if (cSystemLib.NewMsgBox("Bạn muốn xóa mã " + _id + " ?", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
             if (DeleteRow(_id)) LoadGrid();
         }
 
