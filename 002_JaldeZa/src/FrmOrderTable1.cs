@@ -8,7 +8,7 @@ using DevExpress.XtraGrid.Columns;
 
 namespace JaldeZa
 {
-    public class FrmOrderTable1 : DevExpress.XtraEditors.XtraForm
+    public class FrmOrderTable : DevExpress.XtraEditors.XtraForm
     {
         private DevExpress.XtraEditors.SimpleButton btn_ghep;
         private DevExpress.XtraEditors.SimpleButton btn_Exit;
@@ -39,7 +39,7 @@ namespace JaldeZa
         private System.ComponentModel.IContainer components = null;
 
 
-        public FrmOrderTable1()
+        public FrmOrderTable()
         {
             InitializeComponent();            
         }
