@@ -464,12 +464,12 @@ namespace JaldeZa.Pos
         {
             if (!MyVariable.m_lorvevik_mutilUnit)
             {
-                Pos.FrmStoreExitsEndBre _frm = new FrmStoreExitsEndBre(cControlUI.getcomboboxid(cmb_store));
+                FrmStoreExitsEndBre _frm = new FrmStoreExitsEndBre(cControlUI.getcomboboxid(cmb_store));
                 _frm.ShowDialog();
             }
             else
             {
-                Pos.FrmStoreExits_UnitEnd _frm = new FrmStoreExits_UnitEnd(cControlUI.getcomboboxid(cmb_store));
+                FrmStoreExits_UnitEnd _frm = new FrmStoreExits_UnitEnd(cControlUI.getcomboboxid(cmb_store));
                 _frm.ShowDialog();
             }
             BOObject.Focus(Txt_GoodsId);
