@@ -5,7 +5,6 @@ using DevExpress.LookAndFeel;
 using DevExpress.Skins;
 using DevExpress.UserSkins;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Calendar;
 using System.Windows.Forms;
 using DevExpress.XtraNavBar;
 using System.Windows.Forms.Layout;
@@ -27,7 +26,6 @@ using DevExpress.XtraPrinting.Drawing;
 using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraPrinting.Preview;
 using DevExpress.XtraPrinting.Control;
-using DevExpress.Skins.Info;
 using DevExpress.XtraBars;
 namespace JaldeZa
 {

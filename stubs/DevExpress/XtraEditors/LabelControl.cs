@@ -3,6 +3,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraEditors
 {
@@ -11,6 +12,7 @@ namespace DevExpress.XtraEditors
     public class LabelControl : Label
     {
         private LabelAutoSizeMode autoSizeMode;
+        private BorderStyles borderStyle = BorderStyles.Default;
 
         public LabelControl()
         {
@@ -19,6 +21,16 @@ namespace DevExpress.XtraEditors
         }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+
+        public new BorderStyles BorderStyle
+        {
+            get { return borderStyle; }
+            set
+            {
+                borderStyle = value;
+                base.BorderStyle = value == BorderStyles.NoBorder || value == BorderStyles.Default ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
+            }
+        }
 
         public LabelAutoSizeMode AutoSizeMode
         {
@@ -39,9 +51,8 @@ namespace DevExpress.XtraEditors
                 Image = Appearance.Image;
             if (Appearance.Options.UseTextOptions)
             {
-                int h = Appearance.TextOptions.HAlignment == HorzAlignment.Far ? 2 : Appearance.TextOptions.HAlignment == HorzAlignment.Center ? 1 : 0;
-                int v = Appearance.TextOptions.VAlignment == VertAlignment.Bottom ? 2 : Appearance.TextOptions.VAlignment == VertAlignment.Top ? 0 : 1;
-                TextAlign = (ContentAlignment)((1 << h) << (4 * v));
+                HorzAlignment h = Appearance.TextOptions.HAlignment;
+                TextAlign = h == HorzAlignment.Far ? ContentAlignment.MiddleRight : h == HorzAlignment.Center ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft;
             }
         }
     }

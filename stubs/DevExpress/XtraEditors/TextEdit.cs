@@ -27,8 +27,16 @@ namespace DevExpress.XtraEditors
             MaskBox.KeyUp += (s, e) => OnKeyUp(e);
             MaskBox.KeyPress += MaskBox_KeyPress;
             MaskBox.PreviewKeyDown += (s, e) => OnPreviewKeyDown(e);
-            MaskBox.GotFocus += (s, e) => ShowEditText();
-            MaskBox.LostFocus += (s, e) => ShowDisplayText();
+            MaskBox.GotFocus += (s, e) =>
+            {
+                ShowFocusedAppearance(true);
+                ShowEditText();
+            };
+            MaskBox.LostFocus += (s, e) =>
+            {
+                ShowFocusedAppearance(false);
+                ShowDisplayText();
+            };
             MaskBox.Click += (s, e) => OnClick(e);
             MaskBox.DoubleClick += (s, e) => OnDoubleClick(e);
             Controls.Add(MaskBox);
@@ -43,7 +51,14 @@ namespace DevExpress.XtraEditors
         public override string Text
         {
             get { return MaskBox == null ? "" : MaskBox.Text; }
-            set { MaskBox.Text = value ?? ""; }
+            set
+            {
+                if (MaskBox == null)
+                    return;
+                MaskBox.Text = value ?? "";
+                if (!MaskBox.Focused)
+                    ShowDisplayText();
+            }
         }
 
         public override object EditValue
@@ -76,9 +91,22 @@ namespace DevExpress.XtraEditors
             MaskBox.Focus();
         }
 
-        protected override void OnResize(EventArgs e)
+        protected override void OnTabStopChanged(EventArgs e)
         {
-            base.OnResize(e);
+            base.OnTabStopChanged(e);
+            MaskBox.TabStop = TabStop;
+        }
+
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            base.OnEnabledChanged(e);
+            MaskBox.Enabled = Enabled;
+        }
+
+        protected override void OnBackColorChanged(EventArgs e)
+        {
+            base.OnBackColorChanged(e);
+            MaskBox.BackColor = BackColor;
         }
 
         internal override void OnPropertiesChanged()
@@ -90,6 +118,7 @@ namespace DevExpress.XtraEditors
             MaskBox.CharacterCasing = p.CharacterCasing;
             MaskBox.PasswordChar = p.PasswordChar;
             MaskBox.Font = Font;
+            MaskBox.BorderStyle = p.BorderStyle == DevExpress.XtraEditors.Controls.BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
             if (p.Appearance.Options.UseBackColor && !p.Appearance.BackColor.IsEmpty && p.Appearance.BackColor != Color.Transparent)
                 MaskBox.BackColor = p.Appearance.BackColor;
             if (p.Appearance.Options.UseForeColor && !p.Appearance.ForeColor.IsEmpty)
@@ -157,6 +186,16 @@ namespace DevExpress.XtraEditors
             if (f.FormatType != FormatType.None && !string.IsNullOrEmpty(f.FormatString) && !(value is string))
                 return f.GetDisplayText(value);
             return Convert.ToString(value, CultureInfo.CurrentCulture);
+        }
+
+        /// <summary>Shows the focused appearance's font and back colour while the box has the focus.</summary>
+        private void ShowFocusedAppearance(bool focused)
+        {
+            AppearanceObject a = Properties.AppearanceFocused;
+            bool font = focused && a.Options.UseFont && a.Font != null;
+            bool back = focused && a.Options.UseBackColor && !a.BackColor.IsEmpty;
+            MaskBox.Font = font ? a.Font : Font;
+            MaskBox.BackColor = back ? a.BackColor : BackColor;
         }
 
         private void ShowText()
