@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.ButtonEdit (DevExpress is not served here): a text editor with
 // its buttons as Windows Forms buttons beside the text box, raising ButtonPressed and ButtonClick.
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
@@ -16,6 +17,11 @@ namespace DevExpress.XtraEditors
         {
             Controls.Add(buttonPanel);
             buttonPanel.SendToBack();
+            MaskBox.MouseUp += (s, e) =>
+            {
+                if (e.Button == MouseButtons.Right)
+                    Properties.RaiseBeforeShowMenu(this);
+            };
         }
 
         public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)base.Properties; } }
@@ -38,7 +44,7 @@ namespace DevExpress.XtraEditors
         }
 
         /// <summary>Presses a button as a click on it does.</summary>
-        public void PerformClick(EditorButton button)
+        internal void PerformClick(EditorButton button)
         {
             if (button == null || !button.Enabled)
                 return;
@@ -46,6 +52,12 @@ namespace DevExpress.XtraEditors
             Properties.RaiseButtonPressed(this, e);
             Properties.RaiseButtonClick(this, e);
             OnButtonPressed(button);
+        }
+
+        /// <summary>The buttons shown beside the text.</summary>
+        protected virtual IList<EditorButton> GetShownButtons()
+        {
+            return Properties.Buttons;
         }
 
         /// <summary>What the editor itself does when one of its buttons is pressed (a drop-down opens).</summary>
@@ -62,11 +74,14 @@ namespace DevExpress.XtraEditors
             bool hideText = p.TextEditStyle == TextEditStyles.HideTextEditor;
             MaskBox.Visible = !hideText;
             MaskBox.ReadOnly = p.ReadOnly || p.TextEditStyle == TextEditStyles.DisableTextEditor;
+            if (!p.ReadOnly)
+                MaskBox.BackColor = BackColor;
             buttonPanel.Controls.Clear();
             int width = 0;
-            for (int i = p.Buttons.Count - 1; i >= 0; i--)
+            IList<EditorButton> buttons = GetShownButtons();
+            for (int i = buttons.Count - 1; i >= 0; i--)
             {
-                EditorButton eb = p.Buttons[i];
+                EditorButton eb = buttons[i];
                 if (!eb.Visible)
                     continue;
                 var b = new Button
@@ -78,6 +93,8 @@ namespace DevExpress.XtraEditors
                     Width = eb.Width > 0 ? eb.Width : 20,
                     TabStop = false,
                     FlatStyle = FlatStyle.Flat,
+                    Padding = Padding.Empty,
+                    Font = new Font(FontFamily.GenericSansSerif, 7f),
                     Tag = eb,
                 };
                 b.Click += (s, e) => PerformClick((EditorButton)((Control)s).Tag);
@@ -113,6 +130,8 @@ namespace DevExpress.XtraEditors
                 case ButtonPredefines.Search: return "?";
                 case ButtonPredefines.Redo: return ">";
                 case ButtonPredefines.Undo: return "<";
+                case ButtonPredefines.SpinUp: return "+";
+                case ButtonPredefines.SpinDown: return "-";
                 default: return eb.Caption ?? "";
             }
         }

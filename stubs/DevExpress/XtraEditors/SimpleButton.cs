@@ -15,6 +15,7 @@ namespace DevExpress.XtraEditors
         public SimpleButton()
         {
             Appearance.Changed += (s, e) => ApplyAppearance();
+            TextImageRelation = TextImageRelation.ImageBeforeText;
         }
 
         public new AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -31,6 +32,14 @@ namespace DevExpress.XtraEditors
 
         public string ToolTip { get; set; } = "";
 
+        public string ToolTipTitle { get; set; } = "";
+
+        public ToolTipIconType ToolTipIconType { get; set; }
+
+        public SuperToolTip SuperTip { get; set; }
+
+        public BorderStyles BorderStyle { get; set; } = BorderStyles.Default;
+
         public ImageLocation ImageLocation
         {
             get { return imageLocation; }
@@ -39,7 +48,8 @@ namespace DevExpress.XtraEditors
                 imageLocation = value;
                 switch (value)
                 {
-                    case ImageLocation.MiddleLeft: ImageAlign = ContentAlignment.MiddleLeft; TextImageRelation = TextImageRelation.ImageBeforeText; break;
+                    case ImageLocation.MiddleLeft:
+                    case ImageLocation.LeftCenter: ImageAlign = ContentAlignment.MiddleLeft; TextImageRelation = TextImageRelation.ImageBeforeText; break;
                     case ImageLocation.MiddleRight: ImageAlign = ContentAlignment.MiddleRight; TextImageRelation = TextImageRelation.TextBeforeImage; break;
                     case ImageLocation.TopCenter: ImageAlign = ContentAlignment.TopCenter; TextImageRelation = TextImageRelation.ImageAboveText; break;
                     case ImageLocation.BottomCenter: ImageAlign = ContentAlignment.BottomCenter; TextImageRelation = TextImageRelation.TextAboveImage; break;
