@@ -1,0 +1,43 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace JaldeZa
+{
+    /// <summary>
+    /// Licence key entry for an unregistered copy. It shows the machine code cSecurity computed
+    /// and accepts an entered key only when it is one of the project's activation keys
+    /// (LicKeys._keys).
+    /// </summary>
+    public partial class FrmCheckey : DevExpress.XtraEditors.XtraForm
+    {
+        public FrmCheckey()
+        {
+            InitializeComponent();
+        }
+
+        private void FrmCheckey_Load(object sender, EventArgs e)
+        {
+            txt_machine.Text = MyVariable._hdd;
+        }
+
+        private void btn_OK_Click(object sender, EventArgs e)
+        {
+            string _key = txt_key.Text.Trim();
+            if (string.IsNullOrEmpty(_key) || Array.IndexOf(LicKeys._keys.Split('|'), _key) < 0)
+            {
+                XtraMessageBox.Show("Mã bản quyền không đúng");
+                txt_key.Focus();
+                return;
+            }
+            LicKeys.Keys_lic = true;
+            XtraMessageBox.Show("Đăng ký bản quyền thành công");
+            this.Close();
+        }
+
+        private void btn_Exit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
