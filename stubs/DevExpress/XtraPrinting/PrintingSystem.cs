@@ -106,6 +106,8 @@ namespace DevExpress.XtraPrinting
         }
 
         public IComponent Component { get; set; }
+        /// <summary>Images the designer stores with the link; the pages use none of them.</summary>
+        public DevExpress.Utils.ImageCollection ImageCollection { get; private set; } = new DevExpress.Utils.ImageCollection();
         public PrintingSystem PrintingSystem { get; set; }
         public PrintingSystem PrintingSystemBase { get; set; }
         public bool Landscape { get; set; }
