@@ -12,7 +12,7 @@ using DevExpress.XtraPrinting.Preview;
 
 namespace DevExpress.XtraPrinting
 {
-    public class PrintingSystem : Component
+    public class PrintingSystem : Component, ISupportInitialize
     {
         public PrintingSystem()
         {
@@ -25,6 +25,9 @@ namespace DevExpress.XtraPrinting
         }
 
         public LinkCollection Links { get; private set; }
+
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public class LinkCollection : Collection<object>
