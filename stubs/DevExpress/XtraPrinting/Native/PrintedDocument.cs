@@ -213,16 +213,19 @@ namespace DevExpress.XtraPrinting.Native
         }
     }
 
-    /// <summary>Writes the pages to files: all pages one under another in one image.</summary>
+    /// <summary>Writes the pages to an image file, all pages one under another, at 300 dots per inch.</summary>
     internal static class ImageExport
     {
+        const float Dpi = 300f;
+
         public static void Write(PrintedDocument doc, string path)
         {
-            int w = Math.Max(1, (int)Math.Ceiling(doc.PageWidth));
-            int h = Math.Max(1, (int)Math.Ceiling(doc.PageHeight));
+            float k = Dpi / 100f;
+            int w = Math.Max(1, (int)Math.Ceiling(doc.PageWidth * k));
+            int h = Math.Max(1, (int)Math.Ceiling(doc.PageHeight * k));
             using (var bmp = new Bitmap(w, h * Math.Max(1, doc.Pages.Count)))
             {
-                bmp.SetResolution(100, 100);
+                bmp.SetResolution(Dpi, Dpi);
                 using (Graphics g = Graphics.FromImage(bmp))
                 {
                     g.Clear(Color.White);
