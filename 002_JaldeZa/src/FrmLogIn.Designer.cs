@@ -65,7 +65,6 @@ namespace JaldeZa
             this.txt_pass.Properties.PasswordChar = '*';
             this.txt_pass.Size = new System.Drawing.Size(200, 20);
             this.txt_pass.TabIndex = 3;
-            this.txt_pass.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_pass_KeyDown);
             // 
             // btn_Login
             // 

@@ -66,11 +66,5 @@ namespace JaldeZa
         {
             cSystemLib.ApplicationExit();
         }
-
-        private void txt_pass_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.Enter)
-                btn_Login_Click(sender, e);
-        }
     }
 }
