@@ -1,5 +1,6 @@
 using System.Data;
 using System.Drawing;
+using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 
