@@ -12,7 +12,7 @@ using DevExpress.XtraPrinting.Preview;
 
 namespace DevExpress.XtraPrinting
 {
-    public class PrintingSystem : Component
+    public class PrintingSystem : Component, ISupportInitialize
     {
         public PrintingSystem()
         {
@@ -25,6 +25,9 @@ namespace DevExpress.XtraPrinting
         }
 
         public LinkCollection Links { get; private set; }
+
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public class LinkCollection : Collection<object>
@@ -106,6 +109,8 @@ namespace DevExpress.XtraPrinting
         }
 
         public IComponent Component { get; set; }
+        /// <summary>Images the designer stores with the link; the pages use none of them.</summary>
+        public DevExpress.Utils.ImageCollection ImageCollection { get; private set; } = new DevExpress.Utils.ImageCollection();
         public PrintingSystem PrintingSystem { get; set; }
         public PrintingSystem PrintingSystemBase { get; set; }
         public bool Landscape { get; set; }
