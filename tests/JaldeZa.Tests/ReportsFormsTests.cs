@@ -183,7 +183,7 @@ namespace JaldeZa.Tests
                     timer.Tick += (s, e) =>
                     {
                         foreach (Form open in Application.OpenForms)
-                            if (open != form)
+                            if (open != form && !open.InvokeRequired)
                             {
                                 open.Close();
                                 break;

@@ -1,0 +1,138 @@
+using System;
+using System.Data;
+using System.Data.SqlServerCe;
+using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using JaldeZa;
+using Xunit;
+
+namespace JaldeZa.Tests
+{
+    /// <summary>
+    /// The label form and the report screens over a temporary local database (they wait for BOPrint
+    /// and BOtblGoods to compile).
+    /// </summary>
+    public class ReportsLabelFormsTests : IDisposable
+    {
+        readonly string file = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".sdf");
+        readonly string png = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".png");
+        readonly CultureInfo culture = CultureInfo.CurrentCulture;
+
+        public ReportsLabelFormsTests()
+        {
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            string conn = "Data Source=" + file;
+            new SqlCeEngine(conn).CreateDatabase();
+            using (var c = new SqlCeConnection(conn))
+            {
+                c.Open();
+                foreach (string script in new[] { "schema.sql", "seed.sql" })
+                    foreach (string sql in Regex.Split(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", script)), @"^\s*GO\s*$", RegexOptions.Multiline))
+                        if (sql.Trim().Length > 0) new SqlCeCommand(sql, c).ExecuteNonQuery();
+            }
+            cSystemLib.strSQLCeconn = conn;
+            MyVariable.m_globle_offline = true;
+            MyVariable.m_global_cur_date = DateTime.Today;
+        }
+
+        public void Dispose()
+        {
+            CultureInfo.CurrentCulture = culture;
+            File.Delete(file);
+            File.Delete(png);
+        }
+
+        static void Execute(string sql)
+        {
+            using (var c = new SqlCeConnection(cSystemLib.strSQLCeconn))
+            {
+                c.Open();
+                new SqlCeCommand(sql, c).ExecuteNonQuery();
+            }
+        }
+
+        static object Field(object form, string name)
+        {
+            FieldInfo f = null;
+            for (Type t = form.GetType(); f == null; t = t.BaseType)
+                f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+            return f.GetValue(form);
+        }
+
+        /// <summary>Runs a handler while a timer closes every other window it opens (previews, message boxes).</summary>
+        static void Click(Form form, string handler)
+        {
+            using (var timer = new Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form open in Application.OpenForms)
+                        if (open != form && !open.InvokeRequired)
+                        {
+                            open.Close();
+                            break;
+                        }
+                };
+                timer.Start();
+                MethodInfo m = null;
+                for (Type t = form.GetType(); m == null; t = t.BaseType)
+                    m = t.GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                m.Invoke(form, new object[] { form, EventArgs.Empty });
+            }
+        }
+
+        [Fact]
+        public void LabelFormWritesOneRowPerLabelAndTheSheetCarriesTheBarCode()
+        {
+            using (var form = new FrmGoodsLabelPrn())
+            {
+                // As BOPrint.PrintTemFromListGoods fills it: qty is the number of labels.
+                DataTable table = form.dataSet1.Tables["Table1"];
+                table.Rows.Add("893012", "Coffee", "", 25000m, 2m, "CHA");
+                table.Rows.Add("893013", "Tea", "", 15000m, 1m, "CHA");
+                form.Show();
+                Click(form, "btn_print_Click");
+            }
+
+            DataTable labels = cSystemLib.ExecuteQuery("select goods_id from tblLabelPrn order by pos_id");
+            Assert.Equal(new[] { "893012", "893012", "893013" }, new[] { labels.Rows[0][0], labels.Rows[1][0], labels.Rows[2][0] });
+            Assert.Equal(3, labels.Rows.Count);
+
+            new Tem4().ExportToImage(png);
+            using (var image = new Bitmap(png))
+            {
+                var result = new ZXing.BarcodeReader().Decode(image);
+                Assert.NotNull(result);
+                Assert.Equal("893012", result.Text);
+            }
+        }
+
+        [Fact]
+        public void SalesReportByGoodsSumsTodaysRetailSales()
+        {
+            Execute("INSERT INTO tblGoods (goods_id, full_name, rtprice, status) VALUES ('000001', 'Coffee', 20000, 1)");
+            string today = DateTime.Today.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            string yesterday = DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            foreach (string row in new[] { "'00', '" + today + "', 2, 40000", "'00', '" + today + "', 1, 20000", "'00', '" + yesterday + "', 5, 100000", "'12', '" + today + "', 9, 180000" })
+                Execute("INSERT INTO tblTransaction (trans_num, goods_id, trans_code, tran_date, qtych, pay_amt, amount, user_id, status) VALUES ('HD1', '000001', " + row + ", " + row.Split(',')[3] + ", 0, 1)");
+            MyVariable.m_isAdministrator = true;
+            cControlUI.FLAG = "P";
+
+            using (var form = new FrmReportsSale())
+            {
+                form.Show();
+                ((ListBox)Field(form, "list_report")).SelectedItem = "Theo mặt hàng";
+                Click(form, "btn_view_Click");
+                var rows = (DataTable)((GridControl)Field(form, "gridControl1")).DataSource;
+                Assert.Equal(1, rows.Rows.Count);
+                Assert.Equal(3.0, MyConvert.CVDouble(rows.Rows[0]["qty"]));
+                Assert.Equal(60000.0, MyConvert.CVDouble(rows.Rows[0]["pay_amt"]));
+            }
+        }
+    }
+}
