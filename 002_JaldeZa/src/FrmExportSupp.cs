@@ -614,7 +614,7 @@ namespace JaldeZa{
           }
       }
       private void btn_list_Click(object sender, EventArgs e){
-          cSystemLib.LoadChidForm(new FrmListFromSupps(parent),parent);
+          cSystemLib.LoadChidForm(new FrmListExportSupp(parent),parent);
       }
       private void cmb_sizes_SelectedIndexChanged(object sender, EventArgs e){
           // Refreshes stock on hand only on a user change, not when sizes are filled by code.
