@@ -4,6 +4,10 @@ using System.Windows.Forms;
 using JaldeZa;
 using Xunit;
 
+// The forms tests open windows and message boxes and the database tests share the static connection
+// string, so test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace JaldeZa.Tests
 {
     /// <summary>
