@@ -155,9 +155,9 @@ namespace JaldeZa
             // 
             this.btn_ghep.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btn_ghep.Image = JaldeZa.Properties.Resources.SAVE;
-            this.btn_ghep.Location = new System.Drawing.Point(130, 336);
+            this.btn_ghep.Location = new System.Drawing.Point(120, 336);
             this.btn_ghep.Name = "btn_ghep";
-            this.btn_ghep.Size = new System.Drawing.Size(100, 25);
+            this.btn_ghep.Size = new System.Drawing.Size(110, 25);
             this.btn_ghep.TabIndex = 4;
             this.btn_ghep.Text = "F7 - Chuyển/ghép";
             this.btn_ghep.Click += new System.EventHandler(this.btn_ghep_Click);
