@@ -136,6 +136,27 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void DeletingAPurchaseFromItsListTakesItsStockOut()
+        {
+            Assert.True(BOtblTransaction.Insert(new tblTransaction
+            {
+                Tran_date = MyConvert.CVDateString(DateTime.Today), Tran_time = "09:00:00", Trans_num = "K0001", Trans_code = "13",
+                Goods_id = "000001", Fullname = "Sữa tươi", Sizes = "", Timeout = "", Piceunit = "CHA", Piceunit_name = "Chai",
+                Qty = 10, Qtych = 10, Impprice = 9000, Amount = 90000, Pay_amt = 90000, Imp_id = "S00001", Imp_name = "Cửa hàng chính",
+                Exp_id = "", Exp_name = "", Voucher = "", Invoice = "", Ref = "", Kit_id = "", Tax_code = "", Phone = "", Table_id = "",
+                Packunit = "", Packunit_name = "", Httt = "", Remark = "", Status = true, User_name = "ADMIN", Station_name = "", Recnum = "1", Branch_id = "S00001"
+            }));
+            using (var list = new FrmListFromSupps(null))
+            using (new Answer(DialogResult.OK))
+            {
+                Call(list, "FrmListFromSupps_Load");
+                Call(list, "btn_del_Click");
+            }
+            Assert.Equal(0, BOtblStockInfo.endqty("000001", "S00001", ""));
+            Assert.True(cSystemLib.isExists("tblTransaction", "trans_num", "K0001", " and status = 0 "));
+        }
+
+        [Fact]
         public void TransferMovesStockAndDeletingItFromTheListMovesItBack()
         {
             DataAccess.MyExecuteNonQuery("INSERT INTO tblBranch(id,branch_id,fullname,sname,cha,address,phone,fax,status,iscash) VALUES(N'S00002',N'S00002',N'Kho phụ',N'KP',N'S',N'',N'',N'',1,1)");
