@@ -3,16 +3,19 @@ using System.Data.SqlServerCe;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using JaldeZa;
 using Xunit;
+
+// The program keeps its state in statics (connection string, offline flag, open forms), and tests
+// answer message boxes found among the open forms, so test classes must not run side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace JaldeZa.Tests
 {
     /// <summary>
-    /// The shared helpers the sale, stock and licence code rests on. They touch process-wide state
-    /// (the connection string, the offline flag, config.ini), so they run one after another.
+    /// The shared helpers the sale, stock and licence code rests on.
     /// </summary>
-    [Collection("Global state")]
     public class CoreHelpersTests : IDisposable
     {
         private readonly string dbFile = Path.Combine(Path.GetTempPath(), "core-" + Guid.NewGuid().ToString("N") + ".sdf");
@@ -39,12 +42,15 @@ namespace JaldeZa.Tests
             Timer t = new Timer { Interval = 100 };
             t.Tick += (s, e) =>
             {
-                Form box = Form.ActiveForm;
                 foreach (Form f in Application.OpenForms)
-                    if (f.Modal) box = f;
-                if (box == null || !box.Modal) return;
-                t.Stop();
-                box.DialogResult = result;
+                {
+                    if (f is XtraMessageBoxForm && !f.InvokeRequired)
+                    {
+                        t.Stop();
+                        f.DialogResult = result;
+                        return;
+                    }
+                }
             };
             t.Start();
             return t;
