@@ -7,10 +7,6 @@ using DevExpress.XtraEditors;
 using JaldeZa;
 using Xunit;
 
-// The program keeps its state in statics (connection string, offline flag, open forms), and tests
-// answer message boxes found among the open forms, so test classes must not run side by side.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace JaldeZa.Tests
 {
     /// <summary>
