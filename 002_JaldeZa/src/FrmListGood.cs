@@ -9,11 +9,8 @@ namespace JaldeZa
     /// </summary>
     public class FrmListGood : FrmListBase
     {
-        private Form parent;
-
         public FrmListGood(Form _parent)
         {
-            parent = _parent;
             keyField = "goods_id";
             this.Text = "Danh sách hàng hóa";
             AddColumn("goods_id", "Mã hàng", 90);
