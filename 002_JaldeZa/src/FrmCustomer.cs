@@ -92,7 +92,8 @@ namespace JaldeZa
             val.Remark = Txt_Remark.Text.Trim();
             val.Grp = cControlUI.getcomboboxid(Cmb_CustType);
             // A card number may belong to one customer only; an edit may keep its own.
-            if (!string.IsNullOrEmpty(val.Card_id) && cSystemLib.isExists("tblStore", "card_id", val.Card_id, " and id <> '" + val.ID.Replace("'", "''") + "'"))
+            string _holder = string.IsNullOrEmpty(val.Card_id) ? "" : cSystemLib.GetInfofromId("id", "tblStore", "card_id", val.Card_id, "");
+            if (!string.IsNullOrEmpty(_holder) && _holder != val.ID.Trim())
             {
                 XtraMessageBox.Show("Mã số thẻ này đã được sử dụng");
                 txt_cardid.Focus();
