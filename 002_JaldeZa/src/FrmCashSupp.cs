@@ -186,7 +186,8 @@ namespace JaldeZa
         /// <summary>
         /// Rebuilds the supplier list from scratch. It loads active suppliers, then overlays summed
         /// amounts per id. Codes 60, 63 and 14 go into debit_amt, and codes 61, 62 and 69 go into
-        /// credit_amt. Finally it recomputes end_amt as debit minus credit.
+        /// credit_amt (for the customer ledgers, the codes of LoadGrid). Finally it recomputes
+        /// end_amt as debit minus credit.
         /// </summary>
         private void FindDataWs()
         {
@@ -197,7 +198,10 @@ namespace JaldeZa
             try
             {
                 sSql = "SELECT ID,fullname, phone,address FROM tblStore where status = 1 and cha = 'N' order by ID ";
-                DataTable dtb = DataAccess.MyExecuteDataTable(sSql);
+                // The customer ledgers (FrmCashCus) list the partners of their own type.
+                DataTable dtb = _account == "09" || _account == "08"
+                    ? cSystemLib.ExecuteQuery("SELECT ID,fullname, phone,address FROM tblStore where status = 1 and types = @types order by ID ", "@types", _account)
+                    : DataAccess.MyExecuteDataTable(sSql);
                 // If there are no suppliers, the method returns before the sums are queried, and
                 // the grid is left empty.
                 if (dtb.Rows.Count == 0) return;
@@ -212,6 +216,9 @@ namespace JaldeZa
             // Only transactions with status 1 are summed, so cancelled ones add nothing to the
             // totals.
             sSql = "select Sum(amount) as amount, id from tblAcctrans where trans_code in (60,63,14) and status = 1 group by id order by id ";
+            // Customers sum the codes LoadGrid lists for their ledger.
+            if (_account == "09") sSql = "select Sum(amount) as amount, id from tblAcctrans where trans_code in (80,81,12) and status = 1 group by id order by id ";
+            if (_account == "08") sSql = "select Sum(amount) as amount, id from tblAcctrans where trans_code in (70,71) and status = 1 group by id order by id ";
             try
             {
                  dtbAmount = DataAccess.MyExecuteDataTable(sSql);
@@ -219,6 +226,8 @@ namespace JaldeZa
             catch (Exception) { }
             DataTable dtbAmount1 = null;
             sSql = "select Sum(amount) as amount, id from tblAcctrans where trans_code in (61,62,69) and status = 1 and status = 1 group by id order by id ";
+            if (_account == "09") sSql = "select Sum(amount) as amount, id from tblAcctrans where trans_code in (83,89) and status = 1 group by id order by id ";
+            if (_account == "08") sSql = "select Sum(amount) as amount, id from tblAcctrans where trans_code in (73,79) and status = 1 group by id order by id ";
             try
             {
                 dtbAmount1 = DataAccess.MyExecuteDataTable(sSql);

@@ -1,0 +1,142 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace JaldeZa
+{
+    /// <summary>
+    /// Receipt or payment voucher (phiếu thu / phiếu chi) under the code its caller gives: 83/73
+    /// receipts from retail/wholesale customers, 81/71 payments to them, 63 receipts from and 61
+    /// payments to a supplier, 23/21 other receipts/payments under an income/expense item. It writes
+    /// one tblAccTrans row (number from the "A" series) and posts the partner's balance in tblStore
+    /// and the fund's in tblBranch through cAccount. The caller puts the partner's id in Txt_ImpID
+    /// and reads _isOK.
+    /// </summary>
+    public partial class FrmInOutCashNCC : DevExpress.XtraEditors.XtraForm
+    {
+        public bool _isOK = false;
+        public string _trnum = string.Empty;
+        protected string _type = string.Empty;
+        protected string _opint = string.Empty;
+        /// <summary>
+        /// false for vouchers that move no money (deductions, opening debts): no fund is asked for.
+        /// </summary>
+        protected bool _useFund = true;
+
+        /// <summary>Codes that go on the partner's debit side (what it owes grows).</summary>
+        private const string DebitCodes = ",14,63,81,71,";
+        private const string FundInCodes = ",83,73,63,23,11,";
+        private const string FundOutCodes = ",81,71,61,21,";
+
+        public FrmInOutCashNCC(string type, string opint)
+        {
+            InitializeComponent();
+            _type = (type ?? "").Trim();
+            _opint = opint;
+            this.Text = opint;
+            txt_remark.Text = opint;
+            BOtblBranch.AddComboBoxEditCash(cmb_fund, BOPermit._cond_permit_Cash(""), true, MyVariable.m_global_branchID);
+            Txt_ImpID.Visible = HasPartner;
+            lbl_impid.Visible = HasPartner;
+            lbl_end.Visible = HasPartner;
+            txt_fullname.Properties.ReadOnly = HasPartner;
+            cmb_khoan.Visible = HasKhoan;
+            lbl_khoan.Visible = HasKhoan;
+            if (HasKhoan) BOtblKhoan.AddComboBoxEdit(cmb_khoan, BEtblKhoan.ValueDefaultCmb, "");
+        }
+
+        /// <summary>Other receipts and payments have an income/expense item instead of a partner.</summary>
+        private bool HasKhoan
+        {
+            get { return _type == "21" || _type == "23"; }
+        }
+
+        /// <summary>A fund's opening balance (11) has neither.</summary>
+        private bool HasPartner
+        {
+            get { return !HasKhoan && _type != "11"; }
+        }
+
+        protected void HideFund()
+        {
+            _useFund = false;
+            cmb_fund.Visible = false;
+            lbl_fund.Visible = false;
+        }
+
+        private void Txt_ImpID_EditValueChanged(object sender, EventArgs e)
+        {
+            string _accid = Txt_ImpID.Text.Trim();
+            txt_fullname.Text = cSystemLib.GetInfofromId("fullname", "tblStore", "id", _accid);
+            lbl_end.Text = "Số dư: " + string.Format("{0:n0}", cAccount.EndAmount(_accid));
+        }
+
+        private void btn_Save_Click(object sender, EventArgs e)
+        {
+            string _accid = Txt_ImpID.Text.Trim();
+            string _fullname = txt_fullname.Text.Trim();
+            if (HasPartner && (string.IsNullOrEmpty(_accid) || !cSystemLib.isExists("tblStore", "id", _accid)))
+            {
+                XtraMessageBox.Show("Bạn chưa chọn khách hàng / nhà cung cấp");
+                return;
+            }
+            if (HasKhoan && !BOObject.CheckNullCombobox(cmb_khoan, "Bạn chưa chọn khoản thu chi")) return;
+            string _fund = _useFund ? cControlUI.getcomboboxid(cmb_fund) : MyVariable.m_global_branchID ?? "";
+            if (_useFund && string.IsNullOrEmpty(_fund))
+            {
+                XtraMessageBox.Show("Bạn chưa chọn quỹ");
+                cmb_fund.Focus();
+                return;
+            }
+            double _amount = MyConvert.CVDouble(txt_amount.EditValue);
+            if (_amount <= 0)
+            {
+                XtraMessageBox.Show("Bạn chưa nhập số tiền");
+                txt_amount.Focus();
+                return;
+            }
+            string _fundname = cSystemLib.GetInfofromId("fullname", "tblBranch", "id", _fund);
+            _trnum = cStockLib.Gen_TransNum("A");
+            bool _ok = cSystemLib.ExecuteCommand("INSERT INTO tblAccTrans(trans_num,stk_trannum,tran_date,trans_code,trans_name,tran_time,iscredit,voucher,id,store_id,"
+                + "corracc_id,corracc_name,amount,exchange_rate,fullname,remark,user_id,user_name,branch_id,status,khoan_id,khoan_name) "
+                + "VALUES(@trans_num,@trans_num,@tran_date,@trans_code,@trans_name,@tran_time,0,@voucher,@id,@id,"
+                + "@corracc_id,@corracc_name,@amount,1,@fullname,@remark,@user_id,@user_name,@branch_id,1,@khoan_id,@khoan_name)", "Insert tblAccTrans",
+                "@trans_num", _trnum, "@tran_date", MyVariable.m_global_cur_date.Date, "@trans_code", _type, "@trans_name", _opint,
+                "@tran_time", cSystemLib.gettime(), "@voucher", txt_voucher.Text.Trim(), "@id", _accid, "@corracc_id", _fund,
+                "@corracc_name", _fundname, "@amount", _amount, "@fullname", _fullname, "@remark", txt_remark.Text.Trim(),
+                "@user_id", MyVariable.m_global_userID, "@user_name", MyVariable.m_global_username ?? "", "@branch_id", MyVariable.m_global_branchID ?? "",
+                "@khoan_id", cControlUI.getcomboboxid(cmb_khoan), "@khoan_name", cControlUI.getcomboboxName(cmb_khoan));
+            if (!_ok)
+            {
+                XtraMessageBox.Show("Không lưu được phiếu " + _trnum);
+                return;
+            }
+            cStockLib.UpdTransNum("A");
+            if (HasPartner)
+            {
+                if (DebitCodes.Contains("," + _type + ",")) cAccount.Update_Debit_Account_Info(_accid, _fullname, _amount);
+                else cAccount.Update_Credit_Account_Info(_accid, _fullname, _amount);
+            }
+            // Supplier money goes through a fund only when m_ncc_stock says so, as the supplier
+            // debt screen takes it back on a cancel.
+            if (_useFund && (MyVariable.m_ncc_stock || (_type != "61" && _type != "63")))
+            {
+                if (FundInCodes.Contains("," + _type + ",")) cAccount.Update_Credit_FundCash(_fund, _amount);
+                if (FundOutCodes.Contains("," + _type + ",")) cAccount.Update_Debit_FundCash(_fund, _amount);
+            }
+            _isOK = true;
+            this.Close();
+        }
+
+        private void btn_Exit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void FrmInOutCashNCC_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape) { this.Close(); }
+            if (e.KeyCode == Keys.F7) { btn_Save_Click(this, new EventArgs()); }
+        }
+    }
+}
