@@ -11,6 +11,8 @@ namespace JaldeZa
         internal DevExpress.XtraEditors.TextEdit txt_fullname;
         internal DevExpress.XtraEditors.LabelControl lbl_fund;
         internal DevExpress.XtraEditors.ComboBoxEdit cmb_fund;
+        internal DevExpress.XtraEditors.LabelControl lbl_fundTo;
+        internal DevExpress.XtraEditors.ComboBoxEdit cmb_fundTo;
         internal DevExpress.XtraEditors.LabelControl lbl_khoan;
         internal DevExpress.XtraEditors.ComboBoxEdit cmb_khoan;
         internal DevExpress.XtraEditors.LabelControl lbl_amount;
@@ -42,6 +44,8 @@ namespace JaldeZa
             this.txt_fullname = new DevExpress.XtraEditors.TextEdit();
             this.lbl_fund = new DevExpress.XtraEditors.LabelControl();
             this.cmb_fund = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.lbl_fundTo = new DevExpress.XtraEditors.LabelControl();
+            this.cmb_fundTo = new DevExpress.XtraEditors.ComboBoxEdit();
             this.lbl_khoan = new DevExpress.XtraEditors.LabelControl();
             this.cmb_khoan = new DevExpress.XtraEditors.ComboBoxEdit();
             this.lbl_amount = new DevExpress.XtraEditors.LabelControl();
@@ -54,6 +58,7 @@ namespace JaldeZa
             ((System.ComponentModel.ISupportInitialize)(this.Txt_ImpID.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_fullname.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmb_fund.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_fundTo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmb_khoan.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_amount.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_voucher.Properties)).BeginInit();
@@ -112,37 +117,56 @@ namespace JaldeZa
             this.cmb_fund.Size = new System.Drawing.Size(340, 20);
             this.cmb_fund.TabIndex = 5;
             // 
+            // lbl_fundTo
+            // 
+            this.lbl_fundTo.Location = new System.Drawing.Point(15, 99);
+            this.lbl_fundTo.Name = "lbl_fundTo";
+            this.lbl_fundTo.Size = new System.Drawing.Size(70, 13);
+            this.lbl_fundTo.TabIndex = 6;
+            this.lbl_fundTo.Text = "Chuyển đến quỹ";
+            // 
+            // cmb_fundTo
+            // 
+            this.cmb_fundTo.EnterMoveNextControl = true;
+            this.cmb_fundTo.Location = new System.Drawing.Point(95, 96);
+            this.cmb_fundTo.Name = "cmb_fundTo";
+            this.cmb_fundTo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.cmb_fundTo.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            this.cmb_fundTo.Size = new System.Drawing.Size(340, 20);
+            this.cmb_fundTo.TabIndex = 7;
+            // 
             // lbl_khoan
             // 
-            this.lbl_khoan.Location = new System.Drawing.Point(15, 99);
+            this.lbl_khoan.Location = new System.Drawing.Point(15, 127);
             this.lbl_khoan.Name = "lbl_khoan";
             this.lbl_khoan.Size = new System.Drawing.Size(70, 13);
-            this.lbl_khoan.TabIndex = 6;
+            this.lbl_khoan.TabIndex = 8;
             this.lbl_khoan.Text = "Khoản thu chi";
             // 
             // cmb_khoan
             // 
             this.cmb_khoan.EnterMoveNextControl = true;
-            this.cmb_khoan.Location = new System.Drawing.Point(95, 96);
+            this.cmb_khoan.Location = new System.Drawing.Point(95, 124);
             this.cmb_khoan.Name = "cmb_khoan";
             this.cmb_khoan.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.cmb_khoan.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
             this.cmb_khoan.Size = new System.Drawing.Size(340, 20);
-            this.cmb_khoan.TabIndex = 7;
+            this.cmb_khoan.TabIndex = 9;
             // 
             // lbl_amount
             // 
-            this.lbl_amount.Location = new System.Drawing.Point(15, 127);
+            this.lbl_amount.Location = new System.Drawing.Point(15, 155);
             this.lbl_amount.Name = "lbl_amount";
             this.lbl_amount.Size = new System.Drawing.Size(70, 13);
-            this.lbl_amount.TabIndex = 8;
+            this.lbl_amount.TabIndex = 10;
             this.lbl_amount.Text = "Số tiền";
             // 
             // txt_amount
             // 
             this.txt_amount.EnterMoveNextControl = true;
-            this.txt_amount.Location = new System.Drawing.Point(95, 124);
+            this.txt_amount.Location = new System.Drawing.Point(95, 152);
             this.txt_amount.Name = "txt_amount";
             this.txt_amount.Properties.Appearance.Options.UseTextOptions = true;
             this.txt_amount.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
@@ -154,39 +178,39 @@ namespace JaldeZa
             this.txt_amount.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.txt_amount.Properties.Mask.UseMaskAsDisplayFormat = true;
             this.txt_amount.Size = new System.Drawing.Size(150, 20);
-            this.txt_amount.TabIndex = 9;
+            this.txt_amount.TabIndex = 11;
             // 
             // lbl_voucher
             // 
-            this.lbl_voucher.Location = new System.Drawing.Point(15, 155);
+            this.lbl_voucher.Location = new System.Drawing.Point(15, 183);
             this.lbl_voucher.Name = "lbl_voucher";
             this.lbl_voucher.Size = new System.Drawing.Size(70, 13);
-            this.lbl_voucher.TabIndex = 10;
+            this.lbl_voucher.TabIndex = 12;
             this.lbl_voucher.Text = "Chứng từ";
             // 
             // txt_voucher
             // 
             this.txt_voucher.EnterMoveNextControl = true;
-            this.txt_voucher.Location = new System.Drawing.Point(95, 152);
+            this.txt_voucher.Location = new System.Drawing.Point(95, 180);
             this.txt_voucher.Name = "txt_voucher";
             this.txt_voucher.Size = new System.Drawing.Size(150, 20);
-            this.txt_voucher.TabIndex = 11;
+            this.txt_voucher.TabIndex = 13;
             // 
             // lbl_remark
             // 
-            this.lbl_remark.Location = new System.Drawing.Point(15, 183);
+            this.lbl_remark.Location = new System.Drawing.Point(15, 211);
             this.lbl_remark.Name = "lbl_remark";
             this.lbl_remark.Size = new System.Drawing.Size(70, 13);
-            this.lbl_remark.TabIndex = 12;
+            this.lbl_remark.TabIndex = 14;
             this.lbl_remark.Text = "Lý do";
             // 
             // txt_remark
             // 
             this.txt_remark.EnterMoveNextControl = true;
-            this.txt_remark.Location = new System.Drawing.Point(95, 180);
+            this.txt_remark.Location = new System.Drawing.Point(95, 208);
             this.txt_remark.Name = "txt_remark";
             this.txt_remark.Size = new System.Drawing.Size(340, 20);
-            this.txt_remark.TabIndex = 13;
+            this.txt_remark.TabIndex = 15;
             // 
             // lbl_end
             // 
@@ -195,16 +219,16 @@ namespace JaldeZa
             this.lbl_end.Location = new System.Drawing.Point(210, 15);
             this.lbl_end.Name = "lbl_end";
             this.lbl_end.Size = new System.Drawing.Size(0, 13);
-            this.lbl_end.TabIndex = 14;
+            this.lbl_end.TabIndex = 16;
             // 
             // btn_Save
             // 
             this.btn_Save.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.btn_Save.Image = global::JaldeZa.Properties.Resources.SAVE;
-            this.btn_Save.Location = new System.Drawing.Point(264, 216);
+            this.btn_Save.Location = new System.Drawing.Point(264, 244);
             this.btn_Save.Name = "btn_Save";
             this.btn_Save.Size = new System.Drawing.Size(75, 23);
-            this.btn_Save.TabIndex = 15;
+            this.btn_Save.TabIndex = 17;
             this.btn_Save.Text = "F7 - &Lưu";
             this.btn_Save.Click += new System.EventHandler(this.btn_Save_Click);
             // 
@@ -213,10 +237,10 @@ namespace JaldeZa
             this.btn_Exit.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.btn_Exit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btn_Exit.Image = global::JaldeZa.Properties.Resources.shutdown;
-            this.btn_Exit.Location = new System.Drawing.Point(345, 216);
+            this.btn_Exit.Location = new System.Drawing.Point(345, 244);
             this.btn_Exit.Name = "btn_Exit";
             this.btn_Exit.Size = new System.Drawing.Size(83, 23);
-            this.btn_Exit.TabIndex = 16;
+            this.btn_Exit.TabIndex = 18;
             this.btn_Exit.Text = "Esc - &Đóng";
             this.btn_Exit.Click += new System.EventHandler(this.btn_Exit_Click);
             // 
@@ -225,13 +249,15 @@ namespace JaldeZa
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btn_Exit;
-            this.ClientSize = new System.Drawing.Size(460, 248);
+            this.ClientSize = new System.Drawing.Size(460, 276);
             this.Controls.Add(this.lbl_impid);
             this.Controls.Add(this.Txt_ImpID);
             this.Controls.Add(this.lbl_fullname);
             this.Controls.Add(this.txt_fullname);
             this.Controls.Add(this.lbl_fund);
             this.Controls.Add(this.cmb_fund);
+            this.Controls.Add(this.lbl_fundTo);
+            this.Controls.Add(this.cmb_fundTo);
             this.Controls.Add(this.lbl_khoan);
             this.Controls.Add(this.cmb_khoan);
             this.Controls.Add(this.lbl_amount);
@@ -253,6 +279,7 @@ namespace JaldeZa
             ((System.ComponentModel.ISupportInitialize)(this.Txt_ImpID.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_fullname.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmb_fund.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cmb_fundTo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cmb_khoan.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_amount.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_voucher.Properties)).EndInit();

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -7,10 +8,11 @@ namespace JaldeZa
     /// <summary>
     /// Receipt or payment voucher (phiếu thu / phiếu chi) under the code its caller gives: 83/73
     /// receipts from retail/wholesale customers, 81/71 payments to them, 63 receipts from and 61
-    /// payments to a supplier, 23/21 other receipts/payments under an income/expense item. It writes
-    /// one tblAccTrans row (number from the "A" series) and posts the partner's balance in tblStore
-    /// and the fund's in tblBranch through cAccount. The caller puts the partner's id in Txt_ImpID
-    /// and reads _isOK.
+    /// payments to a supplier, 23/21 other receipts/payments under an income/expense item, 10 a
+    /// transfer between funds, 11 a fund's opening balance. It writes one tblAccTrans row (two
+    /// for a transfer, one per fund) numbered from the "A" series, and posts the partner's balance
+    /// in tblStore and the fund's in tblBranch through cAccount. The caller puts the partner's id
+    /// in Txt_ImpID and reads _isOK.
     /// </summary>
     public partial class FrmInOutCashNCC : DevExpress.XtraEditors.XtraForm
     {
@@ -40,6 +42,9 @@ namespace JaldeZa
             lbl_impid.Visible = HasPartner;
             lbl_end.Visible = HasPartner;
             txt_fullname.Properties.ReadOnly = HasPartner;
+            cmb_fundTo.Visible = _type == "10";
+            lbl_fundTo.Visible = _type == "10";
+            if (_type == "10") BOtblBranch.AddComboBoxEditCash(cmb_fundTo, BOPermit._cond_permit_Cash(""), true, "");
             cmb_khoan.Visible = HasKhoan;
             lbl_khoan.Visible = HasKhoan;
             if (HasKhoan) BOtblKhoan.AddComboBoxEdit(cmb_khoan, BEtblKhoan.ValueDefaultCmb, "");
@@ -51,10 +56,10 @@ namespace JaldeZa
             get { return _type == "21" || _type == "23"; }
         }
 
-        /// <summary>A fund's opening balance (11) has neither.</summary>
+        /// <summary>A fund's opening balance (11) and a transfer between funds (10) have neither.</summary>
         private bool HasPartner
         {
-            get { return !HasKhoan && _type != "11"; }
+            get { return !HasKhoan && _type != "11" && _type != "10"; }
         }
 
         protected void HideFund()
@@ -95,23 +100,29 @@ namespace JaldeZa
                 txt_amount.Focus();
                 return;
             }
-            string _fundname = cSystemLib.GetInfofromId("fullname", "tblBranch", "id", _fund);
+            string _fundTo = cControlUI.getcomboboxid(cmb_fundTo);
+            if (_type == "10" && (string.IsNullOrEmpty(_fundTo) || _fundTo == _fund))
+            {
+                XtraMessageBox.Show("Bạn chưa chọn quỹ nhận khác quỹ chuyển");
+                cmb_fundTo.Focus();
+                return;
+            }
             _trnum = cStockLib.Gen_TransNum("A");
-            bool _ok = cSystemLib.ExecuteCommand("INSERT INTO tblAccTrans(trans_num,stk_trannum,tran_date,trans_code,trans_name,tran_time,iscredit,voucher,id,store_id,"
-                + "corracc_id,corracc_name,amount,exchange_rate,fullname,remark,user_id,user_name,branch_id,status,khoan_id,khoan_name) "
-                + "VALUES(@trans_num,@trans_num,@tran_date,@trans_code,@trans_name,@tran_time,0,@voucher,@id,@id,"
-                + "@corracc_id,@corracc_name,@amount,1,@fullname,@remark,@user_id,@user_name,@branch_id,1,@khoan_id,@khoan_name)", "Insert tblAccTrans",
-                "@trans_num", _trnum, "@tran_date", MyVariable.m_global_cur_date.Date, "@trans_code", _type, "@trans_name", _opint,
-                "@tran_time", cSystemLib.gettime(), "@voucher", txt_voucher.Text.Trim(), "@id", _accid, "@corracc_id", _fund,
-                "@corracc_name", _fundname, "@amount", _amount, "@fullname", _fullname, "@remark", txt_remark.Text.Trim(),
-                "@user_id", MyVariable.m_global_userID, "@user_name", MyVariable.m_global_username ?? "", "@branch_id", MyVariable.m_global_branchID ?? "",
-                "@khoan_id", cControlUI.getcomboboxid(cmb_khoan), "@khoan_name", cControlUI.getcomboboxName(cmb_khoan));
+            bool _ok = _type == "10"
+                // A transfer is one voucher with a row for each fund: out of the first, into the second.
+                ? InsertRow(_fundTo, _fund, false, _amount, cControlUI.getcomboboxName(cmb_fundTo)) && InsertRow(_fund, _fundTo, true, _amount, cControlUI.getcomboboxName(cmb_fund))
+                : InsertRow(_accid, _fund, false, _amount, _fullname);
             if (!_ok)
             {
                 XtraMessageBox.Show("Không lưu được phiếu " + _trnum);
                 return;
             }
             cStockLib.UpdTransNum("A");
+            if (_type == "10")
+            {
+                cAccount.Update_Debit_FundCash(_fund, _amount);
+                cAccount.Update_Credit_FundCash(_fundTo, _amount);
+            }
             if (HasPartner)
             {
                 if (DebitCodes.Contains("," + _type + ",")) cAccount.Update_Debit_Account_Info(_accid, _fullname, _amount);
@@ -126,6 +137,58 @@ namespace JaldeZa
             }
             _isOK = true;
             this.Close();
+        }
+
+        /// <summary>
+        /// One tblAccTrans row of this voucher for a partner (or, in a transfer, the other fund) and
+        /// a fund; iscredit marks the row of a transfer that brings the money in.
+        /// </summary>
+        private bool InsertRow(string _accid, string _fund, bool _iscredit, double _amount, string _fullname)
+        {
+            return cSystemLib.ExecuteCommand("INSERT INTO tblAccTrans(trans_num,stk_trannum,tran_date,trans_code,trans_name,tran_time,iscredit,voucher,id,store_id,"
+                + "corracc_id,corracc_name,amount,exchange_rate,fullname,remark,user_id,user_name,branch_id,status,khoan_id,khoan_name) "
+                + "VALUES(@trans_num,@trans_num,@tran_date,@trans_code,@trans_name,@tran_time,@iscredit,@voucher,@id,@id,"
+                + "@corracc_id,@corracc_name,@amount,1,@fullname,@remark,@user_id,@user_name,@branch_id,1,@khoan_id,@khoan_name)", "Insert tblAccTrans",
+                "@trans_num", _trnum, "@tran_date", MyVariable.m_global_cur_date.Date, "@trans_code", _type, "@trans_name", _opint,
+                "@tran_time", cSystemLib.gettime(), "@iscredit", _iscredit, "@voucher", txt_voucher.Text.Trim(), "@id", _accid, "@corracc_id", _fund,
+                "@corracc_name", cSystemLib.GetInfofromId("fullname", "tblBranch", "id", _fund), "@amount", _amount, "@fullname", _fullname,
+                "@remark", txt_remark.Text.Trim(), "@user_id", MyVariable.m_global_userID, "@user_name", MyVariable.m_global_username ?? "",
+                "@branch_id", MyVariable.m_global_branchID ?? "", "@khoan_id", cControlUI.getcomboboxid(cmb_khoan), "@khoan_name", cControlUI.getcomboboxName(cmb_khoan));
+        }
+
+        /// <summary>
+        /// Cancels a voucher written here: its rows get status 0 and their postings on the partner
+        /// and the fund are taken back. False when no active row has that number.
+        /// </summary>
+        public static bool Cancel(string _trnum)
+        {
+            DataTable dt = cSystemLib.ExecuteQuery("select id, corracc_id, trans_code, amount, iscredit from tblAccTrans where trans_num = @trans_num and status = 1", "@trans_num", _trnum);
+            foreach (DataRow dr in dt.Rows)
+            {
+                string _code = MyConvert.CVString(dr["trans_code"]).Trim();
+                string _accid = MyConvert.CVString(dr["id"]).Trim();
+                string _fund = MyConvert.CVString(dr["corracc_id"]).Trim();
+                double _amount = MyConvert.CVDouble(dr["amount"]);
+                cSystemLib.ExecuteCommand("update tblAccTrans set status = 0 where trans_num = @trans_num and corracc_id = @corracc_id", "Cancel tblAccTrans",
+                    "@trans_num", _trnum, "@corracc_id", _fund);
+                if (_code == "10")
+                {
+                    if (MyConvert.CVBoolean(dr["iscredit"])) cAccount.RollBack_Credit_FundCash(_fund, _amount);
+                    else cAccount.RollBack_Debit_FundCash(_fund, _amount);
+                    continue;
+                }
+                if (_code != "21" && _code != "23" && _code != "11")
+                {
+                    if (DebitCodes.Contains("," + _code + ",")) cAccount.RollBack_Debit_Account_Info(_accid, _amount);
+                    else cAccount.RollBack_Credit_Account_Info(_accid, _amount);
+                }
+                if (MyVariable.m_ncc_stock || (_code != "61" && _code != "63"))
+                {
+                    if (FundInCodes.Contains("," + _code + ",")) cAccount.RollBack_Credit_FundCash(_fund, _amount);
+                    if (FundOutCodes.Contains("," + _code + ",")) cAccount.RollBack_Debit_FundCash(_fund, _amount);
+                }
+            }
+            return dt.Rows.Count > 0;
         }
 
         private void btn_Exit_Click(object sender, EventArgs e)
