@@ -12,9 +12,9 @@ namespace JaldeZa
         {
             foreach (string _name in new[] { "btn_start", "btn_out_dep", "btn_import" })
                 Controls.Find(_name, true)[0].Visible = false;
+            Cmb_cash.EditValue = "09 | Khách lẻ";
             Cmb_cash.Properties.Items.Clear();
             Cmb_cash.Properties.Items.AddRange(new object[] { "09 | Khách lẻ", "08 | Khách sỉ" });
-            Cmb_cash.EditValue = "09 | Khách lẻ";
         }
     }
 }

@@ -48,7 +48,9 @@ namespace JaldeZa.Tests
 
         static void Click(Form form, string handler)
         {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.FlattenHierarchy)
+            Type t = form.GetType();
+            while (t.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly) == null) t = t.BaseType;
+            t.GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly)
                 .Invoke(form, new object[] { form, EventArgs.Empty });
         }
 
@@ -161,6 +163,75 @@ namespace JaldeZa.Tests
             Assert.True(MyVariable._isOK);
             Assert.Equal(new DateTime(2026, 12, 20), MyVariable.m_frdate);
             Assert.Equal(new DateTime(2026, 12, 31), MyVariable.m_todate);
+        }
+        static object Field(object form, string name)
+        {
+            for (Type t = form.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return f.GetValue(form);
+            }
+            return null;
+        }
+
+        [Fact]
+        public void CustomerLedgerListsRetailCustomersWithTheirReceipts()
+        {
+            cSystemLib.ExecuteCommand("insert into tblStore(id,cha,types,fullname,branch_id,status,credit_amt,debit_amt) values('C00001','C','09',N'Chị Lan','S00001',1,0,0)", "");
+            var receipt = new FrmInOutCashNCC("83", "Thu của khách");
+            receipt.Txt_ImpID.Text = "C00001";
+            receipt.cmb_fund.SelectedItem = cControlUI.setcomboboxid(receipt.cmb_fund, "S00001");
+            receipt.txt_amount.EditValue = 70000;
+            Click(receipt, "btn_Save_Click");
+            Assert.True(receipt._isOK);
+            Assert.Equal(70000, Number("select credit_amt from tblBranch where id = 'S00001'"));
+
+            var frm = new FrmCashCus();
+            DataTable list = ((DataSet)Field(frm, "dataSet2")).Tables["Table1"];
+            DataRow row = list.Rows.Cast<DataRow>().Single();
+            Assert.Equal("C00001", row["id"].ToString().Trim());
+            Assert.Equal(70000, MyConvert.CVDouble(row["credit_amt"]));
+            Assert.Equal(-70000, MyConvert.CVDouble(row["end_amt"]));
+        }
+
+        [Fact]
+        public void OtherPaymentNeedsAnItemAndIsListed()
+        {
+            cSystemLib.ExecuteCommand("insert into tblKhoan(id,description,status) values('0001',N'Tiền điện',1)", "");
+            var frm = new FrmInOutCashNCC("21", "Chi khác");
+            frm.cmb_fund.SelectedItem = cControlUI.setcomboboxid(frm.cmb_fund, "S00001");
+            frm.txt_fullname.Text = "Điện lực";
+            frm.txt_amount.EditValue = 30000;
+            Assert.Equal(1, ClosingMessages(() => Click(frm, "btn_Save_Click")));
+            Assert.False(frm._isOK);
+
+            frm.cmb_khoan.SelectedItem = cControlUI.setcomboboxid(frm.cmb_khoan, "0001");
+            Click(frm, "btn_Save_Click");
+            Assert.True(frm._isOK);
+            Assert.Equal(30000, Number("select debit_amt from tblBranch where id = 'S00001'"));
+
+            var list = new FrmListInOutOtherCash();
+            Click(list, "FrmList_Load");
+            DataRow row = ((DataTable)((DevExpress.XtraGrid.GridControl)Field(list, "gridControl1")).DataSource).Rows.Cast<DataRow>().Single();
+            Assert.Equal(frm._trnum, row["trans_num"].ToString().Trim());
+            Assert.Equal("Tiền điện", row["khoan_name"].ToString().Trim());
+        }
+
+        [Fact]
+        public void ImportAddsNewSuppliersAndSkipsKnownPhones()
+        {
+            cSystemLib.ExecuteCommand("update tblStore set phone = '0901' where id = 'N00001'", "");
+            string text = Path.GetTempFileName();
+            File.WriteAllLines(text, new[] { "Công ty A\t0902\tHà Nội", "Công ty B;0901;Huế", "", "Công ty C,0903,Đà Nẵng" });
+            var frm = new FrmImportCus("N", "05");
+            frm.ReadFile(text);
+            File.Delete(text);
+            ClosingMessages(() => Click(frm, "btn_Save_Click"));
+            DataTable dt = cSystemLib.ExecuteQuery("select id, fullname, types from tblStore where cha = 'N' order by id");
+            Assert.Equal(new[] { "N00001", "N00002", "N00003" }, dt.Rows.Cast<DataRow>().Select(r => r["id"].ToString().Trim()));
+            Assert.Equal("Công ty A", dt.Rows[1]["fullname"].ToString().Trim());
+            Assert.Equal("Công ty C", dt.Rows[2]["fullname"].ToString().Trim());
+            Assert.Equal("05", dt.Rows[2]["types"].ToString().Trim());
         }
     }
 }
