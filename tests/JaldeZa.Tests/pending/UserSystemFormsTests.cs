@@ -43,6 +43,7 @@ namespace JaldeZa.Tests
             MyVariable.m_isAdministrator = true;
             MyVariable.m_avg = 0;
             MyVariable.m_lorvevik_timeout = false;
+            Exec("INSERT INTO tblUserGrp(id,name,descript,menuper,status) VALUES('02',N'Thu ngân',N'User','',1)");
         }
 
         public void Dispose()
@@ -78,9 +79,10 @@ namespace JaldeZa.Tests
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
         }
 
-        static void Call(object form, string handler)
+        // Runs a handler of the form; any dialog it opens is closed. Returns how many there were.
+        static int Call(object form, string handler)
         {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+            return ClosingDialogs(() => form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty }));
         }
 
         // Closes every modal dialog opened while action runs; returns how many there were.
@@ -137,8 +139,9 @@ namespace JaldeZa.Tests
 
         FrmUser NewUser(string name, string pass)
         {
+            // Shown, so that the combo boxes bind their lists.
             var f = new FrmUser("", false);
-            Call(f, "FrmUser_Load");
+            f.Show();
             Field<DevExpress.XtraEditors.TextEdit>(f, "txt_name").Text = name;
             Field<DevExpress.XtraEditors.TextEdit>(f, "txt_fullname").Text = "Thu ngân";
             Field<DevExpress.XtraEditors.TextEdit>(f, "txt_pass").Text = pass;
@@ -169,7 +172,8 @@ namespace JaldeZa.Tests
         public void UserWithoutNameIsRefused()
         {
             var f = NewUser("", "1");
-            Assert.Equal(1, ClosingDialogs(() => Call(f, "btn_Save_Click")));
+            Assert.Equal(1, Call(f, "btn_Save_Click"));
+            f.Close();
             Assert.False(f._isOk);
             Assert.Equal(1, Convert.ToInt32(Scalar("select count(*) from tblUser")));
         }
@@ -179,7 +183,7 @@ namespace JaldeZa.Tests
         {
             var f = new FrmPassword();
             Field<DevExpress.XtraEditors.TextEdit>(f, "txt_pass").Text = "wrong";
-            ClosingDialogs(() => Call(f, "btn_OK_Click"));
+            Call(f, "btn_OK_Click");
             Assert.False(f.OK);
 
             Field<DevExpress.XtraEditors.TextEdit>(f, "txt_pass").Text = "admin";
@@ -194,11 +198,11 @@ namespace JaldeZa.Tests
             Field<DevExpress.XtraEditors.TextEdit>(f, "txt_oldpass").Text = "wrong";
             Field<DevExpress.XtraEditors.TextEdit>(f, "txt_newpass").Text = "9999";
             Field<DevExpress.XtraEditors.TextEdit>(f, "txt_repass").Text = "9999";
-            ClosingDialogs(() => Call(f, "btn_Save_Click"));
+            Call(f, "btn_Save_Click");
             Assert.Equal(1, BOtblUser.Select("ADMIN", cSecurity.EncryptMd5("admin", cSecurity.passEncrypt)).Rows.Count);
 
             Field<DevExpress.XtraEditors.TextEdit>(f, "txt_oldpass").Text = "admin";
-            ClosingDialogs(() => Call(f, "btn_Save_Click"));
+            Call(f, "btn_Save_Click");
             Assert.Equal(1, BOtblUser.Select("ADMIN", cSecurity.EncryptMd5("9999", cSecurity.passEncrypt)).Rows.Count);
         }
 
@@ -240,7 +244,7 @@ namespace JaldeZa.Tests
         {
             var f = new FrmChangeSysDate();
             Field<DateTimePicker>(f, "txt_date").Value = new DateTime(2026, 12, 20);
-            ClosingDialogs(() => Call(f, "btn_Save_Click"));
+            Call(f, "btn_Save_Click");
             Assert.Equal(new DateTime(2026, 12, 20), Convert.ToDateTime(Scalar("select org_date from tblDate")));
             Assert.Equal(new DateTime(2026, 12, 20), MyVariable.m_global_cur_date);
         }
@@ -252,7 +256,7 @@ namespace JaldeZa.Tests
             Call(f, "FrmSysParams_Load");
             var dt = (DataTable)Field<DevExpress.XtraGrid.GridControl>(f, "grd_sys").DataSource;
             dt.Rows.Cast<DataRow>().Single(r => Convert.ToString(r["m_code"]).Trim() == "m_resale")["m_value"] = "7";
-            ClosingDialogs(() => Call(f, "btn_Save_Click"));
+            Call(f, "btn_Save_Click");
             Assert.Equal("7", Convert.ToString(Scalar("select m_value from tblSysvar where m_code = 'm_resale'")).Trim());
         }
 
@@ -262,7 +266,7 @@ namespace JaldeZa.Tests
             LicKeys.Keys_lic = false;
             var f = new FrmCheckey();
             Field<DevExpress.XtraEditors.TextEdit>(f, "txt_key").Text = "ABCD-EFGH-IJKL-MNOP";
-            Assert.Equal(1, ClosingDialogs(() => Call(f, "btn_OK_Click")));
+            Assert.Equal(1, Call(f, "btn_OK_Click"));
             Assert.False(LicKeys.Keys_lic);
         }
 
