@@ -112,7 +112,6 @@ namespace JaldeZa
             this.KeyPreview = true;
             this.Name = "FrmImportCus";
             this.Text = "Import danh sách";
-            this.Load += new System.EventHandler(this.FrmList_Load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmList_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();

@@ -29,10 +29,6 @@ namespace JaldeZa
             gridControl1.DataSource = dtImport;
         }
 
-        private void FrmList_Load(object sender, EventArgs e)
-        {
-        }
-
         /// <summary>
         /// Reads the file's lines into the grid.
         /// </summary>
