@@ -152,6 +152,33 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void OpeningDebtAndDeductionPostTheSupplierButNoFund()
+        {
+            var start = new FrmInStartAcc("N00001", "05", "14", "Nợ đầu kỳ");
+            start.txt_amount.EditValue = 500000;
+            Click(start, "btn_Save_Click");
+            var deduction = new FrmInOutCashDep("62", "Giảm trừ tiền nhà cung cấp");
+            deduction.Txt_ImpID.Text = "N00001";
+            deduction.txt_amount.EditValue = 20000;
+            Click(deduction, "btn_Save_Click");
+            Assert.True(start._isOK && deduction._isOK);
+            Assert.Equal(500000, Number("select debit_amt from tblStore where id = 'N00001'"));
+            Assert.Equal(20000, Number("select credit_amt from tblStore where id = 'N00001'"));
+            Assert.Equal(0, Number("select credit_amt + debit_amt from tblBranch where id = 'S00001'"));
+        }
+
+        [Fact]
+        public void OpeningCashBalanceIsAReceiptIntoTheFundItIsFor()
+        {
+            var frm = new FrmInStartCash("S00001", "11", "Số dư đầu kỳ");
+            frm.txt_amount.EditValue = 2000000;
+            Click(frm, "btn_Save_Click");
+            Assert.True(frm._isOK);
+            Assert.Equal(2000000, Number("select credit_amt from tblBranch where id = 'S00001'"));
+            Assert.Equal("S00001", MyConvert.CVString(cSystemLib.ExecuteScalar("select corracc_id from tblAccTrans where trans_code = '11'")).Trim());
+        }
+
+        [Fact]
         public void GetDatesSetsThePeriodAndRefusesAReversedOne()
         {
             var frm = new FrmGetDates();
