@@ -10,16 +10,13 @@ using System.Windows.Forms;
 using JaldeZa;
 using Xunit;
 
-// Forms of several tests at once crash mono's Windows Forms, so the test classes run one after another.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace JaldeZa.Tests
 {
     /// <summary>
     /// The cash and debt forms (funds, income/expense items, receipt and payment vouchers, period
     /// dialog) on a temporary local database made from Data/schema.sql and Data/seed.sql.
     /// </summary>
-    public partial class CashFormsTests : IDisposable
+    public class CashFormsTests : IDisposable
     {
         readonly string file = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".sdf");
         readonly CultureInfo culture = CultureInfo.CurrentCulture;
@@ -202,6 +199,26 @@ namespace JaldeZa.Tests
                 if (f != null) return f.GetValue(form);
             }
             return null;
+        }
+
+        [Fact]
+        public void CustomerLedgerListsRetailCustomersWithTheirReceipts()
+        {
+            cSystemLib.ExecuteCommand("insert into tblStore(id,cha,types,fullname,branch_id,status,credit_amt,debit_amt) values('C00001','C','09',N'Chị Lan','S00001',1,0,0)", "");
+            var receipt = new FrmInOutCashNCC("83", "Thu của khách");
+            receipt.Txt_ImpID.Text = "C00001";
+            receipt.cmb_fund.SelectedItem = cControlUI.setcomboboxid(receipt.cmb_fund, "S00001");
+            receipt.txt_amount.EditValue = 70000;
+            Click(receipt, "btn_Save_Click");
+            Assert.True(receipt._isOK);
+            Assert.Equal(70000, Number("select credit_amt from tblBranch where id = 'S00001'"));
+
+            var frm = new FrmCashCus();
+            DataTable list = ((DataSet)Field(frm, "dataSet2")).Tables["Table1"];
+            DataRow row = list.Rows.Cast<DataRow>().Single();
+            Assert.Equal("C00001", row["id"].ToString().Trim());
+            Assert.Equal(70000, MyConvert.CVDouble(row["credit_amt"]));
+            Assert.Equal(-70000, MyConvert.CVDouble(row["end_amt"]));
         }
 
         [Fact]
