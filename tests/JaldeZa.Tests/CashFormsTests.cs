@@ -61,7 +61,7 @@ namespace JaldeZa.Tests
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) { count++; f.Close(); }
+                foreach (Form f in Application.OpenForms.OfType<DevExpress.XtraEditors.XtraMessageBoxForm>().ToList()) { count++; f.Close(); }
             };
             timer.Start();
             try { action(); } finally { timer.Stop(); }
@@ -146,6 +146,33 @@ namespace JaldeZa.Tests
             Assert.Equal(50000, Number("select debit_amt from tblBranch where id = 'S00001'"));
             Assert.Equal(50000, Number("select credit_amt from tblBranch where id = '" + fund._id + "'"));
             Assert.Equal(2, Number("select count(*) from tblAccTrans where trans_code = '10' and status = 1"));
+        }
+
+        [Fact]
+        public void OpeningDebtAndDeductionPostTheSupplierButNoFund()
+        {
+            var start = new FrmInStartAcc("N00001", "05", "14", "Nợ đầu kỳ");
+            start.txt_amount.EditValue = 500000;
+            Click(start, "btn_Save_Click");
+            var deduction = new FrmInOutCashDep("62", "Giảm trừ tiền nhà cung cấp");
+            deduction.Txt_ImpID.Text = "N00001";
+            deduction.txt_amount.EditValue = 20000;
+            Click(deduction, "btn_Save_Click");
+            Assert.True(start._isOK && deduction._isOK);
+            Assert.Equal(500000, Number("select debit_amt from tblStore where id = 'N00001'"));
+            Assert.Equal(20000, Number("select credit_amt from tblStore where id = 'N00001'"));
+            Assert.Equal(0, Number("select credit_amt + debit_amt from tblBranch where id = 'S00001'"));
+        }
+
+        [Fact]
+        public void OpeningCashBalanceIsAReceiptIntoTheFundItIsFor()
+        {
+            var frm = new FrmInStartCash("S00001", "11", "Số dư đầu kỳ");
+            frm.txt_amount.EditValue = 2000000;
+            Click(frm, "btn_Save_Click");
+            Assert.True(frm._isOK);
+            Assert.Equal(2000000, Number("select credit_amt from tblBranch where id = 'S00001'"));
+            Assert.Equal("S00001", MyConvert.CVString(cSystemLib.ExecuteScalar("select corracc_id from tblAccTrans where trans_code = '11'")).Trim());
         }
 
         [Fact]
