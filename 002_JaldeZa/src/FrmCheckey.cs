@@ -5,9 +5,9 @@ using DevExpress.XtraEditors;
 namespace JaldeZa
 {
     /// <summary>
-    /// Licence key entry for an unregistered copy. It shows the machine code cSecurity computed
-    /// and accepts an entered key only when it is one of the project's activation keys
-    /// (LicKeys._keys).
+    /// Licence key entry for an unregistered copy. It shows the machine code cSecurity computed;
+    /// an entered key is accepted only when cSecurity's own licence check passes on this machine
+    /// and the key is the one that check found (LicKeys.refKeys).
     /// </summary>
     public partial class FrmCheckey : DevExpress.XtraEditors.XtraForm
     {
@@ -24,13 +24,12 @@ namespace JaldeZa
         private void btn_OK_Click(object sender, EventArgs e)
         {
             string _key = txt_key.Text.Trim();
-            if (string.IsNullOrEmpty(_key) || Array.IndexOf(LicKeys._keys.Split('|'), _key) < 0)
+            if (string.IsNullOrEmpty(_key) || !cSecurity.ProductLicense() || _key != LicKeys.refKeys)
             {
                 XtraMessageBox.Show("Mã bản quyền không đúng");
                 txt_key.Focus();
                 return;
             }
-            LicKeys.Keys_lic = true;
             XtraMessageBox.Show("Đăng ký bản quyền thành công");
             this.Close();
         }
