@@ -27,7 +27,7 @@ namespace JaldeZa
                 return;
             }
             DateTime _date = txt_date.Value.Date;
-            if (!ParamSql.Exec("update tblDate set org_date = @org_date", "Đổi ngày hệ thống", "@org_date", MyConvert.CVDateString(_date)))
+            if (!BOListData.Exec("update tblDate set org_date = @org_date", "@org_date", MyConvert.CVDateString(_date)))
             {
                 XtraMessageBox.Show("Đổi ngày hệ thống không thành công");
                 return;

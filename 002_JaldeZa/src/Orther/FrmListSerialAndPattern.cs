@@ -67,8 +67,7 @@ namespace JaldeZa.Orther
         {
             if (!CheckInput()) return;
             string _id = cSystemLib.GENNUM_BY_TABLE_RECNUM("tblSerialPattern", "id", "{0:00}");
-            if (!ParamSql.Exec("INSERT INTO tblSerialPattern(id, pattern, serial, status) VALUES(@id, @pattern, @serial, 1)", "Thêm mẫu số",
-                "@id", _id, "@pattern", txt_pattern.Text.Trim(), "@serial", txt_serial.Text.Trim()))
+            if (!BOListData.Exec("INSERT INTO tblSerialPattern(id, pattern, serial, status) VALUES(@id, @pattern, @serial, 1)", "@id", _id, "@pattern", txt_pattern.Text.Trim(), "@serial", txt_serial.Text.Trim()))
                 XtraMessageBox.Show("Thêm mẫu số không thành công");
             LoadData();
         }
@@ -77,8 +76,7 @@ namespace JaldeZa.Orther
         {
             string _id = FocusedID();
             if (string.IsNullOrEmpty(_id) || !CheckInput()) return;
-            if (!ParamSql.Exec("UPDATE tblSerialPattern SET pattern = @pattern, serial = @serial where id = @id", "Sửa mẫu số",
-                "@pattern", txt_pattern.Text.Trim(), "@serial", txt_serial.Text.Trim(), "@id", _id))
+            if (!BOListData.Exec("UPDATE tblSerialPattern SET pattern = @pattern, serial = @serial where id = @id", "@pattern", txt_pattern.Text.Trim(), "@serial", txt_serial.Text.Trim(), "@id", _id))
                 XtraMessageBox.Show("Sửa mẫu số không thành công");
             LoadData();
         }
@@ -88,7 +86,7 @@ namespace JaldeZa.Orther
             string _id = FocusedID();
             if (string.IsNullOrEmpty(_id)) return;
             if (cSystemLib.NewMsgBox("Bạn chắc chắn muốn xóa mẫu số này ?", 2) != 1) return;
-            ParamSql.Exec("delete from tblSerialPattern where id = @id", "Xóa mẫu số", "@id", _id);
+            BOListData.Exec("delete from tblSerialPattern where id = @id", "@id", _id);
             LoadData();
         }
 

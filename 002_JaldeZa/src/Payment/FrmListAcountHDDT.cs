@@ -68,8 +68,7 @@ namespace JaldeZa.Payment
         {
             if (!CheckInput()) return;
             string _id = cSystemLib.GENNUM_BY_TABLE_RECNUM("tblAcountHDDT", "id", "{0:00}");
-            if (!ParamSql.Exec("INSERT INTO tblAcountHDDT(id, username, passw, status) VALUES(@id, @username, @passw, 1)", "Thêm tài khoản",
-                "@id", _id, "@username", txt_username.Text.Trim(), "@passw", cSecurity.EncryptMd5(txt_pass.Text, cSecurity.passEncrypt)))
+            if (!BOListData.Exec("INSERT INTO tblAcountHDDT(id, username, passw, status) VALUES(@id, @username, @passw, 1)", "@id", _id, "@username", txt_username.Text.Trim(), "@passw", cSecurity.EncryptMd5(txt_pass.Text, cSecurity.passEncrypt)))
                 XtraMessageBox.Show("Thêm tài khoản không thành công");
             LoadData();
         }
@@ -78,8 +77,7 @@ namespace JaldeZa.Payment
         {
             string _id = FocusedID();
             if (string.IsNullOrEmpty(_id) || !CheckInput()) return;
-            if (!ParamSql.Exec("UPDATE tblAcountHDDT SET username = @username, passw = @passw where id = @id", "Sửa tài khoản",
-                "@username", txt_username.Text.Trim(), "@passw", cSecurity.EncryptMd5(txt_pass.Text, cSecurity.passEncrypt), "@id", _id))
+            if (!BOListData.Exec("UPDATE tblAcountHDDT SET username = @username, passw = @passw where id = @id", "@username", txt_username.Text.Trim(), "@passw", cSecurity.EncryptMd5(txt_pass.Text, cSecurity.passEncrypt), "@id", _id))
                 XtraMessageBox.Show("Sửa tài khoản không thành công");
             LoadData();
         }
@@ -89,7 +87,7 @@ namespace JaldeZa.Payment
             string _id = FocusedID();
             if (string.IsNullOrEmpty(_id)) return;
             if (cSystemLib.NewMsgBox("Bạn chắc chắn muốn xóa tài khoản này ?", 2) != 1) return;
-            ParamSql.Exec("delete from tblAcountHDDT where id = @id", "Xóa tài khoản", "@id", _id);
+            BOListData.Exec("delete from tblAcountHDDT where id = @id", "@id", _id);
             LoadData();
         }
 
