@@ -40,7 +40,7 @@ namespace JaldeZa
 
             try
             {
-                string Url = "https://api-vinvoice.viettel.vn/services/einvoiceapplication/api/InvoiceAPI/InvoiceWS/createOrUpdateInvoiceDraft/" + _Username + "";
+                string Url = (cSystemLib.ReadIni("EINVOICESERVER") is string s && s.Length > 0 ? s : "http://127.0.0.1:8901") + "/services/einvoiceapplication/api/InvoiceAPI/InvoiceWS/createOrUpdateInvoiceDraft/" + _Username + "";
                 string contentType = "application/json";
 
                 WebRequest request = WebRequest.Create(Url);

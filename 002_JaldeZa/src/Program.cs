@@ -63,6 +63,9 @@ namespace JaldeZa
             try
             {
                 MyVariable.m_softname = JaldeZa.BOObject.ConfigSoftware();
+                key = cSystemLib.ReadIni("REALTIMEKEY");
+                realtime = cSystemLib.ReadIni("REALTIMEUID");
+                new RealTimeMsg(realtime, key).start();
                 Application.Run(new FrmLogIn());
             }
             catch (Exception ex)

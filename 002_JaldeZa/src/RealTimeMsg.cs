@@ -69,7 +69,7 @@ namespace JaldeZa
         {
             try
             {
-                _ortc.ClusterUrl = "http://ortc-developers.realtime.co/server/2.1";
+                _ortc.ClusterUrl = cSystemLib.ReadIni("REALTIMESERVER") is string s && s.Length > 0 ? s : "http://127.0.0.1:8900";
                 
                 _ortc.HeartbeatActive = true;
 
