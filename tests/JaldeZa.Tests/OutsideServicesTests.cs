@@ -1,0 +1,153 @@
+using System;
+using System.Data;
+using System.Data.SqlServerCe;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
+using JaldeZa;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace JaldeZa.Tests
+{
+    /// <summary>
+    /// The outside services through their local stand-ins, each started on a free port of 127.0.0.1 and
+    /// named in config.ini as the program reads it: the realtime hub (web requests answered by the off_*
+    /// classes through RealTimeMsg) and the e-invoice endpoint (MyConnectAPI.SendThue's draft).
+    /// </summary>
+    public class OutsideServicesTests : IDisposable
+    {
+        readonly string file = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".sdf");
+        readonly string drafts = Path.Combine(Path.GetTempPath(), "jaldeza-drafts-" + Guid.NewGuid().ToString("N"));
+        readonly string ini = Path.Combine(Application.StartupPath, "config.ini");
+        readonly string savedIni;
+        readonly CultureInfo culture = CultureInfo.CurrentCulture;
+        Process standIn;
+
+        public OutsideServicesTests()
+        {
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            savedIni = File.Exists(ini) ? File.ReadAllText(ini) : null;
+            string conn = "Data Source=" + file;
+            new SqlCeEngine(conn).CreateDatabase();
+            using (var c = new SqlCeConnection(conn))
+            {
+                c.Open();
+                foreach (string script in new[] { "schema.sql", "seed.sql" })
+                    foreach (string sql in Regex.Split(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", script)), @"^\s*GO\s*$", RegexOptions.Multiline))
+                        if (sql.Trim().Length > 0) new SqlCeCommand(sql, c).ExecuteNonQuery();
+            }
+            cSystemLib.strSQLCeconn = conn;
+            MyVariable.m_globle_offline = true;
+        }
+
+        public void Dispose()
+        {
+            if (standIn != null && !standIn.HasExited) standIn.Kill();
+            if (savedIni == null) File.Delete(ini); else File.WriteAllText(ini, savedIni);
+            CultureInfo.CurrentCulture = culture;
+            File.Delete(file);
+            if (Directory.Exists(drafts)) Directory.Delete(drafts, true);
+        }
+
+        /// <summary>Writes config.ini's lines encrypted as FrmOfflineToOnline writes them.</summary>
+        static void WriteIni(string path, params string[] lines)
+        {
+            Type security = typeof(cSystemLib).Assembly.GetType("JaldeZa.cSecurity");
+            MethodInfo encrypt = security.GetMethod("EncryptMd5");
+            string pass = (string)security.GetField("passEncrypt").GetValue(null);
+            File.WriteAllLines(path, lines.Select(l => (string)encrypt.Invoke(null, new object[] { l, pass })).ToArray());
+        }
+
+        static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+
+        /// <summary>Starts a stand-in built under stubs/ (mono exe args) and waits for its "listening" line.</summary>
+        Process Start(string project, string exe, string args)
+        {
+            string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", ".."));
+            string path = Directory.GetFiles(Path.Combine(root, "stubs", project, "bin"), exe, SearchOption.AllDirectories).First();
+            standIn = Process.Start(new ProcessStartInfo("mono", "\"" + path + "\" " + args)
+            {
+                UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, CreateNoWindow = true
+            });
+            var ready = standIn.StandardOutput.ReadLineAsync();
+            Assert.True(ready.Wait(20000), exe + " did not start");
+            Assert.StartsWith("listening", ready.Result);
+            return standIn;
+        }
+
+        [Fact]
+        public void WebLoginOnTheWebChannelIsAnsweredOnTheAppChannelFromTheLocalDatabase()
+        {
+            int port = FreePort();
+            Start("Ortc/Hub", "hub.exe", port.ToString());
+            WriteIni(ini, "REALTIMESERVER=http://127.0.0.1:" + port);
+            new RealTimeMsg("shop7", "key7").start();
+
+            // The web page: its own client of the hub, listening on the app channel of its browser id.
+            string reply = null;
+            var got = new ManualResetEventSlim();
+            var web = new Ibt.Ortc.Api.Ortc().LoadOrtcFactory("IbtRealTimeSJ").CreateClient();
+            web.ClusterUrl = "http://127.0.0.1:" + port;
+            web.OnConnected += s => web.Subscribe("app_channel_shop7" + "b1", true, (o, channel, message) => { reply = message; got.Set(); });
+            web.Connect("key7", "anonymousToken");
+
+            // Asked again until the program's client has subscribed to the web channel.
+            for (int i = 0; i < 50 && !got.IsSet; i++)
+            {
+                if (web.IsConnected) web.Send("web_channel_shop7", "b1[.]off_order[.]appUserLogin[.]ADMIN[/]admin");
+                got.Wait(300);
+            }
+            Assert.Equal("setAppUser[.]1[/]Quản trị[/]S00001[/]admin", reply);
+        }
+
+        [Fact]
+        public void EInvoiceDraftHoldsTheSaleLinesAndTotals()
+        {
+            int port = FreePort();
+            Start("EInvoice", "einvoice.exe", port + " \"" + drafts + "\"");
+            WriteIni(ini, "EINVOICESERVER=http://127.0.0.1:" + port);
+
+            // The sale screens' line table (dataSet1's Table1).
+            var sale = new DataSet();
+            DataTable lines = sale.Tables.Add("Table1");
+            foreach (string column in new[] { "goods_id", "full_name", "piceunit_name" })
+                lines.Columns.Add(column, typeof(string));
+            foreach (string column in new[] { "expprice", "qty", "amount", "pay_amt", "dis_percent", "dis_amt" })
+                lines.Columns.Add(column, typeof(double));
+            lines.Rows.Add("000001", "Sữa tươi", "Chai", 12000, 3, 36000, 34200, 5, 1800);
+            lines.Rows.Add("000002", "Bánh mì", "Cái", 15000, 2, 30000, 30000, 0, 0);
+
+            MyConnectAPI.SendThue(sale, "", "", "", "", "", "shop01", "secret", "1/001", "C26TAA");
+
+            string[] stored = Directory.GetFiles(drafts, "*.json");
+            Assert.Single(stored);
+            JObject invoice = JObject.Parse(File.ReadAllText(stored[0]));
+            Assert.Equal("1/001", (string)invoice["generalInvoiceInfo"]["templateCode"]);
+            Assert.Equal("C26TAA", (string)invoice["generalInvoiceInfo"]["invoiceSeries"]);
+            Assert.Equal("Người mua không lấy hóa đơn", (string)invoice["buyerInfo"]["buyerName"]);
+            var items = (JArray)invoice["itemInfo"];
+            Assert.Equal(new[] { "000001", "000002" }, items.Select(i => (string)i["itemCode"]).ToArray());
+            Assert.Equal(new[] { 3.0, 2.0 }, items.Select(i => (double)i["quantity"]).ToArray());
+            Assert.Equal(34200, (double)items[0]["itemTotalAmountAfterDiscount"]);
+            Assert.Equal(1800, (double)items[0]["itemDiscount"]);
+            Assert.Equal(66000, (double)invoice["summarizeInfo"]["totalAmountWithoutTax"]);
+            Assert.Equal(64200, (double)invoice["summarizeInfo"]["totalAmountWithTax"]);
+            Assert.Equal(1800, (double)invoice["summarizeInfo"]["discountAmount"]);
+        }
+    }
+}
