@@ -90,29 +90,45 @@ namespace JaldeZa.Tests
             return standIn;
         }
 
-        [Fact]
-        public void WebLoginOnTheWebChannelIsAnsweredOnTheAppChannelFromTheLocalDatabase()
+        /// <summary>
+        /// Starts the hub and the program's realtime client for shop "shop7", then sends the request as the
+        /// web page of browser "b1" does (again until the program's client has subscribed) and gives the
+        /// reply that comes on that browser's app channel.
+        /// </summary>
+        string AskThroughTheHub(string request)
         {
             int port = FreePort();
             Start("Ortc/Hub", "hub.exe", port.ToString());
             WriteIni(ini, "REALTIMESERVER=http://127.0.0.1:" + port);
             new RealTimeMsg("shop7", "key7").start();
 
-            // The web page: its own client of the hub, listening on the app channel of its browser id.
             string reply = null;
             var got = new ManualResetEventSlim();
             var web = new Ibt.Ortc.Api.Ortc().LoadOrtcFactory("IbtRealTimeSJ").CreateClient();
             web.ClusterUrl = "http://127.0.0.1:" + port;
             web.OnConnected += s => web.Subscribe("app_channel_shop7" + "b1", true, (o, channel, message) => { reply = message; got.Set(); });
             web.Connect("key7", "anonymousToken");
-
-            // Asked again until the program's client has subscribed to the web channel.
             for (int i = 0; i < 50 && !got.IsSet; i++)
             {
-                if (web.IsConnected) web.Send("web_channel_shop7", "b1[.]off_order[.]appUserLogin[.]ADMIN[/]admin");
+                if (web.IsConnected) web.Send("web_channel_shop7", "b1[.]" + request);
                 got.Wait(300);
             }
-            Assert.Equal("setAppUser[.]1[/]Quản trị[/]S00001[/]admin", reply);
+            return reply;
+        }
+
+        [Fact]
+        public void WebLoginIsAnsweredOnTheAppChannelFromTheLocalDatabase()
+        {
+            Assert.Equal("setAppUser[.]1[/]Quản trị[/]S00001[/]admin", AskThroughTheHub("off_order[.]appUserLogin[.]ADMIN[/]admin"));
+        }
+
+        [Fact]
+        public void WebRequestWithoutParameterCallsTheMethodWithNone()
+        {
+            // The web page sends "undefined" for a method that takes no parameter (the branch list of the dashboard).
+            string reply = AskThroughTheHub("off_home[.]getListBranch[.]undefined");
+            Assert.StartsWith("setListBranch[.]", reply);
+            Assert.Contains("changeBranch('S00001')\">Cửa hàng chính</a>", WebUtility.HtmlDecode(reply));
         }
 
         [Fact]
