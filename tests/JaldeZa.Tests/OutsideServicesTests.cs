@@ -79,7 +79,9 @@ namespace JaldeZa.Tests
         Process Start(string project, string exe, string args)
         {
             string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", ".."));
-            string path = Directory.GetFiles(Path.Combine(root, "stubs", project, "bin"), exe, SearchOption.AllDirectories).First();
+            string bin = Path.Combine(root, "stubs", project, "bin");
+            string path = Directory.Exists(bin) ? Directory.GetFiles(bin, exe, SearchOption.AllDirectories).FirstOrDefault() : null;
+            Assert.True(path != null, "stubs/" + project + " is not built");
             standIn = Process.Start(new ProcessStartInfo("mono", "\"" + path + "\" " + args)
             {
                 UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, CreateNoWindow = true
