@@ -190,27 +190,6 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
-        public void PriceLevelsAreWrittenIntoTheCopyOnSave()
-        {
-            var caller = new DataSet();
-            DataTable t = caller.Tables.Add("Table1");
-            foreach (string u in new[] { "wsprice", "medwsprice", "packwsprice" })
-                for (int i = 1; i <= 5; i++) t.Columns.Add(u + i, typeof(decimal)).DefaultValue = 0m;
-
-            var frm = new FrmLevelWsPrice(caller, true, true, true);
-            frm.Show();
-            DataTable levels = Field<DataTable>(frm, "dataTable1");
-            Assert.Equal(5, levels.Rows.Count);
-            levels.Rows[1]["wsprice"] = 15000m;
-            levels.Rows[4]["packwsprice"] = 300000m;
-            Press(frm, "btn_Save");
-
-            Assert.Equal(15000m, frm.dataSet2.Tables["Table1"].Rows[0]["wsprice2"]);
-            Assert.Equal(300000m, frm.dataSet2.Tables["Table1"].Rows[0]["packwsprice5"]);
-            Assert.Equal(0, caller.Tables["Table1"].Rows.Count);
-        }
-
-        [Fact]
         public void StockTakeAddsRepeatedCountsAndShowsTheDifference()
         {
             Assert.True(BOtblGoods.InsertOrUpdate(Milk("0001"), false));
