@@ -165,6 +165,7 @@ namespace JaldeZa
             // 
             // Txt_birthday
             // 
+            this.Txt_birthday.EditValue = "01/01/1990";
             this.Txt_birthday.EnterMoveNextControl = true;
             this.Txt_birthday.Location = new System.Drawing.Point(112, 144);
             this.Txt_birthday.Name = "Txt_birthday";

@@ -39,7 +39,7 @@ namespace JaldeZa
                 Txt_Phone.Text = _store.Phone;
                 Txt_Address.Text = _store.Address;
                 Txt_Email.Text = _store.Email;
-                Txt_birthday.Text = MyConvert.CVString(_store.Birthday);
+                if (!string.IsNullOrEmpty(_store.Birthday)) Txt_birthday.Text = _store.Birthday;
                 txt_cardid.Text = _store.Card_id;
                 Txt_Remark.Text = _store.Remark;
                 if (!string.IsNullOrEmpty(_store.Grp)) Cmb_CustType.SelectedItem = cControlUI.setcomboboxid(Cmb_CustType, _store.Grp);
