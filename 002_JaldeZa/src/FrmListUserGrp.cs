@@ -153,7 +153,7 @@ namespace JaldeZa
             string sql = _isNew
                 ? "INSERT INTO tblUserGrp(id, name, descript, menuper, status) VALUES(@id, @name, @descript, @menuper, 1)"
                 : "UPDATE tblUserGrp SET name = @name, descript = @descript, menuper = @menuper where id = @id";
-            if (!ParamSql.Exec(sql, "Lưu nhóm người dùng", "@id", txt_id.Text.Trim(), "@name", txt_name.Text.Trim(),
+            if (!BOListData.Exec(sql, "@id", txt_id.Text.Trim(), "@name", txt_name.Text.Trim(),
                 "@descript", txt_descript.Text.Trim(), "@menuper", cSecurity.SimpleCrypt(GetRights())))
             {
                 XtraMessageBox.Show("Lưu nhóm người dùng không thành công");
@@ -187,7 +187,7 @@ namespace JaldeZa
                 return;
             }
             if (cSystemLib.NewMsgBox("Bạn chắc chắn muốn xóa nhóm " + txt_name.Text.Trim() + " ?", 2) != 1) return;
-            if (ParamSql.Exec("delete from tblUserGrp where id = @id", "Xóa nhóm người dùng", "@id", _id))
+            if (BOListData.Exec("delete from tblUserGrp where id = @id", "@id", _id))
                 BOtblHis.InsUpd("05", txt_name.Text.Trim(), "Xóa nhóm người dùng");
             LoadGroups();
         }
