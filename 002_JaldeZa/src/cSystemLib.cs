@@ -124,7 +124,7 @@ namespace JaldeZa
             return _conn;
         }
 
-        private static void RunScript(string _conn, string _file)
+        internal static void RunScript(string _conn, string _file)
         {
             if (!File.Exists(_file)) return;
             using (SqlCeConnection connection = new SqlCeConnection(_conn))

@@ -16,34 +16,18 @@ namespace JaldeZa.Tests
     /// The cash and debt forms (funds, income/expense items, receipt and payment vouchers, period
     /// dialog) on a temporary local database made from Data/schema.sql and Data/seed.sql.
     /// </summary>
-    public class CashFormsTests : IDisposable
+    public class CashFormsTests : LocalDbTest
     {
-        readonly string file = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".sdf");
-        readonly CultureInfo culture = CultureInfo.CurrentCulture;
-
         public CashFormsTests()
         {
-            CultureInfo.CurrentCulture = new CultureInfo("en-US");
-            string conn = "Data Source=" + file;
-            new SqlCeEngine(conn).CreateDatabase();
-            using (var c = new SqlCeConnection(conn))
-            {
-                c.Open();
-                foreach (string script in new[] { "schema.sql", "seed.sql" })
-                    foreach (string sql in Regex.Split(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", script)), @"^\s*GO\s*$", RegexOptions.Multiline))
-                        if (sql.Trim().Length > 0) new SqlCeCommand(sql, c).ExecuteNonQuery();
-            }
-            cSystemLib.strSQLCeconn = conn;
-            MyVariable.m_globle_offline = true;
             MyVariable.m_global_cur_date = DateTime.Today;
             MyVariable.m_global_branchID = "S00001";
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            CultureInfo.CurrentCulture = culture;
             MyVariable.m_ncc_stock = false;
-            File.Delete(file);
+            base.Dispose();
         }
 
         static void Click(Form form, string handler)

@@ -15,33 +15,17 @@ namespace JaldeZa.Tests
     /// Offline mode: DataAccess and the BO classes on a temporary local database made, as the program
     /// makes it, from the shipped Data/schema.sql and Data/seed.sql.
     /// </summary>
-    public class LocalDatabaseTests : IDisposable
+    public class LocalDatabaseTests : LocalDbTest
     {
-        readonly string file = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".sdf");
-        readonly CultureInfo culture = CultureInfo.CurrentCulture;
-
         public LocalDatabaseTests()
         {
             // The program writes dates into SQL as US English text (it asks for an AM/PM Windows setting).
-            CultureInfo.CurrentCulture = new CultureInfo("en-US");
-            string conn = "Data Source=" + file;
-            new SqlCeEngine(conn).CreateDatabase();
-            using (var c = new SqlCeConnection(conn))
-            {
-                c.Open();
-                foreach (string script in new[] { "schema.sql", "seed.sql" })
-                    foreach (string sql in Regex.Split(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", script)), @"^\s*GO\s*$", RegexOptions.Multiline))
-                        if (sql.Trim().Length > 0) new SqlCeCommand(sql, c).ExecuteNonQuery();
-            }
-            cSystemLib.strSQLCeconn = conn;
-            MyVariable.m_globle_offline = true;
             MyVariable.m_global_cur_date = DateTime.Today;
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            CultureInfo.CurrentCulture = culture;
-            File.Delete(file);
+            base.Dispose();
         }
 
         static tblGoods Milk(double rtprice)

@@ -18,33 +18,17 @@ namespace JaldeZa.Tests
     /// The master-data editors and lists (jobs M01-M13, M53, M68, F27, F30) on a temporary local
     /// database made from the shipped Data/schema.sql and Data/seed.sql, offline as at a till.
     /// </summary>
-    public class MasterDataFormsTests : IDisposable
+    public class MasterDataFormsTests : LocalDbTest
     {
-        readonly string file = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".sdf");
-        readonly CultureInfo culture = CultureInfo.CurrentCulture;
-
         public MasterDataFormsTests()
         {
-            CultureInfo.CurrentCulture = new CultureInfo("en-US");
-            string conn = "Data Source=" + file;
-            new SqlCeEngine(conn).CreateDatabase();
-            using (var c = new SqlCeConnection(conn))
-            {
-                c.Open();
-                foreach (string script in new[] { "schema.sql", "seed.sql" })
-                    foreach (string sql in Regex.Split(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", script)), @"^\s*GO\s*$", RegexOptions.Multiline))
-                        if (sql.Trim().Length > 0) new SqlCeCommand(sql, c).ExecuteNonQuery();
-            }
-            cSystemLib.strSQLCeconn = conn;
-            MyVariable.m_globle_offline = true;
             MyVariable.m_global_cur_date = DateTime.Today;
             MyVariable.m_global_branchID = "S00001";
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            CultureInfo.CurrentCulture = culture;
-            File.Delete(file);
+            base.Dispose();
         }
 
         static T Field<T>(object form, string name)

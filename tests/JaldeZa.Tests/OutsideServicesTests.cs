@@ -22,39 +22,24 @@ namespace JaldeZa.Tests
     /// named in config.ini as the program reads it: the realtime hub (web requests answered by the off_*
     /// classes through RealTimeMsg) and the e-invoice endpoint (MyConnectAPI.SendThue's draft).
     /// </summary>
-    public class OutsideServicesTests : IDisposable
+    public class OutsideServicesTests : LocalDbTest
     {
-        readonly string file = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".sdf");
         readonly string drafts = Path.Combine(Path.GetTempPath(), "jaldeza-drafts-" + Guid.NewGuid().ToString("N"));
         readonly string ini = Path.Combine(Application.StartupPath, "config.ini");
         readonly string savedIni;
-        readonly CultureInfo culture = CultureInfo.CurrentCulture;
         Process standIn;
 
         public OutsideServicesTests()
         {
-            CultureInfo.CurrentCulture = new CultureInfo("en-US");
             savedIni = File.Exists(ini) ? File.ReadAllText(ini) : null;
-            string conn = "Data Source=" + file;
-            new SqlCeEngine(conn).CreateDatabase();
-            using (var c = new SqlCeConnection(conn))
-            {
-                c.Open();
-                foreach (string script in new[] { "schema.sql", "seed.sql" })
-                    foreach (string sql in Regex.Split(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", script)), @"^\s*GO\s*$", RegexOptions.Multiline))
-                        if (sql.Trim().Length > 0) new SqlCeCommand(sql, c).ExecuteNonQuery();
-            }
-            cSystemLib.strSQLCeconn = conn;
-            MyVariable.m_globle_offline = true;
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             if (standIn != null && !standIn.HasExited) standIn.Kill();
             if (savedIni == null) File.Delete(ini); else File.WriteAllText(ini, savedIni);
-            CultureInfo.CurrentCulture = culture;
-            File.Delete(file);
             if (Directory.Exists(drafts)) Directory.Delete(drafts, true);
+            base.Dispose();
         }
 
         /// <summary>Writes config.ini's lines encrypted as FrmOfflineToOnline writes them.</summary>

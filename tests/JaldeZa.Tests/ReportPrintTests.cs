@@ -15,34 +15,19 @@ namespace JaldeZa.Tests
     /// The receipt and the goods label as the program prints them: the report classes fill themselves
     /// from a temporary local database in their BeforePrint, and the document is exported to a file.
     /// </summary>
-    public class ReportPrintTests : IDisposable
+    public class ReportPrintTests : LocalDbTest
     {
-        readonly string file = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".sdf");
         readonly string output = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N"));
-        readonly CultureInfo culture = CultureInfo.CurrentCulture;
 
         public ReportPrintTests()
         {
-            CultureInfo.CurrentCulture = new CultureInfo("en-US");
-            string conn = "Data Source=" + file;
-            new SqlCeEngine(conn).CreateDatabase();
-            using (var c = new SqlCeConnection(conn))
-            {
-                c.Open();
-                foreach (string script in new[] { "schema.sql", "seed.sql" })
-                    foreach (string sql in Regex.Split(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", script)), @"^\s*GO\s*$", RegexOptions.Multiline))
-                        if (sql.Trim().Length > 0) new SqlCeCommand(sql, c).ExecuteNonQuery();
-            }
-            cSystemLib.strSQLCeconn = conn;
-            MyVariable.m_globle_offline = true;
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            CultureInfo.CurrentCulture = culture;
-            File.Delete(file);
             foreach (string ext in new[] { ".pdf", ".png" })
                 File.Delete(output + ext);
+            base.Dispose();
         }
 
         static void Execute(string sql)

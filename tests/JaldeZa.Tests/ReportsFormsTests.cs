@@ -17,34 +17,19 @@ namespace JaldeZa.Tests
     /// The printed tickets, vouchers and ledgers as BOPrint and the cash screens get them (by class
     /// name or constructor), exported to PDF over a temporary local database; the layout designer.
     /// </summary>
-    public class ReportsFormsTests : IDisposable
+    public class ReportsFormsTests : LocalDbTest
     {
-        readonly string file = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".sdf");
         readonly string pdf = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".pdf");
-        readonly CultureInfo culture = CultureInfo.CurrentCulture;
 
         public ReportsFormsTests()
         {
-            CultureInfo.CurrentCulture = new CultureInfo("en-US");
-            string conn = "Data Source=" + file;
-            new SqlCeEngine(conn).CreateDatabase();
-            using (var c = new SqlCeConnection(conn))
-            {
-                c.Open();
-                foreach (string script in new[] { "schema.sql", "seed.sql" })
-                    foreach (string sql in Regex.Split(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", script)), @"^\s*GO\s*$", RegexOptions.Multiline))
-                        if (sql.Trim().Length > 0) new SqlCeCommand(sql, c).ExecuteNonQuery();
-            }
-            cSystemLib.strSQLCeconn = conn;
-            MyVariable.m_globle_offline = true;
             MyBranch.title = "SHOP ONE";
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            CultureInfo.CurrentCulture = culture;
-            File.Delete(file);
             File.Delete(pdf);
+            base.Dispose();
         }
 
         static void Execute(string sql)

@@ -16,26 +16,15 @@ namespace JaldeZa.Tests
     /// fails to open a pseudo-terminal and never raises DataReceived, so the line is handed on as
     /// sp_DataReceived hands it.)
     /// </summary>
-    public class ScaleTests : IDisposable
+    public class ScaleTests : LocalDbTest
     {
-        readonly string file = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".sdf");
-        readonly CultureInfo culture = CultureInfo.CurrentCulture;
-
         public ScaleTests()
         {
-            CultureInfo.CurrentCulture = new CultureInfo("en-US");
-            string conn = "Data Source=" + file;
-            new SqlCeEngine(conn).CreateDatabase();
             using (var c = new SqlCeConnection(conn))
             {
                 c.Open();
-                foreach (string script in new[] { "schema.sql", "seed.sql" })
-                    foreach (string sql in Regex.Split(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", script)), @"^\s*GO\s*$", RegexOptions.Multiline))
-                        if (sql.Trim().Length > 0) new SqlCeCommand(sql, c).ExecuteNonQuery();
                 new SqlCeCommand("INSERT INTO tblGoods(goods_id,full_name,barcode,piceunit,piceunit_name,rtprice,status) VALUES('012345',N'Thịt heo','012345','KG',N'Kg',150000,1)", c).ExecuteNonQuery();
             }
-            cSystemLib.strSQLCeconn = conn;
-            MyVariable.m_globle_offline = true;
             MyVariable.m_global_cur_date = DateTime.Today;
             MyVariable.m_global_branchID = "S00001";
             MyVariable.m_lorvevik_FormatNum = "3";
@@ -46,14 +35,13 @@ namespace JaldeZa.Tests
             MyBranch.m_can_tem_num = 5;
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             MyVariable.m_lorvevik_FormatNum = "0";
             MyBranch.m_can_ws_code = MyBranch.m_can_tem_code = string.Empty;
             MyBranch.m_is_can_tem = false;
             MyBranch.m_can_tem_num = 0;
-            CultureInfo.CurrentCulture = culture;
-            File.Delete(file);
+            base.Dispose();
         }
 
         static object Field(object form, string name)

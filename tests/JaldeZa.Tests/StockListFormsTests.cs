@@ -18,25 +18,10 @@ namespace JaldeZa.Tests
     /// The sales, purchase and stock lists and their voucher forms, on a temporary local database
     /// made from the shipped Data/schema.sql and Data/seed.sql (store S00001, user ADMIN).
     /// </summary>
-    public class StockListFormsTests : IDisposable
+    public class StockListFormsTests : LocalDbTest
     {
-        readonly string file = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".sdf");
-        readonly CultureInfo culture = CultureInfo.CurrentCulture;
-
         public StockListFormsTests()
         {
-            CultureInfo.CurrentCulture = new CultureInfo("en-US");
-            string conn = "Data Source=" + file;
-            new SqlCeEngine(conn).CreateDatabase();
-            using (var c = new SqlCeConnection(conn))
-            {
-                c.Open();
-                foreach (string script in new[] { "schema.sql", "seed.sql" })
-                    foreach (string sql in Regex.Split(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", script)), @"^\s*GO\s*$", RegexOptions.Multiline))
-                        if (sql.Trim().Length > 0) new SqlCeCommand(sql, c).ExecuteNonQuery();
-            }
-            cSystemLib.strSQLCeconn = conn;
-            MyVariable.m_globle_offline = true;
             MyVariable.m_global_cur_date = DateTime.Today;
             MyVariable.m_isAdministrator = true;
             MyVariable.m_global_branchID = "S00001";
@@ -49,10 +34,9 @@ namespace JaldeZa.Tests
             Assert.True(BOtblTransaction.UpdateStockinfo("S00001", "Cửa hàng chính", "000001", "", "", "imp_qty", "imp_amt", 10, 90000, ""));
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            CultureInfo.CurrentCulture = culture;
-            File.Delete(file);
+            base.Dispose();
         }
 
         private static T Field<T>(object form, string name)
