@@ -208,5 +208,128 @@ namespace JaldeZa.Tests
             Assert.Equal(5, MyConvert.CVDouble(counts.Rows[0]["thuathieu"]));
             frm.Close();
         }
+        [Fact]
+        public void UnitListShowsActiveUnitsAndDeleteSetsOneInactive()
+        {
+            Assert.True(BOtblUnit.InsUpd(new tblUnit { Id = "CHA", Description = "Chai", Status = true }, false));
+            Assert.True(BOtblUnit.InsUpd(new tblUnit { Id = "HOP", Description = "Hộp", Status = true }, false));
+            var list = new FrmListUnits();
+            list.Show();
+            var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
+            Assert.Equal(2, view.RowCount);
+            Focus(view, "id", "HOP");
+            Press(list, "btn_Del", DialogResult.Yes);
+            Assert.Equal(1, view.RowCount);
+            Assert.False(MyConvert.CVBoolean(DataAccess.MyExecuteDataTable("select status from tblUnit where id = 'HOP'").Rows[0][0]));
+            list.Close();
+        }
+
+        [Fact]
+        public void PartnerListsShowOnlyTheirKind()
+        {
+            var suppliers = new FrmListFrmSupply();
+            suppliers.Show();
+            var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(suppliers, "gridView1");
+            Focus(view, "id", "N00001");
+            var customers = new FrmListCustomer();
+            customers.Show();
+            Assert.Equal(0, Field<DevExpress.XtraGrid.Views.Grid.GridView>(customers, "gridView1").RowCount);
+
+            Press(suppliers, "btn_Del", DialogResult.Yes);
+            Assert.Equal(0, view.RowCount);
+            Assert.True(cSystemLib.isExists("tblStore", "id", "N00001", " and status = 0"));
+            suppliers.Close();
+            customers.Close();
+        }
+
+        [Fact]
+        public void GoodsListDeletesTheItem()
+        {
+            Assert.True(BOtblGoods.InsertOrUpdate(Milk("0001"), false));
+            var list = new FrmListGood(null);
+            list.Show();
+            var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
+            Focus(view, "goods_id", "000001");
+            Press(list, "btn_Del");
+            Assert.Null(BOtblGoods.SelectByID("000001"));
+            Assert.Equal(0, view.RowCount);
+            list.Close();
+        }
+
+        [Fact]
+        public void DiscountListTakesTheDiscountOff()
+        {
+            tblGoods milk = Milk("0001");
+            milk.Dis_percent = 10;
+            Assert.True(BOtblGoods.InsertOrUpdate(milk, false));
+            tblGoods tea = Milk("0001");
+            tea.Goods_id = "000002"; tea.Barcode = "8930002"; tea.Full_name = "Trà";
+            Assert.True(BOtblGoods.InsertOrUpdate(tea, false));
+
+            var list = new FrmListDiscount();
+            list.Show();
+            var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1");
+            Assert.Equal(1, view.RowCount);
+            Focus(view, "goods_id", "000001");
+            Press(list, "btn_Del", DialogResult.Yes);
+            Assert.Equal(0, view.RowCount);
+            Assert.Equal(0, BOtblGoods.SelectByID("000001").Dis_percent);
+            list.Close();
+        }
+
+        [Fact]
+        public void TableIsSavedOnItsFloorAndTheFloorIsKept()
+        {
+            Assert.True(BOListData.Exec("INSERT INTO tblFloor(id,description,status) VALUES('01',@description,1)", "@description", "Tầng 1"));
+            var frm = new FrmTables("", false);
+            frm.Show();
+            Field<TextEdit>(frm, "Txt_Description").Text = "Bàn 1";
+            Field<ComboBoxEdit>(frm, "cmb_floor").SelectedItem = "01 | Tầng 1";
+            Assert.Empty(Press(frm, "btn_Save"));
+            Assert.True(frm._isOk);
+            Assert.Equal("Tầng 1", cSystemLib.GetInfofromId("floor_name", "tblTable", "id", frm._id));
+
+            var floors = new FrmListFloor();
+            floors.Show();
+            Focus(Field<DevExpress.XtraGrid.Views.Grid.GridView>(floors, "gridView1"), "id", "01");
+            Assert.Contains("Tầng này còn bàn, không thể xóa", Press(floors, "btn_Del", DialogResult.Yes));
+            Assert.True(cSystemLib.isExists("tblFloor", "id", "01", " and status = 1"));
+            floors.Close();
+        }
+
+        [Fact]
+        public void ExchangeRateIsSavedOnceUnderItsCode()
+        {
+            var frm = new FrmExchange("", false);
+            frm.Show();
+            Field<TextEdit>(frm, "Txt_Id").Text = "usd";
+            Field<TextEdit>(frm, "Txt_Description").Text = "Đô la Mỹ";
+            Field<TextEdit>(frm, "txt_exchange").EditValue = 25000;
+            Assert.Empty(Press(frm, "btn_Save"));
+            Assert.Equal("USD", frm._id);
+            Assert.Equal(25000, MyConvert.CVDouble(cSystemLib.GetInfofromId("exchange", "tblExchanges", "id", "USD")));
+
+            var again = new FrmExchange("", false);
+            again.Show();
+            Field<TextEdit>(again, "Txt_Id").Text = "USD";
+            Field<TextEdit>(again, "Txt_Description").Text = "USD";
+            Field<TextEdit>(again, "txt_exchange").EditValue = 1;
+            Assert.Equal(new[] { "Mã tiền tệ này đã được đăng ký" }, Press(again, "btn_Save"));
+            Assert.False(again._isOk);
+            again.Close();
+        }
+
+        [Fact]
+        public void ShopSettingsOfThisShopApplyAtOnce()
+        {
+            var frm = new FrmBranch("S00001", true);
+            frm.Show();
+            Assert.Equal("Cửa hàng chính", Field<TextEdit>(frm, "txt_fullname").Text);
+            Field<ComboBoxEdit>(frm, "cmb_pos_print_name").Text = "Máy in quầy";
+            Assert.Empty(Press(frm, "btn_Save"));
+            Assert.True(frm.isOK);
+            Assert.Equal("Máy in quầy", cSystemLib.GetInfofromId("m_pos_print_name", "tblBranch", "id", "S00001"));
+            Assert.Equal("Máy in quầy", MyBranch.m_pos_print_name);
+        }
     }
 }
