@@ -5,7 +5,7 @@ using Xunit;
 
 namespace JaldeZa.Tests
 {
-    public class PriceLevelFormTests
+    public class GoodsEditorDialogsTests
     {
         /// <summary>
         /// F27: the goods editor's price-level button passes its price DataSet, clears its own
@@ -35,6 +35,26 @@ namespace JaldeZa.Tests
                 Assert.Equal(300000m, frm.dataSet2.Tables["Table1"].Rows[0]["packwsprice5"]);
                 Assert.Equal(0m, frm.dataSet2.Tables["Table1"].Rows[0]["medwsprice1"]);
                 Assert.Equal(0, caller.Tables["Table1"].Rows.Count);
+            }
+            finally
+            {
+                frm.Dispose();
+            }
+        }
+        /// <summary>F27: the picture picker returns the index of the picture clicked.</summary>
+        [Fact]
+        public void PicturePickerReturnsTheClickedIndex()
+        {
+            var frm = new FrmImage("Sữa tươi");
+            try
+            {
+                frm.Show();
+                var panel = (FlowLayoutPanel)typeof(FrmImage).GetField("flowLayoutPanel1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+                Assert.Equal(27, panel.Controls.Count);
+                Assert.Equal("Sữa tươi", panel.Controls[5].Text);
+                ((Button)panel.Controls[5]).PerformClick();
+                Assert.Equal("5", frm._id);
+                Assert.True(frm.IsDisposed);
             }
             finally
             {
