@@ -2,10 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.Data.SqlServerCe;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using JaldeZa;
 using Xunit;
@@ -21,6 +24,7 @@ namespace JaldeZa.Tests
     {
         readonly string data = Path.Combine(Path.GetTempPath(), "jaldeza-online-" + Guid.NewGuid().ToString("N"));
         readonly Process server;
+        readonly string port;
 
         public OnlineTests()
         {
@@ -33,7 +37,8 @@ namespace JaldeZa.Tests
             });
             string line = server.StandardOutput.ReadLine();        // "listening on 127.0.0.1:PORT"
             Assert.StartsWith("listening on 127.0.0.1:", line);
-            cSystemLib.strSQLconn = "Data Source=127.0.0.1," + line.Substring(line.LastIndexOf(':') + 1)
+            port = line.Substring(line.LastIndexOf(':') + 1);
+            cSystemLib.strSQLconn = "Data Source=127.0.0.1," + port
                 + ";Initial Catalog=ShopOnline;Persist Security Info=True;User ID=sa;Password=shop";
             MyVariable.m_globle_offline = false;
             MyVariable.m_globle_offline_of_online = false;
@@ -49,8 +54,11 @@ namespace JaldeZa.Tests
             if (Directory.Exists(data)) Directory.Delete(data, true);
         }
 
-        /// <summary>Runs action while a timer closes every message box it opens; gives their texts.</summary>
-        static List<string> Messages(Action action)
+        /// <summary>
+        /// Runs action while a timer answers every message box it opens (the first button: OK or
+        /// Yes); gives their texts. The forms in keep and the wait dialogs are left alone.
+        /// </summary>
+        static List<string> Messages(Action action, params Form[] keep)
         {
             var texts = new List<string>();
             var timer = new Timer { Interval = 100 };
@@ -58,6 +66,13 @@ namespace JaldeZa.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
+                    if (keep.Contains(f) || f is DevExpress.Utils.WaitDialogForm) continue;
+                    if (f is DevExpress.XtraEditors.XtraMessageBoxForm box)
+                    {
+                        texts.Add(box.Controls.OfType<Label>().Single().Text);
+                        box.AcceptButton.PerformClick();
+                        continue;
+                    }
                     FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     texts.Add(text == null ? f.Text : (string)text.GetValue(f));
                     f.Close();
@@ -101,6 +116,79 @@ namespace JaldeZa.Tests
             Assert.StartsWith("LỗiInvalid object name 'tblNoSuchTable'.", texts[0]);
             Assert.StartsWith("Lỗi Invalid object name 'tblNoSuchTable'.", texts[1]);
             Assert.False(MyVariable.m_globle_offline);
+        }
+    
+        static object Field(object form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        static void Click(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void OfflineDatabaseIsCopiedToTheTestedServer()
+        {
+            // The local database as the program makes it, with one article of its own.
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            string sdf = Path.Combine(data, "MellaVex.sdf");
+            cSystemLib.strSQLCeconn = "Data Source=" + sdf;
+            new SqlCeEngine(cSystemLib.strSQLCeconn).CreateDatabase();
+            using (var c = new SqlCeConnection(cSystemLib.strSQLCeconn))
+            {
+                c.Open();
+                foreach (string script in new[] { "schema.sql", "seed.sql" })
+                    foreach (string sql in Regex.Split(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", script)), @"^\s*GO\s*$", RegexOptions.Multiline))
+                        if (sql.Trim().Length > 0) new SqlCeCommand(sql, c).ExecuteNonQuery();
+            }
+            MyVariable.m_globle_offline = true;
+            Assert.True(DataAccess.MyExecuteNonQuery("INSERT INTO tblGoods(goods_id, full_name, rtprice, open_date, dis_frmdate, dis_todate, status) "
+                + "VALUES('000001', N'Sữa tươi', 12000, '12/01/2026', '12/01/2026', '12/31/2026', 1)"));
+            // The copy binds date columns as text to datetime parameters, so rows without dates can't go across.
+            Assert.True(DataAccess.MyExecuteNonQuery("UPDATE tblStore SET open_date = '12/01/2026', birthday = '01/01/1990', dateOfIssue = '01/01/2010'"));
+            Assert.True(DataAccess.MyExecuteNonQuery("DELETE FROM tblBranch"));
+            Assert.True(DataAccess.MyExecuteNonQuery("INSERT INTO tblBranch(id, branch_id, fullname, status) VALUES('S00009', 'S00009', N'Cửa hàng mới', 1)"));
+
+            string config = Path.Combine(Application.StartupPath, "config.ini");
+            string backup = Path.Combine(Application.StartupPath, "backup");
+            bool hadBackup = Directory.Exists(backup);
+            Assert.False(File.Exists(config));
+            var form = new FrmOfflineToOnline();
+            try
+            {
+                form.Show();
+                ((Control)Field(form, "Txt_ServerName")).Text = "127.0.0.1," + port;
+                ((Control)Field(form, "Txt_DbName")).Text = "ShopOnline";
+                ((Control)Field(form, "Txt_UserName")).Text = "sa";
+                ((Control)Field(form, "Txt_DbPass")).Text = "shop";
+                ((Control)Field(form, "txt_conoff")).Text = sdf;
+
+                // The connection test saves the settings that the program starts online with.
+                Assert.Equal(new[] { "Kết nối thành công" }, Messages(() => Click(form, "btn_ConnectOn_Click"), form));
+                Assert.False(cSystemLib.ReadSystem());
+                Assert.Equal("127.0.0.1," + port, cSystemLib.ReadIni("SERVER"));
+                Assert.Equal("ShopOnline", cSystemLib.ReadIni("NAMEDB"));
+
+                // OFF --> ON, confirmed twice: the server's tables are emptied and refilled from the file.
+                List<string> asked = Messages(() => Click(form, "btn_Confirm_Click"), form);
+                Assert.True(asked.Count == 2, string.Join(" | ", asked));
+            }
+            finally
+            {
+                form.Close();
+                File.Delete(config);
+                if (!hadBackup && Directory.Exists(backup)) Directory.Delete(backup, true);
+                CultureInfo.CurrentCulture = culture;
+            }
+            MyVariable.m_globle_offline = false;
+            DataTable goods = DataAccess.MyExecuteDataset("SELECT goods_id, full_name, rtprice, dis_todate FROM tblGoods", "Table1").Tables["Table1"];
+            Assert.Equal("Sữa tươi", goods.Rows.Cast<DataRow>().Single()["full_name"]);
+            Assert.Equal(new DateTime(2026, 12, 31), goods.Rows[0]["dis_todate"]);
+            Assert.Equal("Cửa hàng mới", DataAccess.MyExecuteScalar("SELECT fullname FROM tblBranch"));
+            Assert.Equal("Nhà cung cấp chung", DataAccess.MyExecuteScalar("SELECT fullname FROM tblStore WHERE id = 'N00001'"));
         }
     }
 }
