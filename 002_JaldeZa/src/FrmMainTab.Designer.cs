@@ -413,6 +413,7 @@ namespace JaldeZa
             // 
             // timer1
             // 
+            this.timer1.Enabled = true;
             this.timer1.Interval = 999999;
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
             // 

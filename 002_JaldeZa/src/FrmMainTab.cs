@@ -108,6 +108,7 @@ namespace JaldeZa
             else DataAccess.MyExecuteNonQuery(@"Update tblMenusTab set Skip =1 ");
             loadMenu();
             Txt_Date.Caption = String.Format("{0:dd/MM/yyyy}", MyVariable.m_global_cur_date);
+            CsOnline.AlertThongbao(this, alertControl1, imageList1);
         }
         private void Corect()
         {
@@ -715,7 +716,7 @@ namespace JaldeZa
 
         private void timer_bcOnline_Tick(object sender, EventArgs e)
         {
-            
+            CsOnline.AutoUpdateServer();
         }
 
         private void FrmMainTab_KeyDown(object sender, KeyEventArgs e)
