@@ -9,11 +9,12 @@ using System.Threading;
 namespace SqlStandIn
 {
     /// <summary>
-    /// mono SqlServerStandIn.exe [--port N]... [--data DIR] [--schema DIR] [--log]
+    /// mono SqlServerStandIn.exe [--port N]... [--data DIR] [--schema DIR] [--log] [--stdin]
     /// Listens on each port (default 1433, the shop's server, and 1619, the vendor's; 0 takes a free
     /// one) and prints "listening on 127.0.0.1:PORT" for each. Database NAME is DIR/NAME.db (default
     /// folder: databases beside the program), made from schema.sql and seed.sql (default: Data beside
-    /// the program) when missing. --log prints every packet in hex on standard error.
+    /// the program) when missing. --log prints every packet in hex on standard error; --stdin ends
+    /// the server when its standard input closes (so it ends with the process that started it).
     /// </summary>
     static class Program
     {
@@ -31,7 +32,8 @@ namespace SqlStandIn
                 else if (a == "--data" && i + 1 < args.Length) data = args[++i];
                 else if (a == "--schema" && i + 1 < args.Length) schema = args[++i];
                 else if (a == "--log") Log = true;
-                else { Console.Error.WriteLine("usage: SqlServerStandIn.exe [--port N]... [--data DIR] [--schema DIR] [--log]"); return 2; }
+                else if (a == "--stdin") new Thread(() => { while (Console.In.ReadLine() != null) { } Environment.Exit(0); }) { IsBackground = true }.Start();
+                else { Console.Error.WriteLine("usage: SqlServerStandIn.exe [--port N]... [--data DIR] [--schema DIR] [--log] [--stdin]"); return 2; }
             }
             if (ports.Count == 0) { ports.Add(1433); ports.Add(1619); }
             var store = new Store(data, schema);

@@ -31,9 +31,10 @@ namespace JaldeZa.Tests
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!Directory.Exists(Path.Combine(dir, "stubs", "SqlServer"))) dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
             string exe = Path.Combine(dir, "stubs", "SqlServer", "bin", "Debug", "net48", "SqlServerStandIn.exe");
-            server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --port 0 --data \"" + data + "\"")
+            Assert.True(File.Exists(exe), exe + " is missing: JaldeZa.sln builds stubs/SqlServer/SqlServerStandIn.csproj");
+            server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --port 0 --stdin --data \"" + data + "\"")
             {
-                UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardInput = true
+                UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, RedirectStandardInput = true
             });
             string line = server.StandardOutput.ReadLine();        // "listening on 127.0.0.1:PORT"
             Assert.StartsWith("listening on 127.0.0.1:", line);
