@@ -99,8 +99,7 @@ namespace JaldeZa
             string sql = _isEdit
                 ? "UPDATE tblUser SET name = @name, full_name = @full_name, passw = @passw, groups = @groups, branch_id = @branch_id, Status = @Status, adbranch = @adbranch, accting = @accting where id = @id"
                 : "INSERT INTO tblUser([ID],[name],[full_name],[passw],[mright],[groups],[branch_id],[Status],[adbranch],[accting],[isHide]) VALUES(@id,@name,@full_name,@passw,'',@groups,@branch_id,@Status,@adbranch,@accting,0)";
-            _isOk = ParamSql.Exec(sql, "Lưu người dùng",
-                "@name", _name, "@full_name", txt_fullname.Text.Trim(), "@passw", _pass,
+            _isOk = BOListData.Exec(sql, "@name", _name, "@full_name", txt_fullname.Text.Trim(), "@passw", _pass,
                 "@groups", MyConvert.CVString(cmb_group.SelectedValue).Trim(), "@branch_id", MyConvert.CVString(cmb_branch.SelectedValue).Trim(),
                 "@Status", chk_status.Checked, "@adbranch", chk_adbranch.Checked, "@accting", chk_accting.Checked, "@id", _id);
             if (!_isOk)

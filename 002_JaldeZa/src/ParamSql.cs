@@ -6,29 +6,12 @@ using System.Data.SqlServerCe;
 namespace JaldeZa
 {
     /// <summary>
-    /// Parameterised statements for the user and system forms, on the local file (offline) or the
-    /// server (online) as DataAccess chooses. Values are given as name/value pairs.
+    /// Parameterised SELECTs for the user and system forms (BOListData.Exec runs the other
+    /// statements), on the local file (offline) or the server (online) as DataAccess chooses.
+    /// Values are given as name/value pairs.
     /// </summary>
     internal static class ParamSql
     {
-        /// <summary>
-        /// Runs an INSERT/UPDATE/DELETE; true when exactly one row is affected (DataAccess' rule).
-        /// </summary>
-        public static bool Exec(string sql, string _msg, params object[] pairs)
-        {
-            if (MyVariable.m_globle_offline)
-            {
-                SqlCeCommand cmd = new SqlCeCommand(sql);
-                for (int i = 0; i < pairs.Length; i += 2)
-                    cmd.Parameters.AddWithValue((string)pairs[i], pairs[i + 1] ?? DBNull.Value);
-                return DataAccess.MyExcuteCommand_Ce(cmd, _msg);
-            }
-            SqlCommand cmd2 = new SqlCommand(sql);
-            for (int i = 0; i < pairs.Length; i += 2)
-                cmd2.Parameters.AddWithValue((string)pairs[i], pairs[i + 1] ?? DBNull.Value);
-            return DataAccess.MyExcuteCommand(cmd2, _msg);
-        }
-
         /// <summary>
         /// Runs a SELECT and returns its rows (an empty table when the query fails).
         /// </summary>
