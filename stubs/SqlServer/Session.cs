@@ -144,7 +144,7 @@ namespace SqlStandIn
             var r = new TdsReader(message);
             if (tds72) r.SkipAllHeaders();
             int length = r.UShort();
-            string proc = length == 0xFFFF ? (r.UShort() == 10 ? "sp_executesql" : "#" + message[r.Pos - 2]) : r.Text(length);
+            string proc = length == 0xFFFF ? ProcName(r.UShort()) : r.Text(length);
             r.UShort();                                                  // option flags
             var w = new TdsWriter(tds72);
             string name = proc.StartsWith("dbo.", StringComparison.OrdinalIgnoreCase) ? proc.Substring(4) : proc;
@@ -178,6 +178,13 @@ namespace SqlStandIn
             w.Done(0xFE, 0, 0xE0, 0);
             return w.ToArray();
         }
+
+        static readonly string[] ProcIds = { null, "sp_cursor", "sp_cursoropen", "sp_cursorprepare", "sp_cursorexecute", "sp_cursorprepexec",
+            "sp_cursorunprepare", "sp_cursorfetch", "sp_cursoroption", "sp_cursorclose", "sp_executesql", "sp_prepare", "sp_execute",
+            "sp_prepexec", "sp_prepexecrpc", "sp_unprepare" };
+
+        /// <summary>The name of a procedure that the client calls by its number.</summary>
+        static string ProcName(int id) { return id > 0 && id < ProcIds.Length ? ProcIds[id] : "#" + id; }
 
         /// <summary>Runs a command and writes its result sets and DONE tokens, or its error.</summary>
         void Run(TdsWriter w, string sql, IDictionary<string, object> parameters, bool inProc)
