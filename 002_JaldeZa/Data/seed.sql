@@ -15,7 +15,7 @@ INSERT INTO tblStore(id,cha,types,fullname,branch_id,status) VALUES(N'N00001',N'
 GO
 INSERT INTO tblSysvar(m_code,m_type,m_value,description,type) VALUES('m_start','C','1',N'Đã chọn mẫu dữ liệu','S')
 GO
-INSERT INTO tblSysvar(m_code,m_type,m_value,description,type) VALUES('m_date_auto','C','True',N'Ngày làm việc theo ngày máy','S')
+INSERT INTO tblSysvar(m_code,m_type,m_value,description,type) VALUES('m_date_auto','N','1',N'Ngày làm việc theo ngày máy','S')
 GO
 INSERT INTO tblSysvar(m_code,m_type,m_value,description,type) VALUES('m_software','C','0',N'Phiên bản','S')
 GO
