@@ -32,7 +32,8 @@ namespace SqlStandIn
         public long Affected = -1;
     }
 
-    /// <summary>The folder of database files; a missing one is made from schema.sql and seed.sql.</summary>
+    /// <summary>The folder of database files; a missing one is made from schema.sql and seed.sql (and NAME.sql
+    /// where the stand-in ships one).</summary>
     class Store
     {
         readonly string dataDir, schemaDir;
@@ -61,6 +62,7 @@ namespace SqlStandIn
                     {
                         db.RunScript(Path.Combine(schemaDir, "schema.sql"));
                         db.RunScript(Path.Combine(schemaDir, "seed.sql"));
+                        if (File.Exists(Path.Combine(schemaDir, name + ".sql"))) db.RunScript(Path.Combine(schemaDir, name + ".sql"));
                     }
                     File.Move(temp, file);
                 }
