@@ -29,7 +29,7 @@ namespace JaldeZa
                 return;
             }
             string _pass = string.IsNullOrEmpty(txt_newpass.Text) ? "" : cSecurity.EncryptMd5(txt_newpass.Text, cSecurity.passEncrypt);
-            if (!BOListData.Exec("UPDATE tblUser SET passw = @passw where id = @id", "@passw", _pass, "@id", MyVariable.m_global_userID))
+            if (!cSystemLib.ExecuteCommand("UPDATE tblUser SET passw = @passw where id = @id", "Lỗi cập nhật dữ liệu", "@passw", _pass, "@id", MyVariable.m_global_userID))
             {
                 XtraMessageBox.Show("Đổi mật khẩu không thành công");
                 return;

@@ -27,7 +27,7 @@ namespace JaldeZa
                 return;
             }
             DateTime _date = txt_date.Value.Date;
-            if (!BOListData.Exec("update tblDate set org_date = @org_date", "@org_date", MyConvert.CVDateString(_date)))
+            if (!cSystemLib.ExecuteCommand("update tblDate set org_date = @org_date", "Lỗi cập nhật dữ liệu", "@org_date", MyConvert.CVDateString(_date)))
             {
                 XtraMessageBox.Show("Đổi ngày hệ thống không thành công");
                 return;

@@ -65,13 +65,13 @@ namespace JaldeZa
                     Txt_FullName.Focus();
                     return;
                 }
-                _saved = BOListData.Exec("INSERT INTO tblCusGrp(id,types,fullname,description,dis_percent,dis_amt,amount,point,status)" +
-                    " VALUES(@id,@types,@fullname,@description,@dis_percent,0,0,0,1)",
+                _saved = cSystemLib.ExecuteCommand("INSERT INTO tblCusGrp(id,types,fullname,description,dis_percent,dis_amt,amount,point,status)" +
+                    " VALUES(@id,@types,@fullname,@description,@dis_percent,0,0,0,1)", "Lỗi cập nhật dữ liệu",
                     "@id", _code, "@types", _types, "@fullname", _fullname, "@description", _fullname, "@dis_percent", _percent);
             }
             else
             {
-                _saved = BOListData.Exec("UPDATE tblCusGrp SET fullname = @fullname, dis_percent = @dis_percent WHERE id = @id",
+                _saved = cSystemLib.ExecuteCommand("UPDATE tblCusGrp SET fullname = @fullname, dis_percent = @dis_percent WHERE id = @id", "Lỗi cập nhật dữ liệu",
                     "@fullname", _fullname, "@dis_percent", _percent, "@id", _code);
             }
             if (!_saved) return;

@@ -54,12 +54,12 @@ namespace JaldeZa
                     Txt_Id.Focus();
                     return;
                 }
-                _saved = BOListData.Exec("INSERT INTO tblExchanges(id,description,exchange) VALUES(@id,@description,@exchange)",
+                _saved = cSystemLib.ExecuteCommand("INSERT INTO tblExchanges(id,description,exchange) VALUES(@id,@description,@exchange)", "Lỗi cập nhật dữ liệu",
                     "@id", _code, "@description", Txt_Description.Text.Trim(), "@exchange", _rate);
             }
             else
             {
-                _saved = BOListData.Exec("UPDATE tblExchanges SET description = @description, exchange = @exchange WHERE id = @id",
+                _saved = cSystemLib.ExecuteCommand("UPDATE tblExchanges SET description = @description, exchange = @exchange WHERE id = @id", "Lỗi cập nhật dữ liệu",
                     "@description", Txt_Description.Text.Trim(), "@exchange", _rate, "@id", _code);
             }
             if (!_saved) return;

@@ -71,12 +71,12 @@ namespace JaldeZa
                     Txt_Description.Focus();
                     return;
                 }
-                _saved = BOListData.Exec("INSERT INTO " + this.Tag.ToString() + "(id,description,status) VALUES(@id,@description,1)",
+                _saved = cSystemLib.ExecuteCommand("INSERT INTO " + this.Tag.ToString() + "(id,description,status) VALUES(@id,@description,1)", "Lỗi cập nhật dữ liệu",
                     "@id", _code, "@description", _description);
             }
             else
             {
-                _saved = BOListData.Exec("UPDATE " + this.Tag.ToString() + " SET description = @description WHERE id = @id",
+                _saved = cSystemLib.ExecuteCommand("UPDATE " + this.Tag.ToString() + " SET description = @description WHERE id = @id", "Lỗi cập nhật dữ liệu",
                     "@description", _description, "@id", _code);
             }
             if (!_saved) return;

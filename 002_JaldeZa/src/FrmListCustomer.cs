@@ -65,7 +65,7 @@ namespace JaldeZa
         protected override bool DeleteRow(string _id)
         {
             if (!ConfirmDelete(_id)) return false;
-            return BOListData.Exec("UPDATE tblStore SET status = 0 WHERE id = @id", "@id", _id);
+            return cSystemLib.ExecuteCommand("UPDATE tblStore SET status = 0 WHERE id = @id", "Lỗi cập nhật dữ liệu", "@id", _id);
         }
     }
 }

@@ -35,7 +35,7 @@ namespace JaldeZa
         protected override bool DeleteRow(string _id)
         {
             if (!ConfirmDelete(_id)) return false;
-            return BOListData.Exec("UPDATE tblGoods SET dis_percent = 0, dis_amt = 0 WHERE goods_id = @goods_id", "@goods_id", _id);
+            return cSystemLib.ExecuteCommand("UPDATE tblGoods SET dis_percent = 0, dis_amt = 0 WHERE goods_id = @goods_id", "Lỗi cập nhật dữ liệu", "@goods_id", _id);
         }
     }
 }

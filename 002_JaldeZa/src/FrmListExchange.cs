@@ -38,7 +38,7 @@ namespace JaldeZa
         protected override bool DeleteRow(string _id)
         {
             if (!ConfirmDelete(_id)) return false;
-            return BOListData.Exec("DELETE FROM tblExchanges WHERE id = @id", "@id", _id);
+            return cSystemLib.ExecuteCommand("DELETE FROM tblExchanges WHERE id = @id", "Lỗi cập nhật dữ liệu", "@id", _id);
         }
     }
 }

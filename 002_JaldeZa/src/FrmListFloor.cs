@@ -43,7 +43,7 @@ namespace JaldeZa
                 XtraMessageBox.Show("Tầng này còn bàn, không thể xóa");
                 return false;
             }
-            return BOListData.Exec("UPDATE tblFloor SET status = 0 WHERE id = @id", "@id", _id);
+            return cSystemLib.ExecuteCommand("UPDATE tblFloor SET status = 0 WHERE id = @id", "Lỗi cập nhật dữ liệu", "@id", _id);
         }
     }
 }

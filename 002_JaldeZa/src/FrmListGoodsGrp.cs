@@ -43,7 +43,7 @@ namespace JaldeZa
                 XtraMessageBox.Show("Đã có mặt hàng thuộc nhóm này, không thể xóa");
                 return false;
             }
-            return BOListData.Exec("DELETE FROM tblGoodsGrp WHERE id = @id", "@id", _id);
+            return cSystemLib.ExecuteCommand("DELETE FROM tblGoodsGrp WHERE id = @id", "Lỗi cập nhật dữ liệu", "@id", _id);
         }
     }
 }

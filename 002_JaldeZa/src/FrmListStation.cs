@@ -33,7 +33,7 @@ namespace JaldeZa
                 return false;
             }
             if (!ConfirmDelete(_id)) return false;
-            return BOListData.Exec("DELETE FROM tblStations WHERE name = @name", "@name", _id);
+            return cSystemLib.ExecuteCommand("DELETE FROM tblStations WHERE name = @name", "Lỗi cập nhật dữ liệu", "@name", _id);
         }
     }
 }

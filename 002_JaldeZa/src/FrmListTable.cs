@@ -45,7 +45,7 @@ namespace JaldeZa
                 return false;
             }
             if (!ConfirmDelete(_id)) return false;
-            return BOListData.Exec("UPDATE tblTable SET status = 0 WHERE id = @id", "@id", _id);
+            return cSystemLib.ExecuteCommand("UPDATE tblTable SET status = 0 WHERE id = @id", "Lỗi cập nhật dữ liệu", "@id", _id);
         }
     }
 }

@@ -71,7 +71,7 @@ namespace JaldeZa
                 return;
             }
             if (cSystemLib.NewMsgBox("Bạn chắc chắn muốn xóa người dùng " + _name + " ?", 2) != 1) return;
-            if (BOListData.Exec("delete from tblUser where id = @id", "@id", MyConvert.CVInt32(_id)))
+            if (cSystemLib.ExecuteCommand("delete from tblUser where id = @id", "Lỗi cập nhật dữ liệu", "@id", MyConvert.CVInt32(_id)))
                 BOtblHis.InsUpd("05", _name, "Xóa người dùng");
             LoadData();
         }

@@ -153,7 +153,7 @@ namespace JaldeZa
             string sql = _isNew
                 ? "INSERT INTO tblUserGrp(id, name, descript, menuper, status) VALUES(@id, @name, @descript, @menuper, 1)"
                 : "UPDATE tblUserGrp SET name = @name, descript = @descript, menuper = @menuper where id = @id";
-            if (!BOListData.Exec(sql, "@id", txt_id.Text.Trim(), "@name", txt_name.Text.Trim(),
+            if (!cSystemLib.ExecuteCommand(sql, "Lỗi cập nhật dữ liệu", "@id", txt_id.Text.Trim(), "@name", txt_name.Text.Trim(),
                 "@descript", txt_descript.Text.Trim(), "@menuper", cSecurity.SimpleCrypt(GetRights())))
             {
                 XtraMessageBox.Show("Lưu nhóm người dùng không thành công");
@@ -181,13 +181,13 @@ namespace JaldeZa
                 XtraMessageBox.Show("Bạn không có quyền xóa nhóm người dùng");
                 return;
             }
-            if (_id == "01" || _id == "02" || ParamSql.Table("select id from tblUser where groups = @groups", "@groups", _id).Rows.Count > 0)
+            if (_id == "01" || _id == "02" || cSystemLib.ExecuteQuery("select id from tblUser where groups = @groups", "@groups", _id).Rows.Count > 0)
             {
                 XtraMessageBox.Show("Nhóm đang được sử dụng, không xóa được");
                 return;
             }
             if (cSystemLib.NewMsgBox("Bạn chắc chắn muốn xóa nhóm " + txt_name.Text.Trim() + " ?", 2) != 1) return;
-            if (BOListData.Exec("delete from tblUserGrp where id = @id", "@id", _id))
+            if (cSystemLib.ExecuteCommand("delete from tblUserGrp where id = @id", "Lỗi cập nhật dữ liệu", "@id", _id))
                 BOtblHis.InsUpd("05", txt_name.Text.Trim(), "Xóa nhóm người dùng");
             LoadGroups();
         }

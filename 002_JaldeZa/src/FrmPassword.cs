@@ -23,7 +23,7 @@ namespace JaldeZa
         /// </summary>
         internal static bool IsUserPassword(int _userID, string _password)
         {
-            DataTable dt = ParamSql.Table("select passw from tblUser where id = @id", "@id", _userID);
+            DataTable dt = cSystemLib.ExecuteQuery("select passw from tblUser where id = @id", "@id", _userID);
             if (dt.Rows.Count == 0) return false;
             string _stored = MyConvert.CVString(dt.Rows[0]["passw"]);
             string _typed = string.IsNullOrEmpty(_password) ? "" : cSecurity.EncryptMd5(_password, cSecurity.passEncrypt);

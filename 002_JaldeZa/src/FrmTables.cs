@@ -56,14 +56,14 @@ namespace JaldeZa
             bool _saved;
             if (!isEdit)
             {
-                _saved = BOListData.Exec("INSERT INTO tblTable(id,description,floor_id,floor_name,isbusy,isbooked,status)" +
-                    " VALUES(@id,@description,@floor_id,@floor_name,0,0,1)",
+                _saved = cSystemLib.ExecuteCommand("INSERT INTO tblTable(id,description,floor_id,floor_name,isbusy,isbooked,status)" +
+                    " VALUES(@id,@description,@floor_id,@floor_name,0,0,1)", "Lỗi cập nhật dữ liệu",
                     "@id", _code, "@description", Txt_Description.Text.Trim(),
                     "@floor_id", cControlUI.getcomboboxid(cmb_floor), "@floor_name", cControlUI.getcomboboxName(cmb_floor));
             }
             else
             {
-                _saved = BOListData.Exec("UPDATE tblTable SET description = @description, floor_id = @floor_id, floor_name = @floor_name WHERE id = @id",
+                _saved = cSystemLib.ExecuteCommand("UPDATE tblTable SET description = @description, floor_id = @floor_id, floor_name = @floor_name WHERE id = @id", "Lỗi cập nhật dữ liệu",
                     "@description", Txt_Description.Text.Trim(), "@floor_id", cControlUI.getcomboboxid(cmb_floor),
                     "@floor_name", cControlUI.getcomboboxName(cmb_floor), "@id", _code);
             }

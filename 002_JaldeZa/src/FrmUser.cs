@@ -34,7 +34,7 @@ namespace JaldeZa
             cmb_branch.SelectedIndex = -1;
             chk_status.Checked = true;
             if (!_isEdit) return;
-            DataTable dt = ParamSql.Table("SELECT [id],[name],[full_name],[passw],[groups],[branch_id],[Status],[adbranch],[accting] FROM tblUser where id = @id", "@id", MyConvert.CVInt32(_userID));
+            DataTable dt = cSystemLib.ExecuteQuery("SELECT [id],[name],[full_name],[passw],[groups],[branch_id],[Status],[adbranch],[accting] FROM tblUser where id = @id", "@id", MyConvert.CVInt32(_userID));
             if (dt.Rows.Count == 0) return;
             DataRow dr = dt.Rows[0];
             txt_name.Text = MyConvert.CVString(dr["name"]).Trim();
@@ -89,7 +89,7 @@ namespace JaldeZa
                 return;
             }
             int _id = _isEdit ? MyConvert.CVInt32(_userID) : MyConvert.CVInt32(DataAccess.MyExecuteScalar("select max(id) from tblUser")) + 1;
-            if (ParamSql.Table("select id from tblUser where name = @name and id <> @id", "@name", _name, "@id", _id).Rows.Count > 0)
+            if (cSystemLib.ExecuteQuery("select id from tblUser where name = @name and id <> @id", "@name", _name, "@id", _id).Rows.Count > 0)
             {
                 XtraMessageBox.Show("Tên đăng nhập đã tồn tại");
                 txt_name.Focus();
@@ -99,7 +99,7 @@ namespace JaldeZa
             string sql = _isEdit
                 ? "UPDATE tblUser SET name = @name, full_name = @full_name, passw = @passw, groups = @groups, branch_id = @branch_id, Status = @Status, adbranch = @adbranch, accting = @accting where id = @id"
                 : "INSERT INTO tblUser([ID],[name],[full_name],[passw],[mright],[groups],[branch_id],[Status],[adbranch],[accting],[isHide]) VALUES(@id,@name,@full_name,@passw,'',@groups,@branch_id,@Status,@adbranch,@accting,0)";
-            _isOk = BOListData.Exec(sql, "@name", _name, "@full_name", txt_fullname.Text.Trim(), "@passw", _pass,
+            _isOk = cSystemLib.ExecuteCommand(sql, "Lỗi cập nhật dữ liệu", "@name", _name, "@full_name", txt_fullname.Text.Trim(), "@passw", _pass,
                 "@groups", MyConvert.CVString(cmb_group.SelectedValue).Trim(), "@branch_id", MyConvert.CVString(cmb_branch.SelectedValue).Trim(),
                 "@Status", chk_status.Checked, "@adbranch", chk_adbranch.Checked, "@accting", chk_accting.Checked, "@id", _id);
             if (!_isOk)

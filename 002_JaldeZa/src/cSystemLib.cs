@@ -197,7 +197,7 @@ namespace JaldeZa
                 {
                     SqlCeCommand command = new SqlCeCommand(sql);
                     for (int i = 0; i < parameters.Length; i += 2)
-                        command.Parameters.AddWithValue((string)parameters[i], parameters[i + 1] ?? "");
+                        command.Parameters.AddWithValue((string)parameters[i], parameters[i + 1] ?? DBNull.Value);
                     SqlCeDataReader reader = DataAccess.MyExcuteReader_Ce(command, connection);
                     if (reader != null) table.Load(reader);
                 }
@@ -208,7 +208,7 @@ namespace JaldeZa
                 {
                     SqlCommand command = new SqlCommand(sql);
                     for (int i = 0; i < parameters.Length; i += 2)
-                        command.Parameters.AddWithValue((string)parameters[i], parameters[i + 1] ?? "");
+                        command.Parameters.AddWithValue((string)parameters[i], parameters[i + 1] ?? DBNull.Value);
                     SqlDataReader reader = DataAccess.MyExcuteReader(command, connection);
                     if (reader != null) table.Load(reader);
                 }
@@ -232,12 +232,12 @@ namespace JaldeZa
             {
                 SqlCeCommand command = new SqlCeCommand(sql);
                 for (int i = 0; i < parameters.Length; i += 2)
-                    command.Parameters.AddWithValue((string)parameters[i], parameters[i + 1] ?? "");
+                    command.Parameters.AddWithValue((string)parameters[i], parameters[i + 1] ?? DBNull.Value);
                 return DataAccess.MyExcuteCommand_Ce(command, _msg);
             }
             SqlCommand command2 = new SqlCommand(sql);
             for (int i = 0; i < parameters.Length; i += 2)
-                command2.Parameters.AddWithValue((string)parameters[i], parameters[i + 1] ?? "");
+                command2.Parameters.AddWithValue((string)parameters[i], parameters[i + 1] ?? DBNull.Value);
             return DataAccess.MyExcuteCommand(command2, _msg);
         }
         #endregion

@@ -164,7 +164,7 @@ namespace JaldeZa.Tests
         [Fact]
         public void StationListNeverRemovesThisComputer()
         {
-            Assert.True(BOListData.Exec("INSERT INTO tblStations(id,name) VALUES(1,@name)", "@name", SystemInformation.ComputerName));
+            Assert.True(cSystemLib.ExecuteCommand("INSERT INTO tblStations(id,name) VALUES(1,@name)", "", "@name", SystemInformation.ComputerName));
             var list = new FrmListStation();
             list.Show();
             Focus(Field<DevExpress.XtraGrid.Views.Grid.GridView>(list, "gridView1"), "name", SystemInformation.ComputerName);
@@ -264,7 +264,7 @@ namespace JaldeZa.Tests
         [Fact]
         public void TableIsSavedOnItsFloorAndTheFloorIsKept()
         {
-            Assert.True(BOListData.Exec("INSERT INTO tblFloor(id,description,status) VALUES('01',@description,1)", "@description", "Tầng 1"));
+            Assert.True(cSystemLib.ExecuteCommand("INSERT INTO tblFloor(id,description,status) VALUES('01',@description,1)", "", "@description", "Tầng 1"));
             var frm = new FrmTables("", false);
             frm.Show();
             Field<TextEdit>(frm, "Txt_Description").Text = "Bàn 1";

@@ -67,7 +67,7 @@ namespace JaldeZa.Orther
         {
             if (!CheckInput()) return;
             string _id = cSystemLib.GENNUM_BY_TABLE_RECNUM("tblSerialPattern", "id", "{0:00}");
-            if (!BOListData.Exec("INSERT INTO tblSerialPattern(id, pattern, serial, status) VALUES(@id, @pattern, @serial, 1)", "@id", _id, "@pattern", txt_pattern.Text.Trim(), "@serial", txt_serial.Text.Trim()))
+            if (!cSystemLib.ExecuteCommand("INSERT INTO tblSerialPattern(id, pattern, serial, status) VALUES(@id, @pattern, @serial, 1)", "Lỗi cập nhật dữ liệu", "@id", _id, "@pattern", txt_pattern.Text.Trim(), "@serial", txt_serial.Text.Trim()))
                 XtraMessageBox.Show("Thêm mẫu số không thành công");
             LoadData();
         }
@@ -76,7 +76,7 @@ namespace JaldeZa.Orther
         {
             string _id = FocusedID();
             if (string.IsNullOrEmpty(_id) || !CheckInput()) return;
-            if (!BOListData.Exec("UPDATE tblSerialPattern SET pattern = @pattern, serial = @serial where id = @id", "@pattern", txt_pattern.Text.Trim(), "@serial", txt_serial.Text.Trim(), "@id", _id))
+            if (!cSystemLib.ExecuteCommand("UPDATE tblSerialPattern SET pattern = @pattern, serial = @serial where id = @id", "Lỗi cập nhật dữ liệu", "@pattern", txt_pattern.Text.Trim(), "@serial", txt_serial.Text.Trim(), "@id", _id))
                 XtraMessageBox.Show("Sửa mẫu số không thành công");
             LoadData();
         }
@@ -86,7 +86,7 @@ namespace JaldeZa.Orther
             string _id = FocusedID();
             if (string.IsNullOrEmpty(_id)) return;
             if (cSystemLib.NewMsgBox("Bạn chắc chắn muốn xóa mẫu số này ?", 2) != 1) return;
-            BOListData.Exec("delete from tblSerialPattern where id = @id", "@id", _id);
+            cSystemLib.ExecuteCommand("delete from tblSerialPattern where id = @id", "Lỗi cập nhật dữ liệu", "@id", _id);
             LoadData();
         }
 

@@ -68,7 +68,7 @@ namespace JaldeZa.Payment
         {
             if (!CheckInput()) return;
             string _id = cSystemLib.GENNUM_BY_TABLE_RECNUM("tblAcountHDDT", "id", "{0:00}");
-            if (!BOListData.Exec("INSERT INTO tblAcountHDDT(id, username, passw, status) VALUES(@id, @username, @passw, 1)", "@id", _id, "@username", txt_username.Text.Trim(), "@passw", cSecurity.EncryptMd5(txt_pass.Text, cSecurity.passEncrypt)))
+            if (!cSystemLib.ExecuteCommand("INSERT INTO tblAcountHDDT(id, username, passw, status) VALUES(@id, @username, @passw, 1)", "Lỗi cập nhật dữ liệu", "@id", _id, "@username", txt_username.Text.Trim(), "@passw", cSecurity.EncryptMd5(txt_pass.Text, cSecurity.passEncrypt)))
                 XtraMessageBox.Show("Thêm tài khoản không thành công");
             LoadData();
         }
@@ -77,7 +77,7 @@ namespace JaldeZa.Payment
         {
             string _id = FocusedID();
             if (string.IsNullOrEmpty(_id) || !CheckInput()) return;
-            if (!BOListData.Exec("UPDATE tblAcountHDDT SET username = @username, passw = @passw where id = @id", "@username", txt_username.Text.Trim(), "@passw", cSecurity.EncryptMd5(txt_pass.Text, cSecurity.passEncrypt), "@id", _id))
+            if (!cSystemLib.ExecuteCommand("UPDATE tblAcountHDDT SET username = @username, passw = @passw where id = @id", "Lỗi cập nhật dữ liệu", "@username", txt_username.Text.Trim(), "@passw", cSecurity.EncryptMd5(txt_pass.Text, cSecurity.passEncrypt), "@id", _id))
                 XtraMessageBox.Show("Sửa tài khoản không thành công");
             LoadData();
         }
@@ -87,7 +87,7 @@ namespace JaldeZa.Payment
             string _id = FocusedID();
             if (string.IsNullOrEmpty(_id)) return;
             if (cSystemLib.NewMsgBox("Bạn chắc chắn muốn xóa tài khoản này ?", 2) != 1) return;
-            BOListData.Exec("delete from tblAcountHDDT where id = @id", "@id", _id);
+            cSystemLib.ExecuteCommand("delete from tblAcountHDDT where id = @id", "Lỗi cập nhật dữ liệu", "@id", _id);
             LoadData();
         }
 
