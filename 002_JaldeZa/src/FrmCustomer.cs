@@ -39,7 +39,7 @@ namespace JaldeZa
                 Txt_Phone.Text = _store.Phone;
                 Txt_Address.Text = _store.Address;
                 Txt_Email.Text = _store.Email;
-                Txt_birthday.Text = MyConvert.CVString(_store.Birthday);
+                if (!string.IsNullOrEmpty(_store.Birthday)) Txt_birthday.Text = _store.Birthday;
                 txt_cardid.Text = _store.Card_id;
                 Txt_Remark.Text = _store.Remark;
                 if (!string.IsNullOrEmpty(_store.Grp)) Cmb_CustType.SelectedItem = cControlUI.setcomboboxid(Cmb_CustType, _store.Grp);
@@ -92,7 +92,8 @@ namespace JaldeZa
             val.Remark = Txt_Remark.Text.Trim();
             val.Grp = cControlUI.getcomboboxid(Cmb_CustType);
             // A card number may belong to one customer only; an edit may keep its own.
-            if (!string.IsNullOrEmpty(val.Card_id) && cSystemLib.isExists("tblStore", "card_id", val.Card_id, " and id <> '" + val.ID.Replace("'", "''") + "'"))
+            string _holder = string.IsNullOrEmpty(val.Card_id) ? "" : cSystemLib.GetInfofromId("id", "tblStore", "card_id", val.Card_id, "");
+            if (!string.IsNullOrEmpty(_holder) && _holder != val.ID.Trim())
             {
                 XtraMessageBox.Show("Mã số thẻ này đã được sử dụng");
                 txt_cardid.Focus();

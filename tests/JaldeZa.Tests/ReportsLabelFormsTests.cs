@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Reflection;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using JaldeZa;
@@ -14,37 +13,21 @@ using Xunit;
 namespace JaldeZa.Tests
 {
     /// <summary>
-    /// The label form and the report screens over a temporary local database (they wait for BOPrint
-    /// and BOtblGoods to compile).
+    /// The label form and the sales report screen over a temporary local database.
     /// </summary>
-    public class ReportsLabelFormsTests : IDisposable
+    public class ReportsLabelFormsTests : LocalDbTest
     {
-        readonly string file = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".sdf");
         readonly string png = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".png");
-        readonly CultureInfo culture = CultureInfo.CurrentCulture;
 
         public ReportsLabelFormsTests()
         {
-            CultureInfo.CurrentCulture = new CultureInfo("en-US");
-            string conn = "Data Source=" + file;
-            new SqlCeEngine(conn).CreateDatabase();
-            using (var c = new SqlCeConnection(conn))
-            {
-                c.Open();
-                foreach (string script in new[] { "schema.sql", "seed.sql" })
-                    foreach (string sql in Regex.Split(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", script)), @"^\s*GO\s*$", RegexOptions.Multiline))
-                        if (sql.Trim().Length > 0) new SqlCeCommand(sql, c).ExecuteNonQuery();
-            }
-            cSystemLib.strSQLCeconn = conn;
-            MyVariable.m_globle_offline = true;
             MyVariable.m_global_cur_date = DateTime.Today;
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            CultureInfo.CurrentCulture = culture;
-            File.Delete(file);
             File.Delete(png);
+            base.Dispose();
         }
 
         static void Execute(string sql)
