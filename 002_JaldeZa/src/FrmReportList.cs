@@ -35,6 +35,12 @@ namespace JaldeZa
             if (list_report.SelectedIndex < 0) list_report.SelectedIndex = 0;
         }
 
+        /// <summary>Adds the rows of one query to a report built of several; a query without rows adds nothing.</summary>
+        protected static void Append(DataTable _result, DataTable _rows)
+        {
+            if (_rows != null && _rows.Rows.Count > 0) _result.Merge(_rows);
+        }
+
         private void btn_view_Click(object sender, EventArgs e)
         {
             int i = list_report.SelectedIndex;
@@ -44,13 +50,8 @@ namespace JaldeZa
                 return;
             }
             MyVariable.m_cond_report = BOObject.GetKyReport(cmb_report, "", fields[i]);
-            using (DevExpress.Utils.WaitDialogForm wait = new DevExpress.Utils.WaitDialogForm())
-            {
-                wait.Caption = MyVariable.m_waitdlg;
-                DataTable dt = loads[i]();
-                if (dt != null) gridControl1.DataSource = dt;
-                wait.Close();
-            }
+            DataTable dt = loads[i]();
+            if (dt != null) gridControl1.DataSource = dt;
         }
 
         private void list_report_DoubleClick(object sender, EventArgs e)

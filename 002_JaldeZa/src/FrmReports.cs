@@ -52,10 +52,7 @@ namespace JaldeZa
                 { "81", "Chi trả khách lẻ" }, { "71", "Chi trả khách sỉ" }, { "21", "Chi khác" }, { "61", "Chi trả nhà cung cấp" } };
             DataTable result = new DataTable("Table1");
             for (int i = 0; i < kinds.GetLength(0); i++)
-            {
-                DataTable dt = BOtblTransaction.SumThongkeStock(kinds[i, 0], "", kinds[i, 1], "");
-                if (dt != null) result.Merge(dt);
-            }
+                Append(result, BOtblTransaction.SumThongkeStock(kinds[i, 0], "", kinds[i, 1], ""));
             return result;
         }
     }

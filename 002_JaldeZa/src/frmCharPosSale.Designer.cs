@@ -22,7 +22,6 @@ namespace JaldeZa
             this.btn_Exit = new DevExpress.XtraEditors.SimpleButton();
             this.lbl_amount = new DevExpress.XtraEditors.LabelControl();
             this.lbl_surplus = new DevExpress.XtraEditors.LabelControl();
-            this.lbl_trans = new DevExpress.XtraEditors.LabelControl();
             this.panel_chart = new System.Windows.Forms.Panel();
             ((System.ComponentModel.ISupportInitialize)(this.panelControl1)).BeginInit();
             this.panelControl1.SuspendLayout();
@@ -37,7 +36,6 @@ namespace JaldeZa
             this.panelControl1.Controls.Add(this.btn_Exit);
             this.panelControl1.Controls.Add(this.lbl_amount);
             this.panelControl1.Controls.Add(this.lbl_surplus);
-            this.panelControl1.Controls.Add(this.lbl_trans);
             this.panelControl1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelControl1.Location = new System.Drawing.Point(0, 0);
             this.panelControl1.Name = "panelControl1";
@@ -103,13 +101,6 @@ namespace JaldeZa
             this.lbl_surplus.Name = "lbl_surplus";
             this.lbl_surplus.Size = new System.Drawing.Size(250, 17);
             // 
-            // lbl_trans
-            // 
-            this.lbl_trans.Font = new System.Drawing.Font("Tahoma", 10F, System.Drawing.FontStyle.Bold);
-            this.lbl_trans.Location = new System.Drawing.Point(530, 42);
-            this.lbl_trans.Name = "lbl_trans";
-            this.lbl_trans.Size = new System.Drawing.Size(250, 17);
-            // 
             // panel_chart
             // 
             this.panel_chart.BackColor = System.Drawing.Color.White;
@@ -145,7 +136,6 @@ namespace JaldeZa
         private DevExpress.XtraEditors.SimpleButton btn_Exit;
         private DevExpress.XtraEditors.LabelControl lbl_amount;
         private DevExpress.XtraEditors.LabelControl lbl_surplus;
-        private DevExpress.XtraEditors.LabelControl lbl_trans;
         private System.Windows.Forms.Panel panel_chart;
     }
 }

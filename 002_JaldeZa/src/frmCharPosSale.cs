@@ -7,7 +7,7 @@ namespace JaldeZa
 {
     /// <summary>
     /// Tổng quan: the retail and wholesale sales of the period, day by day, drawn as
-    /// bars of the amount paid, with the totals of amount, gross profit and vouchers.
+    /// bars of the amount paid, with the totals of amount and gross profit.
     /// </summary>
     public partial class frmCharPosSale : DevExpress.XtraEditors.XtraForm
     {
@@ -49,10 +49,8 @@ namespace JaldeZa
                     _amount += MyConvert.CVDouble(r["pay_amt"]);
                     _surplus += MyConvert.CVDouble(r["surplus"]);
                 }
-            DataTable trans = BOtblTransaction.TongQuanCountTrans("00','12", "01','14", "");
             lbl_amount.Text = "Doanh thu: " + string.Format("{0:n0}", _amount);
             lbl_surplus.Text = "Lãi gộp: " + string.Format("{0:n0}", _surplus);
-            lbl_trans.Text = "Số giao dịch: " + (trans != null && trans.Rows.Count > 0 ? MyConvert.CVString(trans.Rows[0]["trans_num"]) : "0");
             panel_chart.Invalidate();
         }
 

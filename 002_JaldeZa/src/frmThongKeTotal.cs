@@ -16,8 +16,8 @@ namespace JaldeZa
         private static DataTable Total()
         {
             DataTable result = frmThongke.Sales();
-            result.Merge(frmThongke.Stock());
-            result.Merge(FrmReports.SumCash());
+            Append(result, frmThongke.Stock());
+            Append(result, FrmReports.SumCash());
             return result;
         }
     }

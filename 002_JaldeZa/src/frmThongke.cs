@@ -22,10 +22,7 @@ namespace JaldeZa
             string[,] kinds = { { "00", "Bán lẻ" }, { "01", "Khách lẻ trả hàng" }, { "12", "Bán sỉ" }, { "14", "Khách sỉ trả hàng" } };
             DataTable result = new DataTable("Table1");
             for (int i = 0; i < kinds.GetLength(0); i++)
-            {
-                DataTable dt = BOtblTransaction.SumThongke(kinds[i, 0], kinds[i, 1], "");
-                if (dt != null) result.Merge(dt);
-            }
+                Append(result, BOtblTransaction.SumThongke(kinds[i, 0], kinds[i, 1], ""));
             DataTable surplus = BOtblTransaction.SumSurplus("");
             if (surplus != null && surplus.Rows.Count > 0 && result.Columns.Contains("surplus"))
             {
@@ -42,10 +39,7 @@ namespace JaldeZa
             string[,] kinds = { { "13", "Nhập hàng" }, { "11", "Xuất trả nhà cung cấp" }, { "51", "Xuất cân đối" } };
             DataTable result = new DataTable("Table1");
             for (int i = 0; i < kinds.GetLength(0); i++)
-            {
-                DataTable dt = BOtblTransaction.SumThongkeNhapKho(kinds[i, 0], kinds[i, 1], "");
-                if (dt != null) result.Merge(dt);
-            }
+                Append(result, BOtblTransaction.SumThongkeNhapKho(kinds[i, 0], kinds[i, 1], ""));
             return result;
         }
     }
