@@ -69,6 +69,11 @@ namespace DevExpress.XtraEditors
             ToolStripDropDown d = dropDown;
             dropDown = null;
             d.Close();
+            // Mono keeps a drop-down closed by code as the keyboard's target and sends it the next keys
+            // (a disposed one throws); a drop-down that lets go, as one closed by Escape does, frees them.
+            System.Reflection.PropertyInfo keyboard = typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            if (keyboard != null)
+                keyboard.SetValue(d, false, null);
             d.Dispose();
         }
 
