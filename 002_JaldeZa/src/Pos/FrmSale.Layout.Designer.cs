@@ -2278,6 +2278,7 @@ namespace JaldeZa.Pos
             this.panelControl2.Controls.Add(this.Txt_TotalPay);
             this.panelControl2.Controls.Add(this.labelControl8);
             this.panelControl2.Controls.Add(this.GrdTran);
+            this.panelControl2.Controls.Add(this.Txt_GoodsId);
             this.panelControl2.Controls.Add(this.txt_gs);
             this.panelControl2.Controls.Add(this.cmb_sizes);
             this.panelControl2.Controls.Add(this.Lbl_tiennhan);
@@ -2286,7 +2287,6 @@ namespace JaldeZa.Pos
             this.panelControl2.Controls.Add(this.btn_addnew);
             this.panelControl2.Controls.Add(this.ck_iskit);
             this.panelControl2.Controls.Add(this.goodImage);
-            this.panelControl2.Controls.Add(this.Txt_GoodsId);
             this.panelControl2.Controls.Add(this.txt_unit);
             this.panelControl2.Controls.Add(this.Txt_Qty);
             this.panelControl2.Controls.Add(this.btn_viewBar);

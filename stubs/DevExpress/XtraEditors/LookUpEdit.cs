@@ -49,13 +49,14 @@ namespace DevExpress.XtraEditors
             return new RepositoryItemLookUpEditBase();
         }
 
-        /// <summary>The value of the row whose display text this is.</summary>
+        /// <summary>The value of the row whose display text this is; an empty text clears to an empty value,
+        /// which the sale forms read with EditValue.ToString().</summary>
         protected override object ParseText(string text)
         {
             foreach (object row in Properties.GetRows())
                 if (Convert.ToString(RepositoryItemLookUpEditBase.GetField(row, Properties.DisplayMember)) == text)
                     return RepositoryItemLookUpEditBase.GetField(row, Properties.ValueMember);
-            return null;
+            return text.Length == 0 ? text : null;
         }
 
         protected override string FormatValue(object value, bool editing)
