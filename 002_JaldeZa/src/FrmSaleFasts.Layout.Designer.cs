@@ -269,7 +269,6 @@ namespace JaldeZa
             ((System.ComponentModel.ISupportInitialize)(this.dataSet2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataTable6)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.rdio_tt.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btn_grpall)).BeginInit();
             this.btn_grpall.SuspendLayout();
             this.tabNavigationPage1.SuspendLayout();
             this.tabNavigationPage2.SuspendLayout();
@@ -2496,7 +2495,6 @@ namespace JaldeZa
             ((System.ComponentModel.ISupportInitialize)(this.dataSet2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataTable6)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rdio_tt.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btn_grpall)).EndInit();
             this.btn_grpall.ResumeLayout(false);
             this.tabNavigationPage1.ResumeLayout(false);
             this.tabNavigationPage2.ResumeLayout(false);
