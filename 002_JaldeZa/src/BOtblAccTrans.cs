@@ -148,21 +148,24 @@ namespace JaldeZa
 
         #region Suppliers
         /// <summary>
-        /// Purchase: the shop owes the supplier the total; a payment leaves the fund when supplier
-        /// debts are paid from it (m_ncc_stock).
+        /// Purchase: the shop owes the supplier the total (code 60, as the supplier's ledger and
+        /// cAccount.EndAmountTraccNCC count it, whatever stock code the form gives); a payment
+        /// leaves the fund when supplier debts are paid from it (m_ncc_stock).
         /// </summary>
         public static bool UpdFormNcc(tblAccTrans _tbl)
         {
-            return Save(_tbl, "13", "Nhập hàng", true, "61", "Trả tiền nhà cung cấp", false, MyVariable.m_ncc_stock);
+            _tbl.Trans_code = "60";
+            return Save(_tbl, "60", "Nhập hàng", true, "61", "Trả tiền nhà cung cấp", false, MyVariable.m_ncc_stock);
         }
 
         /// <summary>
-        /// Return to the supplier: the shop owes less; money the supplier pays back enters the fund
-        /// when m_ncc_stock is set.
+        /// Return to the supplier: the shop owes less (code 62, a deduction in the supplier's
+        /// ledger); money the supplier pays back enters the fund when m_ncc_stock is set.
         /// </summary>
         public static bool UpdExpportNcc(tblAccTrans _tbl)
         {
-            return Save(_tbl, "11", "Xuất trả nhà cung cấp", false, "63", "Thu tiền nhà cung cấp", true, MyVariable.m_ncc_stock);
+            _tbl.Trans_code = "62";
+            return Save(_tbl, "62", "Xuất trả nhà cung cấp", false, "63", "Thu tiền nhà cung cấp", true, MyVariable.m_ncc_stock);
         }
 
         public static void RollbackStockImpportNcc(string _trnum)

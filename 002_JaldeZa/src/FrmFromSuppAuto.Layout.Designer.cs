@@ -540,10 +540,9 @@ namespace JaldeZa
             this.dataColumn19,
             this.dataColumn20,
             this.dataColumn21,
-            this.dataColumn22});
-            this.dataTable1.TableName = "Table1";
-            this.dataTable1.Columns.AddRange(new System.Data.DataColumn[] {
+            this.dataColumn22,
             this.dataColumn23});
+            this.dataTable1.TableName = "Table1";
             // 
             // goods_id
             // 
@@ -1163,11 +1162,10 @@ namespace JaldeZa
             // 
             this.dataTable2.Columns.AddRange(new System.Data.DataColumn[] {
             this.dataColumn16,
-            this.dataColumn17});
-            this.dataTable2.TableName = "Table2";
-            this.dataTable2.Columns.AddRange(new System.Data.DataColumn[] {
+            this.dataColumn17,
             this.dataColumn24,
             this.dataColumn25});
+            this.dataTable2.TableName = "Table2";
             // 
             // dataColumn16
             // 

@@ -18,7 +18,7 @@ namespace JaldeZa.Tests
     /// The sales, purchase and stock lists and their voucher forms, on a temporary local database
     /// made from the shipped Data/schema.sql and Data/seed.sql (store S00001, user ADMIN).
     /// </summary>
-    public class StockListFormsTests : IDisposable
+    public partial class StockListFormsTests : IDisposable
     {
         readonly string file = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".sdf");
         readonly CultureInfo culture = CultureInfo.CurrentCulture;
