@@ -388,6 +388,8 @@ namespace SqlStandIn
                         && Contains(dateColumns, t[n2].Name)) date = true;
                     if (date) k = new Tok(K.Str, "'" + ToStored(k.Value) + "'");
                 }
+                if (k.Kind == K.Num && k.Text.Length > 1 && k.Text[0] == '0' && k.Text.TrimStart('0', '1', '2', '3', '4', '5', '6', '7', '8', '9').Length == 0)
+                    k = new Tok(K.Str, "'" + k.Text + "'");   // trans_code in (00,12): SQL Server reads the text code as a number, SQLite the number as text without its zero
                 o.Add(k);
             }
             for (int q = tops.Count - 1; q >= 0; q--) o.Add(new Tok(K.Word, " LIMIT " + tops[q].Value));

@@ -35,6 +35,13 @@ namespace JaldeZa.Tests
             public void Dispose() { t.Stop(); t.Dispose(); }
         }
 
+        private static int RowOf(GridView view, string goodsId)
+        {
+            for (int i = 0; i < view.RowCount; i++)
+                if (MyConvert.CVString(view.GetRowCellValue(i, "goods_id")).Trim() == goodsId) return i;
+            return -1;
+        }
+
         private static string NewSupplier(string name)
         {
             using (var frm = new FrmSupply("", false))
@@ -79,6 +86,102 @@ namespace JaldeZa.Tests
                 Purchase(supplier, 5, 10000, 20000);
                 Assert.Equal(15, BOtblStockInfo.endqty("000001", "S00001", ""));
                 Assert.Equal(30000, cAccount.EndAmountTraccNCC(supplier));
+            }
+            finally { MyVariable.m_posws_stock = false; }
+        }
+
+        [Fact]
+        public void ReturnToTheSupplierTakesTheStockOutAndLowersTheDebt()
+        {
+            MyVariable.m_posws_stock = true;
+            try
+            {
+                string supplier = NewSupplier("Công ty Sữa");
+                Purchase(supplier, 5, 10000, 50000);
+                double total;
+                using (var main = new Form { IsMdiContainer = true })
+                {
+                    using (var frm = new FrmExportSupp("", false, main))
+                    using (var answer = new Answer(DialogResult.Yes))
+                    using (new OnDialog<FrmRePayNCC>(p => { p.txt_PayCusAmt.Text = "1000"; Call(p, "btn_Save_Click"); }))
+                    {
+                        BOtblStore.SelectedItem(Field<ComboBoxEdit>(frm, "cmb_imp_id"), supplier);
+                        Field<TextEdit>(frm, "Txt_GoodsId").Text = "000001";
+                        Assert.True((bool)frm.GetType().GetMethod("BindGoods", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, null));
+                        Field<TextEdit>(frm, "Txt_Qty").Text = "3";
+                        Call(frm, "btnAdd_Click");
+                        total = MyConvert.CVDouble(Field<TextEdit>(frm, "Txt_TotalAmt").Text);
+                        Call(frm, "btn_SaveNoprint_Click");
+                        Assert.True(frm.isOK, answer.Text);
+                    }
+                    foreach (Form child in main.MdiChildren) child.Dispose();
+                }
+                Assert.Equal(27000, total);
+                Assert.Equal(12, BOtblStockInfo.endqty("000001", "S00001", ""));
+                Assert.Equal(-27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
+            }
+            finally { MyVariable.m_posws_stock = false; }
+        }
+
+        [Fact]
+        public void StockOnHandShowsPurchasesLessSalesAndSumsThemInTheFooter()
+        {
+            string supplier = NewSupplier("Công ty Sữa");
+            Purchase(supplier, 5, 10000, 50000);
+            Sale("B0003", "00", 2);
+            using (var frm = new FrmTonByTransaction(null))
+            {
+                frm.Show();                            // the footer is worked out when the grid is drawn
+                Application.DoEvents();
+                GridView view = Field<GridView>(frm, "gridView1");
+                int row = RowOf(view, "000001");
+                Assert.Equal(3.0, MyConvert.CVDouble(view.GetRowCellValue(row, "end_qty")));
+                var sum = Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "colend_qty").SummaryItem;
+                Assert.Equal("3.00", typeof(DevExpress.XtraGrid.GridSummaryItem).GetProperty("SummaryText", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(sum));
+            }
+        }
+
+        [Fact]
+        public void CostScreenShowsTheAverageOfTwoPurchasesOnceTheStockIsRebuilt()
+        {
+            string supplier = NewSupplier("Công ty Sữa");
+            Purchase(supplier, 5, 10000, 50000);
+            Purchase(supplier, 5, 12000, 60000);
+            using (var stock = new FrmTonByTransaction(null))
+            {
+                Call(stock, "FrmTonByDatetime_Load");
+                Call(stock, "simpleButton1_Click");     // Cập nhật tồn
+            }
+            using (var frm = new FrmStoreAvg())
+            {
+                Call(frm, "FrmStoreExits_Load");
+                GridView view = Field<GridView>(frm, "TransView");
+                int row = RowOf(view, "000001");
+                Assert.Equal(11000, MyConvert.CVDouble(view.GetRowCellValue(row, "averimppr")));
+                Assert.Equal(10, MyConvert.CVDouble(view.GetRowCellValue(row, "imp_qty")));
+            }
+        }
+
+        [Fact]
+        public void PaymentForAnEditedReceiptStartsFromTheDebtWithoutItAndAsksBeforeOverpaying()
+        {
+            MyVariable.m_posws_stock = true;
+            try
+            {
+                string supplier = NewSupplier("Công ty Sữa");
+                Purchase(supplier, 5, 10000, 20000);
+                string trnum = MyConvert.CVString(DataAccess.MyExecuteScalar("select trans_num from tblTransaction where trans_code = '13'"));
+                using (var pay = new FrmPayNCC(supplier, "Công ty Sữa", 50000, true, trnum))
+                {
+                    Assert.Equal(0, MyConvert.CVDouble(pay.lbl_begin.Text));
+                    pay.txt_PayCusAmt.Text = "60000";
+                    using (var answer = new Answer(DialogResult.Cancel))
+                    {
+                        Call(pay, "btn_Save_Click");
+                        Assert.Equal("Số tiền thanh toán lớn hơn tổng đơn hàng", answer.Text);
+                    }
+                    Assert.False(pay.OK);
+                }
             }
             finally { MyVariable.m_posws_stock = false; }
         }
