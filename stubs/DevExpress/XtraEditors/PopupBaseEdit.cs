@@ -13,6 +13,7 @@ namespace DevExpress.XtraEditors
     {
         private readonly EditorButton defaultButton = new EditorButton(ButtonPredefines.Combo);
         private ToolStripDropDown dropDown;
+        private ToolStripDropDown closedDropDown;   // mono keeps it as its keyboard capture until the next click: disposed once another is shown
 
         public PopupBaseEdit()
         {
@@ -59,6 +60,11 @@ namespace DevExpress.XtraEditors
             Properties.RaisePopup(this);
             if (IsHandleCreated && Visible)
                 dropDown.Show(this, new Point(0, Height));
+            if (closedDropDown != null)
+            {
+                closedDropDown.Dispose();
+                closedDropDown = null;
+            }
             content.Focus();
         }
 
@@ -69,7 +75,8 @@ namespace DevExpress.XtraEditors
             ToolStripDropDown d = dropDown;
             dropDown = null;
             d.Close();
-            d.Dispose();
+            closedDropDown?.Dispose();
+            closedDropDown = d;
         }
 
         /// <summary>The control that drops down (none: nothing to show).</summary>
