@@ -198,10 +198,10 @@ namespace JaldeZa
         {
             string _credit = "('" + _credit_codes + "')";
             string _debit = "('" + _debit_codes + "')";
-            return Select(sqlSelect
+            return Amounts(Select(sqlSelect
                 + ", CASE WHEN A.trans_code IN " + _credit + " THEN A.amount ELSE 0 END AS credit_amt"
                 + ", CASE WHEN A.trans_code IN " + _debit + " AND A.trans_code NOT IN " + _credit + " THEN A.amount ELSE 0 END AS debit_amt"
-                + " FROM tblAccTrans AS A WHERE (A.trans_code IN " + _credit + " OR A.trans_code IN " + _debit + ") " + (_cond ?? ""));
+                + " FROM tblAccTrans AS A WHERE (A.trans_code IN " + _credit + " OR A.trans_code IN " + _debit + ") " + (_cond ?? "")));
         }
 
         /// <summary>
@@ -218,7 +218,23 @@ namespace JaldeZa
                 + " AND A.corracc_id = @id AND A.tran_date >= @fromdate AND A.tran_date <= @todate " + (_cond ?? ""),
                 "@id", _id, "@fromdate", _fromdate.Date, "@todate", _todate.Date);
             dt.TableName = "Table1";
-            return dt;
+            return Amounts(dt);
+        }
+
+        /// <summary>
+        /// credit_amt and debit_amt as decimal, the type of the forms' tables they are merged into:
+        /// the local database types a computed column by its values (whole numbers, or text when
+        /// there are no rows).
+        /// </summary>
+        private static DataTable Amounts(DataTable dt)
+        {
+            if (dt == null) return null;
+            DataTable typed = dt.Clone();
+            typed.Columns["credit_amt"].DataType = typeof(decimal);
+            typed.Columns["debit_amt"].DataType = typeof(decimal);
+            foreach (DataRow row in dt.Rows)
+                typed.ImportRow(row);
+            return typed;
         }
 
         private static DataTable Select(string sql)

@@ -1550,7 +1550,7 @@ namespace JaldeZa
                             + "FROM (tblTransaction AS A) " +
                             " WHERE (A.status =1) AND (A.trans_code IN ('" + sale + "', '" + resale + "'))   " + _cond + "  " + MyVariable.m_cond_report + " ";
 
-            return DataAccess.MyExecuteDataTable(sSql, "Table1");
+            return DataAccess.MyExecuteDataTable(sSql);
         }
 
         public static DataTable TongQuanCountGoods(string sale, string resale, string _cond)
@@ -1559,7 +1559,7 @@ namespace JaldeZa
             sSql = "SELECT distinct count(goods_id) as goods_id FROM (tblTransaction AS A) " +
                             " WHERE (A.status =1) AND (A.trans_code IN ('" + sale + "', '" + resale + "'))   " + _cond + "  " + MyVariable.m_cond_report + " ";
 
-            return DataAccess.MyExecuteDataTable(sSql, "Table1");
+            return DataAccess.MyExecuteDataTable(sSql);
         }
 
         public static DataTable TongQuanCountTrans(string sale, string resale, string _cond)
@@ -1568,7 +1568,7 @@ namespace JaldeZa
             sSql = "SELECT distinct count(trans_num) as trans_num FROM (tblTransaction AS A) " +
                             " WHERE (A.status =1) AND (A.trans_code IN ('" + sale + "', '" + resale + "'))   " + _cond + "  " + MyVariable.m_cond_report + " ";
 
-            return DataAccess.MyExecuteDataTable(sSql, "Table1");
+            return DataAccess.MyExecuteDataTable(sSql);
         }
 
         public static DataSet SumTotalGoodsBy(string _groupByName, string _groupByid, string _cond)

@@ -217,7 +217,7 @@ namespace JaldeZa
 					+" FROM tblGoods as A LEFT JOIN tblSizes as B On A.goods_id = B.goods_id where A.status = 1 order by A.goods_id ";
 				System.Data.DataTable dt = DataAccess.MyExecuteDataTable(_sql);
 				// With no active products the method returns here, leaving the table empty.
-				if(dt.Rows.Count == 0 ) return;
+				if(dt.Rows.Count == 0 ) { wait.Close(); return; }
 				dataSet1.Merge(dt);
 			}
 			catch(Exception e)
