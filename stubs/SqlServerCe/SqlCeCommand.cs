@@ -70,7 +70,7 @@ namespace System.Data.SqlServerCe
 
         public SqlCeDataReader ExecuteReader()
         {
-            return Run(c => new SqlCeDataReader(c.ExecuteReader()), null);
+            return Run(c => new SqlCeDataReader(c.ExecuteReader(), c.CommandText), null);
         }
 
         public void Dispose() { }

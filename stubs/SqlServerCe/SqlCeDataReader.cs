@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Globalization;
+using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 using SqlStandIn;
 
@@ -22,8 +23,11 @@ namespace System.Data.SqlServerCe
         int current = -1;
         bool closed;
 
-        internal SqlCeDataReader(SqliteDataReader inner)
+        readonly string sql;
+
+        internal SqlCeDataReader(SqliteDataReader inner, string sql = "")
         {
+            this.sql = sql ?? "";
             using (inner)
             {
                 names = new string[inner.FieldCount];
@@ -81,10 +85,23 @@ namespace System.Data.SqlServerCe
                 if (v is string && ((string)v).Length == SqlDialect.DateFormat.Length && SqlDialect.ParseDate((string)v) != null) continue;
                 return v is byte[] ? typeof(byte[]) : v is bool ? typeof(bool) : typeof(string);
             }
-            if (!any) return typeof(string);
+            if (!any) return Aggregate(names[i]) ?? typeof(string);
             if (whole) return rows.TrueForAll(r => r[i] is DBNull || (Convert.ToInt64(r[i]) >= int.MinValue && Convert.ToInt64(r[i]) <= int.MaxValue)) ? typeof(int) : typeof(long);
             if (real && !date) return typeof(decimal);
             return date && !real ? typeof(DateTime) : typeof(string);
+        }
+
+        /// <summary>
+        /// With no rows to go by, a column that the SELECT names as SUM(...) or AVG(...) (or a sum or
+        /// difference of them) is decimal and one named as COUNT(...) is int, as SQL Server types them.
+        /// </summary>
+        Type Aggregate(string name)
+        {
+            const string call = @"(sum|avg|count)\s*\((?>[^()]+|\((?<d>)|\)(?<-d>))*(?(d)(?!))\)";
+            Match m = Regex.Match(sql, @"(?:\bselect(?:\s+distinct)?|,)\s*" + call + @"(?:\s*[-+]\s*" + call + @")*\s+as\s+\[?" + Regex.Escape(name) + @"\]?(?![\w])",
+                RegexOptions.IgnoreCase);
+            if (!m.Success) return null;
+            return m.Groups[1].Value.Equals("count", StringComparison.OrdinalIgnoreCase) ? typeof(int) : typeof(decimal);
         }
 
         static object Cast(object v, Type type)

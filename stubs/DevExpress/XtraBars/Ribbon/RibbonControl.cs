@@ -2,6 +2,7 @@
 // one tab a page; a page shows its groups side by side and a group shows its items as buttons that raise
 // the items' ItemClick. Minimized, only the tabs show; a click on a tab drops its page down until an item
 // is clicked or the tab is clicked again.
+using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
@@ -170,18 +171,14 @@ namespace DevExpress.XtraBars.Ribbon
             buttons.Location = new Point(3, 18);
             buttons.FlowDirection = FlowDirection.TopDown;
             buttons.WrapContents = true;
-            buttons.AutoSize = true;
-            buttons.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-            buttons.MaximumSize = new Size(0, 78);
-            Box.AutoSize = true;
-            Box.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             Box.Controls.Add(buttons);
+            Fit();
         }
 
         public string Text
         {
             get { return Box.Text; }
-            set { Box.Text = value; }
+            set { Box.Text = value; Fit(); }
         }
 
         public RibbonGroupItemLinks ItemLinks { get; }
@@ -195,11 +192,33 @@ namespace DevExpress.XtraBars.Ribbon
             this.ribbon = ribbon;
             foreach (BarItem item in ItemLinks)
                 buttons.Controls.Add(ribbon.CreateButton(item));
+            Fit();
         }
 
         internal void ItemAdded(BarItem item)
         {
-            if (ribbon != null) buttons.Controls.Add(ribbon.CreateButton(item));
+            if (ribbon == null) return;
+            buttons.Controls.Add(ribbon.CreateButton(item));
+            Fit();
+        }
+
+        /// <summary>Sizes the group to its buttons: top to bottom in columns as high as a large button,
+        /// and at least as wide as its text.</summary>
+        private void Fit()
+        {
+            const int height = 78;
+            int width = 0, column = 0, used = 0;
+            foreach (Control button in buttons.Controls)
+            {
+                if (((BarItem)button.Tag).Visibility != BarItemVisibility.Always) continue;
+                Size size = button.Size + new Size(button.Margin.Horizontal, button.Margin.Vertical);
+                if (used > 0 && used + size.Height > height) { width += column; column = 0; used = 0; }
+                used += size.Height;
+                column = Math.Max(column, size.Width);
+            }
+            width += column;
+            buttons.Size = new Size(width, height);
+            Box.Size = new Size(Math.Max(width + 8, TextRenderer.MeasureText(Box.Text, Box.Font).Width + 16), buttons.Bottom + 6);
         }
     }
 
