@@ -148,21 +148,24 @@ namespace JaldeZa
 
         #region Suppliers
         /// <summary>
-        /// Purchase: the shop owes the supplier the total; a payment leaves the fund when supplier
-        /// debts are paid from it (m_ncc_stock).
+        /// Purchase: the shop owes the supplier the total (code 60, as the supplier's ledger and
+        /// cAccount.EndAmountTraccNCC count it, whatever stock code the form gives); a payment
+        /// leaves the fund when supplier debts are paid from it (m_ncc_stock).
         /// </summary>
         public static bool UpdFormNcc(tblAccTrans _tbl)
         {
-            return Save(_tbl, "13", "Nhập hàng", true, "61", "Trả tiền nhà cung cấp", false, MyVariable.m_ncc_stock);
+            _tbl.Trans_code = "60";
+            return Save(_tbl, "60", "Nhập hàng", true, "61", "Trả tiền nhà cung cấp", false, MyVariable.m_ncc_stock);
         }
 
         /// <summary>
-        /// Return to the supplier: the shop owes less; money the supplier pays back enters the fund
-        /// when m_ncc_stock is set.
+        /// Return to the supplier: the shop owes less (code 62, a deduction in the supplier's
+        /// ledger); money the supplier pays back enters the fund when m_ncc_stock is set.
         /// </summary>
         public static bool UpdExpportNcc(tblAccTrans _tbl)
         {
-            return Save(_tbl, "11", "Xuất trả nhà cung cấp", false, "63", "Thu tiền nhà cung cấp", true, MyVariable.m_ncc_stock);
+            _tbl.Trans_code = "62";
+            return Save(_tbl, "62", "Xuất trả nhà cung cấp", false, "63", "Thu tiền nhà cung cấp", true, MyVariable.m_ncc_stock);
         }
 
         public static void RollbackStockImpportNcc(string _trnum)
@@ -198,10 +201,10 @@ namespace JaldeZa
         {
             string _credit = "('" + _credit_codes + "')";
             string _debit = "('" + _debit_codes + "')";
-            return Select(sqlSelect
+            return Amounts(Select(sqlSelect
                 + ", CASE WHEN A.trans_code IN " + _credit + " THEN A.amount ELSE 0 END AS credit_amt"
                 + ", CASE WHEN A.trans_code IN " + _debit + " AND A.trans_code NOT IN " + _credit + " THEN A.amount ELSE 0 END AS debit_amt"
-                + " FROM tblAccTrans AS A WHERE (A.trans_code IN " + _credit + " OR A.trans_code IN " + _debit + ") " + (_cond ?? ""));
+                + " FROM tblAccTrans AS A WHERE (A.trans_code IN " + _credit + " OR A.trans_code IN " + _debit + ") " + (_cond ?? "")));
         }
 
         /// <summary>
@@ -218,7 +221,23 @@ namespace JaldeZa
                 + " AND A.corracc_id = @id AND A.tran_date >= @fromdate AND A.tran_date <= @todate " + (_cond ?? ""),
                 "@id", _id, "@fromdate", _fromdate.Date, "@todate", _todate.Date);
             dt.TableName = "Table1";
-            return dt;
+            return Amounts(dt);
+        }
+
+        /// <summary>
+        /// credit_amt and debit_amt as decimal, the type of the forms' tables they are merged into:
+        /// the local database types a computed column by its values (whole numbers, or text when
+        /// there are no rows).
+        /// </summary>
+        private static DataTable Amounts(DataTable dt)
+        {
+            if (dt == null) return null;
+            DataTable typed = dt.Clone();
+            typed.Columns["credit_amt"].DataType = typeof(decimal);
+            typed.Columns["debit_amt"].DataType = typeof(decimal);
+            foreach (DataRow row in dt.Rows)
+                typed.ImportRow(row);
+            return typed;
         }
 
         private static DataTable Select(string sql)
