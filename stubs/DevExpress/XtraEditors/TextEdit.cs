@@ -198,6 +198,8 @@ namespace DevExpress.XtraEditors
             MaskBox.BackColor = back ? a.BackColor : BackColor;
         }
 
+        private bool typing;
+
         private void ShowText()
         {
             if (MaskBox.Focused)
@@ -236,8 +238,24 @@ namespace DevExpress.XtraEditors
         {
             if (updating)
                 return;
-            base.EditValue = ParseText(MaskBox.Text);
+            typing = true;
+            try
+            {
+                base.EditValue = ParseText(MaskBox.Text);
+            }
+            finally
+            {
+                typing = false;
+            }
             OnTextChanged(EventArgs.Empty);
+        }
+
+        /// <summary>A value set in code shows before EditValueChanged runs, so handlers read the new Text.</summary>
+        protected override void OnEditValueChanged()
+        {
+            if (!typing)
+                ShowText();
+            base.OnEditValueChanged();
         }
 
         private void MaskBox_KeyPress(object sender, KeyPressEventArgs e)

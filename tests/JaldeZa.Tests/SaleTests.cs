@@ -1,0 +1,336 @@
+using System;
+using System.Data;
+using System.Data.SqlServerCe;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using JaldeZa;
+using Xunit;
+
+namespace JaldeZa.Tests
+{
+    /// <summary>
+    /// The retail sale screens (Pos.FrmSale, FrmSaleOff), their keypad dialogs and the goods editor, on a
+    /// temporary local database made from Data/schema.sql and Data/seed.sql.
+    /// </summary>
+    public class SaleTests : IDisposable
+    {
+        readonly string file = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".sdf");
+        readonly CultureInfo culture = CultureInfo.CurrentCulture;
+
+        public SaleTests()
+        {
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            string conn = "Data Source=" + file;
+            new SqlCeEngine(conn).CreateDatabase();
+            using (var c = new SqlCeConnection(conn))
+            {
+                c.Open();
+                foreach (string script in new[] { "schema.sql", "seed.sql" })
+                    foreach (string sql in Regex.Split(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", script)), @"^\s*GO\s*$", RegexOptions.Multiline))
+                        if (sql.Trim().Length > 0) new SqlCeCommand(sql, c).ExecuteNonQuery();
+            }
+            cSystemLib.strSQLCeconn = conn;
+            MyVariable.m_globle_offline = true;
+            MyVariable.m_global_cur_date = DateTime.Today;
+            MyVariable.m_global_branchID = "S00001";
+            MyVariable.m_global_username = "ADMIN";
+            MyVariable.m_pos_only_stock = true;
+            MyBranch.m_pos_Print_lien = false;
+            Exec("INSERT INTO tblGoodsGrp(id, description, status) VALUES('0001', N'Đồ uống', 1)");
+            Exec("INSERT INTO tblUnit(id, description, status) VALUES('CHA', N'Chai', 1)");
+            Exec("INSERT INTO tblUnit(id, description, status) VALUES('THU', N'Thùng', 1)");
+            Goods("000001", "Nước suối", 10000, 24, 200000);
+            Goods("000002", "Bánh mì", 15000, 10, 140000);
+            Stock("000001", 50);
+            Stock("000002", 50);
+        }
+
+        public void Dispose()
+        {
+            MyVariable.m_pos_only_stock = false;
+            MyBranch.m_is_can_tem = false;
+            MyVariable.m_lorvevik_FormatNum = "0";
+            MyVariable.m_lorvevik_mutilUnit = false;
+            CultureInfo.CurrentCulture = culture;
+            File.Delete(file);
+        }
+
+        void Exec(string sql, params object[] values)
+        {
+            using (var c = new SqlCeConnection(cSystemLib.strSQLCeconn))
+            {
+                c.Open();
+                var cmd = new SqlCeCommand(sql, c);
+                for (int i = 0; i < values.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        static DataTable Query(string sql)
+        {
+            return DataAccess.MyExecuteDataTable(sql);
+        }
+
+        void Goods(string id, string name, double rtprice, double packqty, double packprice)
+        {
+            Exec("INSERT INTO tblGoods(goods_id, full_name, grp_id, piceunit, piceunit_name, packunit, packunit_name, packqty, rtprice, packrtprice, lastimpprice, averimppr, image, status) VALUES(@p0, @p1, '0001', 'CHA', N'Chai', 'THU', N'Thùng', @p2, @p3, @p4, 5000, 5000, @p5, 1)",
+                id, name, packqty, rtprice, packprice, new byte[] { 1 });
+        }
+
+        void Stock(string goods, double qty)
+        {
+            Exec("INSERT INTO tblStockInfo(id, goods_id, sizes, timeout, begin_qty, imp_qty, exp_qty, sale_qty, resale_qty, status) VALUES('S00001', @p0, '', '', 0, @p1, 0, 0, 0, 1)", goods, qty);
+        }
+
+        static object Field(object form, string name)
+        {
+            FieldInfo f = null;
+            for (Type t = form.GetType(); f == null; t = t.BaseType)
+                f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            return f.GetValue(form);
+        }
+
+        static object Call(object form, string method, params object[] args)
+        {
+            MethodInfo m = null;
+            for (Type t = form.GetType(); m == null; t = t.BaseType)
+                m = t.GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            return m.Invoke(form, m.GetParameters().Length == 2 && args.Length == 0 ? new object[] { form, EventArgs.Empty } : args);
+        }
+
+        /// <summary>Runs action while a timer hands each dialog of type T to answer, and presses OK on message boxes.</summary>
+        static void Answering<T>(Action<T> answer, Action action) where T : Form
+        {
+            int ticks = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
+                {
+                    if (open is XtraMessageBoxForm box)
+                        box.AcceptButton.PerformClick();
+                    else if (open is T dialog && dialog.Visible && !dialog.IsDisposed)
+                        answer(dialog);
+                }
+                // Whatever is still open after a few seconds is closed, so the test never hangs.
+                if (++ticks > 50)
+                    foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
+                        if (open.Modal)
+                            open.Close();
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); }
+        }
+
+        static void Press(Form form, string button)
+        {
+            ((Button)Field(form, button)).PerformClick();
+        }
+
+        static void Scan(Form sale, string code)
+        {
+            ((TextEdit)Field(sale, "Txt_GoodsId")).Text = code;
+            Call(sale, "Txt_GoodsId_KeyDown", sale, new KeyEventArgs(Keys.Return));
+        }
+
+        static double Money(Form sale, string box)
+        {
+            return MyConvert.CVDouble(((TextEdit)Field(sale, box)).Text);
+        }
+
+        static DataTable Lines(Form sale)
+        {
+            return ((DataSet)Field(sale, "dataSet1")).Tables["Table1"];
+        }
+
+        [Fact]
+        public void SaleOfTwoGoodsWritesItsLinesAndTheBill()
+        {
+            using (var sale = new Pos.FrmSale())
+            {
+                sale.Show();
+                Scan(sale, "000001");
+                Scan(sale, "000002");
+                Scan(sale, "000002");
+                Assert.Equal(2, Lines(sale).Rows.Count);
+                Assert.Equal(40000.0, Money(sale, "Txt_TotalPay"));
+
+                Answering<Form>(f => { }, () => Call(sale, "btn_SaveNoprint_Click"));
+
+                DataTable lines = Query("SELECT goods_id, qty, pay_amt, trans_code, trans_num FROM tblTransaction ORDER BY goods_id");
+                Assert.Equal(2, lines.Rows.Count);
+                Assert.Equal("00", lines.Rows[0]["trans_code"].ToString());
+                Assert.Equal(10000.0, MyConvert.CVDouble(lines.Rows[0]["pay_amt"]));
+                Assert.Equal(2.0, MyConvert.CVDouble(lines.Rows[1]["qty"]));
+                Assert.Equal(30000.0, MyConvert.CVDouble(lines.Rows[1]["pay_amt"]));
+                string trnum = lines.Rows[0]["trans_num"].ToString();
+                Assert.StartsWith("P", trnum);
+
+                DataTable bill = Query("SELECT amount, trans_code FROM tblAccTrans WHERE trans_num = '" + trnum + "'");
+                Assert.Single(bill.Rows);
+                Assert.Equal(40000.0, MyConvert.CVDouble(bill.Rows[0]["amount"]));
+
+                // Each line records the stock left after the sale in invoice.
+                Assert.Equal(48.0, MyConvert.CVDouble(Query("SELECT invoice FROM tblTransaction WHERE goods_id = '000002'").Rows[0]["invoice"]));
+                Assert.Empty(Lines(sale).Rows);
+            }
+        }
+
+        [Fact]
+        public void LineDiscountBillDiscountAndVatMakeThePayableTotal()
+        {
+            using (var sale = new Pos.FrmSale())
+            {
+                sale.Show();
+                Scan(sale, "000001");
+                Scan(sale, "000002");
+                Scan(sale, "000002");
+                var data = (DataSet)Field(sale, "dataSet1");
+                DataRow line = data.Tables["Table4"].NewRow();
+                line["goods_id"] = "000002";
+                line["piceunit"] = "CHA";
+                line["sizes"] = "";
+                line["dis_percent"] = 0.1;
+                line["dis_amt"] = 0;
+                data.Tables["Table4"].Rows.Add(line);
+                DataRow bill = data.Tables["Table5"].NewRow();
+                bill["dis_percent"] = 0;
+                bill["dis_amt"] = 4000;
+                data.Tables["Table5"].Rows.Add(bill);
+                // A VAT rate typed on the screen goes on every line when VAT is not in the price.
+                ((TextEdit)Field(sale, "txt_vat_pc")).EditValue = 0.1;
+                Call(sale, "txt_vat_pc_EditValueChanged");
+
+                // Water 10,000 less 2,000 (its half of the bill discount) + VAT 800 = 8,800;
+                // bread 30,000 less 3,000 (10%) and 2,000 = 25,000 + VAT 2,500 = 27,500.
+                DataRow[] bread = Lines(sale).Select("goods_id = '000002'");
+                Assert.Equal(5000.0, MyConvert.CVDouble(bread[0]["dis_amt"]), 6);
+                Assert.Equal(27500.0, MyConvert.CVDouble(bread[0]["pay_amt"]), 6);
+                Assert.Equal(7000.0, Money(sale, "Txt_DiscAmt"));
+                Assert.Equal(36300.0, Money(sale, "Txt_TotalPay"));
+            }
+        }
+
+        [Fact]
+        public void ScaleLabelWithTheBranchPrefixGivesTheGoodsAndItsWeight()
+        {
+            MyBranch.m_is_can_tem = true;
+            MyBranch.m_can_tem_code = "28";
+            MyBranch.m_can_tem_num = 5;
+            // Weights need the quantity boxes to show decimals.
+            MyVariable.m_lorvevik_FormatNum = "2";
+            using (var sale = new FrmSaleOff())
+            {
+                sale.Show();
+                // 28 | 00001 | 012500: goods 00001 (padded to 000001), 1.25 kg.
+                Scan(sale, "2800001012500");
+                DataRow[] water = Lines(sale).Select("goods_id = '000001'");
+                Assert.Single(water);
+                Assert.Equal(1.25, MyConvert.CVDouble(water[0]["qty"]));
+
+                // Another prefix is no scale label: the code is looked up as typed and is unknown.
+                Answering<Form>(f => { }, () => Scan(sale, "2900001012500"));
+                Assert.Single(Lines(sale).Rows);
+            }
+        }
+
+        [Fact]
+        public void UnitChangeTakesThePackPriceChosenInTheUnitDialog()
+        {
+            MyVariable.m_lorvevik_mutilUnit = true;
+            using (var sale = new Pos.FrmSale())
+            {
+                sale.Show();
+                Scan(sale, "000002");
+                Answering<frmChoiseUnit>(d =>
+                {
+                    d.cmb_unit.Focus();
+                    for (int i = 0; i < d.cmb_unit.Properties.Items.Count; i++)
+                        if (d.cmb_unit.Properties.Items[i].ToString().StartsWith("THU"))
+                            d.cmb_unit.SelectedIndex = i;
+                }, () => Call(sale, "ChangeUnit"));
+
+                DataRow line = Lines(sale).Rows[0];
+                Assert.Equal("THU", line["piceunit"].ToString().Trim());
+                Assert.Equal(140000.0, MyConvert.CVDouble(line["expprice"]));
+                Assert.Equal(140000.0, Money(sale, "Txt_TotalPay"));
+            }
+        }
+
+        [Fact]
+        public void HeldBillIsWrittenAsideAndRecalledIntoANewSale()
+        {
+            using (var sale = new Pos.FrmSale())
+            {
+                sale.Show();
+                Scan(sale, "000001");
+                Scan(sale, "000002");
+                string trnum = ((TextEdit)Field(sale, "Txt_TransNum")).Text;
+                Answering<Form>(f => { }, () => Call(sale, "btn_hoan_Click"));
+                Assert.Equal(2, Query("SELECT goods_id FROM tblTransactionDelay WHERE trans_num = '" + trnum + "'").Rows.Count);
+
+                Call(sale, "btn_New_Click");
+                Assert.Empty(Lines(sale).Rows);
+                Answering<FrmTransListDefer>(d =>
+                {
+                    d._trnum = trnum;
+                    d.isok = true;
+                    d.Close();
+                }, () => Call(sale, "btn_dshoan_Click"));
+
+                Assert.Equal(2, Lines(sale).Rows.Count);
+                Assert.Equal(25000.0, Money(sale, "Txt_TotalPay"));
+            }
+        }
+
+        [Fact]
+        public void LineDiscountKeypadGivesTheAmountTheSaleTakesOff()
+        {
+            using (var sale = new Pos.FrmSale())
+            {
+                sale.Show();
+                Scan(sale, "000002");
+                Scan(sale, "000002");
+                Answering<frmDisgoods>(d =>
+                {
+                    ((TextEdit)Field(d, "txt_disamt")).Focus();
+                    foreach (string key in new[] { "btn_5", "btn_0", "btn_0", "btn_0" })
+                        Press(d, key);
+                    Press(d, "btn_Exit");
+                }, () => Call(sale, "btn_disOne"));
+
+                Assert.Equal(5000.0, MyConvert.CVDouble(Lines(sale).Rows[0]["dis_amt"]));
+                Assert.Equal(25000.0, Money(sale, "Txt_TotalPay"));
+            }
+        }
+
+        [Fact]
+        public void GoodsEditorSavesANewGoodsWithItsBarcode()
+        {
+            using (var editor = new FrmGoods("", false))
+            {
+                editor.Show();
+                ((TextEdit)Field(editor, "txt_fullname")).Text = "Sữa tươi";
+                foreach (string combo in new[] { "cmb_grp", "cmb_unit" })
+                {
+                    var c = (ComboBoxEdit)Field(editor, combo);
+                    c.SelectedIndex = c.Properties.Items.Count - 1;
+                }
+                ((SpinEdit)Field(editor, "txt_rtprice")).EditValue = 12000;
+                ((TextEdit)Field(editor, "txt_barcode")).Text = "8931234567895";
+                Call(editor, "btn_addbarcode_Click");
+                Answering<Form>(f => { }, () => Call(editor, "btn_Save_Click"));
+            }
+            DataTable goods = Query("SELECT goods_id, full_name, rtprice, piceunit FROM tblGoods WHERE full_name = N'Sữa tươi'");
+            Assert.Single(goods.Rows);
+            Assert.Equal(12000.0, MyConvert.CVDouble(goods.Rows[0]["rtprice"]));
+            Assert.Equal("THU", goods.Rows[0]["piceunit"].ToString().Trim());
+            Assert.Single(Query("SELECT barcode FROM tblBarcode WHERE barcode = '8931234567895' AND goods_id = '" + goods.Rows[0]["goods_id"] + "'").Rows);
+        }
+    }
+}
