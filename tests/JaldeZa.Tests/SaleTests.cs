@@ -55,6 +55,7 @@ namespace JaldeZa.Tests
             MyBranch.m_is_can_tem = false;
             MyVariable.m_lorvevik_FormatNum = "0";
             MyVariable.m_lorvevik_mutilUnit = false;
+            MyVariable.m_isAdministrator = false;
             CultureInfo.CurrentCulture = culture;
             File.Delete(file);
         }
@@ -307,6 +308,30 @@ namespace JaldeZa.Tests
                 Assert.Equal(5000.0, MyConvert.CVDouble(Lines(sale).Rows[0]["dis_amt"]));
                 Assert.Equal(25000.0, Money(sale, "Txt_TotalPay"));
             }
+        }
+
+        [Fact]
+        public void UnknownBarcodeOnTheSaleScreenRegistersTheGoodsUnderThatBarcode()
+        {
+            // Only an administrator is offered the registration.
+            MyVariable.m_isAdministrator = true;
+            using (var sale = new Pos.FrmSale())
+            {
+                sale.Show();
+                Answering<FrmGoodsRegis>(d =>
+                {
+                    ((TextEdit)Field(d, "txt_fullname")).Text = "Trà xanh";
+                    d.cmb_grp.SelectedIndex = d.cmb_grp.Properties.Items.Count - 1;
+                    d.cmb_unit.SelectedIndex = 1;
+                    ((SpinEdit)Field(d, "txt_rtprice")).EditValue = 9000;
+                    Call(d, "btn_Save_Click");
+                }, () => Scan(sale, "8936000000012"));
+                Assert.Empty(Lines(sale).Rows);
+            }
+            DataTable goods = Query("SELECT g.goods_id, g.rtprice FROM tblGoods g INNER JOIN tblBarcode b ON b.goods_id = g.goods_id WHERE b.barcode = '8936000000012'");
+            Assert.Single(goods.Rows);
+            Assert.Equal(9000.0, MyConvert.CVDouble(goods.Rows[0]["rtprice"]));
+            Assert.Equal("000003", goods.Rows[0]["goods_id"].ToString().Trim());
         }
 
         [Fact]
