@@ -301,7 +301,7 @@ namespace JaldeZa
 
             // The table is freed only after the sale is saved and printed. Its tblTableInfo rows,
             // the grid and the button style are then reset.
-            BOFloorTable.UpdateStatusTableCheckOut(this.lbl_table_id.Text.Trim(), "Trống");
+            BOFloorTable.UpdateStatusTableCheckOut(this.lbl_table_id.Text.Trim(), "");
             DataAccess.MyExecuteNonQuery("delete from tblTableInfo  where id ='" + SqlText(this.lbl_table_id.Text.Trim()) + "'");
             dataSet_table.Tables["Table1"].Clear();
             this.txt_timein.Text = System.DateTime.Now.ToString("MM/dd/yyyy HH:mm");

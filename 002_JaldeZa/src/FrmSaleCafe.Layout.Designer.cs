@@ -438,7 +438,9 @@ namespace JaldeZa
             // 
             this.dataTable1.Columns.AddRange(new System.Data.DataColumn[] {
             this.goods_id,
-            this.dataColumn9});
+            this.dataColumn9,
+            new System.Data.DataColumn("vat_percent", typeof(double)) { DefaultValue = 0d },
+            new System.Data.DataColumn("vat_amt", typeof(double)) { DefaultValue = 0d }});
             this.dataTable1.TableName = "Table1";
             // 
             // goods_id

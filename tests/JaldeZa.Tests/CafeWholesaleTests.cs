@@ -1,0 +1,137 @@
+using System;
+using System.Data;
+using System.Data.SqlServerCe;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using JaldeZa;
+using Xunit;
+
+namespace JaldeZa.Tests
+{
+    /// <summary>
+    /// The cafe, wholesale and customer-order screens (jobs F11, F15, F16) on a temporary local
+    /// database made from Data/schema.sql and Data/seed.sql.
+    /// </summary>
+    public class CafeWholesaleTests : IDisposable
+    {
+        readonly string file = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".sdf");
+        readonly CultureInfo culture = CultureInfo.CurrentCulture;
+
+        public CafeWholesaleTests()
+        {
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            string conn = "Data Source=" + file;
+            new SqlCeEngine(conn).CreateDatabase();
+            using (var c = new SqlCeConnection(conn))
+            {
+                c.Open();
+                foreach (string script in new[] { "schema.sql", "seed.sql" })
+                    foreach (string sql in Regex.Split(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", script)), @"^\s*GO\s*$", RegexOptions.Multiline))
+                        if (sql.Trim().Length > 0) new SqlCeCommand(sql, c).ExecuteNonQuery();
+            }
+            cSystemLib.strSQLCeconn = conn;
+            MyVariable.m_globle_offline = true;
+            MyVariable.m_global_cur_date = DateTime.Today;
+            MyVariable.m_global_branchID = "S00001";
+            Exec("INSERT INTO tblGoodsGrp(id, description, status) VALUES('0001', N'Đồ uống', 1)");
+            Exec("INSERT INTO tblGoods(goods_id, full_name, grp_id, piceunit, piceunit_name, rtprice, wsprice, image, status) VALUES('CF001', N'Cà phê sữa', '0001', 'LY', N'Ly', 25000, 20000, @p0, 1)", new byte[] { 1 });
+        }
+
+        public void Dispose()
+        {
+            CultureInfo.CurrentCulture = culture;
+            File.Delete(file);
+        }
+
+        static void Exec(string sql, params object[] values)
+        {
+            using (var c = new SqlCeConnection(cSystemLib.strSQLCeconn))
+            {
+                c.Open();
+                var cmd = new SqlCeCommand(sql, c);
+                for (int i = 0; i < values.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        static double Number(string sql)
+        {
+            return MyConvert.CVDouble(cSystemLib.ExecuteScalar(sql));
+        }
+
+        static object Field(object form, string name)
+        {
+            FieldInfo f = null;
+            for (Type t = form.GetType(); f == null; t = t.BaseType)
+                f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            return f.GetValue(form);
+        }
+
+        static void Call(object form, string handler, object sender = null, EventArgs args = null)
+        {
+            MethodInfo m = null;
+            for (Type t = form.GetType(); m == null; t = t.BaseType)
+                m = t.GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            m.Invoke(form, m.GetParameters().Length == 0 ? null : new object[] { sender ?? form, args ?? EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Runs the action while a timer accepts each message box and presses Save on each
+        /// payment dialog it opens; returns how many plain (database error) boxes it closed.
+        /// </summary>
+        static int Answering(Action action)
+        {
+            int errors = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                    if (open is XtraMessageBoxForm box) box.AcceptButton.PerformClick();
+                    else if (open is FrmPayCus pay) Call(pay, "btn_Save_Click");
+                    else if (open.GetType().Name == "MessageBoxForm") { errors++; open.Close(); }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); }
+            return errors;
+        }
+
+        [Fact]
+        public void CafeBillOnATableIsPaidAndTheTableIsFreedAgain()
+        {
+            var floor = new FrmFloors("", false);
+            ((TextEdit)Field(floor, "Txt_Description")).Text = "Tầng trệt";
+            Call(floor, "btn_Save_Click");
+            var table = new FrmTables("", false);
+            ((TextEdit)Field(table, "Txt_Description")).Text = "Bàn 1";
+            ((ComboBoxEdit)Field(table, "cmb_floor")).SelectedIndex = 0;
+            Call(table, "btn_Save_Click");
+            Assert.True(floor._isOk && table._isOk);
+            string tableId = ((TextEdit)Field(table, "Txt_Id")).Text.Trim();
+
+            Assert.Equal(0, Answering(() =>
+            {
+                var frm = new FrmSaleCafe();
+                frm.Show();
+                Control tables = ((DevExpress.XtraTab.XtraTabControl)Field(frm, "xtraTabControl1")).TabPages[0];
+                Call(frm, "btnAddTable_Click", tables.Controls.OfType<SimpleButton>().Single(b => b.Text == tableId));
+                SimpleButton coffee = ((Control)Field(frm, "panel2")).Controls.OfType<SimpleButton>().Single(b => (string)b.Tag == "CF001");
+                Call(frm, "btnAddGoods_Click", coffee);
+                Call(frm, "btnAddGoods_Click", coffee);
+                Assert.Equal(2, Number("select qty from tblTableInfo where id = '" + tableId + "'"));
+                Assert.True(MyConvert.CVBoolean(cSystemLib.ExecuteScalar("select isbusy from tblTable where id = '" + tableId + "'")));
+
+                Call(frm, "btn_thanhtoan_Click");
+                frm.Close();
+            }));
+            Assert.Equal(50000, Number("select sum(pay_amt) from tblTransaction where trans_code = '00' and goods_id = 'CF001'"));
+            Assert.Equal(0, Number("select count(*) from tblTableInfo"));
+            Assert.False(MyConvert.CVBoolean(cSystemLib.ExecuteScalar("select isbusy from tblTable where id = '" + tableId + "'")));
+        }
+    }
+}
