@@ -83,9 +83,9 @@ namespace JaldeZa.Tests
 
         /// <summary>
         /// Runs the action while a timer accepts each message box and presses Save on each
-        /// payment dialog it opens; returns how many plain (database error) boxes it closed.
+        /// payment dialog it opens, paying the given amount or the whole bill; returns how many plain (database error) boxes it closed.
         /// </summary>
-        static int Answering(Action action)
+        static int Answering(Action action, double? paid = null)
         {
             int errors = 0;
             var timer = new Timer { Interval = 100 };
@@ -93,7 +93,11 @@ namespace JaldeZa.Tests
             {
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                     if (open is XtraMessageBoxForm box) box.AcceptButton.PerformClick();
-                    else if (open is FrmPayCus pay) Call(pay, "btn_Save_Click");
+                    else if (open is FrmPayCus pay)
+                    {
+                        if (paid != null) pay.txt_PayCusAmt.EditValue = paid;
+                        Call(pay, "btn_Save_Click");
+                    }
                     else if (open.GetType().Name == "MessageBoxForm") { errors++; open.Close(); }
             };
             timer.Start();
@@ -132,6 +136,34 @@ namespace JaldeZa.Tests
             Assert.Equal(50000, Number("select sum(pay_amt) from tblTransaction where trans_code = '00' and goods_id = 'CF001'"));
             Assert.Equal(0, Number("select count(*) from tblTableInfo"));
             Assert.False(MyConvert.CVBoolean(cSystemLib.ExecuteScalar("select isbusy from tblTable where id = '" + tableId + "'")));
+        }
+    
+        static void Enter(Form form, string box, string text)
+        {
+            var edit = (TextEdit)Field(form, box);
+            edit.Text = text;
+            Call(form, box + "_KeyDown", edit, new KeyEventArgs(Keys.Return));
+        }
+
+        [Fact]
+        public void WholesaleSaleOnPartCreditWritesTheCustomersDebt()
+        {
+            Exec("INSERT INTO tblStore(id, types, fullname, branch_id, status) VALUES('K00001', '08', N'Quán Hoa', 'S00001', 1)");
+            Exec("INSERT INTO tblStockInfo(id, goods_id, sizes, timeout, begin_qty, imp_qty, exp_qty, sale_qty, resale_qty, status) VALUES('S00001', 'CF001', '', '', 0, 10, 0, 0, 0, 1)");
+            Assert.Equal(0, Answering(() =>
+            {
+                var frm = new FrmSaleW("", false);
+                frm.Show();
+                var customer = (SearchLookUpEdit)Field(frm, "search_cs_id");
+                customer.Focus();
+                customer.EditValue = "K00001";
+                for (int i = 0; i < 3; i++)
+                    Enter(frm, "Txt_GoodsId", "CF001");
+                Call(frm, "btn_SaveNoprint_Click_1");
+                frm.Close();
+            }, 20000));
+            Assert.Equal(3, Number("select sum(qty) from tblTransaction where trans_code = '12' and imp_id = 'K00001'"));
+            Assert.Equal(40000, cAccount.EndAmountTracc("K00001"));
         }
     }
 }
