@@ -165,5 +165,34 @@ namespace JaldeZa.Tests
             Assert.Equal(3, Number("select sum(qty) from tblTransaction where trans_code = '12' and imp_id = 'K00001'"));
             Assert.Equal(40000, cAccount.EndAmountTracc("K00001"));
         }
+    
+        [Fact]
+        public void CustomerOrderIsSavedAndRecalledForEditing()
+        {
+            Exec("INSERT INTO tblStore(id, types, fullname, branch_id, status) VALUES('K00002', '09', N'Chị Lan', 'S00001', 1)");
+            string trnum = null;
+            Assert.Equal(0, Answering(() =>
+            {
+                var frm = new FrmSaleOrder("", false);
+                frm.Show();
+                var customer = (SearchLookUpEdit)Field(frm, "search_cs_id");
+                customer.Focus();
+                customer.EditValue = "K00002";
+                Enter(frm, "Txt_GoodsId", "CF001");
+                trnum = ((TextEdit)Field(frm, "Txt_TransNum")).Text.Trim();
+                Call(frm, "btn_SaveNoprint_Click");
+                frm.Close();
+            }));
+            Assert.Equal(25000, Number("select sum(pay_amt) from tblTransactionOrder where trans_num = '" + trnum + "'"));
+
+            Answering(() =>
+            {
+                var recalled = new FrmSaleOrder(trnum, true);
+                DataTable lines = ((DataSet)Field(recalled, "dataSet1")).Tables["Table1"];
+                Assert.Equal("CF001", MyConvert.CVString(lines.Rows.Cast<DataRow>().Single()["goods_id"]).Trim());
+                Assert.Equal("K00002", ((TextEdit)Field(recalled, "txt_cs_id")).Text.Trim());
+                recalled.Dispose();
+            });
+        }
     }
 }
