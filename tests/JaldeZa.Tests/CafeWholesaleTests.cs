@@ -45,6 +45,7 @@ namespace JaldeZa.Tests
         public void Dispose()
         {
             CultureInfo.CurrentCulture = culture;
+            MyBranch.m_old_wsprice = false;
             File.Delete(file);
         }
 
@@ -193,6 +194,28 @@ namespace JaldeZa.Tests
                 Assert.Equal("K00002", ((TextEdit)Field(recalled, "txt_cs_id")).Text.Trim());
                 recalled.Dispose();
             });
+        }
+    
+        [Fact]
+        public void WithOldPricesAWholesaleCustomerIsOfferedTheLastPriceHePaid()
+        {
+            MyBranch.m_old_wsprice = true;
+            Exec("INSERT INTO tblStore(id, types, fullname, branch_id, status) VALUES('K00001', '08', N'Quán Hoa', 'S00001', 1)");
+            Exec("INSERT INTO tblStore(id, types, fullname, branch_id, status) VALUES('K00003', '08', N'Quán Mới', 'S00001', 1)");
+            Exec("INSERT INTO tblTransaction(trans_num, trans_code, imp_id, goods_id, piceunit, expprice, tran_date, tran_time, status) VALUES('W0000001', '12', 'K00001', 'CF001', 'LY', 18000, @p0, '08:00', 1)", DateTime.Today.AddDays(-1));
+            var frm = new FrmSaleW("", false);
+            frm.Show();
+            var customer = (SearchLookUpEdit)Field(frm, "search_cs_id");
+            var price = (TextEdit)Field(frm, "txt_expprice");
+            foreach (var expected in new[] { Tuple.Create("K00001", 18000.0), Tuple.Create("K00003", 20000.0) })
+            {
+                customer.Focus();
+                customer.EditValue = expected.Item1;
+                ((TextEdit)Field(frm, "Txt_GoodsId")).Text = "CF001";
+                Call(frm, "BindGoods");
+                Assert.Equal(expected.Item2, MyConvert.CVDouble(price.EditValue));
+            }
+            frm.Close();
         }
     }
 }
