@@ -479,7 +479,10 @@ namespace JaldeZa
             this.dataColumn14,
             this.dataColumn15,
             this.dataColumn5,
-            this.dataColumn30});
+            this.dataColumn30,
+            new System.Data.DataColumn("fullname"),
+            new System.Data.DataColumn("piceunit_name"),
+            new System.Data.DataColumn("invoice")});
             this.dataTable1.TableName = "Table1";
             // 
             // goods_id
