@@ -504,7 +504,8 @@ namespace JaldeZa
             this.dataColumn14,
             this.dataColumn15,
             this.dataColumn5,
-            this.dataColumn30});
+            this.dataColumn30,
+            new System.Data.DataColumn("invoice")});
             this.dataTable1.TableName = "Table1";
             // 
             // goods_id
