@@ -40,6 +40,26 @@ namespace DevExpress.XtraEditors
 
         public BorderStyles BorderStyle { get; set; } = BorderStyles.Default;
 
+        private int imageIndex = -1;
+
+        /// <summary>An index past the end of the image list shows no image.</summary>
+        public new int ImageIndex
+        {
+            get { return imageIndex; }
+            set { imageIndex = value; ShowImage(); }
+        }
+
+        public new ImageList ImageList
+        {
+            get { return base.ImageList; }
+            set { base.ImageList = value; ShowImage(); }
+        }
+
+        private void ShowImage()
+        {
+            base.ImageIndex = ImageList != null && imageIndex < ImageList.Images.Count ? imageIndex : -1;
+        }
+
         public ImageLocation ImageLocation
         {
             get { return imageLocation; }
