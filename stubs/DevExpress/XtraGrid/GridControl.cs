@@ -167,6 +167,7 @@ namespace DevExpress.XtraGrid
                 if (!cols.SequenceEqual(shown) || table.ColumnCount != cols.Count) BuildColumns(view, cols);
                 else UpdateColumns(view);
                 if (view.RowHeight > 0) table.RowTemplate.Height = view.RowHeight;
+                else table.RowTemplate.Height = Math.Max(table.RowTemplate.Height, (table.DefaultCellStyle.Font ?? Font).Height + 6);   // rows fit the row font (a larger one is not drawn at all)
                 if (view.ColumnPanelRowHeight > 0) table.ColumnHeadersHeight = view.ColumnPanelRowHeight;
                 table.RowHeadersVisible = view.IndicatorWidth != 0;
                 if (view.IndicatorWidth > 4) table.RowHeadersWidth = view.IndicatorWidth;
@@ -237,7 +238,7 @@ namespace DevExpress.XtraGrid
             foreach (DataGridViewColumn dc in table.Columns)
             {
                 GridColumn c = (GridColumn)dc.Tag;
-                dc.HeaderText = c.Caption;
+                dc.HeaderText = string.IsNullOrEmpty(c.Caption) ? c.FieldName : c.Caption;   // a column without a caption is headed by its field
                 dc.ToolTipText = c.ToolTip ?? "";
                 dc.MinimumWidth = Math.Max(2, c.MinWidth);
                 dc.Width = Math.Max(dc.MinimumWidth, c.Width);
