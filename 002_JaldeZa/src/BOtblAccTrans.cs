@@ -201,10 +201,10 @@ namespace JaldeZa
         {
             string _credit = "('" + _credit_codes + "')";
             string _debit = "('" + _debit_codes + "')";
-            return Select(sqlSelect
+            return Money(Select(sqlSelect
                 + ", CASE WHEN A.trans_code IN " + _credit + " THEN A.amount ELSE 0 END AS credit_amt"
                 + ", CASE WHEN A.trans_code IN " + _debit + " AND A.trans_code NOT IN " + _credit + " THEN A.amount ELSE 0 END AS debit_amt"
-                + " FROM tblAccTrans AS A WHERE (A.trans_code IN " + _credit + " OR A.trans_code IN " + _debit + ") " + (_cond ?? ""));
+                + " FROM tblAccTrans AS A WHERE (A.trans_code IN " + _credit + " OR A.trans_code IN " + _debit + ") " + (_cond ?? "")));
         }
 
         /// <summary>
@@ -221,6 +221,27 @@ namespace JaldeZa
                 + " AND A.corracc_id = @id AND A.tran_date >= @fromdate AND A.tran_date <= @todate " + (_cond ?? ""),
                 "@id", _id, "@fromdate", _fromdate.Date, "@todate", _todate.Date);
             dt.TableName = "Table1";
+            return Money(dt);
+        }
+
+        /// <summary>
+        /// credit_amt and debit_amt as decimal, like the screens' own tables they are merged into
+        /// (the local database gives a computed column no type of its own).
+        /// </summary>
+        private static DataTable Money(DataTable dt)
+        {
+            if (dt == null) return null;
+            foreach (string _name in new[] { "credit_amt", "debit_amt" })
+            {
+                DataColumn _old = dt.Columns[_name];
+                if (_old == null || _old.DataType == typeof(decimal)) continue;
+                DataColumn _new = dt.Columns.Add(_name + "_", typeof(decimal));
+                foreach (DataRow dr in dt.Rows) dr[_new] = dr[_old] is DBNull ? (object)DBNull.Value : MyConvert.CVDecimal(dr[_old]);
+                int _ordinal = _old.Ordinal;
+                dt.Columns.Remove(_old);
+                _new.ColumnName = _name;
+                _new.SetOrdinal(_ordinal);
+            }
             return dt;
         }
 
