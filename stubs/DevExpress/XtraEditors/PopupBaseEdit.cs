@@ -13,7 +13,6 @@ namespace DevExpress.XtraEditors
     {
         private readonly EditorButton defaultButton = new EditorButton(ButtonPredefines.Combo);
         private ToolStripDropDown dropDown;
-        private ToolStripDropDown closedDropDown;   // mono keeps it as its keyboard capture until the next click: disposed once another is shown
 
         public PopupBaseEdit()
         {
@@ -60,11 +59,6 @@ namespace DevExpress.XtraEditors
             Properties.RaisePopup(this);
             if (IsHandleCreated && Visible)
                 dropDown.Show(this, new Point(0, Height));
-            if (closedDropDown != null)
-            {
-                closedDropDown.Dispose();
-                closedDropDown = null;
-            }
             content.Focus();
         }
 
@@ -75,8 +69,12 @@ namespace DevExpress.XtraEditors
             ToolStripDropDown d = dropDown;
             dropDown = null;
             d.Close();
-            closedDropDown?.Dispose();
-            closedDropDown = d;
+            // Mono keeps a drop-down closed by code as the keyboard's target and sends it the next keys
+            // (a disposed one throws); a drop-down that lets go, as one closed by Escape does, frees them.
+            System.Reflection.PropertyInfo keyboard = typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            if (keyboard != null)
+                keyboard.SetValue(d, false, null);
+            d.Dispose();
         }
 
         /// <summary>The control that drops down (none: nothing to show).</summary>
