@@ -185,5 +185,20 @@ namespace JaldeZa.Tests
             }
             finally { MyVariable.m_posws_stock = false; }
         }
+
+        [Fact]
+        public void FundLedgerWithoutVouchersLoadsWithoutAnError()
+        {
+            string shown = null;
+            using (var frm = new FrmCashStatus())
+            using (new OnDialog<Form>(f => { shown = f.GetType().Name; f.Close(); }))
+            {
+                Call(frm, "FrmStrList_Load");
+                Field<TextEdit>(frm, "txt_impid").Text = "S00001";
+                Call(frm, "btn_OK_Click");
+                Assert.Empty(Field<DataSet>(frm, "dataSet1").Tables["Table1"].Rows);
+            }
+            Assert.Null(shown);
+        }
     }
 }
