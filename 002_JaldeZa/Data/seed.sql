@@ -251,6 +251,10 @@ INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sor
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (107,98,2,NULL,NULL,NULL,NULL,NULL,NULL,NULL,NULL,1)
 GO
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (110,98,2,N'FrmListSerialAndPattern',N'Mẫu số - ký hiệu HĐĐT',NULL,9,1,1,N'5',N'P',1)
+GO
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (111,98,2,N'FrmListAcountHDDT',N'Tài khoản HĐĐT',NULL,10,1,1,N'5',N'P',1)
+GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (1,0,0,N'PAGE',N'Tổng hợp',NULL,0,1,1,N'8',N'P',1)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (3,1,1,N'FrmGoods',N'Hàng hóa',N'Thêm mới măt hàng',1,1,1,N'8',N'P',1)

@@ -116,7 +116,7 @@ namespace DevExpress.XtraBars
             return link;
         }
 
-        /// <summary>The item in a ribbon group: a button, tall for a large item.</summary>
+        /// <summary>The item in a ribbon group: a button, tall for a large item, a small one as wide as its caption.</summary>
         internal Button CreateButton(ImageList images, ImageList largeImages)
         {
             bool large = RibbonStyle != RibbonItemStyles.Default;
@@ -141,7 +141,7 @@ namespace DevExpress.XtraBars
                 button.TextImageRelation = TextImageRelation.ImageBeforeText;
                 button.ImageAlign = ContentAlignment.MiddleLeft;
                 button.TextAlign = ContentAlignment.MiddleLeft;
-                button.Size = new Size(Width > 0 ? Width : 150, 22);
+                button.Size = new Size(Width > 0 ? Width : Math.Max(150, TextRenderer.MeasureText(Caption, button.Font).Width + 32), 22);
             }
             button.Click += (s, e) => OnItemClick();
             buttonLinks.Add(button);
