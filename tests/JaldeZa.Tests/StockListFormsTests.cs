@@ -18,7 +18,7 @@ namespace JaldeZa.Tests
     /// The sales, purchase and stock lists and their voucher forms, on a temporary local database
     /// made from the shipped Data/schema.sql and Data/seed.sql (store S00001, user ADMIN).
     /// </summary>
-    public class StockListFormsTests : LocalDbTest
+    public partial class StockListFormsTests : LocalDbTest
     {
         public StockListFormsTests()
         {
