@@ -29,6 +29,7 @@ namespace JaldeZa.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is FrmMain || f is FrmMainTab || f is FrmLogIn).ToList())
                     f.Close();
             });
+            MyVariable.m_lorvevik_isCafe = false;
             base.Dispose();
         }
 
@@ -115,6 +116,25 @@ namespace JaldeZa.Tests
             Form main = MainWindow();
             Assert.IsType<FrmMainTab>(main);
             Assert.Contains(MenuItems(main), i => (string)i.Tag == "FrmPosSale");
+        }
+
+        [Fact]
+        public void BusinessLineIsReadFromTblSoftware()
+        {
+            cSystemLib.ExecuteScalar("update tblSoftware set isCafe = 1, fullname = N'Cà phê'");
+
+            Assert.Equal("PHẦN MỀM QUẢN LÝ CÀ PHÊ", BOObject.ConfigSoftware());
+            Assert.True(MyVariable.m_lorvevik_isCafe);
+        }
+
+        [Fact]
+        public void UnlicensedCopyOffersTheRegistration()
+        {
+            LogIn("ADMIN", "admin", new List<Type>());
+            Form main = MainWindow();
+
+            Assert.Equal("Đăng ký bản quyền", ((BarItem)Field(main, "bar_lic")).Caption);
+            Assert.Equal(new[] { typeof(FrmCheckey) }, ClosingDialogs(() => Call(main, "bar_lic_ItemClick", null)));
         }
 
         [Fact]
