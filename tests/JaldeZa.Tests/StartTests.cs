@@ -154,17 +154,27 @@ namespace JaldeZa.Tests
             Assert.Equal(0L, Convert.ToInt64(cSystemLib.ExecuteScalar("select count(*) from tblMenu where active = 1 and id = 4")));
         }
 
-        [Fact]
-        public void MenuItemOpensItsFormInTheMainWindow()
+        [Theory]
+        [InlineData("FrmCustomer", typeof(FrmListCustomer))]
+        [InlineData("FrmTongQuan", typeof(frmCharPosSale))]
+        [InlineData("FrmCashStatus", typeof(FrmCashStatus))]
+        public void MenuItemOpensItsFormInTheMainWindow(string menukey, Type form)
         {
+            DataAccess.MyExecuteNonQuery("update tblMenu set skip = 1, status = 1 where menukey = '" + menukey + "'");
             LogIn("ADMIN", "admin", new List<Type>());
             Form main = MainWindow();
-            BarItem customers = MenuItems(main).Single(i => (string)i.Tag == "FrmCustomer");
+            BarItem item = MenuItems(main).Single(i => (string)i.Tag == menukey);
 
-            var dialogs = ClosingDialogs(() => Click(customers));
+            // On an empty database; the form loads while the events are let through.
+            var errors = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler failed = (s, e) => errors.Add(e.Exception);
+            Application.ThreadException += failed;
+            var dialogs = ClosingDialogs(() => { Click(item); Application.DoEvents(); });
+            Application.ThreadException -= failed;
 
+            Assert.Empty(errors);
             Assert.Empty(dialogs);
-            Assert.IsType<FrmListCustomer>(Assert.Single(main.MdiChildren));
+            Assert.IsType(form, Assert.Single(main.MdiChildren));
         }
 
         [Fact]
