@@ -16,6 +16,9 @@ namespace JaldeZa.Tests
     /// </summary>
     public class StartTests : LocalDbTest
     {
+        readonly List<Form> forms = new List<Form>();
+        readonly List<Form> before = Application.OpenForms.Cast<Form>().ToList();
+
         public StartTests()
         {
             MyVariable.m_global_cur_date = DateTime.Today;
@@ -23,11 +26,15 @@ namespace JaldeZa.Tests
 
         public override void Dispose()
         {
-            // The main windows ask before they close; the question is answered No.
+            // Every form the test opened goes, the login forms too; the main windows ask before they
+            // close and the question is answered No.
             ClosingDialogs(() =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is FrmMain || f is FrmMainTab || f is FrmLogIn).ToList())
+                foreach (Form f in forms.Concat(Application.OpenForms.Cast<Form>().Except(before)).Distinct().ToList())
+                {
                     f.Close();
+                    f.Dispose();
+                }
             });
             MyVariable.m_lorvevik_isCafe = false;
             base.Dispose();
@@ -57,9 +64,10 @@ namespace JaldeZa.Tests
             return closed;
         }
 
-        static FrmLogIn LogIn(string user, string password, List<Type> dialogs)
+        FrmLogIn LogIn(string user, string password, List<Type> dialogs)
         {
             var login = new FrmLogIn();
+            forms.Add(login);
             ((Control)Field(login, "txt_user")).Text = user;
             ((Control)Field(login, "txt_pass")).Text = password;
             dialogs.AddRange(ClosingDialogs(() => Call(login, "btn_Login_Click", EventArgs.Empty)));
@@ -91,7 +99,6 @@ namespace JaldeZa.Tests
             Assert.Equal(new[] { typeof(DevExpress.XtraEditors.XtraMessageBoxForm) }, dialogs);
             Assert.Null(MainWindow());
             Assert.Equal("", ((Control)Field(login, "txt_pass")).Text);
-            login.Dispose();
         }
 
         [Fact]
