@@ -16,6 +16,9 @@ namespace JaldeZa.Tests
     /// </summary>
     public class StartTests : LocalDbTest
     {
+        readonly List<Form> forms = new List<Form>();
+        readonly List<Form> before = Application.OpenForms.Cast<Form>().ToList();
+
         public StartTests()
         {
             MyVariable.m_global_cur_date = DateTime.Today;
@@ -23,12 +26,17 @@ namespace JaldeZa.Tests
 
         public override void Dispose()
         {
-            // The main windows ask before they close; the question is answered No.
+            // Every form the test opened goes, the login forms too; the main windows ask before they
+            // close and the question is answered No.
             ClosingDialogs(() =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is FrmMain || f is FrmMainTab || f is FrmLogIn).ToList())
+                foreach (Form f in forms.Concat(Application.OpenForms.Cast<Form>().Except(before)).Distinct().ToList())
+                {
                     f.Close();
+                    f.Dispose();
+                }
             });
+            MyVariable.m_lorvevik_isCafe = false;
             base.Dispose();
         }
 
@@ -56,9 +64,10 @@ namespace JaldeZa.Tests
             return closed;
         }
 
-        static FrmLogIn LogIn(string user, string password, List<Type> dialogs)
+        FrmLogIn LogIn(string user, string password, List<Type> dialogs)
         {
             var login = new FrmLogIn();
+            forms.Add(login);
             ((Control)Field(login, "txt_user")).Text = user;
             ((Control)Field(login, "txt_pass")).Text = password;
             dialogs.AddRange(ClosingDialogs(() => Call(login, "btn_Login_Click", EventArgs.Empty)));
@@ -90,7 +99,6 @@ namespace JaldeZa.Tests
             Assert.Equal(new[] { typeof(DevExpress.XtraEditors.XtraMessageBoxForm) }, dialogs);
             Assert.Null(MainWindow());
             Assert.Equal("", ((Control)Field(login, "txt_pass")).Text);
-            login.Dispose();
         }
 
         [Fact]
@@ -118,6 +126,25 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void BusinessLineIsReadFromTblSoftware()
+        {
+            cSystemLib.ExecuteScalar("update tblSoftware set isCafe = 1, fullname = N'Cà phê'");
+
+            Assert.Equal("PHẦN MỀM QUẢN LÝ CÀ PHÊ", BOObject.ConfigSoftware());
+            Assert.True(MyVariable.m_lorvevik_isCafe);
+        }
+
+        [Fact]
+        public void UnlicensedCopyOffersTheRegistration()
+        {
+            LogIn("ADMIN", "admin", new List<Type>());
+            Form main = MainWindow();
+
+            Assert.Equal("Đăng ký bản quyền", ((BarItem)Field(main, "bar_lic")).Caption);
+            Assert.Equal(new[] { typeof(FrmCheckey) }, ClosingDialogs(() => Call(main, "bar_lic_ItemClick", null)));
+        }
+
+        [Fact]
         public void NonAdminSeesOnlyTheMenuRowsOfHisGroup()
         {
             // Rows 1 (page), 2 (group) and 3 (goods) and 19 (the sale, in group 18 which the group lacks).
@@ -134,17 +161,27 @@ namespace JaldeZa.Tests
             Assert.Equal(0L, Convert.ToInt64(cSystemLib.ExecuteScalar("select count(*) from tblMenu where active = 1 and id = 4")));
         }
 
-        [Fact]
-        public void MenuItemOpensItsFormInTheMainWindow()
+        [Theory]
+        [InlineData("FrmCustomer", typeof(FrmListCustomer))]
+        [InlineData("FrmTongQuan", typeof(frmCharPosSale))]
+        [InlineData("FrmCashStatus", typeof(FrmCashStatus))]
+        public void MenuItemOpensItsFormInTheMainWindow(string menukey, Type form)
         {
+            DataAccess.MyExecuteNonQuery("update tblMenu set skip = 1, status = 1 where menukey = '" + menukey + "'");
             LogIn("ADMIN", "admin", new List<Type>());
             Form main = MainWindow();
-            BarItem customers = MenuItems(main).Single(i => (string)i.Tag == "FrmCustomer");
+            BarItem item = MenuItems(main).Single(i => (string)i.Tag == menukey);
 
-            var dialogs = ClosingDialogs(() => Click(customers));
+            // On an empty database; the form loads while the events are let through.
+            var errors = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler failed = (s, e) => errors.Add(e.Exception);
+            Application.ThreadException += failed;
+            var dialogs = ClosingDialogs(() => { Click(item); Application.DoEvents(); });
+            Application.ThreadException -= failed;
 
+            Assert.Empty(errors);
             Assert.Empty(dialogs);
-            Assert.IsType<FrmListCustomer>(Assert.Single(main.MdiChildren));
+            Assert.IsType(form, Assert.Single(main.MdiChildren));
         }
 
         [Fact]
