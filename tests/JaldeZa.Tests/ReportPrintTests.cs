@@ -95,5 +95,21 @@ namespace JaldeZa.Tests
                 Assert.Equal("893012", result.Text);
             }
         }
+
+        [Fact]
+        public void CashReceiptVoucherPrintsTheAmountInFiguresAndInWords()
+        {
+            Execute("INSERT INTO tblAccTrans (trans_num, trans_code, trans_name, tran_date, amount, fullname, remark, corracc_id, status) VALUES ('PT000001', '60', 'Thu tien', '2026-12-14', 150000, 'Lan', 'Rent', '111', 1)");
+
+            var voucher = new PhieuThuChi("PT000001", "60");
+            ClosingMessageBoxes(() => voucher.ExportToPdf(output + ".pdf"));
+
+            string pdf = File.ReadAllText(output + ".pdf", Encoding.GetEncoding(1252));
+            Assert.Contains("(150,000)", pdf);
+            Assert.Contains("(Rent)", pdf);
+            Assert.Contains("(Lan)", pdf);
+            var words = (DevExpress.XtraReports.UI.XRControl)typeof(PhieuThuChi).GetField("xrNumberMoney", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(voucher);
+            Assert.Equal("Một trăm năm mươi ngàn đồng chẵn", words.Text.Trim());
+        }
     }
 }
