@@ -209,6 +209,52 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void UnitEditorSavesANewUnitUnderItsFirstLettersAndRenamesIt()
+        {
+            var frm = new FrmUnits("", false);
+            frm.Show();
+            Field<TextEdit>(frm, "txt_sName").Text = "Thùng";
+            Assert.Empty(Press(frm, "btn_Save"));
+            Assert.Equal("Thùng", DataAccess.MyExecuteScalar("select description from tblUnit where id = 'Thu'"));
+
+            var edit = new FrmUnits("Thu", true);
+            edit.Show();
+            Assert.Equal("Thùng", Field<TextEdit>(edit, "txt_sName").Text);
+            Field<TextEdit>(edit, "txt_sName").Text = "Thùng lớn";
+            Press(edit, "btn_Save");
+            Assert.Equal("Thùng lớn", DataAccess.MyExecuteScalar("select description from tblUnit where id = 'Thu'"));
+        }
+
+        [Fact]
+        public void RestoreReplacesTheDatabaseFileAndKeepsTheOldOneInBackup()
+        {
+            string data = Path.Combine(Application.StartupPath, "Data", "MellaVex.sdf");
+            string backup = Path.Combine(Application.StartupPath, "backup", "MellaVex.sdf");
+            string chosen = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".sdf");
+            bool hadData = Directory.Exists(Path.GetDirectoryName(data)), hadBackup = Directory.Exists(Path.GetDirectoryName(backup));
+            byte[] live = File.Exists(data) ? File.ReadAllBytes(data) : null;
+            try
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(data));
+                File.WriteAllText(data, "old");
+                File.WriteAllText(chosen, "chosen");
+                var frm = new FrmRestoreData();
+                frm.Show();
+                Field<ButtonEdit>(frm, "buttonEdit1").Text = chosen;
+                Assert.Contains("Khôi phục dữ liệu thành công", Press(frm, "btn_Save"));
+                Assert.Equal("chosen", File.ReadAllText(data));
+                Assert.Equal("old", File.ReadAllText(backup));
+            }
+            finally
+            {
+                File.Delete(chosen);
+                if (live != null) File.WriteAllBytes(data, live); else File.Delete(data);
+                if (!hadData) Directory.Delete(Path.GetDirectoryName(data), true);
+                if (!hadBackup) Directory.Delete(Path.GetDirectoryName(backup), true);
+            }
+        }
+
+        [Fact]
         public void PartnerListsShowOnlyTheirKind()
         {
             var suppliers = new FrmListFrmSupply();
