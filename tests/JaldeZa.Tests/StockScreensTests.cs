@@ -185,5 +185,39 @@ namespace JaldeZa.Tests
             }
             finally { MyVariable.m_posws_stock = false; }
         }
+
+        [Fact]
+        public void StockOnHandExportedToExcelHoldsItsRows()
+        {
+            string xls = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".xls");
+            Sale("B0004", "00", 2);
+            using (var frm = new FrmTonByTransaction(null))
+            using (new Answer(DialogResult.OK))
+            using (new OnDialog<Form>(d =>
+            {
+                // The save dialog: its file name box takes the path and its first button saves.
+                foreach (Control c in Descendants(d)) if (c is ComboBox) c.Text = xls;
+                foreach (Control c in Descendants(d)) if (c is Button b && b.Text.Contains("Save")) { b.PerformClick(); break; }
+            }))
+            {
+                frm.Show();
+                frm.ExportExcel(frm, EventArgs.Empty);
+            }
+            string sheet = System.IO.File.ReadAllText(xls);
+            System.IO.File.Delete(xls);
+            // The header row names each column, those without a caption of their own by the table's caption.
+            Assert.Contains("<Data ss:Type=\"String\">Tên hàng</Data></Cell><Cell><Data ss:Type=\"String\">Đ. Vị</Data>", sheet);
+            Assert.Contains("<Data ss:Type=\"String\">Sữa tươi</Data></Cell><Cell><Data ss:Type=\"String\">CHA</Data>", sheet);
+            Assert.Contains("<Data ss:Type=\"Number\">2</Data>", sheet);
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
+        {
+            foreach (Control x in c.Controls)
+            {
+                yield return x;
+                foreach (Control y in Descendants(x)) yield return y;
+            }
+        }
     }
 }

@@ -123,6 +123,9 @@ namespace DevExpress.XtraGrid.Columns
             if (data) OwnerView.RefreshData(); else OwnerView.LayoutChanged();
         }
 
+        /// <summary>The header: the caption, or without one the caption of the bound field.</summary>
+        internal string HeaderText { get { return Caption != "" ? Caption : OwnerView != null ? OwnerView.GetFieldCaption(FieldName) : FieldName; } }
+
         public override string ToString() { return Caption != "" ? Caption : FieldName; }
     }
 

@@ -237,7 +237,7 @@ namespace DevExpress.XtraGrid
             foreach (DataGridViewColumn dc in table.Columns)
             {
                 GridColumn c = (GridColumn)dc.Tag;
-                dc.HeaderText = c.Caption;
+                dc.HeaderText = c.HeaderText;
                 dc.ToolTipText = c.ToolTip ?? "";
                 dc.MinimumWidth = Math.Max(2, c.MinWidth);
                 dc.Width = Math.Max(dc.MinimumWidth, c.Width);

@@ -312,6 +312,13 @@ namespace DevExpress.XtraGrid.Views.Base
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
         }
 
+        /// <summary>The bound table's caption of the field (its name unless the table sets one).</summary>
+        internal string GetFieldCaption(string fieldName)
+        {
+            if (list is DataView dv && dv.Table != null && dv.Table.Columns.Contains(fieldName)) return dv.Table.Columns[fieldName].Caption;
+            return fieldName;
+        }
+
         internal Type GetFieldType(string fieldName)
         {
             if (list is DataView dv && dv.Table != null && dv.Table.Columns.Contains(fieldName)) return dv.Table.Columns[fieldName].DataType;

@@ -104,7 +104,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (GridColumn c in Columns)
             {
                 if (!c.Visible) continue;
-                int w = TextRenderer.MeasureText(c.Caption, font).Width;
+                int w = TextRenderer.MeasureText(c.HeaderText, font).Width;
                 for (int i = 0; i < Math.Min(RowCount, 1000); i++)
                     w = Math.Max(w, TextRenderer.MeasureText(GetRowCellDisplayText(i, c), font).Width);
                 w += 12;
@@ -148,7 +148,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             sb.AppendLine("<Workbook xmlns=\"urn:schemas-microsoft-com:office:spreadsheet\" xmlns:ss=\"urn:schemas-microsoft-com:office:spreadsheet\">");
             sb.AppendLine("<Worksheet ss:Name=\"Sheet1\"><Table>");
             sb.Append("<Row>");
-            foreach (GridColumn c in cols) sb.Append("<Cell><Data ss:Type=\"String\">").Append(SecurityElement.Escape(c.Caption)).Append("</Data></Cell>");
+            foreach (GridColumn c in cols) sb.Append("<Cell><Data ss:Type=\"String\">").Append(SecurityElement.Escape(c.HeaderText)).Append("</Data></Cell>");
             sb.AppendLine("</Row>");
             for (int i = 0; i < RowCount; i++)
             {
