@@ -108,8 +108,8 @@ namespace JaldeZa.Tests
             Assert.Contains("(150,000)", pdf);
             Assert.Contains("(Rent)", pdf);
             Assert.Contains("(Lan)", pdf);
-            var words = (DevExpress.XtraReports.UI.XRControl)typeof(PhieuThuChi).GetField("xrNumberMoney", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(voucher);
-            Assert.Equal("Một trăm năm mươi ngàn đồng chẵn", words.Text.Trim());
+            // Both copies carry the amount in words ("Một trăm năm mươi ngàn đồng chẵn", in WinAnsi letters).
+            Assert.Equal(2, Regex.Matches(pdf, Regex.Escape(@"(M\364t tram nam muoi ng\340n d\364ng ch\343n)")).Count);
         }
     }
 }
