@@ -1,0 +1,90 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+using Xunit;
+
+namespace JaldeZa.Tests
+{
+    /// <summary>
+    /// The second main window, FrmMainTab, opened by the login when tblMenu is missing: its ribbon
+    /// built from tblMenusTab, a click on one of its own items, and the rows a non-admin group may see.
+    /// </summary>
+    public class TabMenuTests : LocalDbTest
+    {
+        public TabMenuTests()
+        {
+            MyVariable.m_global_cur_date = DateTime.Today;
+            DataAccess.MyExecuteNonQuery("DROP TABLE tblMenu");
+        }
+
+        public override void Dispose()
+        {
+            // Closing asks whether to leave the program; the question is closed unanswered.
+            Unanswered(() =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is FrmMainTab || f is FrmLogIn).ToList())
+                    f.Close();
+            });
+            base.Dispose();
+        }
+
+        /// <summary>Runs the action while a timer closes every modal dialog it opens.</summary>
+        static void Unanswered(Action action)
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close();
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); }
+        }
+
+        static FrmMainTab LogIn(string user, string password)
+        {
+            var login = new FrmLogIn();
+            BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            ((Control)typeof(FrmLogIn).GetField("txt_user", flags).GetValue(login)).Text = user;
+            ((Control)typeof(FrmLogIn).GetField("txt_pass", flags).GetValue(login)).Text = password;
+            Unanswered(() => typeof(FrmLogIn).GetMethod("btn_Login_Click", flags).Invoke(login, new object[] { login, EventArgs.Empty }));
+            return Application.OpenForms.OfType<FrmMainTab>().Single();
+        }
+
+        static BarItem[] Items(FrmMainTab main)
+        {
+            var ribbon = (RibbonControl)typeof(FrmMainTab).GetField("ribbon", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+            return ribbon.Pages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks).ToArray();
+        }
+
+        [Fact]
+        public void WholesaleCustomersItemOpensItsListInTheTabWindow()
+        {
+            // FrmCustomerWs is a key only FrmMainTab knows; its row goes under the first page.
+            cSystemLib.ExecuteScalar("insert into tblMenusTab(id,parent,subitem,menukey,prompt,sort,skip,status,imageidx,types,active) values(24,1,2,@k,N'Khách sỉ',6,0,1,'5','P',1)",
+                "@k", "FrmCustomerWs");
+            FrmMainTab main = LogIn("ADMIN", "admin");
+            BarItem item = Items(main).Single(i => (string)i.Tag == "FrmCustomerWs");
+
+            Unanswered(() => typeof(BarItem).GetMethod("OnItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, null));
+
+            Assert.IsType<FrmListCustomerWs>(Assert.Single(main.MdiChildren));
+        }
+
+        [Fact]
+        public void NonAdminTabWindowShowsOnlyTheRowsOfHisGroup()
+        {
+            // The group lists page 1 and the goods row 3 (twice); the sale row 19 is not among them.
+            cSystemLib.ExecuteScalar("insert into tblUserGrp(id,name,descript,menuper,status) values('02',N'Thu ngân','',@m,1)", "@m", cSecurity.SimpleCrypt("1;3;3;"));
+            cSystemLib.ExecuteScalar("insert into tblUser(id,name,full_name,passw,groups,branch_id,status,adbranch,accting,ishide,mright) values(2,'THUNGAN','',@p,'02','S00001',1,0,0,0,'')",
+                "@p", cSecurity.EncryptMd5("1", cSecurity.passEncrypt));
+
+            FrmMainTab main = LogIn("THUNGAN", "1");
+
+            Assert.Equal(new[] { "FrmGoods" }, Items(main).Select(i => (string)i.Tag));
+            Assert.Equal(0L, Convert.ToInt64(cSystemLib.ExecuteScalar("select count(*) from tblMenusTab where skip = 1 and id = 19")));
+        }
+    }
+}
