@@ -55,7 +55,7 @@ namespace JaldeZa.Tests
                 timer.Tick += (s, e) =>
                 {
                     foreach (Form open in Application.OpenForms)
-                        if (open != form && !open.InvokeRequired)
+                        if (open != form && open.Visible && !open.InvokeRequired)
                         {
                             open.Close();
                             break;
