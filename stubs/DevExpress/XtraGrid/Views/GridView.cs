@@ -128,6 +128,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                     if (box.SelectedItem is GridColumn c) { c.Visible = true; box.Items.Remove(c); }
                 };
                 customizationForm.Controls.Add(box);
+                Form made = customizationForm;
+                if (GridControl != null) GridControl.Disposed += (s, e) => made.Dispose();   // it goes with its grid
                 customizationForm.VisibleChanged += (s, e) =>
                 {
                     if (!customizationForm.Visible) return;
