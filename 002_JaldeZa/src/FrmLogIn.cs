@@ -51,6 +51,11 @@ namespace JaldeZa
             BOtblBranch.SelectById(MyVariable.m_global_branchID, "");
             MyVariable.m_global_branchName = MyBranch.fullname;
             MyVariable.m_global_cur_date = cSystemLib.GetWrkDate(MyConvert.CVBoolean(cSystemLib.SysVarValue("m_date_auto")));
+            // The settings that frmSoftware and FrmStoreAvg keep in tblSysvar.
+            MyVariable.m_avg = MyConvert.CVInt32(cSystemLib.SysVarValue("m_avg"));
+            MyVariable.m_posws_stock = MyConvert.CVBoolean(cSystemLib.SysVarValue(BEVariable.m_posws_stock));
+            MyVariable.m_pos_only_stock = MyConvert.CVBoolean(cSystemLib.SysVarValue(BEVariable.m_pos_only_stock));
+            MyVariable.m_ncc_stock = MyConvert.CVBoolean(cSystemLib.SysVarValue(BEVariable.m_ncc_stock));
             // An unlicensed copy goes on: the main window offers the licence registration.
             cSecurity.ProductLicense();
             wdl.Close();

@@ -83,8 +83,9 @@ namespace JaldeZa.Tests
         }
 
         /// <summary>
-        /// Runs the action while a timer accepts each message box and presses Save on each
-        /// payment dialog it opens, paying the given amount or the whole bill; returns how many plain (database error) boxes it closed.
+        /// Runs the action while a timer accepts each message box, presses Save on each payment
+        /// dialog it opens, paying the given amount or the whole bill, and closes receipt previews;
+        /// returns how many plain (database error) boxes it closed.
         /// </summary>
         static int Answering(Action action, double? paid = null)
         {
@@ -100,6 +101,7 @@ namespace JaldeZa.Tests
                         Call(pay, "btn_Save_Click");
                     }
                     else if (open.GetType().Name == "MessageBoxForm") { errors++; open.Close(); }
+                    else if (open.GetType().Name == "DocumentPreviewForm") open.Close();
             };
             timer.Start();
             try { action(); } finally { timer.Stop(); }

@@ -34,7 +34,7 @@ namespace JaldeZa.Tests
                     {
                         timer.Stop();
                         foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
-                            if (open != form)
+                            if (open != form && open.Visible)
                                 ((Form)open).Close();
                         return;
                     }

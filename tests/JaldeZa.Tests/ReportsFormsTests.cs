@@ -168,7 +168,7 @@ namespace JaldeZa.Tests
                     timer.Tick += (s, e) =>
                     {
                         foreach (Form open in Application.OpenForms)
-                            if (open != form)
+                            if (open != form && open.Visible)
                             {
                                 open.Close();
                                 break;
