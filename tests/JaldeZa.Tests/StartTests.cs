@@ -167,7 +167,6 @@ namespace JaldeZa.Tests
         [InlineData("FrmCashStatus", typeof(FrmCashStatus))]
         public void MenuItemOpensItsFormInTheMainWindow(string menukey, Type form)
         {
-            DataAccess.MyExecuteNonQuery("update tblMenu set skip = 1, status = 1 where menukey = '" + menukey + "'");
             LogIn("ADMIN", "admin", new List<Type>());
             Form main = MainWindow();
             BarItem item = MenuItems(main).Single(i => (string)i.Tag == menukey);
