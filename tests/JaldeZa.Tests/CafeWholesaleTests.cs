@@ -1,0 +1,221 @@
+using System;
+using System.Data;
+using System.Data.SqlServerCe;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using JaldeZa;
+using Xunit;
+
+namespace JaldeZa.Tests
+{
+    /// <summary>
+    /// The cafe, wholesale and customer-order screens (jobs F11, F15, F16) on a temporary local
+    /// database made from Data/schema.sql and Data/seed.sql.
+    /// </summary>
+    public class CafeWholesaleTests : IDisposable
+    {
+        readonly string file = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".sdf");
+        readonly CultureInfo culture = CultureInfo.CurrentCulture;
+
+        public CafeWholesaleTests()
+        {
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            string conn = "Data Source=" + file;
+            new SqlCeEngine(conn).CreateDatabase();
+            using (var c = new SqlCeConnection(conn))
+            {
+                c.Open();
+                foreach (string script in new[] { "schema.sql", "seed.sql" })
+                    foreach (string sql in Regex.Split(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", script)), @"^\s*GO\s*$", RegexOptions.Multiline))
+                        if (sql.Trim().Length > 0) new SqlCeCommand(sql, c).ExecuteNonQuery();
+            }
+            cSystemLib.strSQLCeconn = conn;
+            MyVariable.m_globle_offline = true;
+            MyVariable.m_global_cur_date = DateTime.Today;
+            MyVariable.m_global_branchID = "S00001";
+            Exec("INSERT INTO tblGoodsGrp(id, description, status) VALUES('0001', N'Đồ uống', 1)");
+            Exec("INSERT INTO tblGoods(goods_id, full_name, grp_id, piceunit, piceunit_name, rtprice, wsprice, image, status) VALUES('CF001', N'Cà phê sữa', '0001', 'LY', N'Ly', 25000, 20000, @p0, 1)", new byte[] { 1 });
+        }
+
+        public void Dispose()
+        {
+            CultureInfo.CurrentCulture = culture;
+            MyBranch.m_old_wsprice = false;
+            File.Delete(file);
+        }
+
+        static void Exec(string sql, params object[] values)
+        {
+            using (var c = new SqlCeConnection(cSystemLib.strSQLCeconn))
+            {
+                c.Open();
+                var cmd = new SqlCeCommand(sql, c);
+                for (int i = 0; i < values.Length; i++)
+                    cmd.Parameters.AddWithValue("@p" + i, values[i]);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        static double Number(string sql)
+        {
+            return MyConvert.CVDouble(cSystemLib.ExecuteScalar(sql));
+        }
+
+        static object Field(object form, string name)
+        {
+            FieldInfo f = null;
+            for (Type t = form.GetType(); f == null; t = t.BaseType)
+                f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            return f.GetValue(form);
+        }
+
+        static void Call(object form, string handler, object sender = null, EventArgs args = null)
+        {
+            MethodInfo m = null;
+            for (Type t = form.GetType(); m == null; t = t.BaseType)
+                m = t.GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+            m.Invoke(form, m.GetParameters().Length == 0 ? null : new object[] { sender ?? form, args ?? EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Runs the action while a timer accepts each message box and presses Save on each
+        /// payment dialog it opens, paying the given amount or the whole bill; returns how many plain (database error) boxes it closed.
+        /// </summary>
+        static int Answering(Action action, double? paid = null)
+        {
+            int errors = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                    if (open is XtraMessageBoxForm box) box.AcceptButton.PerformClick();
+                    else if (open is FrmPayCus pay)
+                    {
+                        if (paid != null) pay.txt_PayCusAmt.EditValue = paid;
+                        Call(pay, "btn_Save_Click");
+                    }
+                    else if (open.GetType().Name == "MessageBoxForm") { errors++; open.Close(); }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); }
+            return errors;
+        }
+
+        [Fact]
+        public void CafeBillOnATableIsPaidAndTheTableIsFreedAgain()
+        {
+            var floor = new FrmFloors("", false);
+            ((TextEdit)Field(floor, "Txt_Description")).Text = "Tầng trệt";
+            Call(floor, "btn_Save_Click");
+            var table = new FrmTables("", false);
+            ((TextEdit)Field(table, "Txt_Description")).Text = "Bàn 1";
+            ((ComboBoxEdit)Field(table, "cmb_floor")).SelectedIndex = 0;
+            Call(table, "btn_Save_Click");
+            Assert.True(floor._isOk && table._isOk);
+            string tableId = ((TextEdit)Field(table, "Txt_Id")).Text.Trim();
+
+            Assert.Equal(0, Answering(() =>
+            {
+                var frm = new FrmSaleCafe();
+                frm.Show();
+                Control tables = ((DevExpress.XtraTab.XtraTabControl)Field(frm, "xtraTabControl1")).TabPages[0];
+                Call(frm, "btnAddTable_Click", tables.Controls.OfType<SimpleButton>().Single(b => b.Text == tableId));
+                SimpleButton coffee = ((Control)Field(frm, "panel2")).Controls.OfType<SimpleButton>().Single(b => (string)b.Tag == "CF001");
+                Call(frm, "btnAddGoods_Click", coffee);
+                Call(frm, "btnAddGoods_Click", coffee);
+                Assert.Equal(2, Number("select qty from tblTableInfo where id = '" + tableId + "'"));
+                Assert.True(MyConvert.CVBoolean(cSystemLib.ExecuteScalar("select isbusy from tblTable where id = '" + tableId + "'")));
+
+                Call(frm, "btn_thanhtoan_Click");
+                frm.Close();
+            }));
+            Assert.Equal(50000, Number("select sum(pay_amt) from tblTransaction where trans_code = '00' and goods_id = 'CF001'"));
+            Assert.Equal(0, Number("select count(*) from tblTableInfo"));
+            Assert.False(MyConvert.CVBoolean(cSystemLib.ExecuteScalar("select isbusy from tblTable where id = '" + tableId + "'")));
+        }
+    
+        static void Enter(Form form, string box, string text)
+        {
+            var edit = (TextEdit)Field(form, box);
+            edit.Text = text;
+            Call(form, box + "_KeyDown", edit, new KeyEventArgs(Keys.Return));
+        }
+
+        [Fact]
+        public void WholesaleSaleOnPartCreditWritesTheCustomersDebt()
+        {
+            Exec("INSERT INTO tblStore(id, types, fullname, branch_id, status) VALUES('K00001', '08', N'Quán Hoa', 'S00001', 1)");
+            Exec("INSERT INTO tblStockInfo(id, goods_id, sizes, timeout, begin_qty, imp_qty, exp_qty, sale_qty, resale_qty, status) VALUES('S00001', 'CF001', '', '', 0, 10, 0, 0, 0, 1)");
+            Assert.Equal(0, Answering(() =>
+            {
+                var frm = new FrmSaleW("", false);
+                frm.Show();
+                var customer = (SearchLookUpEdit)Field(frm, "search_cs_id");
+                customer.Focus();
+                customer.EditValue = "K00001";
+                for (int i = 0; i < 3; i++)
+                    Enter(frm, "Txt_GoodsId", "CF001");
+                Call(frm, "btn_SaveNoprint_Click_1");
+                frm.Close();
+            }, 20000));
+            Assert.Equal(3, Number("select sum(qty) from tblTransaction where trans_code = '12' and imp_id = 'K00001'"));
+            Assert.Equal(40000, cAccount.EndAmountTracc("K00001"));
+        }
+    
+        [Fact]
+        public void CustomerOrderIsSavedAndRecalledForEditing()
+        {
+            Exec("INSERT INTO tblStore(id, types, fullname, branch_id, status) VALUES('K00002', '09', N'Chị Lan', 'S00001', 1)");
+            string trnum = null;
+            Assert.Equal(0, Answering(() =>
+            {
+                var frm = new FrmSaleOrder("", false);
+                frm.Show();
+                var customer = (SearchLookUpEdit)Field(frm, "search_cs_id");
+                customer.Focus();
+                customer.EditValue = "K00002";
+                Enter(frm, "Txt_GoodsId", "CF001");
+                trnum = ((TextEdit)Field(frm, "Txt_TransNum")).Text.Trim();
+                Call(frm, "btn_SaveNoprint_Click");
+                frm.Close();
+            }));
+            Assert.Equal(25000, Number("select sum(pay_amt) from tblTransactionOrder where trans_num = '" + trnum + "'"));
+
+            Answering(() =>
+            {
+                var recalled = new FrmSaleOrder(trnum, true);
+                DataTable lines = ((DataSet)Field(recalled, "dataSet1")).Tables["Table1"];
+                Assert.Equal("CF001", MyConvert.CVString(lines.Rows.Cast<DataRow>().Single()["goods_id"]).Trim());
+                Assert.Equal("K00002", ((TextEdit)Field(recalled, "txt_cs_id")).Text.Trim());
+                recalled.Dispose();
+            });
+        }
+    
+        [Fact]
+        public void WithOldPricesAWholesaleCustomerIsOfferedTheLastPriceHePaid()
+        {
+            MyBranch.m_old_wsprice = true;
+            Exec("INSERT INTO tblStore(id, types, fullname, branch_id, status) VALUES('K00001', '08', N'Quán Hoa', 'S00001', 1)");
+            Exec("INSERT INTO tblStore(id, types, fullname, branch_id, status) VALUES('K00003', '08', N'Quán Mới', 'S00001', 1)");
+            Exec("INSERT INTO tblTransaction(trans_num, trans_code, imp_id, goods_id, piceunit, expprice, tran_date, tran_time, status) VALUES('W0000001', '12', 'K00001', 'CF001', 'LY', 18000, @p0, '08:00', 1)", DateTime.Today.AddDays(-1));
+            var frm = new FrmSaleW("", false);
+            frm.Show();
+            var customer = (SearchLookUpEdit)Field(frm, "search_cs_id");
+            var price = (TextEdit)Field(frm, "txt_expprice");
+            foreach (var expected in new[] { Tuple.Create("K00001", 18000.0), Tuple.Create("K00003", 20000.0) })
+            {
+                customer.Focus();
+                customer.EditValue = expected.Item1;
+                ((TextEdit)Field(frm, "Txt_GoodsId")).Text = "CF001";
+                Call(frm, "BindGoods");
+                Assert.Equal(expected.Item2, MyConvert.CVDouble(price.EditValue));
+            }
+            frm.Close();
+        }
+    }
+}
