@@ -11,8 +11,8 @@ using Xunit;
 namespace JaldeZa.Tests
 {
     /// <summary>
-    /// The start: the login form, the main window it opens (FrmMain from tblMenu, FrmMainTab without it),
-    /// the menu built from the rows the user's group may see, a menu click and the exit.
+    /// The start: the login form, the main window it opens (FrmMain, its ribbon from tblMenu), the menu
+    /// built from the rows the user's group may see, menu clicks, the licence offer and the exit.
     /// </summary>
     public class StartTests : LocalDbTest
     {
@@ -112,17 +112,6 @@ namespace JaldeZa.Tests
             Assert.Equal("ADMIN", MyVariable.m_global_username);
             Assert.True(MyVariable.m_isAdministrator);
             Assert.Equal("S00001", MyVariable.m_global_branchID);
-        }
-
-        [Fact]
-        public void WithoutTblMenuTheLoginOpensTheTabWindow()
-        {
-            DataAccess.MyExecuteNonQuery("DROP TABLE tblMenu");
-            LogIn("ADMIN", "admin", new List<Type>());
-
-            Form main = MainWindow();
-            Assert.IsType<FrmMainTab>(main);
-            Assert.Contains(MenuItems(main), i => (string)i.Tag == "FrmPosSale");
         }
 
         [Fact]

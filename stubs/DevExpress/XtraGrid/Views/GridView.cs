@@ -128,6 +128,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                     if (box.SelectedItem is GridColumn c) { c.Visible = true; box.Items.Remove(c); }
                 };
                 customizationForm.Controls.Add(box);
+                // The window goes with the grid, as it goes with the form that holds the grid.
+                Form window = customizationForm;
+                if (GridControl != null) GridControl.Disposed += (s, e) => window.Dispose();
                 customizationForm.VisibleChanged += (s, e) =>
                 {
                     if (!customizationForm.Visible) return;
