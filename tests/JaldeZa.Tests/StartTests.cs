@@ -11,8 +11,8 @@ using Xunit;
 namespace JaldeZa.Tests
 {
     /// <summary>
-    /// The start: the login form, the main window it opens (FrmMain from tblMenu, FrmMainTab without it),
-    /// the menu built from the rows the user's group may see, a menu click and the exit.
+    /// The start: the login form, the main window it opens (FrmMain, its ribbon from tblMenu), the menu
+    /// built from the rows the user's group may see, menu clicks, the licence offer and the exit.
     /// </summary>
     public class StartTests : LocalDbTest
     {
@@ -115,17 +115,6 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
-        public void WithoutTblMenuTheLoginOpensTheTabWindow()
-        {
-            DataAccess.MyExecuteNonQuery("DROP TABLE tblMenu");
-            LogIn("ADMIN", "admin", new List<Type>());
-
-            Form main = MainWindow();
-            Assert.IsType<FrmMainTab>(main);
-            Assert.Contains(MenuItems(main), i => (string)i.Tag == "FrmPosSale");
-        }
-
-        [Fact]
         public void BusinessLineIsReadFromTblSoftware()
         {
             cSystemLib.ExecuteScalar("update tblSoftware set isCafe = 1, fullname = N'Cà phê'");
@@ -167,7 +156,6 @@ namespace JaldeZa.Tests
         [InlineData("FrmCashStatus", typeof(FrmCashStatus))]
         public void MenuItemOpensItsFormInTheMainWindow(string menukey, Type form)
         {
-            DataAccess.MyExecuteNonQuery("update tblMenu set skip = 1, status = 1 where menukey = '" + menukey + "'");
             LogIn("ADMIN", "admin", new List<Type>());
             Form main = MainWindow();
             BarItem item = MenuItems(main).Single(i => (string)i.Tag == menukey);
