@@ -59,6 +59,13 @@ namespace JaldeZa.Tests
             return ribbon.Pages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks).ToArray();
         }
 
+        static Form Open(FrmMainTab main, string key)
+        {
+            BarItem item = Items(main).Single(i => (string)i.Tag == key);
+            Unanswered(() => typeof(BarItem).GetMethod("OnItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, null));
+            return Assert.Single(main.MdiChildren);
+        }
+
         [Fact]
         public void WholesaleCustomersItemOpensItsListInTheTabWindow()
         {
@@ -66,11 +73,25 @@ namespace JaldeZa.Tests
             cSystemLib.ExecuteScalar("insert into tblMenusTab(id,parent,subitem,menukey,prompt,sort,skip,status,imageidx,types,active) values(24,1,2,@k,N'Khách sỉ',6,0,1,'5','P',1)",
                 "@k", "FrmCustomerWs");
             FrmMainTab main = LogIn("ADMIN", "admin");
-            BarItem item = Items(main).Single(i => (string)i.Tag == "FrmCustomerWs");
 
-            Unanswered(() => typeof(BarItem).GetMethod("OnItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, null));
+            Assert.IsType<FrmListCustomerWs>(Open(main, "FrmCustomerWs"));
+        }
 
-            Assert.IsType<FrmListCustomerWs>(Assert.Single(main.MdiChildren));
+        [Fact]
+        public void UserListFromTheMenuShowsAUserAddedSinceItOpened()
+        {
+            FrmMainTab main = LogIn("ADMIN", "admin");
+            Form users = Open(main, "FrmUser");
+            Application.DoEvents();
+            cSystemLib.ExecuteScalar("insert into tblUser(id,name,full_name,passw,groups,branch_id,status,adbranch,accting,ishide,mright) values(2,@n,'','','01','S00001',1,0,0,0,'')", "@n", "KHO");
+
+            // "Nạp lại" reloads the list; the grid redraws it once the messages are handled.
+            typeof(FrmListUser).GetMethod("btn_Refresh_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(users, new object[] { users, EventArgs.Empty });
+            Application.DoEvents();
+
+            DataGridView table = users.Controls.Find("grd_user", true)[0].Controls.OfType<DataGridView>().First();
+            Assert.Equal(2, table.RowCount);
+            Assert.Equal(9, table.ColumnCount);
         }
 
         [Fact]

@@ -61,7 +61,7 @@ namespace DevExpress.XtraGrid
             };
             table.CellPainting += OnCellPainting;
             table.CellContentClick += OnCellContentClick;
-            table.CellLeave += (s, e) => { GridColumn c = table.Columns[e.ColumnIndex].Tag as GridColumn; if (c != null && c.ColumnEdit != null) c.ColumnEdit.RaiseLeave(this); };
+            table.CellLeave += (s, e) => { GridColumn c = ColumnAt(e.ColumnIndex); if (c != null && c.ColumnEdit != null) c.ColumnEdit.RaiseLeave(this); };
             table.CurrentCellChanged += OnCurrentCellChanged;
             table.ColumnHeaderMouseClick += OnHeaderClick;
             table.DataError += (s, e) => e.ThrowException = false;
