@@ -22,10 +22,11 @@ namespace JaldeZa.Tests
 
         public override void Dispose()
         {
-            // Closing asks whether to leave the program; the question is closed unanswered.
+            // Closing asks whether to leave the program; the question is closed unanswered. The grids'
+            // hidden column choosers go too.
             Unanswered(() =>
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is FrmMainTab || f is FrmLogIn).ToList())
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     f.Close();
             });
             base.Dispose();
