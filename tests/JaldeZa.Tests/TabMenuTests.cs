@@ -29,6 +29,8 @@ namespace JaldeZa.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     f.Close();
             });
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                f.Dispose();
             base.Dispose();
         }
 
