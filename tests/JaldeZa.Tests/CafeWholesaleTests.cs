@@ -17,36 +17,20 @@ namespace JaldeZa.Tests
     /// The cafe, wholesale and customer-order screens (jobs F11, F15, F16) on a temporary local
     /// database made from Data/schema.sql and Data/seed.sql.
     /// </summary>
-    public class CafeWholesaleTests : IDisposable
+    public class CafeWholesaleTests : LocalDbTest
     {
-        readonly string file = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".sdf");
-        readonly CultureInfo culture = CultureInfo.CurrentCulture;
-
         public CafeWholesaleTests()
         {
-            CultureInfo.CurrentCulture = new CultureInfo("en-US");
-            string conn = "Data Source=" + file;
-            new SqlCeEngine(conn).CreateDatabase();
-            using (var c = new SqlCeConnection(conn))
-            {
-                c.Open();
-                foreach (string script in new[] { "schema.sql", "seed.sql" })
-                    foreach (string sql in Regex.Split(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", script)), @"^\s*GO\s*$", RegexOptions.Multiline))
-                        if (sql.Trim().Length > 0) new SqlCeCommand(sql, c).ExecuteNonQuery();
-            }
-            cSystemLib.strSQLCeconn = conn;
-            MyVariable.m_globle_offline = true;
             MyVariable.m_global_cur_date = DateTime.Today;
             MyVariable.m_global_branchID = "S00001";
             Exec("INSERT INTO tblGoodsGrp(id, description, status) VALUES('0001', N'Đồ uống', 1)");
             Exec("INSERT INTO tblGoods(goods_id, full_name, grp_id, piceunit, piceunit_name, rtprice, wsprice, image, status) VALUES('CF001', N'Cà phê sữa', '0001', 'LY', N'Ly', 25000, 20000, @p0, 1)", new byte[] { 1 });
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            CultureInfo.CurrentCulture = culture;
             MyBranch.m_old_wsprice = false;
-            File.Delete(file);
+            base.Dispose();
         }
 
         static void Exec(string sql, params object[] values)

@@ -16,25 +16,10 @@ namespace JaldeZa.Tests
     /// The retail sale screens (Pos.FrmSale, FrmSaleOff), their keypad dialogs and the goods editor, on a
     /// temporary local database made from Data/schema.sql and Data/seed.sql.
     /// </summary>
-    public class SaleTests : IDisposable
+    public class SaleTests : LocalDbTest
     {
-        readonly string file = Path.Combine(Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".sdf");
-        readonly CultureInfo culture = CultureInfo.CurrentCulture;
-
         public SaleTests()
         {
-            CultureInfo.CurrentCulture = new CultureInfo("en-US");
-            string conn = "Data Source=" + file;
-            new SqlCeEngine(conn).CreateDatabase();
-            using (var c = new SqlCeConnection(conn))
-            {
-                c.Open();
-                foreach (string script in new[] { "schema.sql", "seed.sql" })
-                    foreach (string sql in Regex.Split(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", script)), @"^\s*GO\s*$", RegexOptions.Multiline))
-                        if (sql.Trim().Length > 0) new SqlCeCommand(sql, c).ExecuteNonQuery();
-            }
-            cSystemLib.strSQLCeconn = conn;
-            MyVariable.m_globle_offline = true;
             MyVariable.m_global_cur_date = DateTime.Today;
             MyVariable.m_global_branchID = "S00001";
             MyVariable.m_global_username = "ADMIN";
@@ -49,15 +34,14 @@ namespace JaldeZa.Tests
             Stock("000002", 50);
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             MyVariable.m_pos_only_stock = false;
             MyBranch.m_is_can_tem = false;
             MyVariable.m_lorvevik_FormatNum = "0";
             MyVariable.m_lorvevik_mutilUnit = false;
             MyVariable.m_isAdministrator = false;
-            CultureInfo.CurrentCulture = culture;
-            File.Delete(file);
+            base.Dispose();
         }
 
         void Exec(string sql, params object[] values)
