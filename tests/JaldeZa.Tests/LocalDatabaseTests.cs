@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlServerCe;
-using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using JaldeZa;
 using Xunit;

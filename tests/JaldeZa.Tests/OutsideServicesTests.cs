@@ -1,14 +1,11 @@
 using System;
 using System.Data;
-using System.Data.SqlServerCe;
 using System.Diagnostics;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
-using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using JaldeZa;

@@ -1,10 +1,8 @@
 using System;
 using System.Data;
 using System.Data.SqlServerCe;
-using System.Globalization;
 using System.IO;
 using System.Reflection;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using JaldeZa;

@@ -1,9 +1,7 @@
 using System;
 using System.Data.SqlServerCe;
-using System.Globalization;
 using System.IO;
 using System.Reflection;
-using System.Text.RegularExpressions;
 using JaldeZa;
 using Xunit;
 

@@ -1,12 +1,9 @@
 using System;
 using System.Data;
-using System.Data.SqlServerCe;
-using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Reflection;
 using System.Text;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using JaldeZa;
