@@ -13,41 +13,69 @@ namespace JaldeZa
     {
         public bool OK = false;
 
+        // +1 when the bill adds to the partner's balance (a sale), -1 when it takes off (a return).
+        private readonly int sign;
+        private readonly string zeroMessage, overMessage;
+
         public FrmPayCus(string cs_id, string cs_name, double total, bool isEdit, string trnum)
+            : this(1, cs_id, cs_name, total, cAccount.EndAmountTracc(cs_id), isEdit ? trnum : null,
+                  new string[] { "71", "70", "13", "80", "12", "81" }, new string[] { "72", "73", "75", "79", "82", "83", "85", "89" },
+                  "Khách thanh toán 0 đồng, Bạn chắc chắn không", "Số tiền thanh toán lớn hơn tổng đơn hàng")
+        {
+        }
+
+        /// <summary>
+        /// Entries still posted under trnum (when editing) are backed out with the signs the balance
+        /// query gives their codes, so the old balance does not count the voucher being edited.
+        /// </summary>
+        protected FrmPayCus(int sign, string id, string name, double total, double begin_amount, string editedTrnum,
+            string[] minusCodes, string[] plusCodes, string zeroMessage, string overMessage)
         {
             InitializeComponent();
-            Txt_ExpID.Text = cs_id;
-            Lbl_ExpName.Text = cs_name;
-            double begin_amount = cAccount.EndAmountTracc(cs_id);
-            if (isEdit)
+            this.sign = sign;
+            this.zeroMessage = zeroMessage;
+            this.overMessage = overMessage;
+            Txt_ExpID.Text = id;
+            Lbl_ExpName.Text = name;
+            if (editedTrnum != null)
             {
-                // Entries still posted under trnum are backed out with the signs EndAmountTracc
-                // gives them, so the old balance does not count the sale being edited.
-                foreach (DataRow row in cAccount.GetstkBytrnum(trnum).Rows)
+                foreach (DataRow row in cAccount.GetstkBytrnum(editedTrnum).Rows)
                 {
                     string trans_code = row["trans_code"].ToString().Trim();
                     double amount = MyConvert.CVDouble(row["amount"]);
-                    if (Array.IndexOf(new string[] { "71", "70", "13", "80", "12", "81" }, trans_code) >= 0)
+                    if (Array.IndexOf(minusCodes, trans_code) >= 0)
                         begin_amount = begin_amount - amount;
-                    if (Array.IndexOf(new string[] { "72", "73", "75", "79", "82", "83", "85", "89" }, trans_code) >= 0)
+                    if (Array.IndexOf(plusCodes, trans_code) >= 0)
                         begin_amount = begin_amount + amount;
                 }
             }
             lbl_begin.EditValue = begin_amount;
             txt_totalPay.EditValue = total;
-            txt_tol_pay_amt.EditValue = begin_amount + total;
+            txt_tol_pay_amt.EditValue = begin_amount + sign * total;
             txt_PayCusAmt.EditValue = total;
             CalEnd();
         }
 
+        /// <summary>Sets the captions that name the partner and the bill.</summary>
+        protected void SetCaptions(string title, string partner, string oldDebt, string total, string totalToPay, string paid, string newDebt)
+        {
+            Text = title;
+            LabelControl9.Text = partner;
+            labelControl10.Text = oldDebt;
+            labelControl1.Text = total;
+            labelControl7.Text = totalToPay;
+            lbl_paycus.Text = paid;
+            labelControl5.Text = newDebt;
+        }
+
         /// <summary>
-        /// Balance after this sale: old balance + bill - paid, e.g. 500,000 + 300,000 - 200,000 =
-        /// 600,000.
+        /// Balance after this bill: old balance + bill - paid for a sale, e.g. 500,000 + 300,000 -
+        /// 200,000 = 600,000; old balance - return + refund for a return.
         /// </summary>
         private void CalEnd()
         {
-            lbl_end.EditValue = MyConvert.CVDouble(lbl_begin.EditValue) + MyConvert.CVDouble(txt_totalPay.EditValue)
-                - MyConvert.CVDouble(txt_PayCusAmt.EditValue);
+            lbl_end.EditValue = MyConvert.CVDouble(lbl_begin.EditValue)
+                + sign * (MyConvert.CVDouble(txt_totalPay.EditValue) - MyConvert.CVDouble(txt_PayCusAmt.EditValue));
         }
 
         private void FrmPayCus_Load(object sender, EventArgs e)
@@ -61,13 +89,13 @@ namespace JaldeZa
             CalEnd();
         }
 
-        private void btn_Save_Click(object sender, EventArgs e)
+        protected void btn_Save_Click(object sender, EventArgs e)
         {
             double total_amount = MyConvert.CVDouble(txt_totalPay.EditValue);
             double pay_amount = MyConvert.CVDouble(txt_PayCusAmt.EditValue);
             if (pay_amount == 0)
             {
-                if (cSystemLib.NewMsgBox("Khách thanh toán 0 đồng, Bạn chắc chắn không", 2) != 1)
+                if (cSystemLib.NewMsgBox(zeroMessage, 2) != 1)
                 {
                     txt_PayCusAmt.Focus();
                     return;
@@ -75,7 +103,7 @@ namespace JaldeZa
             }
             if (pay_amount > total_amount)
             {
-                if (cSystemLib.NewMsgBox("Số tiền thanh toán lớn hơn tổng đơn hàng", 2) != 1)
+                if (cSystemLib.NewMsgBox(overMessage, 2) != 1)
                 {
                     txt_PayCusAmt.Focus();
                     return;
