@@ -21,6 +21,7 @@ namespace SqlStandIn
     {
         public readonly List<string> Names = new List<string>();
         public readonly List<ColumnType> Types = new List<ColumnType>();
+        public readonly List<byte> Scales = new List<byte>();                 // of the decimal columns
         public readonly List<object[]> Rows = new List<object[]>();
     }
 
@@ -130,7 +131,7 @@ namespace SqlStandIn
                 {
                     using (var r = cmd.ExecuteReader())
                     {
-                        do { if (r.FieldCount > 0) outcome.Results.Add(Read(r)); } while (r.NextResult());
+                        do { if (r.FieldCount > 0) outcome.Results.Add(Read(r, cmd.CommandText, outcome.Results.Count)); } while (r.NextResult());
                         r.Close();
                         if (outcome.Command != 0) outcome.Affected = r.RecordsAffected;
                     }
@@ -203,21 +204,30 @@ namespace SqlStandIn
 
         // ---------------------------------------------------------------- result sets
 
-        static ResultSet Read(SqliteDataReader r)
+        /// <summary>The index-th result set of sql; a column takes its declared type, or the type SQL Server gives its
+        /// expression (SqlDialect.ResultTypes), or else the type of its values.</summary>
+        ResultSet Read(SqliteDataReader r, string sql, int index)
         {
             var set = new ResultSet();
             var declared = new ColumnType?[r.FieldCount];
-            for (int i = 0; i < r.FieldCount; i++) { set.Names.Add(r.GetName(i)); declared[i] = Declared(r.GetDataTypeName(i)); }
+            for (int i = 0; i < r.FieldCount; i++) { set.Names.Add(r.GetName(i)); declared[i] = Wire(SqlDialect.DeclaredType(r.GetDataTypeName(i))); }
             while (r.Read())
             {
                 var row = new object[r.FieldCount];
                 for (int i = 0; i < row.Length; i++) row[i] = Raw(r, i);
                 set.Rows.Add(row);
             }
+            Type[] expression = SqlDialect.ResultTypes(sql, index, set.Names, SqliteColumns.Of(connection));
             for (int i = 0; i < declared.Length; i++)
             {
-                ColumnType type = declared[i] ?? Infer(set.Rows, i);
+                ColumnType type = declared[i] ?? Wire(expression[i]) ?? Infer(set.Rows, i);
                 foreach (var row in set.Rows) row[i] = Cast(row[i], type);
+                byte scale = 0;
+                if (type == ColumnType.Decimal)
+                    foreach (var row in set.Rows) if (row[i] is decimal) scale = Math.Max(scale, (byte)Math.Min(10, (decimal.GetBits((decimal)row[i])[3] >> 16) & 0xFF));
+                if (type == ColumnType.Decimal)
+                    foreach (var row in set.Rows) if (row[i] is decimal) row[i] = decimal.Round((decimal)row[i], scale) + new decimal(0, 0, 0, false, scale);
+                set.Scales.Add(scale);
                 if (type == ColumnType.NVarChar && set.Rows.Exists(row => row[i] is string && ((string)row[i]).Length > 4000)) type = ColumnType.NVarCharMax;
                 if (type == ColumnType.VarBinary && set.Rows.Exists(row => row[i] is byte[] && ((byte[])row[i]).Length > 8000)) type = ColumnType.VarBinaryMax;
                 set.Types.Add(type);
@@ -225,18 +235,18 @@ namespace SqlStandIn
             return set;
         }
 
-        static ColumnType? Declared(string declared)
+        static ColumnType? Wire(Type t)
         {
-            string t = (declared ?? "").ToLowerInvariant();
-            if (t.Length == 0) return null;
-            if (t.Contains("date")) return ColumnType.DateTime;
-            if (t.StartsWith("bit")) return ColumnType.Bit;
-            if (t.StartsWith("smallint")) return ColumnType.SmallInt;
-            if (t.StartsWith("tinyint")) return ColumnType.TinyInt;
-            if (t.StartsWith("bigint")) return ColumnType.BigInt;
-            if (t.StartsWith("int")) return ColumnType.Int;
-            if (t.StartsWith("float") || t.StartsWith("real") || t.StartsWith("numeric") || t.StartsWith("decimal") || t.StartsWith("money")) return ColumnType.Float;
-            if (t.Contains("image") || t.Contains("binary") || t.Contains("blob")) return ColumnType.VarBinary;
+            if (t == null) return null;
+            if (t == typeof(DateTime)) return ColumnType.DateTime;
+            if (t == typeof(bool)) return ColumnType.Bit;
+            if (t == typeof(short)) return ColumnType.SmallInt;
+            if (t == typeof(byte)) return ColumnType.TinyInt;
+            if (t == typeof(long)) return ColumnType.BigInt;
+            if (t == typeof(int)) return ColumnType.Int;
+            if (t == typeof(decimal)) return ColumnType.Decimal;
+            if (t == typeof(double)) return ColumnType.Float;
+            if (t == typeof(byte[])) return ColumnType.VarBinary;
             return ColumnType.NVarChar;
         }
 
@@ -266,7 +276,7 @@ namespace SqlStandIn
             }
             if (!any) return ColumnType.NVarChar;
             if (whole) return rows.TrueForAll(r => r[i] is DBNull || (Convert.ToInt64(r[i]) >= int.MinValue && Convert.ToInt64(r[i]) <= int.MaxValue)) ? ColumnType.Int : ColumnType.BigInt;
-            if (real && !date) return ColumnType.Float;
+            if (real && !date) return ColumnType.Decimal;
             return date && !real ? ColumnType.DateTime : ColumnType.NVarChar;
         }
 
@@ -298,6 +308,7 @@ namespace SqlStandIn
                     case ColumnType.SmallInt: return Convert.ToInt16(v, CultureInfo.InvariantCulture);
                     case ColumnType.Int: return Convert.ToInt32(v, CultureInfo.InvariantCulture);
                     case ColumnType.BigInt: return Convert.ToInt64(v, CultureInfo.InvariantCulture);
+                    case ColumnType.Decimal: return Convert.ToDecimal(v, CultureInfo.InvariantCulture);
                     default: return Convert.ToDouble(v, CultureInfo.InvariantCulture);
                 }
             }

@@ -197,7 +197,7 @@ namespace SqlStandIn
                 for (int i = 0; i < outcome.Results.Count; i++)
                 {
                     var set = outcome.Results[i];
-                    TdsRows.Metadata(w, tds72, set.Names, set.Types);
+                    TdsRows.Metadata(w, tds72, set.Names, set.Types, set.Scales);
                     foreach (var row in set.Rows) TdsRows.Row(w, set.Types, row);
                     bool last = i == outcome.Results.Count - 1 && !counted;
                     w.Done(done, TdsWriter.DoneCount | (last && !inProc ? 0 : TdsWriter.DoneMore), TdsWriter.CmdSelect, set.Rows.Count);

@@ -273,7 +273,7 @@ namespace SqlStandIn
     }
 
     /// <summary>The wire type of a result column.</summary>
-    enum ColumnType { TinyInt, SmallInt, Int, BigInt, Bit, Float, DateTime, NVarChar, NVarCharMax, VarBinary, VarBinaryMax }
+    enum ColumnType { TinyInt, SmallInt, Int, BigInt, Bit, Float, DateTime, NVarChar, NVarCharMax, VarBinary, VarBinaryMax, Decimal }
 
     /// <summary>Writes COLMETADATA and ROW tokens.</summary>
     static class TdsRows
@@ -281,7 +281,7 @@ namespace SqlStandIn
         static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };   // Latin1_General_CI_AS
         public static byte[] DefaultCollation { get { return (byte[])Collation.Clone(); } }
 
-        public static void Metadata(TdsWriter w, bool tds72, IList<string> names, IList<ColumnType> types)
+        public static void Metadata(TdsWriter w, bool tds72, IList<string> names, IList<ColumnType> types, IList<byte> scales)
         {
             w.Byte(0x81);
             w.UShort(names.Count);
@@ -302,6 +302,7 @@ namespace SqlStandIn
                     case ColumnType.NVarCharMax: w.Byte(0xE7); w.UShort(0xFFFF); w.Bytes(Collation); break;
                     case ColumnType.VarBinary: w.Byte(0xA5); w.UShort(8000); break;
                     case ColumnType.VarBinaryMax: w.Byte(0xA5); w.UShort(0xFFFF); break;
+                    case ColumnType.Decimal: w.Byte(0x6A); w.Byte(17); w.Byte(38); w.Byte(scales[i]); break;   // decimal(38, scale)
                 }
                 w.BVarChar(names[i]);
             }
@@ -322,6 +323,10 @@ namespace SqlStandIn
                     case ColumnType.BigInt: if (isNull) w.Byte(0); else { w.Byte(8); w.Long((long)v); } break;
                     case ColumnType.Bit: if (isNull) w.Byte(0); else { w.Byte(1); w.Byte((bool)v ? 1 : 0); } break;
                     case ColumnType.Float: if (isNull) w.Byte(0); else { w.Byte(8); w.Bytes(BitConverter.GetBytes((double)v)); } break;
+                    case ColumnType.Decimal:   // sign, then the value times 10^scale (the column's, which the value has) in 16 bytes
+                        if (isNull) { w.Byte(0); break; }
+                        { int[] bits = decimal.GetBits((decimal)v); w.Byte(17); w.Byte(bits[3] < 0 ? 0 : 1); w.Int(bits[0]); w.Int(bits[1]); w.Int(bits[2]); w.Int(0); }
+                        break;
                     case ColumnType.DateTime:
                         if (isNull) { w.Byte(0); break; }
                         {

@@ -64,13 +64,13 @@ namespace System.Data.SqlServerCe
         {
             return Run(c =>
             {
-                using (var r = new SqlCeDataReader(c.ExecuteReader())) return r.Read() ? r.GetValue(0) : null;
+                using (var r = new SqlCeDataReader(c)) return r.Read() ? r.GetValue(0) : null;
             }, null);
         }
 
         public SqlCeDataReader ExecuteReader()
         {
-            return Run(c => new SqlCeDataReader(c.ExecuteReader(), c.CommandText), null);
+            return Run(c => new SqlCeDataReader(c), null);
         }
 
         public void Dispose() { }

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Globalization;
-using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 using SqlStandIn;
 
@@ -12,8 +11,9 @@ namespace System.Data.SqlServerCe
 {
     /// <summary>
     /// Reads the whole result when the command runs, so that every column has one type: the
-    /// declared one, or for an expression the type of its values (real numbers as decimal, whole
-    /// numbers as int, stored dates as DateTime), as DataTable.Load and Compute need.
+    /// declared one, or for an expression the type SQL Server gives it (SqlDialect.ResultTypes),
+    /// or else the type of its values (real numbers as decimal, whole numbers as int, stored dates
+    /// as DateTime), as DataTable.Load, Merge and Compute need.
     /// </summary>
     public class SqlCeDataReader : DbDataReader
     {
@@ -23,16 +23,13 @@ namespace System.Data.SqlServerCe
         int current = -1;
         bool closed;
 
-        readonly string sql;
-
-        internal SqlCeDataReader(SqliteDataReader inner, string sql = "")
+        internal SqlCeDataReader(SqliteCommand command)
         {
-            this.sql = sql ?? "";
-            using (inner)
+            using (var inner = command.ExecuteReader())
             {
                 names = new string[inner.FieldCount];
                 types = new Type[inner.FieldCount];
-                for (int i = 0; i < names.Length; i++) { names[i] = inner.GetName(i); types[i] = DeclaredType(inner.GetDataTypeName(i)); }
+                for (int i = 0; i < names.Length; i++) { names[i] = inner.GetName(i); types[i] = SqlDialect.DeclaredType(inner.GetDataTypeName(i)); }
                 while (inner.Read())
                 {
                     var row = new object[names.Length];
@@ -40,27 +37,14 @@ namespace System.Data.SqlServerCe
                     rows.Add(row);
                 }
             }
+            Type[] expression = SqlDialect.ResultTypes(command.CommandText, 0, names, SqliteColumns.Of(command.Connection));
             for (int i = 0; i < names.Length; i++)
             {
-                if (types[i] == null) types[i] = Infer(i);
+                if (types[i] == null) types[i] = expression[i] ?? Infer(i);
                 foreach (var row in rows) row[i] = Cast(row[i], types[i]);
             }
         }
 
-        static Type DeclaredType(string declared)
-        {
-            string t = (declared ?? "").ToLowerInvariant();
-            if (t.Length == 0) return null;
-            if (t.Contains("date")) return typeof(DateTime);
-            if (t.StartsWith("bit")) return typeof(bool);
-            if (t.StartsWith("smallint")) return typeof(short);
-            if (t.StartsWith("tinyint")) return typeof(byte);
-            if (t.StartsWith("bigint")) return typeof(long);
-            if (t.StartsWith("int")) return typeof(int);
-            if (t.StartsWith("float") || t.StartsWith("real") || t.StartsWith("numeric") || t.StartsWith("decimal") || t.StartsWith("money")) return typeof(decimal);
-            if (t.Contains("image") || t.Contains("binary") || t.Contains("blob")) return typeof(byte[]);
-            return typeof(string);
-        }
 
         static object Raw(SqliteDataReader r, int i)
         {
@@ -85,24 +69,12 @@ namespace System.Data.SqlServerCe
                 if (v is string && ((string)v).Length == SqlDialect.DateFormat.Length && SqlDialect.ParseDate((string)v) != null) continue;
                 return v is byte[] ? typeof(byte[]) : v is bool ? typeof(bool) : typeof(string);
             }
-            if (!any) return Aggregate(names[i]) ?? typeof(string);
+            if (!any) return typeof(string);
             if (whole) return rows.TrueForAll(r => r[i] is DBNull || (Convert.ToInt64(r[i]) >= int.MinValue && Convert.ToInt64(r[i]) <= int.MaxValue)) ? typeof(int) : typeof(long);
             if (real && !date) return typeof(decimal);
             return date && !real ? typeof(DateTime) : typeof(string);
         }
 
-        /// <summary>
-        /// With no rows to go by, a column that the SELECT names as SUM(...) or AVG(...) (or a sum or
-        /// difference of them) is decimal and one named as COUNT(...) is int, as SQL Server types them.
-        /// </summary>
-        Type Aggregate(string name)
-        {
-            const string call = @"(sum|avg|count)\s*\((?>[^()]+|\((?<d>)|\)(?<-d>))*(?(d)(?!))\)";
-            Match m = Regex.Match(sql, @"(?:\bselect(?:\s+distinct)?|,)\s*" + call + @"(?:\s*[-+]\s*" + call + @")*\s+as\s+\[?" + Regex.Escape(name) + @"\]?(?![\w])",
-                RegexOptions.IgnoreCase);
-            if (!m.Success) return null;
-            return m.Groups[1].Value.Equals("count", StringComparison.OrdinalIgnoreCase) ? typeof(int) : typeof(decimal);
-        }
 
         static object Cast(object v, Type type)
         {

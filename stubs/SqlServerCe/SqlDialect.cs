@@ -17,7 +17,7 @@ namespace SqlStandIn
     /// Server functions the stand-ins register on SQLite. Dates are stored as text
     /// "yyyy-MM-dd HH:mm:ss" (sortable); date literals that meet a date column are rewritten to it.
     /// </summary>
-    internal static class SqlDialect
+    internal static partial class SqlDialect
     {
         public const string DateFormat = "yyyy-MM-dd HH:mm:ss";
 
