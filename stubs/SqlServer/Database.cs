@@ -224,9 +224,10 @@ namespace SqlStandIn
                 foreach (var row in set.Rows) row[i] = Cast(row[i], type);
                 byte scale = 0;
                 if (type == ColumnType.Decimal)
+                {   // the column's scale is the most decimals among its values (at most 10); each value is given at it
                     foreach (var row in set.Rows) if (row[i] is decimal) scale = Math.Max(scale, (byte)Math.Min(10, (decimal.GetBits((decimal)row[i])[3] >> 16) & 0xFF));
-                if (type == ColumnType.Decimal)
                     foreach (var row in set.Rows) if (row[i] is decimal) row[i] = decimal.Round((decimal)row[i], scale) + new decimal(0, 0, 0, false, scale);
+                }
                 set.Scales.Add(scale);
                 if (type == ColumnType.NVarChar && set.Rows.Exists(row => row[i] is string && ((string)row[i]).Length > 4000)) type = ColumnType.NVarCharMax;
                 if (type == ColumnType.VarBinary && set.Rows.Exists(row => row[i] is byte[] && ((byte[])row[i]).Length > 8000)) type = ColumnType.VarBinaryMax;
