@@ -11,7 +11,7 @@ INSERT INTO tblUser(id,name,full_name,passw,groups,branch_id,status,adbranch,acc
 GO
 INSERT INTO tblBranch(id,branch_id,fullname,sname,cha,address,phone,fax,status,iscash,m_pos_print,m_pos_view,m_pos_ws_print,m_pos_ws_view) VALUES(N'S00001',N'S00001',N'Cửa hàng chính',N'CH',N'S',N'',N'',N'',1,1,N'HoaDon80',N'0',N'HoaDonA5',N'0')
 GO
-INSERT INTO tblStore(id,cha,types,fullname,branch_id,status) VALUES(N'N00001',N'N',N'05',N'Nhà cung cấp chung',N'S00001',1)
+INSERT INTO tblStore(id,cha,types,fullname,branch_id,status,open_date,birthday,dateOfIssue) VALUES(N'N00001',N'N',N'05',N'Nhà cung cấp chung',N'S00001',1,'2026-01-01','1990-01-01','1990-01-01')
 GO
 INSERT INTO tblSysvar(m_code,m_type,m_value,description,type) VALUES('m_start','C','1',N'Đã chọn mẫu dữ liệu','S')
 GO

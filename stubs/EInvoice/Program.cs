@@ -12,7 +12,8 @@ namespace EInvoice
     /// .../createOrUpdateInvoiceDraft/{user} with Basic credentials of that user and a JSON body is
     /// stored as the next numbered file of the folder (drafts beside the program if none) and answered
     /// with {"stored": file, "invoice": the draft}; a body that is not JSON is refused (400), and so is a
-    /// request without the user's credentials (401). Prints "listening on port" when ready.
+    /// request without the user's credentials (401). The SOAP publishing service's ImportInv is answered on the
+    /// same port (PublishService). Prints "listening on port" when ready.
     /// </summary>
     internal static class Program
     {
@@ -43,6 +44,7 @@ namespace EInvoice
 
         private static void Answer(HttpListenerContext context, string folder)
         {
+            if (PublishService.Answer(context, folder)) return;
             HttpListenerRequest request = context.Request;
             string path = request.Url.AbsolutePath;
             int at = path.IndexOf(Draft, StringComparison.Ordinal);

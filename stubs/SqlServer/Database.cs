@@ -51,9 +51,11 @@ namespace SqlStandIn
             if (string.IsNullOrEmpty(name)) name = "master";
             if (name.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 || name.Contains(".."))
                 throw new EngineError(4060, "Cannot open database \"" + name + "\" requested by the login. The login failed.");
-            string file = Path.Combine(dataDir, name + ".db");
+            string file;
             lock (this)
             {
+                // SQL Server's database names are not case-sensitive: a file of the name in any case is that database.
+                file = Named(dataDir, name + ".db") ?? Path.Combine(dataDir, name + ".db");
                 if (!File.Exists(file))
                 {
                     string temp = file + ".new";
@@ -62,12 +64,21 @@ namespace SqlStandIn
                     {
                         db.RunScript(Path.Combine(schemaDir, "schema.sql"));
                         db.RunScript(Path.Combine(schemaDir, "seed.sql"));
-                        if (File.Exists(Path.Combine(schemaDir, name + ".sql"))) db.RunScript(Path.Combine(schemaDir, name + ".sql"));
+                        if (Named(schemaDir, name + ".sql") != null) db.RunScript(Named(schemaDir, name + ".sql"));
                     }
                     File.Move(temp, file);
                 }
             }
             return new Database(name, file);
+        }
+
+        /// <summary>The file of the folder with that name in any case, or null.</summary>
+        static string Named(string dir, string fileName)
+        {
+            if (!Directory.Exists(dir)) return null;
+            foreach (string f in Directory.GetFiles(dir))
+                if (string.Equals(Path.GetFileName(f), fileName, StringComparison.OrdinalIgnoreCase)) return f;
+            return null;
         }
     }
 

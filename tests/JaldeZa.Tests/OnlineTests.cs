@@ -148,8 +148,6 @@ namespace JaldeZa.Tests
             MyVariable.m_globle_offline = true;
             Assert.True(DataAccess.MyExecuteNonQuery("INSERT INTO tblGoods(goods_id, full_name, rtprice, open_date, dis_frmdate, dis_todate, status) "
                 + "VALUES('000001', N'Sữa tươi', 12000, '12/01/2026', '12/01/2026', '12/31/2026', 1)"));
-            // The copy binds date columns as text to datetime parameters, so rows without dates can't go across.
-            Assert.True(DataAccess.MyExecuteNonQuery("UPDATE tblStore SET open_date = '12/01/2026', birthday = '01/01/1990', dateOfIssue = '01/01/2010'"));
             Assert.True(DataAccess.MyExecuteNonQuery("DELETE FROM tblBranch"));
             Assert.True(DataAccess.MyExecuteNonQuery("INSERT INTO tblBranch(id, branch_id, fullname, status) VALUES('S00009', 'S00009', N'Cửa hàng mới', 1)"));
 
