@@ -53,8 +53,24 @@ namespace DevExpress.XtraEditors
 
         public SuperToolTip SuperTip { get; set; }
 
-        /// <summary>True while the user is in the editor.</summary>
-        public bool IsEditorActive { get { return ContainsFocus; } }
+        /// <summary>True while the user is in the editor, or while a value the user picked is set.</summary>
+        public bool IsEditorActive { get { return ContainsFocus || userEdit; } }
+
+        private bool userEdit;
+
+        /// <summary>Sets a value that the user picked (from a drop-down): the handlers see the editor active.</summary>
+        internal void SetUserValue(object value)
+        {
+            userEdit = true;
+            try
+            {
+                EditValue = value;
+            }
+            finally
+            {
+                userEdit = false;
+            }
+        }
 
         /// <summary>True while the editor, or a part of it, has the input focus.</summary>
         public override bool Focused { get { return ContainsFocus; } }

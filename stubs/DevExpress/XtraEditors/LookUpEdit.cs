@@ -138,8 +138,8 @@ namespace DevExpress.XtraEditors
                     return;
                 object value = RepositoryItemLookUpEditBase.GetField(shown[i], Properties.ValueMember);
                 ClosePopup();
-                EditValue = value;
                 Focus();
+                SetUserValue(value);
             };
             search.TextChanged += (s, e) => fill();
             search.KeyDown += (s, e) =>

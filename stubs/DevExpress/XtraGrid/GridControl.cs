@@ -61,6 +61,8 @@ namespace DevExpress.XtraGrid
             };
             table.CellPainting += OnCellPainting;
             table.CellContentClick += OnCellContentClick;
+            table.CellMouseClick += OnCellMouseClick;
+            table.EditingControlShowing += OnEditingControlShowing;
             table.CellLeave += (s, e) => { GridColumn c = ColumnAt(e.ColumnIndex); if (c != null && c.ColumnEdit != null) c.ColumnEdit.RaiseLeave(this); };
             table.CurrentCellChanged += OnCurrentCellChanged;
             table.ColumnHeaderMouseClick += OnHeaderClick;
@@ -166,7 +168,7 @@ namespace DevExpress.XtraGrid
                 List<GridColumn> cols = view.Columns.Cast<GridColumn>().Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
                 if (!cols.SequenceEqual(shown) || table.ColumnCount != cols.Count) BuildColumns(view, cols);
                 else UpdateColumns(view);
-                if (view.RowHeight > 0) table.RowTemplate.Height = view.RowHeight;
+                table.RowTemplate.Height = view.RowHeight > 0 ? view.RowHeight : FontRowHeight(view);
                 if (view.ColumnPanelRowHeight > 0) table.ColumnHeadersHeight = view.ColumnPanelRowHeight;
                 table.RowHeadersVisible = view.IndicatorWidth != 0;
                 if (view.IndicatorWidth > 4) table.RowHeadersWidth = view.IndicatorWidth;
@@ -260,6 +262,28 @@ namespace DevExpress.XtraGrid
         static bool IsButtonEditor(RepositoryItem item)
         {
             return item is RepositoryItemButtonEdit b && b.TextEditStyle == TextEditStyles.HideTextEditor;
+        }
+
+        /// <summary>A button editor with its text part: the cell shows the text and the button at its right.</summary>
+        static bool IsTextButtonEditor(RepositoryItem item)
+        {
+            return item is RepositoryItemButtonEdit b && !(item is RepositoryItemPopupBase) && b.Buttons.Count > 0 && !IsButtonEditor(item);
+        }
+
+        /// <summary>The button part of a text button cell of the given bounds.</summary>
+        static Rectangle TextButtonBounds(Rectangle cell)
+        {
+            int w = Math.Min(18, cell.Width / 2);
+            return new Rectangle(cell.Right - w - 1, cell.Y + 1, w, Math.Max(1, cell.Height - 3));
+        }
+
+        /// <summary>Rows as tall as the largest of the row's and the columns' fonts, as in the real grid.</summary>
+        int FontRowHeight(GridView view)
+        {
+            int h = (table.DefaultCellStyle.Font ?? table.Font).Height;
+            foreach (DataGridViewColumn dc in table.Columns)
+                if (dc.DefaultCellStyle.Font != null) h = Math.Max(h, dc.DefaultCellStyle.Font.Height);
+            return Math.Max(22, h + 6);
         }
 
         void PlaceFilterBoxes()
@@ -363,6 +387,17 @@ namespace DevExpress.XtraGrid
             if (e.ColumnIndex >= 0)
             {
                 GridColumn c = ColumnAt(e.ColumnIndex);
+                if (c != null && IsTextButtonEditor(c.ColumnEdit))
+                {
+                    e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
+                    Rectangle r = TextButtonBounds(e.CellBounds);
+                    ControlPaint.DrawButton(e.Graphics, r, ButtonState.Normal);
+                    EditorButton first = ((RepositoryItemButtonEdit)c.ColumnEdit).Buttons[0];
+                    TextRenderer.DrawText(e.Graphics, string.IsNullOrEmpty(first.Caption) ? "..." : first.Caption, Font, r, ForeColor,
+                        TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                    e.Handled = true;
+                    return;
+                }
                 if (!(table.Columns[e.ColumnIndex] is DataGridViewButtonColumn) || c == null) return;
                 RepositoryItemButtonEdit b = (RepositoryItemButtonEdit)c.ColumnEdit;
                 Image img = b.Buttons.Count > 0 ? b.Buttons[0].Image : null;
@@ -397,7 +432,40 @@ namespace DevExpress.XtraGrid
         {
             GridColumn c = ColumnAt(e.ColumnIndex);
             if (View == null || c == null || e.RowIndex < 0 || !(table.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
-            View.FocusedRowHandle = e.RowIndex;
+            PressButton(e.RowIndex, c);
+        }
+
+        /// <summary>A click on the button part of a text button cell presses the column editor's first button.</summary>
+        void OnCellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            GridColumn c = ColumnAt(e.ColumnIndex);
+            if (View == null || c == null || e.RowIndex < 0 || e.Button != MouseButtons.Left || !IsTextButtonEditor(c.ColumnEdit)) return;
+            Rectangle cell = table.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+            if (TextButtonBounds(new Rectangle(0, 0, cell.Width, cell.Height)).Contains(e.X, e.Y)) PressButton(e.RowIndex, c);
+        }
+
+        /// <summary>While a text button cell is edited, a click on its right part presses the button with the typed value.</summary>
+        void OnEditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            e.Control.MouseDown -= OnEditingControlMouseDown;
+            e.Control.MouseDown += OnEditingControlMouseDown;
+        }
+
+        void OnEditingControlMouseDown(object sender, MouseEventArgs e)
+        {
+            DataGridViewCell cell = table.CurrentCell;
+            GridColumn c = cell == null ? null : ColumnAt(cell.ColumnIndex);
+            if (c == null || e.Button != MouseButtons.Left || !IsTextButtonEditor(c.ColumnEdit)) return;
+            Control box = (Control)sender;
+            if (!TextButtonBounds(new Rectangle(0, 0, box.Width, box.Height)).Contains(e.X, e.Y)) return;
+            int row = cell.RowIndex;
+            table.EndEdit();
+            PressButton(row, c);
+        }
+
+        void PressButton(int row, GridColumn c)
+        {
+            View.FocusedRowHandle = row;
             RepositoryItemButtonEdit b = (RepositoryItemButtonEdit)c.ColumnEdit;
             if (b.Buttons.Count == 0) return;
             ButtonPressedEventArgs args = new ButtonPressedEventArgs(b.Buttons[0]);
