@@ -178,10 +178,14 @@ namespace DevExpress.XtraEditors
                 int current = shown.FindIndex(r => RepositoryItemLookUpEditBase.SameValue(RepositoryItemLookUpEditBase.GetField(r, Properties.ValueMember), EditValue));
                 if (current >= 0 && grid.Columns.Count > 0)
                     grid.CurrentCell = grid.Rows[current].Cells[0];
-                if (HasSearch)
-                    search.Focus();
-                else
-                    grid.Focus();
+                // The drop-down's window shows after this: the focus goes to its box once it is there.
+                panel.BeginInvoke((MethodInvoker)(() =>
+                {
+                    if (HasSearch)
+                        search.Focus();
+                    else
+                        grid.Focus();
+                }));
             };
             return panel;
         }
