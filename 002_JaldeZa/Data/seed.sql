@@ -51,11 +51,19 @@ INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sor
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (6,2,2,N'FrmTonByDatetime',N'Tồn theo ngày',N'Tồn theo ngày',3,1,1,N'5',N'P',1)
 GO
-INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (7,2,2,N'FrmFloor',N'Đăng ký tầng',NULL,5,NULL,1,'5','C',0)
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (7,2,2,N'FrmFloor',N'Đăng ký tầng',NULL,5,1,1,'5','C',0)
 GO
-INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (8,2,2,N'FrmTable',N'Đăng ký bàn',NULL,6,NULL,1,'5','C',0)
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (8,2,2,N'FrmTable',N'Đăng ký bàn',NULL,6,1,1,'5','C',0)
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (9,2,2,NULL,NULL,NULL,7,NULL,0,N'5',N'P',1)
+GO
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (112,2,2,N'FrmUnits',N'Đơn vị tính',N'Danh sách đơn vị tính',8,1,1,N'5',N'P',1)
+GO
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (113,2,2,N'FrmGoodsGrp',N'Nhóm hàng',N'Danh sách nhóm hàng',9,1,1,N'5',N'P',1)
+GO
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (114,2,2,N'FrmNoteLabelPrn',N'In tem ghi chú',N'In tem ghi chú',10,1,1,N'5',N'P',1)
+GO
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (115,2,2,N'FrmGoodsHis',N'Lịch sử hàng hóa',N'Lịch sử nhập xuất một mặt hàng',11,1,1,N'5',N'P',1)
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (10,1,0,N'GROUP',N'KHO HÀNG',N'Danh mục kho hàng',0,1,1,N'0',N'P',1)
 GO
@@ -67,11 +75,15 @@ INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sor
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (14,10,2,N'frmGoodsUtil',N'Kiểm kho',N'Kiểm kê số lượng tồn thực tế và tồn phần mềm',4,1,1,N'5',N'P',1)
 GO
-INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (15,10,2,N'FrmFromBal',N'Nhập cân đối',N'Nhập cân đối hàng thiếu',5,NULL,0,N'5',N'P',1)
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (15,10,2,N'FrmFromBal',N'Nhập cân đối',N'Nhập cân đối hàng thiếu',5,1,1,N'5',N'P',1)
 GO
-INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (16,10,2,N'FrmExpBal',N'Xuất cân đối',N'Xuất cân đối hàng thừa',6,NULL,0,N'5',N'P',1)
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (16,10,2,N'FrmExpBal',N'Xuất cân đối',N'Xuất cân đối hàng thừa',6,1,1,N'5',N'P',1)
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (17,10,2,NULL,NULL,NULL,7,0,0,N'5',N'P',1)
+GO
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (116,10,2,N'FrmFromSuppOrder',N'Đặt hàng NCC',N'Danh sách đặt hàng nhà cung cấp',8,1,1,N'5',N'P',1)
+GO
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (117,10,2,N'FrmBalExists',N'Cân đối tồn kho',N'Cân đối tồn kho',9,1,1,N'5',N'P',1)
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (18,1,0,N'GROUP',N'BÁN HÀNG',N'Bán lẻ hàng hóa',NULL,1,1,N'5',N'P',1)
 GO
@@ -79,13 +91,13 @@ INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sor
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (20,18,2,N'FrmTransList',N'Danh sách ',N'Danh sách hàng đã bán',2,1,1,N'5',N'P',1)
 GO
-INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (21,18,2,N'FrmPosSaleOrder',N'Đặt hàng',N'Tạo hóa đơn đặt hàng',3,1,0,N'5',N'P',1)
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (21,18,2,N'FrmPosSaleOrder',N'Đặt hàng',N'Tạo hóa đơn đặt hàng',3,1,1,N'5',N'P',1)
 GO
-INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (22,18,2,N'FrmTransListOrder',N'Danh sách đặt',N'Danh sách đặt',4,1,0,N'5',N'P',1)
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (22,18,2,N'FrmTransListOrder',N'Danh sách đặt',N'Danh sách đặt',4,1,1,N'5',N'P',1)
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (23,18,2,N'FrmCustomer',N'Khách hàng',N'Dan sách khách hàng',5,1,1,N'5',N'P',1)
 GO
-INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (25,18,0,N'FrmSaleFasts',N'Bán nhanh',NULL,7,0,1,N'5',N'T',1)
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (25,18,2,N'FrmSaleFasts',N'Bán nhanh',NULL,7,1,1,N'5',N'T',1)
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (26,1,0,N'GROUP',N'BÁN SỈ',NULL,0,1,1,N'5',N'W',0)
 GO
@@ -97,7 +109,7 @@ INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sor
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (30,26,2,N'FrmTransListWsBaoGia',N'Danh sách đặt hàng',N'Danh sách đặt hàng',4,1,1,N'5',N'W',0)
 GO
-INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (31,26,2,N'FrmWsCustomer',N'Khách hàng',N'Danh sách khách hàng',5,1,0,N'5',N'W',0)
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (31,26,2,N'FrmWsCustomer',N'Khách hàng',N'Danh sách khách hàng',5,1,1,N'5',N'W',0)
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (32,26,2,NULL,NULL,NULL,6,1,0,N'5',N'W',0)
 GO
@@ -129,7 +141,11 @@ INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sor
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (46,42,2,N'FrmInOutOtherCash',N'Thu chi khác',N'Phiếu thu chi khác',4,1,1,N'5',N'S',0)
 GO
-INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (47,42,0,N'FrmListInOutMoreCash',N'Xuất chuyển quỹ',N'Xuất chuyển quỹ nội bộ',0,1,1,N'0',N'S',0)
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (47,42,2,N'FrmListInOutMoreCash',N'Xuất chuyển quỹ',N'Xuất chuyển quỹ nội bộ',5,1,1,N'5',N'S',0)
+GO
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (118,42,2,N'FrmCashGrp',N'Khoản thu chi',N'Danh sách khoản thu chi',6,1,1,N'5',N'S',0)
+GO
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (119,42,2,N'FrmListInOutCash',N'Phiếu thu chi',N'Danh sách phiếu thu chi',7,1,1,N'5',N'S',0)
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (48,42,1,NULL,NULL,NULL,1,0,0,N'5',N'S',0)
 GO
@@ -165,13 +181,17 @@ INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sor
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (64,61,2,N'FrmReports',N'Báo cáo kho hàng',NULL,3,1,1,N'5',N'P',1)
 GO
-INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (65,61,2,N'FrmReportsCash',N'Báo cáo quỹ',NULL,4,0,0,N'5',N'S',0)
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (65,61,2,N'FrmReportsCash',N'Báo cáo quỹ',NULL,4,1,1,N'5',N'S',0)
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (66,61,2,NULL,N'Khách hàng',N'Doanh thu theo khách hàng',5,0,0,N'5',N'P',1)
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (67,61,2,NULL,N'Nhà cung cấp',N'Doanh thu theo nhà cung cấp',6,0,0,N'5',N'P',1)
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (68,61,2,NULL,NULL,NULL,7,1,0,N'5',N'P',1)
+GO
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (120,61,2,N'frmThongke',N'Thống kê',N'Thống kê bán hàng, kho và quỹ',8,1,1,N'5',N'P',1)
+GO
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (121,61,2,N'frmThongKeTotal',N'Thống kê tổng',N'Thống kê tổng hợp',9,1,1,N'5',N'P',1)
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (69,60,0,N'GROUP',N'Báo cáo mặt hàng',NULL,0,0,0,N'0',N'P',1)
 GO
@@ -247,13 +267,23 @@ INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sor
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (105,98,2,N'FrmStoreAvg',N'Tính giá vốn',NULL,7,1,1,N'5',N'P',1)
 GO
-INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (106,98,2,'FrmSupply',N'Nhà cung cấp',NULL,8,1,0,'5','P',1)
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (106,98,2,'FrmSupply',N'Nhà cung cấp',NULL,8,1,1,'5','P',1)
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (107,98,2,NULL,NULL,NULL,NULL,NULL,NULL,NULL,NULL,1)
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (110,98,2,N'FrmListSerialAndPattern',N'Mẫu số - ký hiệu HĐĐT',NULL,9,1,1,N'5',N'P',1)
 GO
 INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (111,98,2,N'FrmListAcountHDDT',N'Tài khoản HĐĐT',NULL,10,1,1,N'5',N'P',1)
+GO
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (122,98,2,N'FrmCurrency',N'Tỷ giá',NULL,11,1,1,N'5',N'P',1)
+GO
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (123,98,2,N'FrmBkData',N'Sao lưu dữ liệu',NULL,12,1,1,N'5',N'P',1)
+GO
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (124,98,2,N'FrmRestoreData',N'Phục hồi dữ liệu',NULL,13,1,1,N'5',N'P',1)
+GO
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (125,98,2,N'FrmUtils',N'Tiện ích',NULL,14,1,1,N'5',N'P',1)
+GO
+INSERT INTO [tblMenu] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (126,98,2,N'FrmResetStatus',N'Reset trạng thái',NULL,15,1,1,N'5',N'P',1)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (1,0,0,N'PAGE',N'Tổng hợp',NULL,0,1,1,N'8',N'P',1)
 GO
@@ -271,6 +301,14 @@ INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (9,1,2,NULL,NULL,NULL,7,NULL,0,N'5',N'P',1)
 GO
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (112,1,2,N'FrmUnits',N'Đơn vị tính',N'Danh sách đơn vị tính',8,1,1,N'5',N'P',1)
+GO
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (113,1,2,N'FrmGoodsGrp',N'Nhóm hàng',N'Danh sách nhóm hàng',9,1,1,N'5',N'P',1)
+GO
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (114,1,2,N'FrmNoteLabelPrn',N'In tem ghi chú',N'In tem ghi chú',10,1,1,N'5',N'P',1)
+GO
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (115,1,2,N'FrmGoodsHis',N'Lịch sử hàng hóa',N'Lịch sử nhập xuất một mặt hàng',11,1,1,N'5',N'P',1)
+GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (11,1,1,N'FrmFromSupp',N'Nhập hàng',N'Nhập hàng từ nhà cung cấp',1,1,1,N'18',N'P',1)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (12,1,2,N'FrmExportSupp',N'Xuất trả',N'Xuất trả nhà cung cấp',2,1,1,N'5',N'P',1)
@@ -279,21 +317,27 @@ INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (14,1,2,N'frmGoodsUtil',N'Kiểm kho',N'Kiểm kê số lượng tồn thực tế và tồn phần mềm',4,1,1,N'5',N'P',1)
 GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (15,1,2,N'FrmFromBal',N'Nhập cân đối',N'Nhập cân đối hàng thiếu',5,NULL,0,N'5',N'P',1)
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (15,1,2,N'FrmFromBal',N'Nhập cân đối',N'Nhập cân đối hàng thiếu',5,1,1,N'5',N'P',1)
 GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (16,1,2,N'FrmExpBal',N'Xuất cân đối',N'Xuất cân đối hàng thừa',6,NULL,0,N'5',N'P',1)
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (16,1,2,N'FrmExpBal',N'Xuất cân đối',N'Xuất cân đối hàng thừa',6,1,1,N'5',N'P',1)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (17,1,2,NULL,NULL,NULL,7,0,0,N'5',N'P',1)
+GO
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (116,1,2,N'FrmFromSuppOrder',N'Đặt hàng NCC',N'Danh sách đặt hàng nhà cung cấp',8,1,1,N'5',N'P',1)
+GO
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (117,1,2,N'FrmBalExists',N'Cân đối tồn kho',N'Cân đối tồn kho',9,1,1,N'5',N'P',1)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (19,1,1,N'FrmPosSale',N'Bán hàng',N'Tạo hóa đơn bán hàng',1,1,1,N'23',N'P',1)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (20,1,2,N'FrmTransList',N'Danh sách ',N'Danh sách hàng đã bán',2,1,1,N'5',N'P',1)
 GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (21,1,2,N'FrmPosSaleOrder',N'Đặt hàng',N'Tạo hóa đơn đặt hàng',3,1,0,N'5',N'P',1)
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (21,1,2,N'FrmPosSaleOrder',N'Đặt hàng',N'Tạo hóa đơn đặt hàng',3,1,1,N'5',N'P',1)
 GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (22,1,2,N'FrmTransListOrder',N'Danh sách đặt',N'Danh sách đặt',4,1,0,N'5',N'P',1)
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (22,1,2,N'FrmTransListOrder',N'Danh sách đặt',N'Danh sách đặt',4,1,1,N'5',N'P',1)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (23,1,2,N'FrmCustomer',N'Khách hàng',N'Dan sách khách hàng',5,1,1,N'5',N'P',1)
+GO
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (25,1,2,N'FrmSaleFasts',N'Bán nhanh',NULL,7,1,1,N'5',N'T',1)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (27,1,1,N'FrmPosSaleCus',N'Bán sỉ',N'Bán si hàng hóa',1,1,1,N'12',N'W',0)
 GO
@@ -303,7 +347,7 @@ INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (30,1,2,N'FrmTransListWsBaoGia',N'Danh sách đặt hàng',N'Danh sách đặt hàng',4,1,1,N'5',N'W',0)
 GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (31,1,2,N'FrmWsCustomer',N'Khách hàng',N'Danh sách khách hàng',5,1,0,N'5',N'W',0)
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (31,1,2,N'FrmCustomerWs',N'Khách hàng',N'Danh sách khách hàng',5,1,1,N'5',N'W',0)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (32,1,2,NULL,NULL,NULL,6,1,0,N'5',N'W',0)
 GO
@@ -331,6 +375,10 @@ INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (46,41,2,N'FrmInOutOtherCash',N'Thu chi khác',N'Phiếu thu chi khác',4,1,1,N'5',N'S',0)
 GO
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (47,41,2,N'FrmListInOutMoreCash',N'Xuất chuyển quỹ',N'Xuất chuyển quỹ nội bộ',5,1,1,N'5',N'S',0)
+GO
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (118,41,2,N'FrmCashGrp',N'Khoản thu chi',N'Danh sách khoản thu chi',6,1,1,N'5',N'S',0)
+GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (48,41,1,NULL,NULL,NULL,1,0,0,N'5',N'S',0)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (49,41,2,NULL,NULL,NULL,2,1,0,N'5',N'S',0)
@@ -355,19 +403,23 @@ INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (60,0,0,N'PAGE',N'Báo cáo - Thống kê',NULL,0,1,1,N'12',N'P',1)
 GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (62,60,1,N'FrmTongQuan',N'Tổng quan',N'Tổng quan hàng hóa',1,1,1,N'13',N'P',1)
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (62,60,1,N'frmCharPosSale',N'Tổng quan',N'Tổng quan hàng hóa',1,1,1,N'13',N'P',1)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (63,60,2,N'FrmReportsSale',N'Báo cáo bán hàng',NULL,2,1,1,N'5',N'P',1)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (64,60,2,N'FrmReports',N'Báo cáo kho hàng',NULL,3,1,1,N'5',N'P',1)
 GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (65,60,2,N'FrmReportsCash',N'Báo cáo quỹ',NULL,4,0,0,N'5',N'S',0)
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (65,60,2,N'FrmReportsCash',N'Báo cáo quỹ',NULL,4,1,1,N'5',N'S',0)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (66,60,2,NULL,N'Khách hàng',N'Doanh thu theo khách hàng',5,0,0,N'5',N'P',1)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (67,60,2,NULL,N'Nhà cung cấp',N'Doanh thu theo nhà cung cấp',6,0,0,N'5',N'P',1)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (68,60,2,NULL,NULL,NULL,7,1,0,N'5',N'P',1)
+GO
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (120,60,2,N'frmThongke',N'Thống kê',N'Thống kê bán hàng, kho và quỹ',8,1,1,N'5',N'P',1)
+GO
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (121,60,2,N'frmThongKeTotal',N'Thống kê tổng',N'Thống kê tổng hợp',9,1,1,N'5',N'P',1)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (70,60,1,NULL,N'Ngày',N'Báo cáo hàng bán theo ngày',1,0,0,N'2',N'P',1)
 GO
@@ -415,27 +467,23 @@ INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (109,88,2,'FrmStations',N'Trạm làm việc',NULL,5,1,1,'5','P',1)
 GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (95,88,2,N'FrmListDiscount',N'Chiết khấu- giảm giá',NULL,5,1,1,N'5',N'P',1)
-GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (96,88,2,N'FrmVoucher',N'Thẻ Voucher',NULL,6,0,0,N'5',N'P',1)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (97,88,2,NULL,NULL,NULL,7,0,0,N'5',N'P',1)
 GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (99,88,1,N'FrmSysParams',N'Cấu hình',NULL,1,1,1,N'4',N'P',1)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (100,88,2,N'deleteData',N'Xóa dữ liệu',NULL,2,1,1,N'5',N'P',1)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (101,88,2,N'Corect',N'Hiệu chỉnh tồn',NULL,3,1,1,N'5',N'P',1)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (102,88,2,N'CorectCash',N'Hiệu chỉnh công nợ',NULL,4,1,1,N'5',N'P',1)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (103,88,2,N'FrmRepDesign',N'Thiết kế hóa đơn',NULL,5,1,1,N'5',N'P',1)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (104,88,2,N'FrmChangeSysDate',N'Đổi ngày hệ thống',NULL,6,1,1,N'5',N'P',1)
-GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (105,88,2,N'FrmStoreAvg',N'Tính giá vốn',NULL,7,1,1,N'5',N'P',1)
 GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (106,88,2,'FrmSupply',N'Nhà cung cấp',NULL,8,1,0,'5','P',1)
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (106,88,2,'FrmSupply',N'Nhà cung cấp',NULL,8,1,1,'5','P',1)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (107,88,2,NULL,NULL,NULL,NULL,NULL,NULL,NULL,NULL,1)
+GO
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (122,88,2,N'FrmCurrency',N'Tỷ giá',NULL,11,1,1,N'5',N'P',1)
+GO
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (123,88,2,N'FrmBkData',N'Sao lưu dữ liệu',NULL,12,1,1,N'5',N'P',1)
+GO
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (124,88,2,N'FrmRestoreData',N'Phục hồi dữ liệu',NULL,13,1,1,N'5',N'P',1)
+GO
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (125,88,2,N'FrmUtils',N'Tiện ích',NULL,14,1,1,N'5',N'P',1)
+GO
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (126,88,2,N'FrmResetStatus',N'Reset trạng thái',NULL,15,1,1,N'5',N'P',1)
 GO

@@ -355,13 +355,14 @@ namespace JaldeZa
         #region Forms
         /// <summary>
         /// Shows a form inside the main window. When a form of the same type is open there already,
-        /// that one is brought forward and the new one is dropped.
+        /// that one is brought forward and the new one is dropped. The stock and the cash report are
+        /// two screens of FrmReports, told apart by their titles.
         /// </summary>
         public static void LoadChidForm(Form _child, Form _parent)
         {
             foreach (Form _open in _parent.MdiChildren)
             {
-                if (_open.GetType() == _child.GetType())
+                if (_open.GetType() == _child.GetType() && (!(_child is FrmReports) || _open.Text == _child.Text))
                 {
                     if (_open.WindowState == FormWindowState.Minimized) _open.WindowState = FormWindowState.Normal;
                     _open.Activate();

@@ -72,9 +72,7 @@ namespace JaldeZa.Tests
         [Fact]
         public void WholesaleCustomersItemOpensItsListInTheTabWindow()
         {
-            // FrmCustomerWs is a key only FrmMainTab knows; its row goes under the first page.
-            cSystemLib.ExecuteScalar("insert into tblMenusTab(id,parent,subitem,menukey,prompt,sort,skip,status,imageidx,types,active) values(24,1,2,@k,N'Khách sỉ',6,0,1,'5','P',1)",
-                "@k", "FrmCustomerWs");
+            // FrmCustomerWs is a key only FrmMainTab knows; its seeded row is under the first page.
             FrmMainTab main = LogIn("ADMIN", "admin");
 
             Assert.IsType<FrmListCustomerWs>(Open(main, "FrmCustomerWs"));
