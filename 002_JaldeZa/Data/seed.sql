@@ -5,6 +5,8 @@
 -- cSecurity.SimpleCrypt("1;2;...;"), both computed by running those methods.
 INSERT INTO tblSoftware(id,software,fullname,deci,active,status) VALUES(N'01',N'JaldeZa',N'Bán hàng',0,1,1)
 GO
+INSERT INTO tblSoftware(id,software,fullname,deci,active,status) VALUES(N'02',N'LorvevikCafe',N'Cà phê',0,0,1)
+GO
 INSERT INTO tblUserGrp(id,name,descript,menuper,status) VALUES(N'01',N'Quản trị',N'Admin',N'±»²»³»´»µ»¶»·»¸»¹»±°»±±»±²»±³»±´»±µ»±¶»±·»±¸»±¹»²°»²±»²²»²³»²µ»²¶»²·»²¸»²¹»³°»³±»³²»³³»³´»³µ»³¶»³·»³¸»³¹»´°»´±»´²»´³»´´»´µ»´¶»´·»´¸»´¹»µ°»µ±»µ²»µ³»µ´»µµ»µ¶»µ·»µ¸»µ¹»¶°»¶±»¶²»¶³»¶´»¶µ»¶¶»¶·»¶¸»¶¹»·°»·±»·²»·³»·´»·µ»·¶»··»·¸»·¹»¸°»¸±»¸²»¸³»¸´»¸µ»¸¶»¸·»¸¸»¸¹»¹°»¹±»¹³»¹´»±°¹»¹µ»¹¶»¹·»¹¸»¹¹»±°°»±°±»±°²»±°³»±°´»±°µ»±°¶»±°·»',1)
 GO
 INSERT INTO tblUser(id,name,full_name,passw,groups,branch_id,status,adbranch,accting,ishide,mright) VALUES(1,N'ADMIN',N'Quản trị',N'ONXTkIXUEA0=',N'01',N'S00001',1,1,0,0,N'')
@@ -17,7 +19,7 @@ INSERT INTO tblSysvar(m_code,m_type,m_value,description,type) VALUES('m_start','
 GO
 INSERT INTO tblSysvar(m_code,m_type,m_value,description,type) VALUES('m_date_auto','N','1',N'Ngày làm việc theo ngày máy','S')
 GO
-INSERT INTO tblSysvar(m_code,m_type,m_value,description,type) VALUES('m_software','C','0',N'Phiên bản','S')
+INSERT INTO tblSysvar(m_code,m_type,m_value,description,type) VALUES('m_software','C','1',N'Phiên bản','S')
 GO
 INSERT INTO tblSysvar(m_code,m_type,m_value,description,type) VALUES('m_resale','N','5',N'Số ngày cho phép trả hàng','S')
 GO

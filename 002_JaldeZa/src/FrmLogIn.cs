@@ -59,6 +59,14 @@ namespace JaldeZa
             // An unlicensed copy goes on: the main window offers the licence registration.
             cSecurity.ProductLicense();
             wdl.Close();
+            // First start: the admin chooses the business line; its save sets m_software to 0 and
+            // the program ends, to start again with that line.
+            if (MyVariable.m_isAdministrator && cSystemLib.SysVarValue("m_software").ToString() == "1")
+            {
+                new FrmSoftware().ShowDialog();
+                if (cSystemLib.SysVarValue("m_software").ToString() == "0")
+                    cSystemLib.ApplicationExit();
+            }
 
             // The rights tree (cControlUI.AddNode_Treelist) reads tblMenu when it exists and
             // tblMenusTab otherwise; the main window follows the same choice.

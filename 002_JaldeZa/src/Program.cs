@@ -59,6 +59,9 @@ namespace JaldeZa
             AlterTableDB.AddColumnOffLine("tblGoods", "averimppr", "numeric");
             AlterTableDB.AddColumnOffLine("tblTableinfo", "remark", "nvarchar(255)");
             AlterTableDB.AddColumnOffLine("tblTableinfo", "notes", "nvarchar(255)");
+            // This computer's work station (FrmListStation), numbered after the others.
+            if (!cSystemLib.isExists("tblStations", "name", SystemInformation.ComputerName))
+                cSystemLib.ExecuteCommand("insert into tblStations(id, name) select coalesce(max(id), 0) + 1, @name from tblStations", "tblStations", "@name", SystemInformation.ComputerName);
 
             try
             {

@@ -22,6 +22,8 @@ namespace JaldeZa.Tests
         public StartTests()
         {
             MyVariable.m_global_cur_date = DateTime.Today;
+            // The business line was chosen at the first start (FirstStartTests).
+            cSystemLib.UpdSysVar("m_software", "0");
         }
 
         public override void Dispose()
