@@ -36,6 +36,7 @@ namespace JaldeZa
             this.colimp_name = new DevExpress.XtraGrid.Columns.GridColumn();
             this.coluser_name = new DevExpress.XtraGrid.Columns.GridColumn();
             this.btn_print = new DevExpress.XtraEditors.SimpleButton();
+            this.btn_return = new DevExpress.XtraEditors.SimpleButton();
             this.btn_edit = new DevExpress.XtraEditors.SimpleButton();
             this.btn_del = new DevExpress.XtraEditors.SimpleButton();
             this.btn_Exit = new DevExpress.XtraEditors.SimpleButton();
@@ -257,11 +258,22 @@ namespace JaldeZa
             this.btn_print.Text = "In lại";
             this.btn_print.Click += new System.EventHandler(this.btn_print_Click);
             // 
+            // btn_return
+            // 
+            this.btn_return.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btn_return.Location = new System.Drawing.Point(414, 485);
+            this.btn_return.Name = "btn_return";
+            this.btn_return.Size = new System.Drawing.Size(90, 25);
+            this.btn_return.TabIndex = 8;
+            this.btn_return.Text = "Trả lại";
+            this.btn_return.Click += new System.EventHandler(this.btn_return_Click);
+            // 
             // FrmTransListsWs
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(900, 520);
+            this.Controls.Add(this.btn_return);
             this.Controls.Add(this.btn_print);
             this.Controls.Add(this.btn_edit);
             this.Controls.Add(this.btn_del);
@@ -304,6 +316,7 @@ namespace JaldeZa
         private DevExpress.XtraGrid.Columns.GridColumn colimp_name;
         private DevExpress.XtraGrid.Columns.GridColumn coluser_name;
         private DevExpress.XtraEditors.SimpleButton btn_print;
+        private DevExpress.XtraEditors.SimpleButton btn_return;
         private DevExpress.XtraEditors.SimpleButton btn_edit;
         private DevExpress.XtraEditors.SimpleButton btn_del;
         private DevExpress.XtraEditors.SimpleButton btn_Exit;

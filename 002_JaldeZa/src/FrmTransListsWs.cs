@@ -7,7 +7,7 @@ namespace JaldeZa
 {
     /// <summary>
     /// Wholesale sales (trans_code 12) of a period: reprint on the wholesale printer, edit in
-    /// FrmSaleWAuto, or delete like a retail sale.
+    /// FrmSaleWAuto, take goods back from the customer in FrmPtrRetWs, or delete like a retail sale.
     /// </summary>
     public partial class FrmTransListsWs : DevExpress.XtraEditors.XtraForm
     {
@@ -64,6 +64,22 @@ namespace JaldeZa
                 return;
             }
             cSystemLib.LoadChidFormClose(new FrmSaleWAuto(_trnum, true, parent), parent);
+        }
+
+        private void btn_return_Click(object sender, EventArgs e)
+        {
+            string _trnum = BOObject.GetRowCellValueString(TransView, "trans_num");
+            if (string.IsNullOrEmpty(_trnum))
+            {
+                XtraMessageBox.Show("Bạn chưa chọn phiếu trả lại");
+                return;
+            }
+            if (!BOTransaction.IsCkDateReturn(BOObject.GetRowCellValueDatetime(TransView, "tran_date")))
+            {
+                XtraMessageBox.Show("Phiếu quá số ngày cho phép trả hàng");
+                return;
+            }
+            cSystemLib.LoadChidFormClose(new FrmPtrRetWs(_trnum), parent);
         }
 
         private void btn_del_Click(object sender, EventArgs e)

@@ -104,5 +104,32 @@ namespace JaldeZa.Tests
             Click(main, "FrmPosSale");
             Assert.IsType<FrmSaleCafe>(Assert.Single(main.MdiChildren));
         }
+
+        [Fact]
+        public void WholesaleSaleIsReturnedFromItsListWithItsRefund()
+        {
+            cSystemLib.ExecuteScalar("INSERT INTO tblGoods(goods_id, full_name, piceunit, piceunit_name, rtprice, wsprice, status) VALUES('CF001', N'Cà phê', 'LY', N'Ly', 25000, 20000, 1)");
+            cSystemLib.ExecuteScalar("INSERT INTO tblStore(id, types, fullname, branch_id, status) VALUES('K00001', '08', N'Quán Hoa', 'S00001', 1)");
+            cSystemLib.ExecuteScalar("INSERT INTO tblTransaction(trans_num, trans_code, exp_id, imp_id, goods_id, piceunit, sizes, timeout, qty, reqty, expprice, amount, pay_amt, tran_date, tran_time, recnum, status) "
+                + "VALUES('W0000001', '12', 'S00001', 'K00001', 'CF001', 'LY', '', '', 3, 0, 20000, 60000, 60000, @d, '08:00', 1, 1)", "@d", DateTime.Today);
+            var main = new Form { IsMdiContainer = true };
+            main.Show();
+            cSystemLib.LoadChidForm(new FrmTransListsWs(main), main);
+
+            Call(main.MdiChildren.Single(), "btn_return_Click");
+            var ret = main.MdiChildren.OfType<FrmPtrRetWs>().Single();
+            Call(ret, "btn_reqtyAll_Click");
+            ((TextEdit)Field(ret, "Txt_Remark")).Text = "Hỏng";
+            Answering(() => Call(ret, "btn_Save_Click"), f =>
+            {
+                if (f is FrmPayCusRe pay) { pay.txt_PayCusAmt.EditValue = 60000; Call(pay, "btn_Save_Click"); }
+                else ((XtraMessageBoxForm)f).AcceptButton.PerformClick();
+            });
+
+            Assert.Equal(3.0, MyConvert.CVDouble(cSystemLib.ExecuteScalar("select sum(qty) from tblTransaction where trans_code = '14' and voucher = 'W0000001'")));
+            Assert.Equal(3.0, MyConvert.CVDouble(cSystemLib.ExecuteScalar("select reqty from tblTransaction where trans_num = 'W0000001'")));
+            Assert.Equal(60000.0, MyConvert.CVDouble(cSystemLib.ExecuteScalar("select amount from tblAccTrans where trans_code = '14' and id = 'K00001'")));
+            Assert.Equal(60000.0, MyConvert.CVDouble(cSystemLib.ExecuteScalar("select amount from tblAccTrans where trans_code = '71' and id = 'K00001'")));
+        }
     }
 }
