@@ -129,6 +129,7 @@ namespace JaldeZa
             this.txt_time = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
             this.Txt_Remark = new DevExpress.XtraEditors.TextEdit();
             this.btn_change_unit = new DevExpress.XtraEditors.SimpleButton();
+            this.txt_rtprice = new DevExpress.XtraEditors.ButtonEdit();
             this.txt_tran_date = new DevExpress.XtraEditors.TextEdit();
             this.lbl_lo = new DevExpress.XtraEditors.LabelControl();
             this.txt_lo = new DevExpress.XtraEditors.TextEdit();
@@ -194,6 +195,7 @@ namespace JaldeZa
             ((System.ComponentModel.ISupportInitialize)(this.txt_tran_date.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_lo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_unit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_rtprice.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet1)).BeginInit();
             this.SuspendLayout();
             // 
@@ -1586,6 +1588,16 @@ namespace JaldeZa
             this.btn_change_unit.Location = new System.Drawing.Point(465, 76);
             this.btn_change_unit.Size = new System.Drawing.Size(120, 26);
             // 
+            // txt_rtprice
+            // 
+            this.txt_rtprice.Location = new System.Drawing.Point(591, 79);
+            this.txt_rtprice.Size = new System.Drawing.Size(80, 20);
+            this.txt_rtprice.Name = "txt_rtprice";
+            this.txt_rtprice.TabIndex = 23;
+            this.txt_rtprice.Properties.NullValuePrompt = "Giá bán";
+            this.txt_rtprice.Properties.NullValuePromptShowForEmptyValue = true;
+            this.txt_rtprice.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.txt_rtprice_ButtonClick);
+            // 
             // txt_tran_date
             // 
             this.txt_tran_date.EditValue = "";
@@ -1727,6 +1739,7 @@ namespace JaldeZa
             this.Controls.Add(this.lbl_barcode);
             this.Controls.Add(this.Txt_Remark);
             this.Controls.Add(this.btn_change_unit);
+            this.Controls.Add(this.txt_rtprice);
             this.Controls.Add(this.lbl_lo);
             this.Controls.Add(this.txt_lo);
             this.Controls.Add(this.txt_unit);
@@ -1798,6 +1811,7 @@ namespace JaldeZa
             ((System.ComponentModel.ISupportInitialize)(this.txt_tran_date.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_lo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txt_unit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_rtprice.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

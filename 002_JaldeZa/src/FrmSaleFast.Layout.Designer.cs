@@ -179,6 +179,7 @@ namespace JaldeZa
             this.dataColumn124 = new System.Data.DataColumn();
             this.dataColumn125 = new System.Data.DataColumn();
             this.imgGoods = new System.Windows.Forms.ImageList(this.components);
+            this.splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
             ((System.ComponentModel.ISupportInitialize)(this.Grd_table)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.TransDetail)).BeginInit();
             this.groupBox1.SuspendLayout();
@@ -228,6 +229,7 @@ namespace JaldeZa
             ((System.ComponentModel.ISupportInitialize)(this.dataTable13)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet_trans)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataTable3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
             this.SuspendLayout();
             // 
             // Grd_table
@@ -689,7 +691,8 @@ namespace JaldeZa
             // 
             // xtraTabControl3
             // 
-            this.xtraTabControl3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xtraTabControl3.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.xtraTabControl3.Size = new System.Drawing.Size(600, 250);
             this.xtraTabControl3.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
             this.xtraTabPage6,
             this.xtraTabPage7});
@@ -755,6 +758,18 @@ namespace JaldeZa
             this.panel3.Size = new System.Drawing.Size(600, 36);
             this.panel3.Name = "panel3";
             this.panel3.TabIndex = 28;
+            // 
+            // splitContainerControl1
+            // 
+            this.splitContainerControl1.Panel1.Controls.Add(this.xtraTabControl1);
+            this.splitContainerControl1.Panel1.Controls.Add(this.panel3);
+            this.splitContainerControl1.Panel2.Controls.Add(this.Grd_table);
+            this.splitContainerControl1.Panel2.Controls.Add(this.groupBox1);
+            this.splitContainerControl1.Panel2.Controls.Add(this.xtraTabControl3);
+            this.splitContainerControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainerControl1.Name = "splitContainerControl1";
+            this.splitContainerControl1.TabIndex = 29;
+            this.splitContainerControl1.SplitterPosition = 620;
             // 
             // gridColumn5
             // 
@@ -1390,6 +1405,7 @@ namespace JaldeZa
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1280, 720);
+            this.Controls.Add(this.splitContainerControl1);
             this.Name = "FrmSaleFast";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "BÁN HÀNG NHANH";
@@ -1453,6 +1469,7 @@ namespace JaldeZa
             ((System.ComponentModel.ISupportInitialize)(this.dataTable13)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet_trans)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataTable3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }

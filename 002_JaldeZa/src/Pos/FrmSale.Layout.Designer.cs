@@ -513,6 +513,7 @@ namespace JaldeZa.Pos
             this.TransDetail.OptionsView.ShowFooter = true;
             this.TransDetail.OptionsView.ShowGroupPanel = false;
             this.TransDetail.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.TransDetail_CustomDrawRowIndicator);
+            this.TransDetail.CustomDrawEmptyForeground += new DevExpress.XtraGrid.Views.Base.CustomDrawEventHandler(this.TransDetail_CustomDrawEmptyForeground);
             this.TransDetail.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.TransDetail_CellValueChanged);
             // 
             // dataTable1

@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using System.Reflection.Emit;
+using System.Windows.Forms;
+using Xunit;
+
+namespace JaldeZa.Tests
+{
+    /// <summary>The forms whose layouts are written anew (*.Layout.Designer.cs).</summary>
+    public class WrittenLayoutTests : LocalDbTest
+    {
+        const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
+        static readonly Dictionary<short, OpCode> Codes = typeof(OpCodes).GetFields().Select(f => (OpCode)f.GetValue(null)).ToDictionary(o => o.Value);
+
+        /// <summary>The fields of t that the code of t (closures included) reads or writes.</summary>
+        static IEnumerable<FieldInfo> FieldsUsed(Type t)
+        {
+            var types = new List<Type> { t };
+            for (int n = 0; n < types.Count; n++) types.AddRange(types[n].GetNestedTypes(All));
+            foreach (MethodBase m in types.SelectMany(ty => ty.GetMethods(All).Cast<MethodBase>().Concat(ty.GetConstructors(All))))
+            {
+                byte[] il = m.GetMethodBody()?.GetILAsByteArray() ?? new byte[0];
+                for (int i = 0; i < il.Length;)
+                {
+                    OpCode op = Codes[il[i] == 0xFE ? (short)(0xFE00 | il[i + 1]) : il[i]];
+                    i += op.Size;
+                    if (op.OperandType == OperandType.InlineField)
+                    {
+                        FieldInfo f = m.Module.ResolveField(BitConverter.ToInt32(il, i));
+                        if (f.DeclaringType == t) yield return f;
+                    }
+                    switch (op.OperandType)
+                    {
+                        case OperandType.InlineNone: break;
+                        case OperandType.ShortInlineBrTarget: case OperandType.ShortInlineI: case OperandType.ShortInlineVar: i += 1; break;
+                        case OperandType.InlineVar: i += 2; break;
+                        case OperandType.InlineI8: case OperandType.InlineR: i += 8; break;
+                        case OperandType.InlineSwitch: i += 4 + 4 * BitConverter.ToInt32(il, i); break;
+                        default: i += 4; break;
+                    }
+                }
+            }
+        }
+
+        [Fact]
+        public void EveryControlFieldTheFormsCodeUsesIsCreated()
+        {
+            MyVariable.m_global_branchID = "S00001";
+            using (var main = new Form { IsMdiContainer = true })
+            {
+                var forms = new Func<IDisposable>[]
+                {
+                    () => new FrmSaleCafe(), () => new FrmSaleCafeWs(), () => new Pos.FrmSale(), () => new FrmSaleFast(),
+                    () => new FrmSaleFasts(), () => new FrmSaleTimeout(), () => new FrmSaleOrder("", false),
+                    () => new FrmFromSupp("", false, main), () => new FrmFromSuppAuto("", false, main),
+                    () => new FrmFromSuppOrder("", false), () => new FrmGoodsRegis("", false), () => new PhieuThuChi("", "60"),
+                };
+                var missing = new List<string>();
+                foreach (var make in forms)
+                    using (IDisposable frm = make())
+                        foreach (FieldInfo f in FieldsUsed(frm.GetType()).Distinct())
+                            if (typeof(Component).IsAssignableFrom(f.FieldType) && !typeof(Form).IsAssignableFrom(f.FieldType) && !f.IsStatic && f.GetValue(frm) == null)
+                                missing.Add(frm.GetType().Name + "." + f.Name);
+                Assert.Empty(missing);
+            }
+        }
+    }
+}
