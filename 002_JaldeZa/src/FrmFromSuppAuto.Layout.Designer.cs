@@ -321,7 +321,7 @@ namespace JaldeZa
             // Txt_TotalAmt
             // 
             this.Txt_TotalAmt.EnterMoveNextControl = true;
-            this.Txt_TotalAmt.Location = new System.Drawing.Point(91, 79);
+            this.Txt_TotalAmt.Location = new System.Drawing.Point(91, 111);
             this.Txt_TotalAmt.Name = "Txt_TotalAmt";
             this.Txt_TotalAmt.Properties.Appearance.BackColor = System.Drawing.Color.White;
             this.Txt_TotalAmt.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 15F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -344,7 +344,7 @@ namespace JaldeZa
             // lbl_totalAmt
             // 
             this.lbl_totalAmt.Appearance.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lbl_totalAmt.Location = new System.Drawing.Point(13, 91);
+            this.lbl_totalAmt.Location = new System.Drawing.Point(13, 120);
             this.lbl_totalAmt.Name = "lbl_totalAmt";
             this.lbl_totalAmt.Size = new System.Drawing.Size(73, 16);
             this.lbl_totalAmt.TabIndex = 47;
@@ -393,11 +393,12 @@ namespace JaldeZa
             // 
             // labelControl11
             // 
-            this.labelControl11.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelControl11.Location = new System.Drawing.Point(-2, 43);
+            this.labelControl11.Appearance.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelControl11.Location = new System.Drawing.Point(8, 84);
             this.labelControl11.Name = "labelControl11";
-            this.labelControl11.Size = new System.Drawing.Size(0, 13);
+            this.labelControl11.Size = new System.Drawing.Size(70, 16);
             this.labelControl11.TabIndex = 515;
+            this.labelControl11.Text = "VAT (%)";
             // 
             // chk_inclVat
             // 
@@ -749,7 +750,7 @@ namespace JaldeZa
             0,
             131072});
             this.txt_vat_pc.EnterMoveNextControl = true;
-            this.txt_vat_pc.Location = new System.Drawing.Point(90, 70);
+            this.txt_vat_pc.Location = new System.Drawing.Point(88, 79);
             this.txt_vat_pc.Name = "txt_vat_pc";
             this.txt_vat_pc.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 11F);
             this.txt_vat_pc.Properties.Appearance.Options.UseFont = true;
@@ -762,7 +763,7 @@ namespace JaldeZa
             this.txt_vat_pc.Properties.Mask.EditMask = "p1";
             this.txt_vat_pc.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
             this.txt_vat_pc.Properties.Mask.UseMaskAsDisplayFormat = true;
-            this.txt_vat_pc.Size = new System.Drawing.Size(61, 24);
+            this.txt_vat_pc.Size = new System.Drawing.Size(61, 26);
             this.txt_vat_pc.TabIndex = 6;
             this.txt_vat_pc.TabStop = false;
             this.txt_vat_pc.EditValueChanged += new System.EventHandler(this.txt_vat_pc_EditValueChanged);
@@ -1457,6 +1458,7 @@ namespace JaldeZa
             this.navBarGroupControlContainer6.Controls.Add(this.labelControl10);
             this.navBarGroupControlContainer6.Controls.Add(this.chkLabelPrn);
             this.navBarGroupControlContainer6.Controls.Add(this.txt_vat_pc);
+            this.navBarGroupControlContainer6.Controls.Add(this.labelControl11);
             this.navBarGroupControlContainer6.Controls.Add(this.labelControl1);
             this.navBarGroupControlContainer6.Controls.Add(this.txt_amount);
             this.navBarGroupControlContainer6.Controls.Add(this.rdio_tt);
@@ -2087,7 +2089,6 @@ namespace JaldeZa
             // 
             this.Controls.Add(this.btn_Save);
             this.Controls.Add(this.Txt_VatAmt);
-            this.Controls.Add(this.labelControl11);
             this.Controls.Add(this.GrdTran);
             this.Controls.Add(this.btn_addnew);
             this.Controls.Add(this.ck_ckafterVat);
