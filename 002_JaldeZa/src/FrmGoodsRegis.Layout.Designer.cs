@@ -348,7 +348,7 @@ namespace JaldeZa
             // labelControl5
             // 
             this.labelControl5.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelControl5.Location = new System.Drawing.Point(7, 83);
+            this.labelControl5.Location = new System.Drawing.Point(12, 105);
             this.labelControl5.Name = "labelControl5";
             this.labelControl5.Size = new System.Drawing.Size(69, 13);
             this.labelControl5.TabIndex = 7;
@@ -357,7 +357,7 @@ namespace JaldeZa
             // labelControl6
             // 
             this.labelControl6.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelControl6.Location = new System.Drawing.Point(11, 109);
+            this.labelControl6.Location = new System.Drawing.Point(338, 107);
             this.labelControl6.Name = "labelControl6";
             this.labelControl6.Size = new System.Drawing.Size(36, 13);
             this.labelControl6.TabIndex = 13;
@@ -366,7 +366,7 @@ namespace JaldeZa
             // labelControl8
             // 
             this.labelControl8.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelControl8.Location = new System.Drawing.Point(332, 158);
+            this.labelControl8.Location = new System.Drawing.Point(352, 170);
             this.labelControl8.Name = "labelControl8";
             this.labelControl8.Size = new System.Drawing.Size(55, 13);
             this.labelControl8.TabIndex = 21;
@@ -375,7 +375,7 @@ namespace JaldeZa
             // labelControl9
             // 
             this.labelControl9.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelControl9.Location = new System.Drawing.Point(11, 158);
+            this.labelControl9.Location = new System.Drawing.Point(27, 191);
             this.labelControl9.Name = "labelControl9";
             this.labelControl9.Size = new System.Drawing.Size(75, 13);
             this.labelControl9.TabIndex = 19;
@@ -527,7 +527,7 @@ namespace JaldeZa
             // lbl_wsprice
             // 
             this.lbl_wsprice.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lbl_wsprice.Location = new System.Drawing.Point(332, 186);
+            this.lbl_wsprice.Location = new System.Drawing.Point(352, 204);
             this.lbl_wsprice.Name = "lbl_wsprice";
             this.lbl_wsprice.Size = new System.Drawing.Size(54, 13);
             this.lbl_wsprice.TabIndex = 23;
@@ -557,7 +557,7 @@ namespace JaldeZa
             // 
             this.labelControl3.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labelControl3.Appearance.ForeColor = System.Drawing.Color.Red;
-            this.labelControl3.Location = new System.Drawing.Point(79, 85);
+            this.labelControl3.Location = new System.Drawing.Point(95, 107);
             this.labelControl3.Name = "labelControl3";
             this.labelControl3.Size = new System.Drawing.Size(14, 13);
             this.labelControl3.TabIndex = 8;
@@ -567,7 +567,7 @@ namespace JaldeZa
             // 
             this.labelControl7.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labelControl7.Appearance.ForeColor = System.Drawing.Color.Red;
-            this.labelControl7.Location = new System.Drawing.Point(50, 109);
+            this.labelControl7.Location = new System.Drawing.Point(381, 107);
             this.labelControl7.Name = "labelControl7";
             this.labelControl7.Size = new System.Drawing.Size(14, 13);
             this.labelControl7.TabIndex = 14;
@@ -576,7 +576,7 @@ namespace JaldeZa
             // labelControl16
             // 
             this.labelControl16.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelControl16.Location = new System.Drawing.Point(16, 32);
+            this.labelControl16.Location = new System.Drawing.Point(315, 259);
             this.labelControl16.Name = "labelControl16";
             this.labelControl16.Size = new System.Drawing.Size(99, 13);
             this.labelControl16.TabIndex = 0;
@@ -585,7 +585,7 @@ namespace JaldeZa
             // labelControl18
             // 
             this.labelControl18.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelControl18.Location = new System.Drawing.Point(276, 57);
+            this.labelControl18.Location = new System.Drawing.Point(340, 323);
             this.labelControl18.Name = "labelControl18";
             this.labelControl18.Size = new System.Drawing.Size(46, 13);
             this.labelControl18.TabIndex = 2;
@@ -606,7 +606,7 @@ namespace JaldeZa
             // 
             this.groupBox5.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.groupBox5.Location = new System.Drawing.Point(-105, 209);
+            this.groupBox5.Location = new System.Drawing.Point(-105, 249);
             this.groupBox5.Name = "groupBox5";
             this.groupBox5.Size = new System.Drawing.Size(1611, 5);
             this.groupBox5.TabIndex = 451;
@@ -652,7 +652,7 @@ namespace JaldeZa
             // labelControl19
             // 
             this.labelControl19.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelControl19.Location = new System.Drawing.Point(276, 32);
+            this.labelControl19.Location = new System.Drawing.Point(340, 292);
             this.labelControl19.Name = "labelControl19";
             this.labelControl19.Size = new System.Drawing.Size(65, 13);
             this.labelControl19.TabIndex = 1;
