@@ -375,7 +375,7 @@ namespace JaldeZa
             // labelControl9
             // 
             this.labelControl9.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelControl9.Location = new System.Drawing.Point(27, 191);
+            this.labelControl9.Location = new System.Drawing.Point(15, 191);
             this.labelControl9.Name = "labelControl9";
             this.labelControl9.Size = new System.Drawing.Size(75, 13);
             this.labelControl9.TabIndex = 19;
@@ -576,7 +576,7 @@ namespace JaldeZa
             // labelControl16
             // 
             this.labelControl16.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelControl16.Location = new System.Drawing.Point(315, 259);
+            this.labelControl16.Location = new System.Drawing.Point(305, 259);
             this.labelControl16.Name = "labelControl16";
             this.labelControl16.Size = new System.Drawing.Size(99, 13);
             this.labelControl16.TabIndex = 0;
