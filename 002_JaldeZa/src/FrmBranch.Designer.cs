@@ -43,6 +43,26 @@ namespace JaldeZa
         private DevExpress.XtraEditors.CheckEdit chk_pos_print_lien;
         private DevExpress.XtraEditors.CheckEdit chk_logo;
         private DevExpress.XtraEditors.CheckEdit chk_pos_ws_vat;
+        private DevExpress.XtraEditors.CheckEdit chk_is_can_tem;
+        private DevExpress.XtraEditors.LabelControl lbl_txt_can_tem_code;
+        private DevExpress.XtraEditors.TextEdit txt_can_tem_code;
+        private DevExpress.XtraEditors.LabelControl lbl_txt_can_tem_num;
+        private DevExpress.XtraEditors.TextEdit txt_can_tem_num;
+        private DevExpress.XtraEditors.CheckEdit chk_is_can_ws;
+        private DevExpress.XtraEditors.LabelControl lbl_txt_can_ws_com;
+        private DevExpress.XtraEditors.TextEdit txt_can_ws_com;
+        private DevExpress.XtraEditors.LabelControl lbl_txt_can_ws_code;
+        private DevExpress.XtraEditors.TextEdit txt_can_ws_code;
+        private DevExpress.XtraEditors.CheckEdit chk_tem_price_show;
+        private DevExpress.XtraEditors.CheckEdit chk_disexcept;
+        private DevExpress.XtraEditors.CheckEdit chk_old_rtprice;
+        private DevExpress.XtraEditors.CheckEdit chk_old_wsprice;
+        private DevExpress.XtraEditors.CheckEdit chk_edit_day;
+        private DevExpress.XtraEditors.CheckEdit chk_pos_design;
+        private DevExpress.XtraEditors.CheckEdit chk_pos_ws_design;
+        private DevExpress.XtraEditors.CheckEdit chk_stock_design;
+        private DevExpress.XtraEditors.CheckEdit chk_store_design;
+        private DevExpress.XtraEditors.CheckEdit chk_tem_design;
         private DevExpress.XtraEditors.SimpleButton btn_Save;
         private DevExpress.XtraEditors.SimpleButton btn_Exit;
         internal System.Windows.Forms.GroupBox GroupBox2;
@@ -103,6 +123,26 @@ namespace JaldeZa
             this.chk_pos_print_lien = new DevExpress.XtraEditors.CheckEdit();
             this.chk_logo = new DevExpress.XtraEditors.CheckEdit();
             this.chk_pos_ws_vat = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_is_can_tem = new DevExpress.XtraEditors.CheckEdit();
+            this.lbl_txt_can_tem_code = new DevExpress.XtraEditors.LabelControl();
+            this.txt_can_tem_code = new DevExpress.XtraEditors.TextEdit();
+            this.lbl_txt_can_tem_num = new DevExpress.XtraEditors.LabelControl();
+            this.txt_can_tem_num = new DevExpress.XtraEditors.TextEdit();
+            this.chk_is_can_ws = new DevExpress.XtraEditors.CheckEdit();
+            this.lbl_txt_can_ws_com = new DevExpress.XtraEditors.LabelControl();
+            this.txt_can_ws_com = new DevExpress.XtraEditors.TextEdit();
+            this.lbl_txt_can_ws_code = new DevExpress.XtraEditors.LabelControl();
+            this.txt_can_ws_code = new DevExpress.XtraEditors.TextEdit();
+            this.chk_tem_price_show = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_disexcept = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_old_rtprice = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_old_wsprice = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_edit_day = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_pos_design = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_pos_ws_design = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_stock_design = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_store_design = new DevExpress.XtraEditors.CheckEdit();
+            this.chk_tem_design = new DevExpress.XtraEditors.CheckEdit();
             this.btn_Save = new DevExpress.XtraEditors.SimpleButton();
             this.btn_Exit = new DevExpress.XtraEditors.SimpleButton();
             this.GroupBox2 = new System.Windows.Forms.GroupBox();
@@ -128,6 +168,22 @@ namespace JaldeZa
             ((System.ComponentModel.ISupportInitialize)(this.chk_pos_print_lien.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chk_logo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chk_pos_ws_vat.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_is_can_tem.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_can_tem_code.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_can_tem_num.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_is_can_ws.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_can_ws_com.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_can_ws_code.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_tem_price_show.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_disexcept.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_old_rtprice.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_old_wsprice.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_edit_day.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_pos_design.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_pos_ws_design.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_stock_design.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_store_design.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_tem_design.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // lbl_Txt_Id
@@ -470,12 +526,172 @@ namespace JaldeZa
             this.chk_pos_ws_vat.Size = new System.Drawing.Size(260, 19);
             this.chk_pos_ws_vat.TabIndex = 40;
             // 
+            // chk_is_can_tem
+            // 
+            this.chk_is_can_tem.Location = new System.Drawing.Point(872, 15);
+            this.chk_is_can_tem.Name = "chk_is_can_tem";
+            this.chk_is_can_tem.Properties.Caption = "Dùng tem cân (mã vạch 13 số)";
+            this.chk_is_can_tem.Size = new System.Drawing.Size(160, 19);
+            this.chk_is_can_tem.TabIndex = 44;
+            // 
+            // lbl_txt_can_tem_code
+            // 
+            this.lbl_txt_can_tem_code.Location = new System.Drawing.Point(772, 43);
+            this.lbl_txt_can_tem_code.Name = "lbl_txt_can_tem_code";
+            this.lbl_txt_can_tem_code.Size = new System.Drawing.Size(90, 13);
+            this.lbl_txt_can_tem_code.TabIndex = 45;
+            this.lbl_txt_can_tem_code.Text = "Mã đầu tem cân";
+            // 
+            // txt_can_tem_code
+            // 
+            this.txt_can_tem_code.EnterMoveNextControl = true;
+            this.txt_can_tem_code.Location = new System.Drawing.Point(872, 40);
+            this.txt_can_tem_code.Name = "txt_can_tem_code";
+            this.txt_can_tem_code.Size = new System.Drawing.Size(160, 20);
+            this.txt_can_tem_code.TabIndex = 46;
+            // 
+            // lbl_txt_can_tem_num
+            // 
+            this.lbl_txt_can_tem_num.Location = new System.Drawing.Point(772, 69);
+            this.lbl_txt_can_tem_num.Name = "lbl_txt_can_tem_num";
+            this.lbl_txt_can_tem_num.Size = new System.Drawing.Size(90, 13);
+            this.lbl_txt_can_tem_num.TabIndex = 47;
+            this.lbl_txt_can_tem_num.Text = "Số ký tự mã hàng";
+            // 
+            // txt_can_tem_num
+            // 
+            this.txt_can_tem_num.EnterMoveNextControl = true;
+            this.txt_can_tem_num.Location = new System.Drawing.Point(872, 66);
+            this.txt_can_tem_num.Name = "txt_can_tem_num";
+            this.txt_can_tem_num.Size = new System.Drawing.Size(160, 20);
+            this.txt_can_tem_num.TabIndex = 48;
+            // 
+            // chk_is_can_ws
+            // 
+            this.chk_is_can_ws.Location = new System.Drawing.Point(872, 93);
+            this.chk_is_can_ws.Name = "chk_is_can_ws";
+            this.chk_is_can_ws.Properties.Caption = "Dùng cân điện tử";
+            this.chk_is_can_ws.Size = new System.Drawing.Size(160, 19);
+            this.chk_is_can_ws.TabIndex = 49;
+            // 
+            // lbl_txt_can_ws_com
+            // 
+            this.lbl_txt_can_ws_com.Location = new System.Drawing.Point(772, 121);
+            this.lbl_txt_can_ws_com.Name = "lbl_txt_can_ws_com";
+            this.lbl_txt_can_ws_com.Size = new System.Drawing.Size(90, 13);
+            this.lbl_txt_can_ws_com.TabIndex = 50;
+            this.lbl_txt_can_ws_com.Text = "Cổng cân (COM)";
+            // 
+            // txt_can_ws_com
+            // 
+            this.txt_can_ws_com.EnterMoveNextControl = true;
+            this.txt_can_ws_com.Location = new System.Drawing.Point(872, 118);
+            this.txt_can_ws_com.Name = "txt_can_ws_com";
+            this.txt_can_ws_com.Size = new System.Drawing.Size(160, 20);
+            this.txt_can_ws_com.TabIndex = 51;
+            // 
+            // lbl_txt_can_ws_code
+            // 
+            this.lbl_txt_can_ws_code.Location = new System.Drawing.Point(772, 147);
+            this.lbl_txt_can_ws_code.Name = "lbl_txt_can_ws_code";
+            this.lbl_txt_can_ws_code.Size = new System.Drawing.Size(90, 13);
+            this.lbl_txt_can_ws_code.TabIndex = 52;
+            this.lbl_txt_can_ws_code.Text = "Ký hiệu dữ liệu cân";
+            // 
+            // txt_can_ws_code
+            // 
+            this.txt_can_ws_code.EnterMoveNextControl = true;
+            this.txt_can_ws_code.Location = new System.Drawing.Point(872, 144);
+            this.txt_can_ws_code.Name = "txt_can_ws_code";
+            this.txt_can_ws_code.Size = new System.Drawing.Size(160, 20);
+            this.txt_can_ws_code.TabIndex = 53;
+            // 
+            // chk_tem_price_show
+            // 
+            this.chk_tem_price_show.Location = new System.Drawing.Point(872, 171);
+            this.chk_tem_price_show.Name = "chk_tem_price_show";
+            this.chk_tem_price_show.Properties.Caption = "In giá bán trên tem";
+            this.chk_tem_price_show.Size = new System.Drawing.Size(160, 19);
+            this.chk_tem_price_show.TabIndex = 54;
+            // 
+            // chk_disexcept
+            // 
+            this.chk_disexcept.Location = new System.Drawing.Point(872, 197);
+            this.chk_disexcept.Name = "chk_disexcept";
+            this.chk_disexcept.Properties.Caption = "Cho bán khi không đủ tồn";
+            this.chk_disexcept.Size = new System.Drawing.Size(160, 19);
+            this.chk_disexcept.TabIndex = 55;
+            // 
+            // chk_old_rtprice
+            // 
+            this.chk_old_rtprice.Location = new System.Drawing.Point(872, 223);
+            this.chk_old_rtprice.Name = "chk_old_rtprice";
+            this.chk_old_rtprice.Properties.Caption = "Giá lẻ theo lần bán trước";
+            this.chk_old_rtprice.Size = new System.Drawing.Size(160, 19);
+            this.chk_old_rtprice.TabIndex = 56;
+            // 
+            // chk_old_wsprice
+            // 
+            this.chk_old_wsprice.Location = new System.Drawing.Point(872, 249);
+            this.chk_old_wsprice.Name = "chk_old_wsprice";
+            this.chk_old_wsprice.Properties.Caption = "Giá sỉ theo lần bán trước";
+            this.chk_old_wsprice.Size = new System.Drawing.Size(160, 19);
+            this.chk_old_wsprice.TabIndex = 57;
+            // 
+            // chk_edit_day
+            // 
+            this.chk_edit_day.Location = new System.Drawing.Point(872, 275);
+            this.chk_edit_day.Name = "chk_edit_day";
+            this.chk_edit_day.Properties.Caption = "Cho sửa chứng từ ngày cũ";
+            this.chk_edit_day.Size = new System.Drawing.Size(160, 19);
+            this.chk_edit_day.TabIndex = 58;
+            // 
+            // chk_pos_design
+            // 
+            this.chk_pos_design.Location = new System.Drawing.Point(1046, 15);
+            this.chk_pos_design.Name = "chk_pos_design";
+            this.chk_pos_design.Properties.Caption = "Hóa đơn lẻ in theo mẫu thiết kế";
+            this.chk_pos_design.Size = new System.Drawing.Size(230, 19);
+            this.chk_pos_design.TabIndex = 59;
+            // 
+            // chk_pos_ws_design
+            // 
+            this.chk_pos_ws_design.Location = new System.Drawing.Point(1046, 41);
+            this.chk_pos_ws_design.Name = "chk_pos_ws_design";
+            this.chk_pos_ws_design.Properties.Caption = "Hóa đơn sỉ in theo mẫu thiết kế";
+            this.chk_pos_ws_design.Size = new System.Drawing.Size(230, 19);
+            this.chk_pos_ws_design.TabIndex = 60;
+            // 
+            // chk_stock_design
+            // 
+            this.chk_stock_design.Location = new System.Drawing.Point(1046, 67);
+            this.chk_stock_design.Name = "chk_stock_design";
+            this.chk_stock_design.Properties.Caption = "Phiếu kho in theo mẫu thiết kế";
+            this.chk_stock_design.Size = new System.Drawing.Size(230, 19);
+            this.chk_stock_design.TabIndex = 61;
+            // 
+            // chk_store_design
+            // 
+            this.chk_store_design.Location = new System.Drawing.Point(1046, 93);
+            this.chk_store_design.Name = "chk_store_design";
+            this.chk_store_design.Properties.Caption = "Phiếu nhập/xuất in theo mẫu thiết kế";
+            this.chk_store_design.Size = new System.Drawing.Size(230, 19);
+            this.chk_store_design.TabIndex = 62;
+            // 
+            // chk_tem_design
+            // 
+            this.chk_tem_design.Location = new System.Drawing.Point(1046, 119);
+            this.chk_tem_design.Name = "chk_tem_design";
+            this.chk_tem_design.Properties.Caption = "Tem in theo mẫu thiết kế";
+            this.chk_tem_design.Size = new System.Drawing.Size(230, 19);
+            this.chk_tem_design.TabIndex = 63;
+            // 
             // GroupBox2
             // 
             this.GroupBox2.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.GroupBox2.Location = new System.Drawing.Point(-117, 306);
             this.GroupBox2.Name = "GroupBox2";
-            this.GroupBox2.Size = new System.Drawing.Size(1000, 5);
+            this.GroupBox2.Size = new System.Drawing.Size(1530, 5);
             this.GroupBox2.TabIndex = 41;
             this.GroupBox2.TabStop = false;
             // 
@@ -507,7 +723,7 @@ namespace JaldeZa
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.btn_Exit;
-            this.ClientSize = new System.Drawing.Size(760, 346);
+            this.ClientSize = new System.Drawing.Size(1290, 346);
             this.Controls.Add(this.lbl_Txt_Id);
             this.Controls.Add(this.Txt_Id);
             this.Controls.Add(this.lbl_txt_fullname);
@@ -549,6 +765,26 @@ namespace JaldeZa
             this.Controls.Add(this.chk_pos_print_lien);
             this.Controls.Add(this.chk_logo);
             this.Controls.Add(this.chk_pos_ws_vat);
+            this.Controls.Add(this.chk_is_can_tem);
+            this.Controls.Add(this.lbl_txt_can_tem_code);
+            this.Controls.Add(this.txt_can_tem_code);
+            this.Controls.Add(this.lbl_txt_can_tem_num);
+            this.Controls.Add(this.txt_can_tem_num);
+            this.Controls.Add(this.chk_is_can_ws);
+            this.Controls.Add(this.lbl_txt_can_ws_com);
+            this.Controls.Add(this.txt_can_ws_com);
+            this.Controls.Add(this.lbl_txt_can_ws_code);
+            this.Controls.Add(this.txt_can_ws_code);
+            this.Controls.Add(this.chk_tem_price_show);
+            this.Controls.Add(this.chk_disexcept);
+            this.Controls.Add(this.chk_old_rtprice);
+            this.Controls.Add(this.chk_old_wsprice);
+            this.Controls.Add(this.chk_edit_day);
+            this.Controls.Add(this.chk_pos_design);
+            this.Controls.Add(this.chk_pos_ws_design);
+            this.Controls.Add(this.chk_stock_design);
+            this.Controls.Add(this.chk_store_design);
+            this.Controls.Add(this.chk_tem_design);
             this.Controls.Add(this.GroupBox2);
             this.Controls.Add(this.btn_Save);
             this.Controls.Add(this.btn_Exit);
@@ -581,6 +817,22 @@ namespace JaldeZa
             ((System.ComponentModel.ISupportInitialize)(this.chk_pos_print_lien.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chk_logo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chk_pos_ws_vat.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_is_can_tem.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_can_tem_code.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_can_tem_num.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_is_can_ws.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_can_ws_com.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_can_ws_code.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_tem_price_show.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_disexcept.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_old_rtprice.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_old_wsprice.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_edit_day.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_pos_design.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_pos_ws_design.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_stock_design.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_store_design.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chk_tem_design.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -8,9 +8,9 @@ namespace JaldeZa
 {
     /// <summary>
     /// Adds or edits a shop (tblBranch): its name and contacts, the texts printed on receipts,
-    /// the receipt and label layouts and the printers they go to. Settings the form does not show
-    /// keep their stored values. Saving the shop the program runs in reloads MyBranch, so the new
-    /// settings apply at once.
+    /// the receipt and label layouts and the printers they go to, the scale, the price and stock
+    /// rules and the designed layouts. Settings the form does not show keep their stored values.
+    /// Saving the shop the program runs in reloads MyBranch, so the new settings apply at once.
     /// </summary>
     public partial class FrmBranch : DevExpress.XtraEditors.XtraForm
     {
@@ -67,6 +67,22 @@ namespace JaldeZa
             chk_pos_print_lien.Checked = _branch.M_pos_Print_lien;
             chk_logo.Checked = _branch.M_logo;
             chk_pos_ws_vat.Checked = _branch.M_pos_ws_vat;
+            chk_is_can_tem.Checked = _branch.M_is_can_tem;
+            txt_can_tem_code.Text = _branch.M_can_tem_code;
+            txt_can_tem_num.Text = _branch.M_can_tem_num;
+            chk_is_can_ws.Checked = _branch.M_is_can_ws;
+            txt_can_ws_com.Text = _branch.M_can_ws_com;
+            txt_can_ws_code.Text = _branch.M_can_ws_code;
+            chk_tem_price_show.Checked = _branch.M_tem_price_show;
+            chk_disexcept.Checked = _branch.M_disexcept;
+            chk_old_rtprice.Checked = _branch.M_old_rtprice;
+            chk_old_wsprice.Checked = _branch.M_old_wsprice;
+            chk_edit_day.Checked = _branch.M_edit_day;
+            chk_pos_design.Checked = _branch.M_pos_design;
+            chk_pos_ws_design.Checked = _branch.M_pos_ws_design;
+            chk_stock_design.Checked = _branch.M_stock_design;
+            chk_store_design.Checked = _branch.M_store_design;
+            chk_tem_design.Checked = _branch.M_tem_design;
         }
 
         /// <summary>The active shop with that id, with every stored setting; null when there is none.</summary>
@@ -167,6 +183,22 @@ namespace JaldeZa
             _branch.M_pos_Print_lien = chk_pos_print_lien.Checked;
             _branch.M_logo = chk_logo.Checked;
             _branch.M_pos_ws_vat = chk_pos_ws_vat.Checked;
+            _branch.M_is_can_tem = chk_is_can_tem.Checked;
+            _branch.M_can_tem_code = txt_can_tem_code.Text.Trim();
+            _branch.M_can_tem_num = txt_can_tem_num.Text.Trim();
+            _branch.M_is_can_ws = chk_is_can_ws.Checked;
+            _branch.M_can_ws_com = txt_can_ws_com.Text.Trim();
+            _branch.M_can_ws_code = txt_can_ws_code.Text.Trim();
+            _branch.M_tem_price_show = chk_tem_price_show.Checked;
+            _branch.M_disexcept = chk_disexcept.Checked;
+            _branch.M_old_rtprice = chk_old_rtprice.Checked;
+            _branch.M_old_wsprice = chk_old_wsprice.Checked;
+            _branch.M_edit_day = chk_edit_day.Checked;
+            _branch.M_pos_design = chk_pos_design.Checked;
+            _branch.M_pos_ws_design = chk_pos_ws_design.Checked;
+            _branch.M_stock_design = chk_stock_design.Checked;
+            _branch.M_store_design = chk_store_design.Checked;
+            _branch.M_tem_design = chk_tem_design.Checked;
             // The commands bind every column, so a shop without a logo is sent an empty picture.
             if (_branch.Logo == null) _branch.Logo = new byte[0];
             if (!BOtblBranch.InsertOrUpdate(_branch, isEdit, MyVariable.m_globle_offline)) return;

@@ -346,6 +346,7 @@ namespace JaldeZa
                 if (_frm.dataSet1.Tables["Table1"].Select(" qty > 0").Length == 0) return;
 
                 dataSet1.Merge(_frm.dataSet1.Tables["Table1"].Select(" qty > 0"));
+                CalDiscount1();
             }
             catch (Exception ex)
             {

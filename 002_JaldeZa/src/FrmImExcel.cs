@@ -34,9 +34,9 @@ namespace JaldeZa
         internal static DataTable NewGoodsTable()
         {
             DataTable tb = new DataTable("Table1");
-            foreach (string c in new string[] { "goods_id", "full_name", "piceunit", "piceunit_name", "barcode", "packunit", "medunit", "sizes", "timeout" })
+            foreach (string c in new string[] { "goods_id", "full_name", "piceunit", "piceunit_name", "barcode", "packunit", "medunit", "sizes", "timeout", "timespan" })
                 tb.Columns.Add(c, typeof(string));
-            foreach (string c in new string[] { "qty", "impprice", "expprice", "rtprice", "wsprice", "packqty", "medqty", "amount", "pay_amt", "dis_percent", "dis_amt", "vat_percent", "vat_amt" })
+            foreach (string c in new string[] { "qty", "impprice", "expprice", "rtprice", "wsprice", "packqty", "medqty", "amount", "pay_amt", "dis_percent", "dis_amt", "vat_percent", "vat_amt", "End_qty", "avg" })
                 tb.Columns.Add(c, typeof(decimal)).DefaultValue = 0m;
             return tb;
         }
@@ -62,12 +62,26 @@ namespace JaldeZa
             r["packqty"] = (decimal)gs.Packqty;
             r["medqty"] = (decimal)gs.Medqty;
             r["rtprice"] = (decimal)gs.Rtprice;
+            r["wsprice"] = (decimal)gs.Wsprice;
+            SetStock(r);
             r["qty"] = _qty;
             r["impprice"] = _impprice;
             r["amount"] = _qty * _impprice;
             r["pay_amt"] = _qty * _impprice;
             _tb.Rows.Add(r);
             return true;
+        }
+
+        /// <summary>
+        /// The stock on hand, average cost and time that the voucher's own goods entry gives a line,
+        /// for the shop the voucher starts on.
+        /// </summary>
+        internal static void SetStock(DataRow _r)
+        {
+            string goods_id = MyConvert.CVString(_r["goods_id"]);
+            _r["End_qty"] = (decimal)cSystemLib.GetExistsByTran(MyVariable.m_global_branchID, goods_id);
+            _r["avg"] = (decimal)BOtblStockInfo.averimppr(MyVariable.m_global_branchID, goods_id);
+            _r["timespan"] = DateTime.Now.ToLongTimeString();
         }
 
         /// <summary>

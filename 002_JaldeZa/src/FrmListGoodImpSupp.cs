@@ -39,6 +39,7 @@ namespace JaldeZa
                 r["packqty"] = (decimal)MyConvert.CVDouble(dr["packqty"]);
                 r["medqty"] = (decimal)MyConvert.CVDouble(dr["medqty"]);
                 r["rtprice"] = (decimal)MyConvert.CVDouble(dr["rtprice"]);
+                r["wsprice"] = (decimal)MyConvert.CVDouble(dr["wsprice"]);
                 r["impprice"] = (decimal)MyConvert.CVDouble(dr["lastimpprice"]);
                 tb.Rows.Add(r);
             }
@@ -46,7 +47,7 @@ namespace JaldeZa
         }
 
         /// <summary>
-        /// The picked rows get their amounts (qty × impprice); the other rows are dropped.
+        /// The picked rows get their amounts (qty × impprice) and stock on hand; the other rows are dropped.
         /// </summary>
         private void btn_ok_Click(object sender, EventArgs e)
         {
@@ -55,6 +56,7 @@ namespace JaldeZa
             {
                 r["amount"] = (decimal)r["qty"] * (decimal)r["impprice"];
                 r["pay_amt"] = r["amount"];
+                FrmImExcel.SetStock(r);
             }
             foreach (DataRow r in tb.Select("qty <= 0"))
                 r.Delete();
