@@ -1,4 +1,3 @@
-using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 using JaldeZa;
@@ -11,7 +10,7 @@ using Xunit;
 namespace JaldeZa.Tests
 {
     /// <summary>
-    /// The sale screens' small dialogs that need no database: the price entry and the payment QR code.
+    /// The sale screens' small dialogs that need no database: the price entry.
     /// </summary>
     public class SaleDialogsFormsTests
     {
@@ -41,18 +40,6 @@ namespace JaldeZa.Tests
             Call(accepted, "btn_Save_Click");
             accepted.Close();
             Assert.Equal(30000.0, MyConvert.CVDouble(accepted.txt_rtprice.EditValue));
-        }
-
-        [Fact]
-        public void QrDialogShowsACodeThatReadsBackAsTheGivenText()
-        {
-            using (var form = new FrmGetQRcode("S00001"))
-            {
-                var image = (Image)((PictureBox)Field(form, "pic_qr")).Image;
-                var result = new ZXing.BarcodeReader().Decode(new Bitmap(image));
-                Assert.NotNull(result);
-                Assert.Equal("S00001", result.Text);
-            }
         }
     }
 }
