@@ -370,6 +370,7 @@ namespace JaldeZa
                     }
                     DataRow drow = dt.Rows[0];
                     dataSet1.Merge(dt);
+                    CalDiscount1();
                 }
                 catch (Exception ex)
                 {
