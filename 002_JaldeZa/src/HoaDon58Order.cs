@@ -165,6 +165,9 @@ namespace JaldeZa
 
         //Get Transaction properties
         DataTable trans = BOtblTransactionOrder.GetTransInfo(MyVariable.m_trnum, "");
+        // A wholesale order (trans_code 90) is kept in tblTransaction.
+        if (trans == null || trans.Rows.Count == 0)
+          trans = BOtblTransaction.GetTransInfo(MyVariable.m_trnum, "");
         // With no rows the dataset stays empty and no item lines print. Merge matches tables by
         // name, so the returned table must be named Table1 for bands bound to dataTable1 to see
         // its rows. The customer is taken from the first row only.

@@ -1,0 +1,93 @@
+using System.Drawing.Printing;
+using DevExpress.Utils;
+using DevExpress.XtraReports.UI;
+
+namespace JaldeZa
+{
+    /// <summary>
+    /// The receipt templates that the branch settings name (HoaDon80/58/48/A5/A4, with "Logo" and
+    /// "Order") print the nearest existing layout on the paper of their name: a sale HoaDon80,
+    /// HoaDonBuon58Logo or HoaDonBuonA5, an order HoaDon58Order.
+    /// </summary>
+    internal static class ReportPaper
+    {
+        /// <summary>
+        /// Puts the report on a roll of the given width (report units) or on an A4/A5 sheet, its
+        /// controls stretched across the new printable width.
+        /// </summary>
+        public static void Put(XtraReport _report, PaperKind _paper, int _width)
+        {
+            float old = _report.PageWidth - _report.Margins.Left - _report.Margins.Right;
+            if (_paper != PaperKind.Custom)
+            {
+                _report.PaperKind = _paper;
+                _report.PageWidth = 0;
+                _report.PageHeight = 0;
+                _report.RollPaper = false;
+            }
+            else
+                _report.PageWidth = _width;
+            float scale = (_report.PageWidth - _report.Margins.Left - _report.Margins.Right) / old;
+            foreach (Band band in _report.Bands)
+                foreach (XRControl control in band.Controls)
+                {
+                    control.LocationFloat = new PointFloat(control.LocationFloat.X * scale, control.LocationFloat.Y);
+                    control.SizeF = new System.Drawing.SizeF(control.SizeF.Width * scale, control.SizeF.Height);
+                }
+        }
+    }
+
+    public class HoaDon80Logo : HoaDon80 { }
+
+    public class HoaDon58 : HoaDonBuon58Logo { }
+
+    public class HoaDon58Logo : HoaDonBuon58Logo { }
+
+    public class HoaDon48 : HoaDonBuon58Logo
+    {
+        public HoaDon48() { ReportPaper.Put(this, PaperKind.Custom, 480); }
+    }
+
+    public class HoaDon48Logo : HoaDon48 { }
+
+    public class HoaDonA5 : HoaDonBuonA5 { }
+
+    public class HoaDonA5Logo : HoaDonBuonA5 { }
+
+    public class HoaDonA4 : HoaDonBuonA5
+    {
+        public HoaDonA4() { ReportPaper.Put(this, PaperKind.A4, 0); }
+    }
+
+    public class HoaDonA4Logo : HoaDonA4 { }
+
+    public class HoaDon80Order : HoaDon58Order
+    {
+        public HoaDon80Order() { ReportPaper.Put(this, PaperKind.Custom, 800); }
+    }
+
+    public class HoaDon80LogoOrder : HoaDon80Order { }
+
+    public class HoaDon58LogoOrder : HoaDon58Order { }
+
+    public class HoaDon48Order : HoaDon58Order
+    {
+        public HoaDon48Order() { ReportPaper.Put(this, PaperKind.Custom, 480); }
+    }
+
+    public class HoaDon48LogoOrder : HoaDon48Order { }
+
+    public class HoaDonA5Order : HoaDon58Order
+    {
+        public HoaDonA5Order() { ReportPaper.Put(this, PaperKind.A5, 0); }
+    }
+
+    public class HoaDonA5LogoOrder : HoaDonA5Order { }
+
+    public class HoaDonA4Order : HoaDon58Order
+    {
+        public HoaDonA4Order() { ReportPaper.Put(this, PaperKind.A4, 0); }
+    }
+
+    public class HoaDonA4LogoOrder : HoaDonA4Order { }
+}
