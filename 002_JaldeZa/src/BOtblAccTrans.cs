@@ -122,9 +122,14 @@ namespace JaldeZa
             return Save(_tbl, "90", "Đặt hàng", true, "83", "Thu tiền đặt hàng", true, true);
         }
 
+        /// <summary>
+        /// Wholesale sale: code 70 (XUAT_BAN_BUON), as the wholesale customers' ledger counts it,
+        /// whatever stock code the form gives.
+        /// </summary>
         public static bool UpdFormSaleWs(tblAccTrans _tbl)
         {
-            return Save(_tbl, "12", "Bán sỉ", true, "73", "Thu tiền bán sỉ", true, true);
+            _tbl.Trans_code = "70";
+            return Save(_tbl, "70", "Bán sỉ", true, "73", "Thu tiền bán sỉ", true, true);
         }
 
         /// <summary>

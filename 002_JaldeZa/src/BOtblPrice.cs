@@ -40,9 +40,7 @@ namespace JaldeZa
                 {
                    
                     SqlCeCommand objSql_Ce = new SqlCeCommand(strSql);
-                    // The goods id is read from the row, not from the parameter used for the
-                    // delete, and passed through the numeric converter.
-                    objSql_Ce.Parameters.Add("@goods_id", SqlDbType.VarChar).Value = MyConvert.CVDouble(dr["goods_id"]);
+                    objSql_Ce.Parameters.Add("@goods_id", SqlDbType.VarChar).Value = _goods_id;
 
                     // Five wholesale tiers each for unit, pack and med levels; values are
                     // converted to double before binding as Decimal.
@@ -70,7 +68,7 @@ namespace JaldeZa
                 }
                 SqlCommand objSql = new SqlCommand(strSql);
 
-                objSql.Parameters.Add("@goods_id", SqlDbType.VarChar).Value = MyConvert.CVDouble(dr["goods_id"]);
+                objSql.Parameters.Add("@goods_id", SqlDbType.VarChar).Value = _goods_id;
 
                 objSql.Parameters.Add("@wsprice1", SqlDbType.Decimal).Value = MyConvert.CVDouble(dr["wsprice1"]);
                 objSql.Parameters.Add("@wsprice2", SqlDbType.Decimal).Value = MyConvert.CVDouble(dr["wsprice2"]);

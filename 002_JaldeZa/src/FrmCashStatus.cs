@@ -181,7 +181,7 @@ and trans_code in('80','70','73','83','23','21','81','71')
             try
             {
                 sSql = @"select Sum(amount) as amount, corracc_id from tblAcctrans
-where [trans_code] in (10,11,13,23,73,83,63) 
+where [trans_code] in (01,11,13,23,73,83,63) 
  and status = 1 and corracc_id !=''
  group by  corracc_id";
                 dtThu = DataAccess.MyExecuteDataTable(sSql); //gan gia tri tra ve

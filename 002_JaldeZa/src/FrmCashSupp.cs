@@ -562,6 +562,25 @@ namespace JaldeZa
                 DataAccess.MyExecuteNonQuery("update tblTransaction set credit_amt = 0 where trans_num ='" + _stktrannum.Replace("'", "''") + "'");
             }
 
+            // Customer receipts (83 retail, 73 wholesale) are undone on the customer's credit side
+            // and the fund's receipts; payments to customers (81, 71) on the debit sides.
+            if (_trancode == "83" || _trancode == "73")
+            {
+                if (!cAccount.RollBack_Credit_Account_Info(_id, _amount))
+                {
+                    XtraMessageBox.Show("Không cập nhật được trạng thái khách hàng"); return;
+                }
+                cAccount.RollBack_Credit_FundCash(_corracc_id, _amount);
+            }
+            if (_trancode == "81" || _trancode == "71")
+            {
+                if (!cAccount.RollBack_Debit_Account_Info(_id, _amount))
+                {
+                    XtraMessageBox.Show("Không cập nhật được trạng thái khách hàng"); return;
+                }
+                cAccount.RollBack_Debit_FundCash(_corracc_id, _amount);
+            }
+
             // Code 14 is the opening balance recorded by btn_start. Only the supplier's debit side
             // is reversed, because no fund is involved.
             if (_trancode == "14")

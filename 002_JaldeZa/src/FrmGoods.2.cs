@@ -140,6 +140,7 @@ namespace JaldeZa
             // therefore leaves the item saved. The user only sees a message, and the form still
             // proceeds to close or reset.
             if (!BOtblGoods.InsertOrUpdate(_goods, isEdit)) return;
+            BOtblPrice.InsUpd(dataSet2.Tables["Table1"], _goodsID);
             
             try
             {

@@ -500,6 +500,7 @@ namespace JaldeZa
             // If the product cannot be stored, the method stops here. The form stays open and isOK
             // remains false.
             if (!BOtblGoods.InsertOrUpdate(goods, isEdit)) return;
+            BOtblPrice.InsUpd(dataSet2.Tables["Table1"], goodsId);
 
             // Opening stock is recorded only when a product is created. Editing a product never
             // posts a stock transaction from this form.

@@ -141,7 +141,7 @@ namespace JaldeZa
 
         /// <summary>
         /// One tblAccTrans row of this voucher for a partner (or, in a transfer, the other fund) and
-        /// a fund; iscredit marks the row of a transfer that brings the money in.
+        /// a fund; iscredit marks the row of a transfer that brings the money in, written as 01.
         /// </summary>
         private bool InsertRow(string _accid, string _fund, bool _iscredit, double _amount, string _fullname)
         {
@@ -149,7 +149,7 @@ namespace JaldeZa
                 + "corracc_id,corracc_name,amount,exchange_rate,fullname,remark,user_id,user_name,branch_id,status,khoan_id,khoan_name) "
                 + "VALUES(@trans_num,@trans_num,@tran_date,@trans_code,@trans_name,@tran_time,@iscredit,@voucher,@id,@id,"
                 + "@corracc_id,@corracc_name,@amount,1,@fullname,@remark,@user_id,@user_name,@branch_id,1,@khoan_id,@khoan_name)", "Insert tblAccTrans",
-                "@trans_num", _trnum, "@tran_date", MyVariable.m_global_cur_date.Date, "@trans_code", _type, "@trans_name", _opint,
+                "@trans_num", _trnum, "@tran_date", MyVariable.m_global_cur_date.Date, "@trans_code", _iscredit ? MyConstant.CSACCOUNT.MORE_QUY_TO : _type, "@trans_name", _opint,
                 "@tran_time", cSystemLib.gettime(), "@iscredit", _iscredit, "@voucher", txt_voucher.Text.Trim(), "@id", _accid, "@corracc_id", _fund,
                 "@corracc_name", cSystemLib.GetInfofromId("fullname", "tblBranch", "id", _fund), "@amount", _amount, "@fullname", _fullname,
                 "@remark", txt_remark.Text.Trim(), "@user_id", MyVariable.m_global_userID, "@user_name", MyVariable.m_global_username ?? "",
@@ -171,7 +171,7 @@ namespace JaldeZa
                 double _amount = MyConvert.CVDouble(dr["amount"]);
                 cSystemLib.ExecuteCommand("update tblAccTrans set status = 0 where trans_num = @trans_num and corracc_id = @corracc_id", "Cancel tblAccTrans",
                     "@trans_num", _trnum, "@corracc_id", _fund);
-                if (_code == "10")
+                if (_code == "10" || _code == "01")
                 {
                     if (MyConvert.CVBoolean(dr["iscredit"])) cAccount.RollBack_Credit_FundCash(_fund, _amount);
                     else cAccount.RollBack_Debit_FundCash(_fund, _amount);

@@ -14,7 +14,7 @@ namespace JaldeZa
     public partial class FrmListInOutCash : DevExpress.XtraEditors.XtraForm
     {
         /// <summary>Codes listed, joined by "','".</summary>
-        protected string _codes = "83','73','63','23','81','71','61','21','10";
+        protected string _codes = "83','73','63','23','81','71','61','21','10','01";
         protected string _inType = "";
         protected string _inName = "";
         protected string _outType = "";

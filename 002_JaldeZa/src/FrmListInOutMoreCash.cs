@@ -9,7 +9,7 @@ namespace JaldeZa
         public FrmListInOutMoreCash()
         {
             this.Text = "Xuất chuyển quỹ";
-            _codes = "10";
+            _codes = "10','01";
             _inType = "10";
             _inName = "Chuyển quỹ";
         }

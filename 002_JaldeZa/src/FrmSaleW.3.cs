@@ -167,6 +167,11 @@ namespace JaldeZa
                         // exception.
                         throw new Exception("Không lưu được phiếu cho mã: " + t.Goods_id);
                     }
+                    if (t.Iskit)
+                        BOtblTransaction.UpdateSaleQtyKit(trNum, expId, t.Exp_name, t.Goods_id, t.Sizes, t.Timeout, qtychange, t.Iskit);
+                    else
+                        BOtblTransaction.UpdateStockinfo(expId, t.Exp_name, t.Goods_id,
+                         t.Sizes, t.Timeout, "sale_qty", "sale_amt", qtychange, qtychange * t.Impprice, "update stockinfo exp");
 
                 }
                 return true;

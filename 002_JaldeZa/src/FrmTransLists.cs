@@ -86,7 +86,7 @@ namespace JaldeZa
                 return false;
             BOtblTransaction.ChangeStkTransStatus(_trnum, 0);
             // The customer's debt and the fund are put back as they were before the sale (codes
-            // 00/83 for retail, 12/73 for wholesale), then the cash rows get status 0.
+            // 00/83 for retail, 70/73 for wholesale), then the cash rows get status 0.
             if (_ws)
                 BOtblAccTrans.RollbackStockExpSaleWs(_trnum);
             else

@@ -309,7 +309,7 @@ namespace JaldeZa
             int userId = 1;
 
             string result = InsTransaction(aGrid, trnum, trcode, trandate, tranTime,
-                                            customerName, branchId, customerPhone, customerId, totalAmount, dueAmt,
+                                            customerId, branchId, customerName, cSystemLib.GetInfofromId("fullname", "tblBranch", "id", branchId), totalAmount, dueAmt,
                                              discAmt, payAmt,
                                              remark, userId, dliveryAddress, impId);
             return new[] { "finishOrder", result };

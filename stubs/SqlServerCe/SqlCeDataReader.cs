@@ -93,10 +93,13 @@ namespace System.Data.SqlServerCe
 
         /// <summary>
         /// With no rows to go by, a column that the SELECT names as SUM(...) or AVG(...) (or a sum or
-        /// difference of them) is decimal and one named as COUNT(...) is int, as SQL Server types them.
+        /// difference of them) is decimal and one named as COUNT(...) is int, as SQL Server types them;
+        /// a product of two columns (price * qty) is decimal too, as the shop's amounts are numeric.
         /// </summary>
         Type Aggregate(string name)
         {
+            if (Regex.IsMatch(sql, @"(?:\bselect(?:\s+distinct)?|,)\s*[\w.\[\]]+\s*\*\s*[\w.\[\]]+\s+as\s+\[?" + Regex.Escape(name) + @"\]?(?![\w])",
+                RegexOptions.IgnoreCase)) return typeof(decimal);
             const string call = @"(sum|avg|count)\s*\((?>[^()]+|\((?<d>)|\)(?<-d>))*(?(d)(?!))\)";
             Match m = Regex.Match(sql, @"(?:\bselect(?:\s+distinct)?|,)\s*" + call + @"(?:\s*[-+]\s*" + call + @")*\s+as\s+\[?" + Regex.Escape(name) + @"\]?(?![\w])",
                 RegexOptions.IgnoreCase);

@@ -126,7 +126,7 @@ namespace JaldeZa.Tests
             Assert.True(frm._isOK);
             Assert.Equal(50000, Number("select debit_amt from tblBranch where id = 'S00001'"));
             Assert.Equal(50000, Number("select credit_amt from tblBranch where id = '" + fund._id + "'"));
-            Assert.Equal(2, Number("select count(*) from tblAccTrans where trans_code = '10' and status = 1"));
+            Assert.Equal(2, Number("select count(*) from tblAccTrans where trans_code in ('10', '01') and status = 1"));
         }
 
         [Fact]

@@ -157,6 +157,11 @@ namespace JaldeZa.Pos
                     {
                         throw new Exception("Không lưu được phiếu cho mã: " + obj.Goods_id);
                     }
+                    if (obj.Iskit)
+                        BOtblTransaction.UpdateSaleQtyKit(trNum, expId, obj.Exp_name, obj.Goods_id, obj.Sizes, obj.Timeout, qtych, obj.Iskit);
+                    else
+                        BOtblTransaction.UpdateStockinfo(expId, obj.Exp_name, obj.Goods_id,
+                         obj.Sizes, obj.Timeout, "sale_qty", "sale_amt", qtych, qtych * obj.Impprice, "update stockinfo exp");
                 }
                 return true;
             }
