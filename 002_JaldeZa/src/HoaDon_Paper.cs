@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Drawing;
 using System.Drawing.Printing;
 using DevExpress.Utils;
 using DevExpress.XtraReports.UI;
@@ -33,7 +35,26 @@ namespace JaldeZa
                 {
                     control.LocationFloat = new PointFloat(control.LocationFloat.X * scale, control.LocationFloat.Y);
                     control.SizeF = new System.Drawing.SizeF(control.SizeF.Width * scale, control.SizeF.Height);
+                    if (scale < 1)
+                        Shrink(control, scale);
                 }
+        }
+
+        /// <summary>
+        /// On narrower paper the text shrinks with the layout, so labels and codes keep to their
+        /// cells. Inner controls go first, each from the font it reads before its parent's changes.
+        /// </summary>
+        static void Shrink(XRControl _control, float _scale)
+        {
+            List<XRControl> inner = new List<XRControl>(_control.Controls);
+            if (_control is XRTable)
+                inner.AddRange(((XRTable)_control).Rows);
+            if (_control is XRTableRow)
+                inner.AddRange(((XRTableRow)_control).Cells);
+            foreach (XRControl control in inner)
+                Shrink(control, _scale);
+            Font font = _control.Font;
+            _control.Font = new Font(font.FontFamily, font.Size * _scale, font.Style);
         }
     }
 
