@@ -351,10 +351,6 @@ INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (31,1,2,N'FrmCustomerWs',N'Khách hàng',N'Danh sách khách hàng',5,1,1,N'5',N'W',0)
 GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (32,1,2,NULL,NULL,NULL,6,1,0,N'5',N'W',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (33,1,2,NULL,NULL,NULL,7,1,0,N'5',N'W',0)
-GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (35,35,1,NULL,NULL,NULL,1,1,0,N'5',N'W',0)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (36,35,2,NULL,NULL,NULL,2,1,0,N'5',N'W',0)
@@ -380,28 +376,6 @@ GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (47,41,2,N'FrmListInOutMoreCash',N'Xuất chuyển quỹ',N'Xuất chuyển quỹ nội bộ',5,1,1,N'5',N'S',0)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (118,41,2,N'FrmCashGrp',N'Khoản thu chi',N'Danh sách khoản thu chi',6,1,1,N'5',N'S',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (48,41,1,NULL,NULL,NULL,1,0,0,N'5',N'S',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (49,41,2,NULL,NULL,NULL,2,1,0,N'5',N'S',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (50,41,2,NULL,NULL,NULL,3,1,0,N'5',N'S',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (51,41,2,NULL,NULL,NULL,4,1,0,N'5',N'S',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (53,41,1,NULL,NULL,NULL,1,0,0,N'0',N'S',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (54,41,2,NULL,NULL,NULL,2,0,0,N'5',N'S',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (55,41,2,NULL,NULL,NULL,3,0,0,N'5',N'S',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (56,41,2,NULL,NULL,NULL,4,1,0,N'5',N'S',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (57,41,2,NULL,NULL,NULL,5,1,0,N'5',N'S',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (58,41,2,NULL,NULL,NULL,6,1,0,N'5',N'S',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (59,41,2,NULL,NULL,NULL,7,1,0,N'5',N'S',0)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (60,0,0,N'PAGE',N'Báo cáo - Thống kê',NULL,0,1,1,N'12',N'P',1)
 GO

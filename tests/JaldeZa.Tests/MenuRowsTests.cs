@@ -76,7 +76,11 @@ namespace JaldeZa.Tests
         public void EveryCaseHasAButtonAndEveryButtonACase(string source, bool dropTblMenu)
         {
             if (dropTblMenu)
+            {
                 DataAccess.MyExecuteNonQuery("DROP TABLE tblMenu");
+                // The business lines that FrmSoftware saves switch the typed rows on.
+                DataAccess.MyExecuteNonQuery("update tblMenusTab set status = 1 where types in('W','S','C','T')");
+            }
             string code = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "002_JaldeZa", "src", source));
             string[] cases = Regex.Matches(code, "case \"(\\w+)\":").Cast<Match>().Select(m => m.Groups[1].Value).ToArray();
 
