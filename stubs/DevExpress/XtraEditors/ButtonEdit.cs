@@ -71,9 +71,10 @@ namespace DevExpress.XtraEditors
             if (buttonPanel == null)
                 return;
             RepositoryItemButtonEdit p = Properties;
-            bool hideText = p.TextEditStyle == TextEditStyles.HideTextEditor;
+            // A combo box without its text editor still shows the chosen item, read-only.
+            bool hideText = p.TextEditStyle == TextEditStyles.HideTextEditor && !(this is ComboBoxEdit);
             MaskBox.Visible = !hideText;
-            MaskBox.ReadOnly = p.ReadOnly || p.TextEditStyle == TextEditStyles.DisableTextEditor;
+            MaskBox.ReadOnly = p.ReadOnly || p.TextEditStyle != TextEditStyles.Standard;
             if (!p.ReadOnly)
                 MaskBox.BackColor = BackColor;
             buttonPanel.Controls.Clear();
