@@ -681,11 +681,11 @@ namespace JaldeZa
             this.collastimpprice.AppearanceCell.Options.UseBackColor = true;
             this.collastimpprice.AppearanceCell.Options.UseFont = true;
             this.collastimpprice.AppearanceCell.Options.UseForeColor = true;
-            this.collastimpprice.Caption = "Giá xuất";
+            this.collastimpprice.Caption = "Giá nhập";
             this.collastimpprice.ColumnEdit = this.txt_EditN0;
             this.collastimpprice.DisplayFormat.FormatString = "n0";
             this.collastimpprice.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
-            this.collastimpprice.FieldName = "expprice";
+            this.collastimpprice.FieldName = "impprice";
             this.collastimpprice.MinWidth = 60;
             this.collastimpprice.Name = "collastimpprice";
             this.collastimpprice.Visible = true;
