@@ -63,5 +63,23 @@ namespace JaldeZa.Tests
                 foreach (Form child in main.MdiChildren) child.Dispose();
             }
         }
+
+        [Fact]
+        public void PurchaseOrderPriceTypedInTheGridMakesTheTotal()
+        {
+            using (var frm = new FrmFromSuppOrder("", false))
+            {
+                frm.Show();
+                Field<TextEdit>(frm, "Txt_GoodsId").Text = "000001";
+                Assert.True((bool)frm.GetType().GetMethod("BindGoods", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, null));
+                Field<TextEdit>(frm, "Txt_Qty").Text = "3";
+                Call(frm, "btnAdd_Click");
+                var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "TransDetail");
+                // As the cashier types into the price cell.
+                typeof(DevExpress.XtraGrid.Views.Base.ColumnView).GetMethod("SetCellValue", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(view, new object[] { 0, Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "collastimpprice"), 11000.0 });
+                Assert.Equal(33000, MyConvert.CVDouble(Field<TextEdit>(frm, "Txt_TotalAmt").Text));
+            }
+        }
     }
 }

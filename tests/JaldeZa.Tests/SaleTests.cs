@@ -223,6 +223,23 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void RetailSaleScreenReadsTheScaleLabel()
+        {
+            MyBranch.m_is_can_tem = true;
+            MyBranch.m_can_tem_code = "28";
+            MyBranch.m_can_tem_num = 5;
+            MyVariable.m_lorvevik_FormatNum = "2";
+            using (var sale = new Pos.FrmSale())
+            {
+                sale.Show();
+                Answering<Form>(f => { }, () => Scan(sale, "2800001012500"));
+                DataRow[] water = Lines(sale).Select("goods_id = '000001'");
+                Assert.Single(water);
+                Assert.Equal(1.25, MyConvert.CVDouble(water[0]["qty"]));
+            }
+        }
+
+        [Fact]
         public void UnitChangeTakesThePackPriceChosenInTheUnitDialog()
         {
             MyVariable.m_lorvevik_mutilUnit = true;

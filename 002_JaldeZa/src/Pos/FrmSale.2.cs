@@ -155,11 +155,13 @@ namespace JaldeZa.Pos
                 string sizes = "";
                 string unit = "";
                 string b = text.Substring(0, MyBranch.m_can_tem_code.Length);
-                if ((MyBranch.m_is_can_tem && text.Length == 13) || (MyBranch.m_is_can_tem && text.Length == 12))
+                if (((MyBranch.m_is_can_tem && text.Length == 13) || (MyBranch.m_is_can_tem && text.Length == 12)) && MyBranch.m_can_tem_code == b)
                 {
                     try
                     {
                         int num2 = MyConvert.CVInt32(MyBranch.facebook);
+                        num = Convert.ToDouble(text.Substring(text.Length - 6, 6)) / 10000;
+                        text = text.Substring(text.Length - (6 + MyBranch.m_can_tem_num), MyBranch.m_can_tem_num);
                         if (text.Length < 6)
                         {
                             text = "0" + text;
