@@ -902,7 +902,7 @@ namespace JaldeZa
             // cmb_imp_id
             // 
             this.cmb_imp_id.EnterMoveNextControl = true;
-            this.cmb_imp_id.Location = new System.Drawing.Point(24, 36);
+            this.cmb_imp_id.Location = new System.Drawing.Point(24, 58);
             this.cmb_imp_id.Name = "cmb_imp_id";
             this.cmb_imp_id.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmb_imp_id.Properties.Appearance.Options.UseFont = true;
@@ -1550,7 +1550,7 @@ namespace JaldeZa
             this.navBarGroupControlContainer5.Appearance.BackColor = System.Drawing.SystemColors.Control;
             this.navBarGroupControlContainer5.Appearance.Options.UseBackColor = true;
             this.navBarGroupControlContainer5.Name = "navBarGroupControlContainer5";
-            this.navBarGroupControlContainer5.Size = new System.Drawing.Size(271, 59);
+            this.navBarGroupControlContainer5.Size = new System.Drawing.Size(271, 81);
             this.navBarGroupControlContainer5.TabIndex = 1;
             // 
             // navBarGroupControlContainer6
@@ -1579,7 +1579,7 @@ namespace JaldeZa
             this.navBarGroup5.Caption = "Nơi nhập xuất";
             this.navBarGroup5.ControlContainer = this.navBarGroupControlContainer5;
             this.navBarGroup5.Expanded = true;
-            this.navBarGroup5.GroupClientHeight = 63;
+            this.navBarGroup5.GroupClientHeight = 85;
             this.navBarGroup5.GroupStyle = DevExpress.XtraNavBar.NavBarGroupStyle.ControlContainer;
             this.navBarGroup5.ImageUri.Uri = "AddNewDataSource";
             this.navBarGroup5.Name = "navBarGroup5";
