@@ -455,7 +455,7 @@ namespace JaldeZa
             // 
             this.labelControl20.Appearance.Font = new System.Drawing.Font("Tahoma", 9F);
             this.labelControl20.Name = "labelControl20";
-            this.labelControl20.Text = "Thuế VAT";
+            this.labelControl20.Text = "Nhà cung cấp";
             this.labelControl20.Location = new System.Drawing.Point(6, 21);
             this.labelControl20.Size = new System.Drawing.Size(80, 13);
             // 
@@ -1323,7 +1323,7 @@ namespace JaldeZa
             // 
             this.labelControl7.Appearance.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Bold);
             this.labelControl7.Name = "labelControl7";
-            this.labelControl7.Text = "Ghi chú";
+            this.labelControl7.Text = "Kho nhập";
             this.labelControl7.Location = new System.Drawing.Point(6, 77);
             this.labelControl7.Size = new System.Drawing.Size(80, 13);
             // 
