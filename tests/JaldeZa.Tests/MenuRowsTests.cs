@@ -6,8 +6,8 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Ribbon;
 using Xunit;
+using static JaldeZa.Tests.TabMenuTests;
 
 namespace JaldeZa.Tests
 {
@@ -32,26 +32,8 @@ namespace JaldeZa.Tests
 
         public override void Dispose()
         {
-            Unanswered(() =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    f.Close();
-            });
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                f.Dispose();
+            CloseAll();
             base.Dispose();
-        }
-
-        /// <summary>Runs the action while a timer closes every modal dialog it opens.</summary>
-        static void Unanswered(Action action)
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.Close();
-            };
-            timer.Start();
-            try { action(); } finally { timer.Stop(); }
         }
 
         static Form LogIn()
@@ -62,12 +44,6 @@ namespace JaldeZa.Tests
             ((Control)typeof(FrmLogIn).GetField("txt_pass", flags).GetValue(login)).Text = "admin";
             Unanswered(() => typeof(FrmLogIn).GetMethod("btn_Login_Click", flags).Invoke(login, new object[] { login, EventArgs.Empty }));
             return Application.OpenForms.Cast<Form>().Single(f => f is FrmMain || f is FrmMainTab);
-        }
-
-        static BarItem[] Items(Form main)
-        {
-            var ribbon = (RibbonControl)main.GetType().GetField("ribbon", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
-            return ribbon.Pages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks).ToArray();
         }
 
         [Theory]

@@ -22,8 +22,16 @@ namespace JaldeZa.Tests
 
         public override void Dispose()
         {
-            // Closing asks whether to leave the program; the question is closed unanswered. The grids'
-            // hidden column choosers go too.
+            CloseAll();
+            base.Dispose();
+        }
+
+        /// <summary>
+        /// Closes every open form. Closing asks whether to leave the program; the question is closed
+        /// unanswered. The grids' hidden column choosers go too.
+        /// </summary>
+        internal static void CloseAll()
+        {
             Unanswered(() =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
@@ -31,11 +39,10 @@ namespace JaldeZa.Tests
             });
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 f.Dispose();
-            base.Dispose();
         }
 
         /// <summary>Runs the action while a timer closes every modal dialog it opens.</summary>
-        static void Unanswered(Action action)
+        internal static void Unanswered(Action action)
         {
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -56,9 +63,9 @@ namespace JaldeZa.Tests
             return Application.OpenForms.OfType<FrmMainTab>().Single();
         }
 
-        static BarItem[] Items(FrmMainTab main)
+        internal static BarItem[] Items(Form main)
         {
-            var ribbon = (RibbonControl)typeof(FrmMainTab).GetField("ribbon", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+            var ribbon = (RibbonControl)main.GetType().GetField("ribbon", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
             return ribbon.Pages.SelectMany(p => p.Groups).SelectMany(g => g.ItemLinks).ToArray();
         }
 
