@@ -168,7 +168,7 @@ namespace DevExpress.XtraGrid
                 List<GridColumn> cols = view.Columns.Cast<GridColumn>().Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
                 if (!cols.SequenceEqual(shown) || table.ColumnCount != cols.Count) BuildColumns(view, cols);
                 else UpdateColumns(view);
-                table.RowTemplate.Height = view.RowHeight > 0 ? view.RowHeight : FontRowHeight(view);
+                table.RowTemplate.Height = view.RowHeight > 0 ? view.RowHeight : FontRowHeight();
                 if (view.ColumnPanelRowHeight > 0) table.ColumnHeadersHeight = view.ColumnPanelRowHeight;
                 table.RowHeadersVisible = view.IndicatorWidth != 0;
                 if (view.IndicatorWidth > 4) table.RowHeadersWidth = view.IndicatorWidth;
@@ -278,7 +278,7 @@ namespace DevExpress.XtraGrid
         }
 
         /// <summary>Rows as tall as the largest of the row's and the columns' fonts, as in the real grid.</summary>
-        int FontRowHeight(GridView view)
+        int FontRowHeight()
         {
             int h = (table.DefaultCellStyle.Font ?? table.Font).Height;
             foreach (DataGridViewColumn dc in table.Columns)
