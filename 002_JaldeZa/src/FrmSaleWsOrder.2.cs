@@ -721,8 +721,8 @@ namespace JaldeZa
                     itemtrans.Fullname = MyConvert.CVString(dr["full_name"]);
                     itemtrans.Phone = txt_phone.Text;
                     itemtrans.Recnum = CountRow.ToString();
-                    itemtrans.Incus_amt = MyConvert.CVDouble(Txt_TotalPay.EditValue); 
-                    itemtrans.Outcus_amt = 0;
+                    itemtrans.Incus_amt = _pay_cus_amt;
+                    itemtrans.Outcus_amt = _TotalAmt - _pay_cus_amt;
                     itemtrans.Debit_amt = _TotalAmt;
                     itemtrans.Credit_amt = _pay_cus_amt;
                     itemtrans.End_amt = _end_amt;
