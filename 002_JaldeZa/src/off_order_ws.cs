@@ -403,8 +403,8 @@ namespace JaldeZa
                 _Object.Fullname = full_name;
                 _Object.Phone = "";
                 _Object.Recnum = i.ToString();
-                _Object.Incus_amt = _TotalAmt;
-                _Object.Outcus_amt = 0;
+                _Object.Incus_amt = _pay_cus_amt;
+                _Object.Outcus_amt = _TotalAmt - _pay_cus_amt;
                 _Object.Debit_amt = _TotalAmt;
                 _Object.Credit_amt = _pay_cus_amt;
                 _Object.End_amt = _end_amt;
@@ -421,20 +421,14 @@ namespace JaldeZa
                 _Object.Exppricech = MyConvert.DivisionPr(_Object.Expprice, qtych, _Object.Qty);
                 _Object.Surplus = (_Object.Pay_amt) - (_Object.Impprice * qtych);
 
-                _trnum = cStockLib.Gen_TransNum("D");
-                cStockLib.UpdTransNum("D");
-
                 var bl = BOtblTransaction.Insert(_Object);
-                if (bl)
-                {
-                    if (_pay_cus_amt > 0 ) //Nếu trả tiền
-                        InsTblAcctrans(_trnum, _trcode, _tran_date, _tran_time, _impid, _expid, _TotalAmt, _pay_cus_amt, "Đặt hàng online", _user_id, _user_name, _branch_id, _expname);
-                }
-                else
+                if (!bl)
                 {
                     return "Lỗi ,không tạo được Phiếu cho mã hàng : " + _Object.Goods_id + ", Phiếu tự động hủy Bạn hãy nhập lại";
                 }
             }
+            if (_pay_cus_amt > 0 ) //Nếu trả tiền
+                InsTblAcctrans(_trnum, _trcode, _tran_date, _tran_time, _impid, _expid, _TotalAmt, _pay_cus_amt, "Đặt hàng online", _user_id, _user_name, _branch_id, _expname);
             return "";
             #endregion
         }
