@@ -530,6 +530,7 @@ namespace JaldeZa
             this.list_color.Items.Clear();
             this.list_sizes.Items.Clear();
             this.list_sizecolor.Items.Clear();
+            this.dataSet2.Tables["Table1"].Clear();
             this.LoadInit("");
         }
 
