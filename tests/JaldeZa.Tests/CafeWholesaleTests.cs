@@ -179,6 +179,27 @@ namespace JaldeZa.Tests
                 recalled.Dispose();
             });
         }
+
+        [Fact]
+        public void WholesaleOrderStoresItsDepositAndTheRest()
+        {
+            Exec("INSERT INTO tblStore(id, types, fullname, branch_id, status) VALUES('K00001', '08', N'Quán Hoa', 'S00001', 1)");
+            Assert.Equal(0, Answering(() =>
+            {
+                var frm = new FrmSaleWsOrder("", false, null);
+                frm.Show();
+                var customer = (SearchLookUpEdit)Field(frm, "search_cs_id");
+                customer.Focus();
+                customer.EditValue = "K00001";
+                Enter(frm, "Txt_GoodsId", "CF001");
+                frm.txt_PayCusAmt.EditValue = 5000;
+                Call(frm, "btn_SaveNoprint_Click");
+                frm.Close();
+            }));
+            DataRow line = DataAccess.MyExecuteDataTable("select incus_amt, outcus_amt from tblTransaction where trans_code = '90'").Rows.Cast<DataRow>().Single();
+            Assert.Equal(5000, MyConvert.CVDouble(line["incus_amt"]));
+            Assert.Equal(15000, MyConvert.CVDouble(line["outcus_amt"]));
+        }
     
         [Fact]
         public void WithOldPricesAWholesaleCustomerIsOfferedTheLastPriceHePaid()

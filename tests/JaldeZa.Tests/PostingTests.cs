@@ -229,5 +229,21 @@ namespace JaldeZa.Tests
             Assert.Equal("Quán Hoa", row["imp_name"].ToString().Trim());
             Assert.Equal("S00001", row["exp_id"].ToString().Trim());
         }
+
+        [Fact]
+        public void TwoLineWebOrderIsOneVoucherPostedOnceWithItsDeposit()
+        {
+            string[] result = new off_order_ws().addWsOrder("S00001[/]K00001[/]Quán Hoa[/]0909000111[/]12 Lê Lợi[/]38000[/]10000[/]"
+                + "000001[,][,]CHA[,]2[,]10000[,]20000[,]2[,]0[,]0[,]20000[,]Nước suối[|]"
+                + "000001[,][,]CHA[,]1[,]18000[,]18000[,]1[,]0[,]0[,]18000[,]Nước suối");
+            Assert.Equal(new[] { "finishOrder", "" }, result);
+            DataRow[] lines = DataAccess.MyExecuteDataTable("select trans_num, incus_amt, outcus_amt from tblTransaction where trans_code = '90'").Rows.Cast<DataRow>().ToArray();
+            Assert.Equal(2, lines.Length);
+            Assert.Single(lines.Select(r => r["trans_num"].ToString().Trim()).Distinct());
+            Assert.All(lines, r => Assert.Equal(new[] { 10000.0, 28000.0 }, new[] { MyConvert.CVDouble(r["incus_amt"]), MyConvert.CVDouble(r["outcus_amt"]) }));
+            Assert.Equal(lines[0]["trans_num"].ToString().Trim(), cSystemLib.ExecuteScalar("select stk_trannum from tblAccTrans where trans_code = '90'").ToString().Trim());
+            Assert.Equal(38000, Number("select debit_amt from tblStore where id = 'K00001'"));
+            Assert.Equal(10000, Number("select credit_amt from tblStore where id = 'K00001'"));
+        }
     }
 }
