@@ -263,7 +263,9 @@ CREATE TABLE [tblTableInfo] (
 GO
 
 CREATE TABLE [tblBranch] (
+  [accnum] nvarchar(50),
   [address] nvarchar(150),
+  [bank_id] nvarchar(50),
   [branch_id] nvarchar(6),
   [cha] nvarchar(2),
   [credit_amt] float DEFAULT 0,

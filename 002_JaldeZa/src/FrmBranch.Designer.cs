@@ -63,6 +63,10 @@ namespace JaldeZa
         private DevExpress.XtraEditors.CheckEdit chk_stock_design;
         private DevExpress.XtraEditors.CheckEdit chk_store_design;
         private DevExpress.XtraEditors.CheckEdit chk_tem_design;
+        private DevExpress.XtraEditors.LabelControl lbl_txt_bank_id;
+        private DevExpress.XtraEditors.TextEdit txt_bank_id;
+        private DevExpress.XtraEditors.LabelControl lbl_txt_accnum;
+        private DevExpress.XtraEditors.TextEdit txt_accnum;
         private DevExpress.XtraEditors.SimpleButton btn_Save;
         private DevExpress.XtraEditors.SimpleButton btn_Exit;
         internal System.Windows.Forms.GroupBox GroupBox2;
@@ -143,6 +147,10 @@ namespace JaldeZa
             this.chk_stock_design = new DevExpress.XtraEditors.CheckEdit();
             this.chk_store_design = new DevExpress.XtraEditors.CheckEdit();
             this.chk_tem_design = new DevExpress.XtraEditors.CheckEdit();
+            this.lbl_txt_bank_id = new DevExpress.XtraEditors.LabelControl();
+            this.txt_bank_id = new DevExpress.XtraEditors.TextEdit();
+            this.lbl_txt_accnum = new DevExpress.XtraEditors.LabelControl();
+            this.txt_accnum = new DevExpress.XtraEditors.TextEdit();
             this.btn_Save = new DevExpress.XtraEditors.SimpleButton();
             this.btn_Exit = new DevExpress.XtraEditors.SimpleButton();
             this.GroupBox2 = new System.Windows.Forms.GroupBox();
@@ -184,6 +192,8 @@ namespace JaldeZa
             ((System.ComponentModel.ISupportInitialize)(this.chk_stock_design.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chk_store_design.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chk_tem_design.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_bank_id.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_accnum.Properties)).BeginInit();
             this.SuspendLayout();
             // 
             // lbl_Txt_Id
@@ -528,10 +538,10 @@ namespace JaldeZa
             // 
             // chk_is_can_tem
             // 
-            this.chk_is_can_tem.Location = new System.Drawing.Point(872, 15);
+            this.chk_is_can_tem.Location = new System.Drawing.Point(772, 15);
             this.chk_is_can_tem.Name = "chk_is_can_tem";
             this.chk_is_can_tem.Properties.Caption = "Dùng tem cân (mã vạch 13 số)";
-            this.chk_is_can_tem.Size = new System.Drawing.Size(160, 19);
+            this.chk_is_can_tem.Size = new System.Drawing.Size(260, 19);
             this.chk_is_can_tem.TabIndex = 44;
             // 
             // lbl_txt_can_tem_code
@@ -686,6 +696,38 @@ namespace JaldeZa
             this.chk_tem_design.Size = new System.Drawing.Size(230, 19);
             this.chk_tem_design.TabIndex = 63;
             // 
+            // lbl_txt_bank_id
+            // 
+            this.lbl_txt_bank_id.Location = new System.Drawing.Point(1046, 147);
+            this.lbl_txt_bank_id.Name = "lbl_txt_bank_id";
+            this.lbl_txt_bank_id.Size = new System.Drawing.Size(90, 13);
+            this.lbl_txt_bank_id.TabIndex = 64;
+            this.lbl_txt_bank_id.Text = "Mã ngân hàng (BIN)";
+            // 
+            // txt_bank_id
+            // 
+            this.txt_bank_id.EnterMoveNextControl = true;
+            this.txt_bank_id.Location = new System.Drawing.Point(1146, 144);
+            this.txt_bank_id.Name = "txt_bank_id";
+            this.txt_bank_id.Size = new System.Drawing.Size(130, 20);
+            this.txt_bank_id.TabIndex = 65;
+            // 
+            // lbl_txt_accnum
+            // 
+            this.lbl_txt_accnum.Location = new System.Drawing.Point(1046, 173);
+            this.lbl_txt_accnum.Name = "lbl_txt_accnum";
+            this.lbl_txt_accnum.Size = new System.Drawing.Size(90, 13);
+            this.lbl_txt_accnum.TabIndex = 66;
+            this.lbl_txt_accnum.Text = "Số tài khoản";
+            // 
+            // txt_accnum
+            // 
+            this.txt_accnum.EnterMoveNextControl = true;
+            this.txt_accnum.Location = new System.Drawing.Point(1146, 170);
+            this.txt_accnum.Name = "txt_accnum";
+            this.txt_accnum.Size = new System.Drawing.Size(130, 20);
+            this.txt_accnum.TabIndex = 67;
+            // 
             // GroupBox2
             // 
             this.GroupBox2.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
@@ -785,6 +827,10 @@ namespace JaldeZa
             this.Controls.Add(this.chk_stock_design);
             this.Controls.Add(this.chk_store_design);
             this.Controls.Add(this.chk_tem_design);
+            this.Controls.Add(this.lbl_txt_bank_id);
+            this.Controls.Add(this.txt_bank_id);
+            this.Controls.Add(this.lbl_txt_accnum);
+            this.Controls.Add(this.txt_accnum);
             this.Controls.Add(this.GroupBox2);
             this.Controls.Add(this.btn_Save);
             this.Controls.Add(this.btn_Exit);
@@ -833,6 +879,8 @@ namespace JaldeZa
             ((System.ComponentModel.ISupportInitialize)(this.chk_stock_design.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chk_store_design.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chk_tem_design.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_bank_id.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txt_accnum.Properties)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 

@@ -9,7 +9,8 @@ namespace JaldeZa
     /// <summary>
     /// Adds or edits a shop (tblBranch): its name and contacts, the texts printed on receipts,
     /// the receipt and label layouts and the printers they go to, the scale, the price and stock
-    /// rules and the designed layouts. Settings the form does not show keep their stored values.
+    /// rules, the designed layouts and the bank account of the payment QR code (FrmGetQRcode).
+    /// Settings the form does not show keep their stored values.
     /// Saving the shop the program runs in reloads MyBranch, so the new settings apply at once.
     /// </summary>
     public partial class FrmBranch : DevExpress.XtraEditors.XtraForm
@@ -83,6 +84,12 @@ namespace JaldeZa
             chk_stock_design.Checked = _branch.M_stock_design;
             chk_store_design.Checked = _branch.M_store_design;
             chk_tem_design.Checked = _branch.M_tem_design;
+            DataTable bank = cSystemLib.ExecuteQuery("select bank_id, accnum from tblBranch where id = @id", "@id", _branch.Id);
+            if (bank.Rows.Count > 0)
+            {
+                txt_bank_id.Text = MyConvert.CVString(bank.Rows[0]["bank_id"]).Trim();
+                txt_accnum.Text = MyConvert.CVString(bank.Rows[0]["accnum"]).Trim();
+            }
         }
 
         /// <summary>The active shop with that id, with every stored setting; null when there is none.</summary>
@@ -202,6 +209,9 @@ namespace JaldeZa
             // The commands bind every column, so a shop without a logo is sent an empty picture.
             if (_branch.Logo == null) _branch.Logo = new byte[0];
             if (!BOtblBranch.InsertOrUpdate(_branch, isEdit, MyVariable.m_globle_offline)) return;
+            // The bank account that FrmGetQRcode shows for this store.
+            cSystemLib.ExecuteCommand("update tblBranch set bank_id = @bank_id, accnum = @accnum where id = @id", "tblBranch",
+                "@bank_id", txt_bank_id.Text.Trim(), "@accnum", txt_accnum.Text.Trim(), "@id", _branch.Id);
             if (_branch.Id == MyVariable.m_global_branchID) BOtblBranch.SelectById(_branch.Id, "");
             _id = _branch.Id;
             isOK = true;

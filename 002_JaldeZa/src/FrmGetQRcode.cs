@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -8,25 +9,27 @@ using QRCoder;
 namespace JaldeZa
 {
     /// <summary>
-    /// Shows the QR code of the bank account of the store the sale screen passes (tblStore's
-    /// bank_id, bank_name and accnum for that id), for the customer to scan with a bank app when
-    /// paying by bank transfer. The code is a VietQR transfer payload (EMV merchant-presented
-    /// format): bank_id holds the bank's BIN, accnum the account number.
+    /// Shows the QR code of the bank account of the store the sale screen passes (tblBranch's
+    /// bank_id and accnum for that id, entered in FrmBranch), for the customer to scan with a bank
+    /// app when paying by bank transfer. The code is a VietQR transfer payload (EMV
+    /// merchant-presented format): bank_id holds the bank's BIN, accnum the account number.
     /// </summary>
     public partial class FrmGetQRcode : DevExpress.XtraEditors.XtraForm
     {
         public FrmGetQRcode(string stS)
         {
             InitializeComponent();
-            tblStore store = BOtblStore.SelectByID(stS);
-            if (store == null || string.IsNullOrEmpty((store.Accnum ?? "").Trim()))
+            DataTable store = cSystemLib.ExecuteQuery("select bank_id, accnum from tblBranch where id = @id", "@id", stS);
+            string bin = store.Rows.Count == 0 ? "" : MyConvert.CVString(store.Rows[0]["bank_id"]).Trim();
+            string accnum = store.Rows.Count == 0 ? "" : MyConvert.CVString(store.Rows[0]["accnum"]).Trim();
+            if (bin == "" || accnum == "")
             {
                 lbl_text.Text = "Cửa hàng " + stS + " chưa khai báo tài khoản ngân hàng";
                 return;
             }
-            lbl_text.Text = "Chuyển khoản: " + store.Bank_name + " - STK " + store.Accnum.Trim();
+            lbl_text.Text = "Chuyển khoản: ngân hàng " + bin + " - STK " + accnum;
             using (QRCodeGenerator gen = new QRCodeGenerator())
-            using (QRCodeData data = gen.CreateQrCode(TransferText(store.Bank_id.Trim(), store.Accnum.Trim()), QRCodeGenerator.ECCLevel.M))
+            using (QRCodeData data = gen.CreateQrCode(TransferText(bin, accnum), QRCodeGenerator.ECCLevel.M))
             {
                 byte[] png = new PngByteQRCode(data).GetGraphic(10);
                 pic_qr.Image = Image.FromStream(new MemoryStream(png));

@@ -244,13 +244,13 @@ namespace JaldeZa.Tests
         [Fact]
         public void QrDialogShowsTheStoresBankAccount()
         {
-            Assert.True(cSystemLib.ExecuteCommand("insert into tblStore(id, cha, bank_id, bank_name, accnum, status) values(@id, 'S', @bin, @bank, @acc, 1)", "tblStore",
-                "@id", "S00001", "@bin", "970436", "@bank", "Vietcombank", "@acc", "0123456789"));
+            Assert.True(cSystemLib.ExecuteCommand("update tblBranch set bank_id = @bin, accnum = @acc where id = @id", "tblBranch",
+                "@id", "S00001", "@bin", "970436", "@acc", "0123456789"));
             using (var form = new FrmGetQRcode("S00001"))
             {
                 var result = new ZXing.BarcodeReader().Decode(new System.Drawing.Bitmap(((PictureBox)Field(form, "pic_qr")).Image));
                 Assert.Contains("38540010A000000727012400069704360110012345678902", result.Text);
-                Assert.Contains("Vietcombank - STK 0123456789", ((Control)Field(form, "lbl_text")).Text);
+                Assert.Contains("970436 - STK 0123456789", ((Control)Field(form, "lbl_text")).Text);
             }
             using (var form = new FrmGetQRcode("S00002"))
                 Assert.Null(((PictureBox)Field(form, "pic_qr")).Image);
