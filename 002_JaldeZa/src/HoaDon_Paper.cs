@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.Drawing.Printing;
 using DevExpress.Utils;
@@ -9,7 +10,8 @@ namespace JaldeZa
     /// <summary>
     /// The receipt templates that the branch settings name (HoaDon80/58/48/A5/A4, with "Logo" and
     /// "Order") print the nearest existing layout on the paper of their name: a sale HoaDon80,
-    /// HoaDonBuon58Logo or HoaDonBuonA5, an order HoaDon58Order.
+    /// HoaDonBuon58Logo or HoaDonBuonA5, an order HoaDon58Order. The fast sale's labels
+    /// (Tem1BigTraSua) print Tem4.
     /// </summary>
     internal static class ReportPaper
     {
@@ -41,6 +43,17 @@ namespace JaldeZa
         }
 
         /// <summary>
+        /// A sale keeps its totals (due, paid, the debt before and after) on its first line alone:
+        /// the footer adds them up over the lines, as HoaDonBuonA5's does, instead of reading the last.
+        /// </summary>
+        public static void SumTotals(XtraReport _report)
+        {
+            foreach (XRControl control in _report.Bands[BandKind.ReportFooter].Controls)
+                if (control is XRLabel && new[] { "xr_tolPay", "lbl_Acc_pre_Amt", "lbl_Acc_End_Amt", "lbl_Acc_Tol_amt" }.Contains(control.Name))
+                    ((XRLabel)control).Summary = new XRSummary { Running = SummaryRunning.Report, FormatString = "{0:n0}" };
+        }
+
+        /// <summary>
         /// On narrower paper the text shrinks with the layout, so labels and codes keep to their
         /// cells. Inner controls go first, each from the font it reads before its parent's changes.
         /// </summary>
@@ -60,16 +73,21 @@ namespace JaldeZa
 
     public class HoaDon80Logo : HoaDon80 { }
 
-    public class HoaDon58 : HoaDonBuon58Logo { }
+    public class HoaDon58 : HoaDonBuon58Logo
+    {
+        public HoaDon58() { ReportPaper.SumTotals(this); }
+    }
 
-    public class HoaDon58Logo : HoaDonBuon58Logo { }
+    public class HoaDon58Logo : HoaDon58 { }
 
-    public class HoaDon48 : HoaDonBuon58Logo
+    public class HoaDon48 : HoaDon58
     {
         public HoaDon48() { ReportPaper.Put(this, PaperKind.Custom, 480); }
     }
 
     public class HoaDon48Logo : HoaDon48 { }
+
+    public class Tem1BigTraSua : Tem4 { }
 
     public class HoaDonA5 : HoaDonBuonA5 { }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlServerCe;
 using System.Drawing;
@@ -47,9 +48,13 @@ namespace JaldeZa.Tests
             return f.GetValue(form);
         }
 
-        /// <summary>Runs a handler while a timer closes every other window it opens (previews, message boxes).</summary>
-        static void Click(Form form, string handler)
+        /// <summary>
+        /// Runs a handler (or another method, given its arguments) while a timer closes every other window
+        /// it opens (previews, message boxes); returns the kinds of the windows closed.
+        /// </summary>
+        static List<string> Click(Form form, string handler, params object[] args)
         {
+            var closed = new List<string>();
             using (var timer = new Timer { Interval = 200 })
             {
                 timer.Tick += (s, e) =>
@@ -57,6 +62,7 @@ namespace JaldeZa.Tests
                     foreach (Form open in Application.OpenForms)
                         if (open != form && open.Visible && !open.InvokeRequired)
                         {
+                            closed.Add(open.GetType().Name);
                             open.Close();
                             break;
                         }
@@ -65,8 +71,9 @@ namespace JaldeZa.Tests
                 MethodInfo m = null;
                 for (Type t = form.GetType(); m == null; t = t.BaseType)
                     m = t.GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                m.Invoke(form, new object[] { form, EventArgs.Empty });
+                m.Invoke(form, args.Length > 0 ? args : new object[] { form, EventArgs.Empty });
             }
+            return closed;
         }
 
         [Fact]
@@ -93,6 +100,28 @@ namespace JaldeZa.Tests
                 Assert.NotNull(result);
                 Assert.Equal("893012", result.Text);
             }
+        }
+
+        [Fact]
+        public void FastSaleOfADomesticGoodsPrintsOneLabelPerUnit()
+        {
+            Execute("INSERT INTO tblGoods (goods_id, full_name, rtprice, domestic, status) VALUES ('893012', 'Milk tea', 25000, 1, 1)");
+            Execute("INSERT INTO tblTransaction (trans_num, trans_code, goods_id, fullname, qty, expprice, pay_amt, recnum, status) VALUES ('P1', '00', '893012', 'Milk tea', 2, 25000, 50000, 1, 1)");
+            MyVariable.m_trnum = "P1";
+            MyBranch.m_pos_view = "0";
+            MyBranch.m_pos_design = false;
+
+            using (var form = new FrmSaleFasts())
+            {
+                form.Show();
+                // As the fast sale's save prints them: the labels' preview, and no message box.
+                Assert.Equal(new[] { "DocumentPreviewForm" }, Click(form, "PrintTem", "P1"));
+            }
+
+            Assert.Equal(2, cSystemLib.ExecuteQuery("select goods_id from tblLabelPrn where goods_id = '893012'").Rows.Count);
+            cSystemLib.GetXtraReportByName("Tem1BigTraSua").ExportToImage(png);
+            using (var image = new Bitmap(png))
+                Assert.Equal("893012", new ZXing.BarcodeReader().Decode(image).Text);
         }
 
         [Fact]
