@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlServerCe;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
@@ -26,7 +27,9 @@ namespace JaldeZa
             if (string.IsNullOrEmpty(_sql)) return;
             if (_sql.StartsWith("select", StringComparison.OrdinalIgnoreCase))
             {
-                DataTable dt = DataAccess.MyExecuteDataTable(_sql);
+                DataTable dt = null;
+                try { dt = DataAccess.MyExecuteDataTable(_sql); }
+                catch (SqlCeException ex) { MessageBox.Show("Lỗi " + ex.Message); }
                 grd_result.DataSource = dt;
                 lbl_msg.Text = dt == null ? "" : dt.Rows.Count + " dòng";
             }
