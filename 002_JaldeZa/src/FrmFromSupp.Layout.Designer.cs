@@ -392,12 +392,18 @@ namespace JaldeZa
             // 
             // Txt_VatAmt
             // 
-            this.Txt_VatAmt.Location = new System.Drawing.Point(92, 122);
-            this.Txt_VatAmt.Size = new System.Drawing.Size(80, 20);
+            this.Txt_VatAmt.Location = new System.Drawing.Point(152, 79);
+            this.Txt_VatAmt.Size = new System.Drawing.Size(113, 26);
             this.Txt_VatAmt.Name = "Txt_VatAmt";
             this.Txt_VatAmt.TabIndex = 0;
             this.Txt_VatAmt.Properties.NullValuePrompt = "Tiền VAT";
             this.Txt_VatAmt.Properties.NullValuePromptShowForEmptyValue = true;
+            this.Txt_VatAmt.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.Txt_VatAmt.Properties.Appearance.Options.UseFont = true;
+            this.Txt_VatAmt.Properties.Appearance.Options.UseTextOptions = true;
+            this.Txt_VatAmt.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.Txt_VatAmt.Properties.DisplayFormat.FormatString = "n0";
+            this.Txt_VatAmt.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
             // 
             // labelControl11
             // 
@@ -1562,6 +1568,7 @@ namespace JaldeZa
             this.navBarGroupControlContainer6.Controls.Add(this.labelControl10);
             this.navBarGroupControlContainer6.Controls.Add(this.chkLabelPrn);
             this.navBarGroupControlContainer6.Controls.Add(this.txt_vat_pc);
+            this.navBarGroupControlContainer6.Controls.Add(this.Txt_VatAmt);
             this.navBarGroupControlContainer6.Controls.Add(this.labelControl11);
             this.navBarGroupControlContainer6.Controls.Add(this.labelControl1);
             this.navBarGroupControlContainer6.Controls.Add(this.txt_amount);
@@ -2164,7 +2171,6 @@ namespace JaldeZa
             // FrmFromSupp
             // 
             this.Controls.Add(this.btn_Save);
-            this.Controls.Add(this.Txt_VatAmt);
             this.Controls.Add(this.GrdTran);
             this.Controls.Add(this.btn_addnew);
             this.Controls.Add(this.ck_ckafterVat);

@@ -475,6 +475,11 @@ namespace JaldeZa
             this.txt_barcode.ToolTipIconType = DevExpress.Utils.ToolTipIconType.Information;
             this.txt_barcode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txt_barcode_KeyDown);
             // 
+            // txt_delbarcode
+            // 
+            this.txt_delbarcode.Location = new System.Drawing.Point(15, 333);
+            this.txt_delbarcode.Name = "txt_delbarcode";
+            // 
             // ck_domestic
             // 
             this.ck_domestic.EditValue = true;
