@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraPrinting;
 
 namespace JaldeZa
@@ -16,6 +17,32 @@ namespace JaldeZa
     {
         private readonly List<string> fields = new List<string>();
         private readonly List<Func<DataTable>> loads = new List<Func<DataTable>>();
+
+        /// <summary>The column captions of the reports' fields, as the program's lists head them.</summary>
+        protected readonly Dictionary<string, string> captions = new Dictionary<string, string>
+        {
+            { "goods_id", "Mã hàng" }, { "full_name", "Tên hàng" }, { "piceunit", "Đ.Vị" }, { "piceunit_name", "Đơn vị" },
+            { "qty", "S.Lượng" }, { "reqty", "Đã T.Lại" }, { "amount", "Thành tiền" }, { "reamount", "Tiền trả lại" },
+            { "pay_amt", "Thanh toán" }, { "surplus", "Lãi gộp" }, { "dis_amt", "CK" }, { "tran_date", "Ngày" },
+            { "station_id", "Mã quầy" }, { "station_name", "Quầy" }, { "imp_id", "Mã khách" }, { "imp_name", "Tên khách" },
+            { "exp_id", "Mã NCC" }, { "exp_name", "Nhà CC" }, { "supp_id", "Mã NCC" }, { "supp_name", "Nhà CC" },
+            { "grp_id", "Mã nhóm" }, { "grp_name", "Nhóm hàng" }, { "minqty", "Tồn tối thiểu" }, { "maxqty", "Tồn tối đa" },
+            { "timeout", "Hạn dùng" }, { "invoice", "Số lô" }, { "end_sale_amt", "T.Tồn bán" }, { "id", "Mã số" },
+            { "barcode", "Mã vạch" }, { "sizes", "Size/color" }, { "sizes1", "Size/color" }, { "rtprice", "Giá bán" },
+            { "wsprice", "Giá bán sỉ" }, { "packqty", "SL quy đổi" }, { "packunit", "Đơn vị lớn" }, { "domestic", "Hàng nội" },
+            { "warranty", "Bảo hành" }, { "image", "Ảnh" }, { "lastimpprice", "Giá nhập cuối" }, { "averimppr", "Giá vốn" },
+            { "begin_qty", "Tồn đầu" }, { "imp_qty", "Nhập" }, { "exp_qty", "Xuất" }, { "sale_qty", "Bán" },
+            { "resale_qty", "Trả lại" }, { "end_qty", "Tồn" }, { "begin_amt", "Tiền tồn đầu" }, { "imp_amt", "Tổng nhập" },
+            { "exp_amt", "Tổng xuất" }, { "sale_amt", "Tiền bán" }, { "resale_amt", "Tiền trả lại" }, { "end_amt", "Tổng tồn" },
+            { "dis_percent", "%CK" }, { "dis_frmdate", "Từ ngày" }, { "dis_todate", "Đến ngày" }, { "tax_code", "Mã thuế" },
+            { "id_name", "Kho/Quầy" }, { "trans_num", "Số phiếu" }, { "stk_trannum", "Theo số phiếu" }, { "trans_code", "Loại GD" },
+            { "trans_name", "Tên phiếu" }, { "tran_time", "Giờ" }, { "iscredit", "Ghi có" }, { "voucher", "Số CT" },
+            { "store_id", "Mã kho" }, { "corracc_id", "Quỹ" }, { "corracc_name", "Tên quỹ" }, { "forex_id", "Đơn vị" },
+            { "exchange_rate", "Tỷ giá" }, { "fullname", "Họ tên" }, { "cs_idnumber", "Số CMND" }, { "address", "Địa chỉ" },
+            { "phone", "Đ.Thoại" }, { "remark", "Ghi chú" }, { "user_id", "Mã NV" }, { "user_name", "Người tạo" },
+            { "branch_id", "Chi nhánh" }, { "status", "Trạng thái" }, { "khoan_id", "Mã khoản" }, { "khoan_name", "Khoản" },
+            { "credit_amt", "Tổng thu" }, { "debit_amt", "Tổng chi" }
+        };
 
         public FrmReportList()
         {
@@ -51,7 +78,10 @@ namespace JaldeZa
             }
             MyVariable.m_cond_report = BOObject.GetKyReport(cmb_report, "", fields[i]);
             DataTable dt = loads[i]();
-            if (dt != null) gridControl1.DataSource = dt;
+            if (dt == null) return;
+            gridControl1.DataSource = dt;
+            foreach (GridColumn c in gridView1.Columns)
+                if (captions.ContainsKey(c.FieldName)) c.Caption = captions[c.FieldName];
         }
 
         private void list_report_DoubleClick(object sender, EventArgs e)

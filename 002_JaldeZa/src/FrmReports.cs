@@ -17,6 +17,7 @@ namespace JaldeZa
             if (cControlUI.FLAG == "C")
             {
                 Text = "Báo cáo quỹ";
+                captions["full_name"] = "Nội dung";
                 AddReport("Tổng hợp thu chi", "corracc_id", SumCash);
                 AddReport("Danh sách phiếu thu chi", "corracc_id",
                     () => BOtblAccTrans.GetTransAccById(CashIn, CashOut, MyVariable.m_cond_report + " and A.status = 1"));

@@ -10,6 +10,7 @@ namespace JaldeZa
         public frmThongKeTotal()
         {
             Text = "Thống kê tổng";
+            captions["full_name"] = "Nội dung";
             AddReport("Tổng hợp", "branch_id", Total);
         }
 

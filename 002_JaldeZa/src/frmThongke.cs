@@ -11,6 +11,7 @@ namespace JaldeZa
         public frmThongke()
         {
             Text = "Thống kê";
+            captions["full_name"] = "Nội dung";
             AddReport("Bán hàng", "branch_id", Sales);
             AddReport("Nhập xuất kho", "branch_id", Stock);
             AddReport("Thu chi", "branch_id", FrmReports.SumCash);
