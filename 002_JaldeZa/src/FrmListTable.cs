@@ -15,12 +15,14 @@ namespace JaldeZa
             AddColumn(BEtblTable.id, "Mã số", 80);
             AddColumn(BEtblTable.description, "Tên bàn", 220);
             AddColumn(BEtblTable.floor_name, "Tầng", 180);
-            AddColumn(BEtblTable.isbusy, "Đang có khách", 90);
+            AddColumn("busy_name", "Đang có khách", 120);
         }
 
         protected override DataTable LoadData()
         {
-            return BOtblTable.SelectAll("");
+            DataTable dt = BOtblTable.SelectAll("");
+            if (dt != null) dt.Columns.Add("busy_name", typeof(string), "IIF(isbusy, 'Bàn đang có khách', 'Bàn chưa có khách')");
+            return dt;
         }
 
         protected override bool AddNew()
