@@ -14,7 +14,7 @@ namespace JaldeZa.Tests
     /// The retail sale screens (Pos.FrmSale, FrmSaleOff), their keypad dialogs and the goods editor, on a
     /// temporary local database made from Data/schema.sql and Data/seed.sql.
     /// </summary>
-    public class SaleTests : LocalDbTest
+    public partial class SaleTests : LocalDbTest
     {
         public SaleTests()
         {
@@ -86,17 +86,22 @@ namespace JaldeZa.Tests
             return m.Invoke(form, m.GetParameters().Length == 2 && args.Length == 0 ? new object[] { form, EventArgs.Empty } : args);
         }
 
-        /// <summary>Runs action while a timer hands each dialog of type T to answer, and presses OK on message boxes.</summary>
-        static void Answering<T>(Action<T> answer, Action action) where T : Form
+        /// <summary>Runs action while a timer hands each dialog of type T to answer, and presses OK on message boxes;
+        /// gives the number of message boxes.</summary>
+        static int Answering<T>(Action<T> answer, Action action) where T : Form
         {
             int ticks = 0;
+            var boxes = new System.Collections.Generic.HashSet<Form>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
                 {
                     if (open is XtraMessageBoxForm box)
+                    {
+                        boxes.Add(box);
                         box.AcceptButton.PerformClick();
+                    }
                     else if (open is T dialog && dialog.Visible && !dialog.IsDisposed)
                         answer(dialog);
                 }
@@ -108,6 +113,7 @@ namespace JaldeZa.Tests
             };
             timer.Start();
             try { action(); } finally { timer.Stop(); }
+            return boxes.Count;
         }
 
         static void Press(Form form, string button)

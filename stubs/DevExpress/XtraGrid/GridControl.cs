@@ -33,6 +33,7 @@ namespace DevExpress.XtraGrid
         string dataMember = "";
         bool refreshPosted;
         bool syncing;
+        bool pushing;
 
         public GridControl()
         {
@@ -71,7 +72,7 @@ namespace DevExpress.XtraGrid
             table.Scroll += (s, e) => PlaceFilterBoxes();
             table.ColumnWidthChanged += (s, e) =>
             {
-                if (!syncing && e.Column.Tag is GridColumn c) c.Width = e.Column.Width;
+                if (!syncing) foreach (DataGridViewColumn dc in table.Columns) ((GridColumn)dc.Tag).Width = dc.Width;
                 PlaceFilterBoxes();
                 footer.Invalidate();
             };
@@ -81,6 +82,8 @@ namespace DevExpress.XtraGrid
             table.KeyDown += (s, e) => OnKeyDown(e);
             table.KeyPress += (s, e) => OnKeyPress(e);
             table.KeyUp += (s, e) => OnKeyUp(e);
+            table.Resize += (s, e) => FitColumns();
+            foreach (VScrollBar v in table.Controls.OfType<VScrollBar>()) v.VisibleChanged += (s, e) => FitColumns();
 
             findBox = new TextBox { Dock = DockStyle.Fill };
             findBox.TextChanged += (s, e) => { if (mainView is ColumnView v) { v.findText = findBox.Text; v.RefreshData(); } };
@@ -159,7 +162,7 @@ namespace DevExpress.XtraGrid
         void ApplyView()
         {
             GridView view = View;
-            if (view == null || IsDisposed) return;
+            if (view == null || IsDisposed || pushing) return;
             if (table.IsCurrentCellInEditMode) table.EndEdit();
             syncing = true;
             try
@@ -177,6 +180,7 @@ namespace DevExpress.XtraGrid
                     table.RowCount = 0;
                     table.RowCount = view.RowCount;
                 }
+                FitColumns();
                 findPanel.Visible = view.OptionsFind.AlwaysVisible;
                 filterPanel.Visible = view.OptionsView.ShowAutoFilterRow;
                 footer.Visible = view.OptionsView.ShowFooter;
@@ -196,7 +200,7 @@ namespace DevExpress.XtraGrid
             System.Text.StringBuilder sb = new System.Text.StringBuilder();
             sb.Append(view.OptionsBehavior.Editable).Append(view.OptionsBehavior.ReadOnly).Append(view.OptionsFind.AlwaysVisible)
                 .Append(view.OptionsView.ShowAutoFilterRow).Append(view.OptionsView.ShowFooter).Append(view.IndicatorWidth)
-                .Append(view.RowHeight).Append(view.ColumnPanelRowHeight);
+                .Append(view.RowHeight).Append(view.ColumnPanelRowHeight).Append(view.OptionsView.ColumnAutoWidth);
             foreach (GridColumn c in view.Columns)
                 sb.Append('|').Append(c.Caption).Append(c.Width).Append(c.VisibleIndex).Append(c.OptionsColumn.AllowEdit)
                     .Append(c.DisplayFormat.FormatType).Append(c.DisplayFormat.FormatString).Append(c.Summary.Count);
@@ -212,6 +216,8 @@ namespace DevExpress.XtraGrid
         void BuildColumns(GridView view, List<GridColumn> cols)
         {
             shown = cols;
+            // The table keeps its first shown column through Clear; going to the first column scrolls back to it.
+            if (table.CurrentCell != null) table.CurrentCell = table[0, table.CurrentCell.RowIndex];
             table.Columns.Clear();
             foreach (TextBox b in filterBoxes) b.Dispose();
             filterBoxes.Clear();
@@ -286,6 +292,29 @@ namespace DevExpress.XtraGrid
             return Math.Max(22, h + 6);
         }
 
+        /// <summary>With the view's ColumnAutoWidth the visible columns share the table's width in proportion to their widths.</summary>
+        void FitColumns()
+        {
+            GridView view = View;
+            if (view == null || !view.OptionsView.ColumnAutoWidth || table.ColumnCount == 0) return;
+            VScrollBar v = table.Controls.OfType<VScrollBar>().FirstOrDefault();
+            int left = table.Width - 2 - (table.RowHeadersVisible ? table.RowHeadersWidth : 0) - (v != null && v.Visible ? v.Width : 0);
+            int weight = table.Columns.Cast<DataGridViewColumn>().Sum(dc => Math.Max(0, ((GridColumn)dc.Tag).Width));
+            bool was = syncing;
+            syncing = true;
+            try
+            {
+                foreach (DataGridViewColumn dc in table.Columns)
+                {
+                    int w = Math.Max(0, ((GridColumn)dc.Tag).Width);
+                    dc.Width = Math.Max(dc.MinimumWidth, weight > 0 ? left * w / weight : 0);
+                    left -= dc.Width;
+                    weight -= w;
+                }
+            }
+            finally { syncing = was; }
+        }
+
         void PlaceFilterBoxes()
         {
             if (!filterPanel.Visible) return;
@@ -338,8 +367,13 @@ namespace DevExpress.XtraGrid
         void OnCellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
             GridColumn c = ColumnAt(e.ColumnIndex);
-            if (View == null || c == null) return;
-            View.SetCellValue(e.RowIndex, c, e.Value);
+            if (View == null || c == null || pushing) return;
+            // The value is written once: while CellValueChanged runs (a message box, a focus moved away) the edit
+            // is not ended and written again.
+            pushing = true;
+            try { View.SetCellValue(e.RowIndex, c, e.Value); }
+            finally { pushing = false; }
+            RefreshView();
         }
 
         /// <summary>Applies the format conditions and the display formats that need string.Format.</summary>
@@ -494,7 +528,7 @@ namespace DevExpress.XtraGrid
         /// <summary>Moves the table's current row to the view's focused row.</summary>
         internal void SyncFocus(ColumnView view)
         {
-            if (view != mainView || !IsHandleCreated || syncing) return;
+            if (view != mainView || !IsHandleCreated || syncing || pushing) return;
             syncing = true;
             try { SyncFocusCore(view); }
             finally { syncing = false; }

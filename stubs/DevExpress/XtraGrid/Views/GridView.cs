@@ -62,6 +62,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsView
     {
         public bool AutoCalcPreviewLineCount { get; set; }
+        /// <summary>The visible columns share the view's width in proportion to their widths.</summary>
+        public bool ColumnAutoWidth { get; set; } = true;
         public bool RowAutoHeight { get; set; }
         public bool ShowAutoFilterRow { get; set; }
         public bool ShowFooter { get; set; }
