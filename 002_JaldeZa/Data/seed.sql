@@ -313,7 +313,7 @@ INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (11,1,1,N'FrmFromSupp',N'Nhập hàng',N'Nhập hàng từ nhà cung cấp',1,1,1,N'18',N'P',1)
 GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (12,1,2,N'FrmExportSupp',N'Xuất trả',N'Xuất trả nhà cung cấp',2,1,1,N'5',N'P',1)
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (18,1,2,N'FrmExportSupp',N'Xuất trả',N'Xuất trả nhà cung cấp',2,1,1,N'5',N'P',1)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (13,1,2,N'FrmMoreStore',N'Xuất chuyển',N'Xuất chuyển nội bộ giữa các kho quầy',3,1,1,N'5',N'P',1)
 GO
@@ -350,18 +350,6 @@ GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (30,1,2,N'FrmTransListWsBaoGia',N'Danh sách đặt hàng',N'Danh sách đặt hàng',4,1,1,N'5',N'W',0)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (31,1,2,N'FrmCustomerWs',N'Khách hàng',N'Danh sách khách hàng',5,1,1,N'5',N'W',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (35,35,1,NULL,NULL,NULL,1,1,0,N'5',N'W',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (36,35,2,NULL,NULL,NULL,2,1,0,N'5',N'W',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (37,35,2,NULL,NULL,NULL,3,1,0,N'5',N'W',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (38,35,2,NULL,NULL,NULL,4,1,0,N'5',N'W',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (39,35,2,NULL,NULL,NULL,5,1,0,N'5',N'W',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (40,35,2,NULL,NULL,NULL,6,1,0,N'5',N'W',0)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (41,0,0,N'PAGE',N'Công nợ',NULL,0,1,1,N'10',N'S',0)
 GO

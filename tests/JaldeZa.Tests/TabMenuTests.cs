@@ -86,6 +86,18 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void SupplierReturnOpensFromTheTabWindowAfterTheBusinessLineIsSaved()
+        {
+            // The first start's save, which switches some rows off by id.
+            var software = new FrmSoftware();
+            software.Show();
+            Unanswered(() => typeof(FrmSoftware).GetMethod("btn_Save_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(software, new object[] { software, EventArgs.Empty }));
+            Assert.Equal("0", cSystemLib.SysVarValue("m_software"));
+
+            Assert.IsType<FrmListExportSupp>(Open(LogIn("ADMIN", "admin"), "FrmExportSupp"));
+        }
+
+        [Fact]
         public void UserListFromTheMenuShowsAUserAddedSinceItOpened()
         {
             FrmMainTab main = LogIn("ADMIN", "admin");
