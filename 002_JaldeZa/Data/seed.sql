@@ -15,7 +15,7 @@ INSERT INTO tblBranch(id,branch_id,fullname,sname,cha,address,phone,fax,status,i
 GO
 INSERT INTO tblStore(id,cha,types,fullname,branch_id,status,open_date,birthday,dateOfIssue) VALUES(N'N00001',N'N',N'05',N'Nhà cung cấp chung',N'S00001',1,'2026-01-01','1990-01-01','1990-01-01')
 GO
-INSERT INTO tblSysvar(m_code,m_type,m_value,description,type) VALUES('m_start','C','1',N'Đã chọn mẫu dữ liệu','S')
+INSERT INTO tblSysvar(m_code,m_type,m_value,description,type) VALUES('m_start','C','0',N'Đã chọn mẫu dữ liệu','S')
 GO
 INSERT INTO tblSysvar(m_code,m_type,m_value,description,type) VALUES('m_date_auto','N','1',N'Ngày làm việc theo ngày máy','S')
 GO

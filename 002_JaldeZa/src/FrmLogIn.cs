@@ -56,6 +56,8 @@ namespace JaldeZa
             MyVariable.m_posws_stock = MyConvert.CVBoolean(cSystemLib.SysVarValue(BEVariable.m_posws_stock));
             MyVariable.m_pos_only_stock = MyConvert.CVBoolean(cSystemLib.SysVarValue(BEVariable.m_pos_only_stock));
             MyVariable.m_ncc_stock = MyConvert.CVBoolean(cSystemLib.SysVarValue(BEVariable.m_ncc_stock));
+            // 1 once the first start's template chooser (BOObject.IntApp) has been shown.
+            MyVariable.m_start = MyConvert.CVInt32(cSystemLib.SysVarValue(BEVariable.m_start)) == 1;
             // An unlicensed copy goes on: the main window offers the licence registration.
             cSecurity.ProductLicense();
             wdl.Close();
