@@ -9,7 +9,7 @@ INSERT INTO tblSoftware(id,software,fullname,deci,active,status) VALUES(N'02',N'
 GO
 INSERT INTO tblUserGrp(id,name,descript,menuper,status) VALUES(N'01',N'Quản trị',N'Admin',N'±»²»³»´»µ»¶»·»¸»¹»±°»±±»±²»±³»±´»±µ»±¶»±·»±¸»±¹»²°»²±»²²»²³»²µ»²¶»²·»²¸»²¹»³°»³±»³²»³³»³´»³µ»³¶»³·»³¸»³¹»´°»´±»´²»´³»´´»´µ»´¶»´·»´¸»´¹»µ°»µ±»µ²»µ³»µ´»µµ»µ¶»µ·»µ¸»µ¹»¶°»¶±»¶²»¶³»¶´»¶µ»¶¶»¶·»¶¸»¶¹»·°»·±»·²»·³»·´»·µ»·¶»··»·¸»·¹»¸°»¸±»¸²»¸³»¸´»¸µ»¸¶»¸·»¸¸»¸¹»¹°»¹±»¹³»¹´»±°¹»¹µ»¹¶»¹·»¹¸»¹¹»±°°»±°±»±°²»±°³»±°´»±°µ»±°¶»±°·»',1)
 GO
-INSERT INTO tblUser(id,name,full_name,passw,groups,branch_id,status,adbranch,accting,ishide,mright) VALUES(1,N'ADMIN',N'Quản trị',N'ONXTkIXUEA0=',N'01',N'S00001',1,1,0,0,N'')
+INSERT INTO tblUser(id,name,full_name,passw,groups,branch_id,status,adbranch,accting,ishide,mright) VALUES(1,N'ADMIN',N'Quản trị',N'ONXTkIXUEA0=',N'01',N'S00001',1,1,0,1,N'')
 GO
 INSERT INTO tblBranch(id,branch_id,fullname,sname,cha,address,phone,fax,status,iscash,m_pos_print,m_pos_view,m_pos_ws_print,m_pos_ws_view) VALUES(N'S00001',N'S00001',N'Cửa hàng chính',N'CH',N'S',N'',N'',N'',1,1,N'HoaDon80',N'0',N'HoaDonA5',N'0')
 GO

@@ -43,6 +43,7 @@ namespace JaldeZa
             this.chk_status = new System.Windows.Forms.CheckBox();
             this.chk_adbranch = new System.Windows.Forms.CheckBox();
             this.chk_accting = new System.Windows.Forms.CheckBox();
+            this.chk_isHide = new System.Windows.Forms.CheckBox();
             this.btn_Save = new DevExpress.XtraEditors.SimpleButton();
             this.btn_Exit = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
@@ -156,9 +157,16 @@ namespace JaldeZa
             this.chk_accting.Size = new System.Drawing.Size(220, 22);
             this.chk_accting.Text = "Kế toán";
             // 
+            // chk_isHide
+            // 
+            this.chk_isHide.Location = new System.Drawing.Point(130, 270);
+            this.chk_isHide.Name = "chk_isHide";
+            this.chk_isHide.Size = new System.Drawing.Size(220, 22);
+            this.chk_isHide.Text = "Hiển thị giá";
+            // 
             // btn_Save
             // 
-            this.btn_Save.Location = new System.Drawing.Point(130, 280);
+            this.btn_Save.Location = new System.Drawing.Point(130, 305);
             this.btn_Save.Name = "btn_Save";
             this.btn_Save.Size = new System.Drawing.Size(100, 32);
             this.btn_Save.Text = "Lưu";
@@ -166,7 +174,7 @@ namespace JaldeZa
             // 
             // btn_Exit
             // 
-            this.btn_Exit.Location = new System.Drawing.Point(250, 280);
+            this.btn_Exit.Location = new System.Drawing.Point(250, 305);
             this.btn_Exit.Name = "btn_Exit";
             this.btn_Exit.Size = new System.Drawing.Size(100, 32);
             this.btn_Exit.Text = "Thoát";
@@ -176,7 +184,7 @@ namespace JaldeZa
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(380, 330);
+            this.ClientSize = new System.Drawing.Size(380, 355);
             this.Controls.Add(this.lbl_name);
             this.Controls.Add(this.txt_name);
             this.Controls.Add(this.lbl_fullname);
@@ -192,6 +200,7 @@ namespace JaldeZa
             this.Controls.Add(this.chk_status);
             this.Controls.Add(this.chk_adbranch);
             this.Controls.Add(this.chk_accting);
+            this.Controls.Add(this.chk_isHide);
             this.Controls.Add(this.btn_Save);
             this.Controls.Add(this.btn_Exit);
             this.Load += new System.EventHandler(this.FrmUser_Load);
@@ -218,6 +227,7 @@ namespace JaldeZa
         private System.Windows.Forms.CheckBox chk_status;
         private System.Windows.Forms.CheckBox chk_adbranch;
         private System.Windows.Forms.CheckBox chk_accting;
+        private System.Windows.Forms.CheckBox chk_isHide;
         private DevExpress.XtraEditors.SimpleButton btn_Save;
         private DevExpress.XtraEditors.SimpleButton btn_Exit;
     }

@@ -34,7 +34,7 @@ namespace JaldeZa
             cmb_branch.SelectedIndex = -1;
             chk_status.Checked = true;
             if (!_isEdit) return;
-            DataTable dt = cSystemLib.ExecuteQuery("SELECT [id],[name],[full_name],[passw],[groups],[branch_id],[Status],[adbranch],[accting] FROM tblUser where id = @id", "@id", MyConvert.CVInt32(_userID));
+            DataTable dt = cSystemLib.ExecuteQuery("SELECT [id],[name],[full_name],[passw],[groups],[branch_id],[Status],[adbranch],[accting],[isHide] FROM tblUser where id = @id", "@id", MyConvert.CVInt32(_userID));
             if (dt.Rows.Count == 0) return;
             DataRow dr = dt.Rows[0];
             txt_name.Text = MyConvert.CVString(dr["name"]).Trim();
@@ -47,6 +47,7 @@ namespace JaldeZa
             chk_status.Checked = MyConvert.CVBoolean(dr["Status"]);
             chk_adbranch.Checked = MyConvert.CVBoolean(dr["adbranch"]);
             chk_accting.Checked = MyConvert.CVBoolean(dr["accting"]);
+            chk_isHide.Checked = MyConvert.CVBoolean(dr["isHide"]);
             // Only an administrator changes a user's group and rights.
             if (!cSystemLib.IsAdminUser())
             {
@@ -54,6 +55,7 @@ namespace JaldeZa
                 chk_status.Enabled = false;
                 chk_adbranch.Enabled = false;
                 chk_accting.Enabled = false;
+                chk_isHide.Enabled = false;
             }
         }
 
@@ -97,11 +99,11 @@ namespace JaldeZa
             }
             string _pass = string.IsNullOrEmpty(txt_pass.Text) ? "" : cSecurity.EncryptMd5(txt_pass.Text, cSecurity.passEncrypt);
             string sql = _isEdit
-                ? "UPDATE tblUser SET name = @name, full_name = @full_name, passw = @passw, groups = @groups, branch_id = @branch_id, Status = @Status, adbranch = @adbranch, accting = @accting where id = @id"
-                : "INSERT INTO tblUser([ID],[name],[full_name],[passw],[mright],[groups],[branch_id],[Status],[adbranch],[accting],[isHide]) VALUES(@id,@name,@full_name,@passw,'',@groups,@branch_id,@Status,@adbranch,@accting,0)";
+                ? "UPDATE tblUser SET name = @name, full_name = @full_name, passw = @passw, groups = @groups, branch_id = @branch_id, Status = @Status, adbranch = @adbranch, accting = @accting, isHide = @isHide where id = @id"
+                : "INSERT INTO tblUser([ID],[name],[full_name],[passw],[mright],[groups],[branch_id],[Status],[adbranch],[accting],[isHide]) VALUES(@id,@name,@full_name,@passw,'',@groups,@branch_id,@Status,@adbranch,@accting,@isHide)";
             _isOk = cSystemLib.ExecuteCommand(sql, "Lỗi cập nhật dữ liệu", "@name", _name, "@full_name", txt_fullname.Text.Trim(), "@passw", _pass,
                 "@groups", MyConvert.CVString(cmb_group.SelectedValue).Trim(), "@branch_id", MyConvert.CVString(cmb_branch.SelectedValue).Trim(),
-                "@Status", chk_status.Checked, "@adbranch", chk_adbranch.Checked, "@accting", chk_accting.Checked, "@id", _id);
+                "@Status", chk_status.Checked, "@adbranch", chk_adbranch.Checked, "@accting", chk_accting.Checked, "@isHide", chk_isHide.Checked, "@id", _id);
             if (!_isOk)
             {
                 XtraMessageBox.Show("Lưu người dùng không thành công");

@@ -64,6 +64,68 @@ namespace JaldeZa.Tests
             }
         }
 
+        static void LogIn(string user, string password)
+        {
+            var login = new FrmLogIn();
+            Field<Control>(login, "txt_user").Text = user;
+            Field<Control>(login, "txt_pass").Text = password;
+            TabMenuTests.Unanswered(() => Call(login, "btn_Login_Click"));
+        }
+
+        [Fact]
+        public void SeededAdminEntersThePurchaseOrderPriceAndAUserMadeWithoutPricesSeesNone()
+        {
+            try
+            {
+                LogIn("ADMIN", "admin");
+                // The save asks to confirm (Yes) and then previews the order, which is closed.
+                var previews = new Timer { Interval = 100 };
+                previews.Tick += (s, e) =>
+                {
+                    foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                        if (f.GetType().Name == "DocumentPreviewForm") f.Close();
+                };
+                using (var frm = new FrmFromSuppOrder("", false))
+                using (var answer = new Answer(DialogResult.Yes))
+                using (previews)
+                {
+                    previews.Start();
+                    frm.Show();
+                    Field<TextEdit>(frm, "Txt_GoodsId").Text = "000001";
+                    Assert.True((bool)frm.GetType().GetMethod("BindGoods", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, null));
+                    Field<TextEdit>(frm, "Txt_Qty").Text = "3";
+                    Assert.True(Field<TextEdit>(frm, "Txt_Price").Visible);
+                    Field<TextEdit>(frm, "Txt_Price").Text = "11000";
+                    Call(frm, "btnAdd_Click");
+                    Call(frm, "btn_Save_Click");
+                    Assert.True(frm.isOK, answer.Text);
+                }
+                Assert.Equal(11000, MyConvert.CVDouble(cSystemLib.ExecuteScalar("select impprice from tblTransactionOrder where goods_id = '000001'")));
+
+                // A cashier made in the user form, its price box left unticked.
+                cSystemLib.ExecuteScalar("INSERT INTO tblUserGrp(id,name,descript,menuper,status) VALUES('02',N'Thu ngân','','',1)");
+                var user = new FrmUser("", false);
+                user.Show();
+                Field<TextEdit>(user, "txt_name").Text = "KHO";
+                Field<TextEdit>(user, "txt_fullname").Text = "Thủ kho";
+                Field<TextEdit>(user, "txt_pass").Text = "1";
+                Field<TextEdit>(user, "txt_repass").Text = "1";
+                Field<ComboBox>(user, "cmb_group").SelectedValue = "02";
+                Field<ComboBox>(user, "cmb_branch").SelectedValue = "S00001";
+                Call(user, "btn_Save_Click");
+                Assert.True(user._isOk);
+
+                LogIn("KHO", "1");
+                using (var frm = new FrmFromSuppOrder("", false))
+                {
+                    frm.Show();
+                    Assert.False(Field<TextEdit>(frm, "Txt_Price").Visible);
+                    Assert.False(Field<DevExpress.XtraGrid.Views.Grid.GridView>(frm, "TransDetail").Columns["impprice"].Visible);
+                }
+            }
+            finally { TabMenuTests.CloseAll(); }
+        }
+
         [Fact]
         public void PurchaseOrderPriceTypedInTheGridMakesTheTotal()
         {
