@@ -9,13 +9,13 @@ INSERT INTO tblSoftware(id,software,fullname,deci,active,status) VALUES(N'02',N'
 GO
 INSERT INTO tblUserGrp(id,name,descript,menuper,status) VALUES(N'01',N'Quản trị',N'Admin',N'±»²»³»´»µ»¶»·»¸»¹»±°»±±»±²»±³»±´»±µ»±¶»±·»±¸»±¹»²°»²±»²²»²³»²µ»²¶»²·»²¸»²¹»³°»³±»³²»³³»³´»³µ»³¶»³·»³¸»³¹»´°»´±»´²»´³»´´»´µ»´¶»´·»´¸»´¹»µ°»µ±»µ²»µ³»µ´»µµ»µ¶»µ·»µ¸»µ¹»¶°»¶±»¶²»¶³»¶´»¶µ»¶¶»¶·»¶¸»¶¹»·°»·±»·²»·³»·´»·µ»·¶»··»·¸»·¹»¸°»¸±»¸²»¸³»¸´»¸µ»¸¶»¸·»¸¸»¸¹»¹°»¹±»¹³»¹´»±°¹»¹µ»¹¶»¹·»¹¸»¹¹»±°°»±°±»±°²»±°³»±°´»±°µ»±°¶»±°·»',1)
 GO
-INSERT INTO tblUser(id,name,full_name,passw,groups,branch_id,status,adbranch,accting,ishide,mright) VALUES(1,N'ADMIN',N'Quản trị',N'ONXTkIXUEA0=',N'01',N'S00001',1,1,0,0,N'')
+INSERT INTO tblUser(id,name,full_name,passw,groups,branch_id,status,adbranch,accting,ishide,mright) VALUES(1,N'ADMIN',N'Quản trị',N'ONXTkIXUEA0=',N'01',N'S00001',1,1,0,1,N'')
 GO
 INSERT INTO tblBranch(id,branch_id,fullname,sname,cha,address,phone,fax,status,iscash,m_pos_print,m_pos_view,m_pos_ws_print,m_pos_ws_view) VALUES(N'S00001',N'S00001',N'Cửa hàng chính',N'CH',N'S',N'',N'',N'',1,1,N'HoaDon80',N'0',N'HoaDonA5',N'0')
 GO
 INSERT INTO tblStore(id,cha,types,fullname,branch_id,status,open_date,birthday,dateOfIssue) VALUES(N'N00001',N'N',N'05',N'Nhà cung cấp chung',N'S00001',1,'2026-01-01','1990-01-01','1990-01-01')
 GO
-INSERT INTO tblSysvar(m_code,m_type,m_value,description,type) VALUES('m_start','C','1',N'Đã chọn mẫu dữ liệu','S')
+INSERT INTO tblSysvar(m_code,m_type,m_value,description,type) VALUES('m_start','C','0',N'Đã chọn mẫu dữ liệu','S')
 GO
 INSERT INTO tblSysvar(m_code,m_type,m_value,description,type) VALUES('m_date_auto','N','1',N'Ngày làm việc theo ngày máy','S')
 GO
@@ -313,7 +313,7 @@ INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (11,1,1,N'FrmFromSupp',N'Nhập hàng',N'Nhập hàng từ nhà cung cấp',1,1,1,N'18',N'P',1)
 GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (12,1,2,N'FrmExportSupp',N'Xuất trả',N'Xuất trả nhà cung cấp',2,1,1,N'5',N'P',1)
+INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (18,1,2,N'FrmExportSupp',N'Xuất trả',N'Xuất trả nhà cung cấp',2,1,1,N'5',N'P',1)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (13,1,2,N'FrmMoreStore',N'Xuất chuyển',N'Xuất chuyển nội bộ giữa các kho quầy',3,1,1,N'5',N'P',1)
 GO
@@ -350,18 +350,6 @@ GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (30,1,2,N'FrmTransListWsBaoGia',N'Danh sách đặt hàng',N'Danh sách đặt hàng',4,1,1,N'5',N'W',0)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (31,1,2,N'FrmCustomerWs',N'Khách hàng',N'Danh sách khách hàng',5,1,1,N'5',N'W',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (35,35,1,NULL,NULL,NULL,1,1,0,N'5',N'W',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (36,35,2,NULL,NULL,NULL,2,1,0,N'5',N'W',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (37,35,2,NULL,NULL,NULL,3,1,0,N'5',N'W',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (38,35,2,NULL,NULL,NULL,4,1,0,N'5',N'W',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (39,35,2,NULL,NULL,NULL,5,1,0,N'5',N'W',0)
-GO
-INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (40,35,2,NULL,NULL,NULL,6,1,0,N'5',N'W',0)
 GO
 INSERT INTO [tblMenusTab] ([id],[parent],[subitem],[menukey],[prompt],[tooltip],[sort],[skip],[status],[imageidx],[types],[active]) VALUES (41,0,0,N'PAGE',N'Công nợ',NULL,0,1,1,N'10',N'S',0)
 GO
