@@ -49,9 +49,12 @@ namespace DevExpress.XtraEditors
                 Controls.Add(new PictureBox { Image = sysIcon.ToBitmap(), Location = new Point(12, 12), Size = new Size(32, 32), SizeMode = PictureBoxSizeMode.Zoom });
                 left = 56;
             }
-            var label = new Label { Text = text ?? "", AutoSize = true, MaximumSize = new Size(480, 0), Location = new Point(left, 14) };
+            // The text is measured wrapped to 480 pixels, each of its lines shown: the label's own preferred
+            // size is one line high under mono.
+            Size textSize = TextRenderer.MeasureText(text ?? "", Font, new Size(480, 0), TextFormatFlags.WordBreak);
+            textSize.Width = Math.Min(textSize.Width, 480);
+            var label = new Label { Text = text ?? "", AutoSize = false, Size = textSize + new Size(4, 4), Location = new Point(left, 14) };
             Controls.Add(label);
-            Size textSize = label.GetPreferredSize(new Size(480, 0));
 
             DialogResult[] results = ResultsOf(buttons);
             const int bw = 80, bh = 26, gap = 8;
