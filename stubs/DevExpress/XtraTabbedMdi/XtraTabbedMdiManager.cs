@@ -20,7 +20,9 @@ namespace DevExpress.XtraTabbedMdi
         {
             container?.Add(this);
             tabs.Dock = DockStyle.Top;
-            tabs.Height = tabs.Font.Height + 10;
+            // A few pixels under the tabs for the selected page: a page with no height keeps, under mono, a
+            // window of its first size over the tabs, hiding their captions.
+            tabs.Height = tabs.Font.Height + 14;
             tabs.Visible = false;
             tabs.SelectedIndexChanged += (s, e) => ActivateSelected();
             tabs.MouseUp += TabsMouseUp;

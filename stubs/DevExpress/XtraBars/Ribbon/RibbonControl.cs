@@ -21,13 +21,12 @@ namespace DevExpress.XtraBars.Ribbon
         private readonly TabControl tabs = new TabControl();
         private bool minimized;
         private bool dropped;
-        private int pressedTab = -1;
+        private int clickedTab = -1;
 
         public RibbonControl()
         {
             Dock = DockStyle.Top;
             tabs.Dock = DockStyle.Fill;
-            tabs.MouseDown += (s, e) => pressedTab = tabs.SelectedIndex;
             tabs.MouseUp += (s, e) => TabClicked();
             Controls.Add(tabs);
             Pages = new RibbonPageCollection(this);
@@ -81,11 +80,16 @@ namespace DevExpress.XtraBars.Ribbon
             return button;
         }
 
+        /// <summary>Minimized, a click on the tab last clicked folds or drops its page; a click on another
+        /// tab drops that one down (the tab control has selected it before its MouseDown is raised).</summary>
         private void TabClicked()
         {
-            if (!minimized) return;
-            dropped = !dropped || tabs.SelectedIndex != pressedTab;
-            UpdateHeight();
+            if (minimized)
+            {
+                dropped = !dropped || tabs.SelectedIndex != clickedTab;
+                UpdateHeight();
+            }
+            clickedTab = tabs.SelectedIndex;
         }
 
         private void UpdateHeight()
