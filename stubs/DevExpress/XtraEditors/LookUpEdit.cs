@@ -49,14 +49,16 @@ namespace DevExpress.XtraEditors
             return new RepositoryItemLookUpEditBase();
         }
 
-        /// <summary>The value of the row whose display text this is; an empty text clears to an empty value,
-        /// which the sale forms read with EditValue.ToString().</summary>
+        /// <summary>The value of the row whose display text this is. An empty text is the null value: a value
+        /// already empty (null, DBNull or "") stays as it is, so clearing it raises no EditValueChanged.</summary>
         protected override object ParseText(string text)
         {
+            if (text.Length == 0)
+                return EditValue == null || EditValue is DBNull || EditValue as string == "" ? EditValue : null;
             foreach (object row in Properties.GetRows())
                 if (Convert.ToString(RepositoryItemLookUpEditBase.GetField(row, Properties.DisplayMember)) == text)
                     return RepositoryItemLookUpEditBase.GetField(row, Properties.ValueMember);
-            return text.Length == 0 ? text : null;
+            return null;
         }
 
         protected override string FormatValue(object value, bool editing)

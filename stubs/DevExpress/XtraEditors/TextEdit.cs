@@ -1,5 +1,5 @@
 // Stand-in for DevExpress.XtraEditors.TextEdit (DevExpress is not served here): a control hosting a
-// Windows Forms text box (MaskBox); its edit value follows the text, typed through the numeric mask.
+// Windows Forms text box (MaskBox); its edit value follows the text, typed through the numeric or date mask.
 using System;
 using System.Drawing;
 using System.Globalization;
@@ -18,6 +18,7 @@ namespace DevExpress.XtraEditors
     public class TextEdit : BaseEdit
     {
         private bool updating;
+        private bool settingText;
 
         public TextEdit()
         {
@@ -55,7 +56,15 @@ namespace DevExpress.XtraEditors
             {
                 if (MaskBox == null)
                     return;
-                MaskBox.Text = value ?? "";
+                settingText = true;
+                try
+                {
+                    MaskBox.Text = value ?? "";
+                }
+                finally
+                {
+                    settingText = false;
+                }
                 if (!MaskBox.Focused)
                     ShowDisplayText();
             }
@@ -153,6 +162,15 @@ namespace DevExpress.XtraEditors
                 if (decimal.TryParse(s, NumberStyles.Number, CultureInfo.CurrentCulture, out decimal d))
                     return Properties.Mask.EditMask.StartsWith("p", StringComparison.OrdinalIgnoreCase) ? d / 100m : d;
                 return base.EditValue;
+            }
+            if (Properties.Mask.MaskType == MaskType.DateTime && text.Trim().Length > 0)
+            {
+                // Typed, the date is read by the mask's pattern (dd/MM/yyyy, a day or month of one digit
+                // too); set in code, by the machine's culture, in which the program writes dates.
+                string pattern = Properties.Mask.EditMask.Replace("dd", "d").Replace("MM", "M");
+                if (settingText ? DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out DateTime date)
+                    : DateTime.TryParseExact(text.Trim(), pattern, CultureInfo.CurrentCulture, DateTimeStyles.None, out date))
+                    return date;
             }
             return text;
         }
