@@ -112,9 +112,14 @@ namespace JaldeZa
         }
 
         #region Sales
+        /// <summary>
+        /// Retail sale: code 80 (XUAT_BAN_LE), as the retail customers' ledger counts it, whatever
+        /// stock code the form gives.
+        /// </summary>
         public static bool UpdFormSale(tblAccTrans _tbl)
         {
-            return Save(_tbl, "00", "Bán lẻ", true, "83", "Thu tiền bán lẻ", true, true);
+            _tbl.Trans_code = "80";
+            return Save(_tbl, "80", "Bán lẻ", true, "83", "Thu tiền bán lẻ", true, true);
         }
 
         public static bool UpdFormSaleOrder(tblAccTrans _tbl)
@@ -133,11 +138,14 @@ namespace JaldeZa
         }
 
         /// <summary>
-        /// Wholesale return: the customer owes less; money paid back leaves the fund.
+        /// Wholesale return: code 79 (HANG_BUON_TRA_LAI), as the wholesale customers' ledger counts
+        /// it, whatever stock code the form gives; the customer owes less; money paid back leaves
+        /// the fund.
         /// </summary>
         public static bool UpdFormReSaleWs(tblAccTrans _tbl)
         {
-            return Save(_tbl, "14", "Hàng sỉ trả lại", false, "71", "Trả tiền hàng sỉ trả lại", false, true);
+            _tbl.Trans_code = "79";
+            return Save(_tbl, "79", "Hàng sỉ trả lại", false, "71", "Trả tiền hàng sỉ trả lại", false, true);
         }
 
         public static void RollbackStockExpOrder(string _trnum)
@@ -213,15 +221,17 @@ namespace JaldeZa
         }
 
         /// <summary>
-        /// Same, limited to one fund (corracc_id) and a period.
+        /// Same, limited to one fund (corracc_id) and a period, except that a code in both lists
+        /// counts as the second list's (FrmCashStatus loads the fund's transfers out, code 10, as
+        /// its payments this way).
         /// </summary>
         public static DataTable GetTransAccByIdMore(string _id, DateTime _fromdate, DateTime _todate, string _credit_codes, string _debit_codes, string _cond)
         {
             string _credit = "('" + _credit_codes + "')";
             string _debit = "('" + _debit_codes + "')";
             DataTable dt = cSystemLib.ExecuteQuery(sqlSelect
-                + ", CASE WHEN A.trans_code IN " + _credit + " THEN A.amount ELSE 0 END AS credit_amt"
-                + ", CASE WHEN A.trans_code IN " + _debit + " AND A.trans_code NOT IN " + _credit + " THEN A.amount ELSE 0 END AS debit_amt"
+                + ", CASE WHEN A.trans_code IN " + _credit + " AND A.trans_code NOT IN " + _debit + " THEN A.amount ELSE 0 END AS credit_amt"
+                + ", CASE WHEN A.trans_code IN " + _debit + " THEN A.amount ELSE 0 END AS debit_amt"
                 + " FROM tblAccTrans AS A WHERE (A.trans_code IN " + _credit + " OR A.trans_code IN " + _debit + ")"
                 + " AND A.corracc_id = @id AND A.tran_date >= @fromdate AND A.tran_date <= @todate " + (_cond ?? ""),
                 "@id", _id, "@fromdate", _fromdate.Date, "@todate", _todate.Date);

@@ -105,7 +105,7 @@ namespace JaldeZa
                 DataTable dtBegin = BOtblAccTrans.GetTransAccByIdMore(txt_impid.Text.Trim(), _fromdate, _todate, "10", "10", "and A.status = 1");//Giao dich là tiền
                 //Merge nguồn dữ liệu lên lưới
                 dataSet1.Merge(dtStatus); //Nạp dữ liệu
-                // Opening-balance rows (code 10) are always loaded with status = 1, whichever view
+                // Transfers out (code 10, payments) are always loaded with status = 1, whichever view
                 // rdio_view selects. They are merged on trans_num, so a row already loaded by the
                 // first query is updated, not duplicated.
                 dataSet1.Merge(dtBegin); //Nạp dữ liệu

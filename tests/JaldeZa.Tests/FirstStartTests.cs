@@ -128,7 +128,7 @@ namespace JaldeZa.Tests
 
             Assert.Equal(3.0, MyConvert.CVDouble(cSystemLib.ExecuteScalar("select sum(qty) from tblTransaction where trans_code = '14' and voucher = 'W0000001'")));
             Assert.Equal(3.0, MyConvert.CVDouble(cSystemLib.ExecuteScalar("select reqty from tblTransaction where trans_num = 'W0000001'")));
-            Assert.Equal(60000.0, MyConvert.CVDouble(cSystemLib.ExecuteScalar("select amount from tblAccTrans where trans_code = '14' and id = 'K00001'")));
+            Assert.Equal(60000.0, MyConvert.CVDouble(cSystemLib.ExecuteScalar("select amount from tblAccTrans where trans_code = '79' and id = 'K00001'")));
             Assert.Equal(60000.0, MyConvert.CVDouble(cSystemLib.ExecuteScalar("select amount from tblAccTrans where trans_code = '71' and id = 'K00001'")));
         }
     }

@@ -66,17 +66,17 @@ namespace JaldeZa.Tests
         }
 
         /// <summary>
-        /// Runs the action while a timer presses OK on message boxes, pays the given amount (or the
-        /// whole bill) in the payment dialog, closes the reason dialog and previews, and hands
-        /// any other dialog to <paramref name="other"/>.
+        /// Runs the action while a timer presses OK (with <paramref name="yes"/>, OK or Yes) on message
+        /// boxes, pays the given amount (or the whole bill) in the payment dialog, closes the reason
+        /// dialog and previews, and hands any other dialog to <paramref name="other"/>.
         /// </summary>
-        static void Answering(Action action, double? paid = null, Action<Form> other = null)
+        static void Answering(Action action, double? paid = null, Action<Form> other = null, bool yes = false)
         {
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
-                    if (open is XtraMessageBoxForm box) box.DialogResult = DialogResult.OK;
+                    if (open is XtraMessageBoxForm box) box.DialogResult = yes ? box.AcceptButton.DialogResult : DialogResult.OK;
                     else if (open is FrmPayCus pay)
                     {
                         if (paid != null) pay.txt_PayCusAmt.EditValue = paid;
@@ -147,6 +147,36 @@ namespace JaldeZa.Tests
             DataRow row = ((DataSet)Field(frm, "dataSet2")).Tables["Table1"].Rows.Cast<DataRow>().Single();
             Assert.Equal("K00001", row["id"].ToString().Trim());
             Assert.Equal(160000, MyConvert.CVDouble(row["end_amt"]));
+        }
+
+        [Fact]
+        public void WholesaleReturnsFromTheListLowerTheCustomerInCustomerDebts()
+        {
+            WholesaleSale(3, 100000);
+            using (var main = new Form { IsMdiContainer = true })
+            {
+                main.Show();
+                cSystemLib.LoadChidForm(new FrmTransListsWs(main), main);
+                for (int i = 0; i < 2; i++)
+                {
+                    Call(main.MdiChildren.OfType<FrmTransListsWs>().Single(), "btn_return_Click");
+                    var ret = main.MdiChildren.OfType<FrmPtrRetWs>().Single();
+                    ret.dataSet1.Tables["Table1"].Rows[0]["qty_re"] = 1;
+                    ret.CalDiscount1();
+                    ((TextEdit)Field(ret, "Txt_Remark")).Text = "Hỏng";
+                    Answering(() => Call(ret, "btn_Save_Click"), other: f =>
+                    {
+                        ((FrmPayCusRe)f).txt_PayCusAmt.EditValue = 30000;
+                        Call(f, "btn_Save_Click");
+                    }, yes: true);
+                }
+            }
+            var frm = new FrmCashCus();
+            ((ComboBoxEdit)Field(frm, "Cmb_cash")).EditValue = "08 | Khách sỉ";
+            Call(frm, "Cmb_cash_SelectedIndexChanged");
+            DataRow row = ((DataSet)Field(frm, "dataSet2")).Tables["Table1"].Rows.Cast<DataRow>().Single();
+            Assert.Equal(90000, MyConvert.CVDouble(row["end_amt"]));
+            Assert.Equal(90000, Number("select debit_amt - credit_amt from tblStore where id = 'K00001'"));
         }
 
         [Fact]
