@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -43,14 +44,19 @@ namespace JaldeZa
         }
 
         /// <summary>
-        /// A sale keeps its totals (due, paid, the debt before and after) on its first line alone:
-        /// the footer adds them up over the lines, as HoaDonBuonA5's does, instead of reading the last.
+        /// A sale keeps its totals (due, paid, the debt before and after) on its first line, the fast
+        /// sale on every line: the footer reads them from the first line instead of the last.
         /// </summary>
-        public static void SumTotals(XtraReport _report)
+        public static void FirstLineTotals(XtraReport _report)
         {
             foreach (XRControl control in _report.Bands[BandKind.ReportFooter].Controls)
                 if (control is XRLabel && new[] { "xr_tolPay", "lbl_Acc_pre_Amt", "lbl_Acc_End_Amt", "lbl_Acc_Tol_amt" }.Contains(control.Name))
-                    ((XRLabel)control).Summary = new XRSummary { Running = SummaryRunning.Report, FormatString = "{0:n0}" };
+                    control.BeforePrint += (s, e) =>
+                    {
+                        XRBinding b = ((XRControl)s).DataBindings["Text"];
+                        DataTable table = (DataTable)b.DataSource;
+                        if (table.Rows.Count > 0) ((XRControl)s).Text = string.Format("{0:n0}", table.Rows[0][b.DataMember]);
+                    };
         }
 
         /// <summary>
@@ -75,7 +81,7 @@ namespace JaldeZa
 
     public class HoaDon58 : HoaDonBuon58Logo
     {
-        public HoaDon58() { ReportPaper.SumTotals(this); }
+        public HoaDon58() { ReportPaper.FirstLineTotals(this); }
     }
 
     public class HoaDon58Logo : HoaDon58 { }
