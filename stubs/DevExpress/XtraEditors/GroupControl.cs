@@ -1,5 +1,7 @@
 // Stand-in for DevExpress.XtraEditors.GroupControl and SplitContainerControl (DevExpress is not served
-// here): the Windows Forms group box and split container; caption images are plain settings.
+// here): the Windows Forms group box and split container; caption images are plain settings. As in
+// DevExpress, Panel1 is the fixed panel and SplitterPosition its size, held until the control is wide enough.
+using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -23,7 +25,26 @@ namespace DevExpress.XtraEditors
 
     public class SplitContainerControl : SplitContainer
     {
-        public int SplitterPosition { get { return SplitterDistance; } set { SplitterDistance = value; } }
+        private int position;
+
+        public SplitContainerControl()
+        {
+            FixedPanel = FixedPanel.Panel1;
+        }
+
+        public int SplitterPosition { get { return SplitterDistance; } set { SplitterDistance = position = value; } }
+
+        // A position set while the control is still small (before docking sizes it) is clamped; apply it once it fits.
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            if (position > 0)
+            {
+                SplitterDistance = position;
+                if (SplitterDistance == position)
+                    position = 0;
+            }
+        }
     }
 }
 
