@@ -35,6 +35,15 @@ namespace JaldeZa
             this.btn_Exit = new DevExpress.XtraEditors.SimpleButton();
             this.grd_user = new DevExpress.XtraGrid.GridControl();
             this.grd_userView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colid = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colname = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colfull_name = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colgroups = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colgroup_name = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colbranch_id = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colStatus = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coladbranch = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colaccting = new DevExpress.XtraGrid.Columns.GridColumn();
             this.SuspendLayout();
             // 
             // btn_Add
@@ -80,6 +89,16 @@ namespace JaldeZa
             // grd_user
             // 
             this.grd_user.MainView = this.grd_userView;
+            this.grd_userView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colid,
+            this.colname,
+            this.colfull_name,
+            this.colgroups,
+            this.colgroup_name,
+            this.colbranch_id,
+            this.colStatus,
+            this.coladbranch,
+            this.colaccting});
             this.grd_userView.GridControl = this.grd_user;
             this.grd_userView.Name = "grd_userView";
             this.grd_userView.OptionsBehavior.Editable = false;
@@ -89,6 +108,87 @@ namespace JaldeZa
             this.grd_user.Size = new System.Drawing.Size(740, 400);
             this.grd_user.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.grd_user.DoubleClick += new System.EventHandler(this.btn_Edit_Click);
+            // 
+            // colid
+            // 
+            this.colid.Caption = "Mã số";
+            this.colid.FieldName = "id";
+            this.colid.Name = "colid";
+            this.colid.Visible = true;
+            this.colid.VisibleIndex = 0;
+            this.colid.Width = 50;
+            // 
+            // colname
+            // 
+            this.colname.Caption = "Tên đăng nhập";
+            this.colname.FieldName = "name";
+            this.colname.Name = "colname";
+            this.colname.Visible = true;
+            this.colname.VisibleIndex = 1;
+            this.colname.Width = 100;
+            // 
+            // colfull_name
+            // 
+            this.colfull_name.Caption = "Họ tên";
+            this.colfull_name.FieldName = "full_name";
+            this.colfull_name.Name = "colfull_name";
+            this.colfull_name.Visible = true;
+            this.colfull_name.VisibleIndex = 2;
+            this.colfull_name.Width = 150;
+            // 
+            // colgroups
+            // 
+            this.colgroups.Caption = "Mã nhóm";
+            this.colgroups.FieldName = "groups";
+            this.colgroups.Name = "colgroups";
+            this.colgroups.Visible = true;
+            this.colgroups.VisibleIndex = 3;
+            this.colgroups.Width = 60;
+            // 
+            // colgroup_name
+            // 
+            this.colgroup_name.Caption = "Tên nhóm";
+            this.colgroup_name.FieldName = "group_name";
+            this.colgroup_name.Name = "colgroup_name";
+            this.colgroup_name.Visible = true;
+            this.colgroup_name.VisibleIndex = 4;
+            this.colgroup_name.Width = 100;
+            // 
+            // colbranch_id
+            // 
+            this.colbranch_id.Caption = "Chi nhánh";
+            this.colbranch_id.FieldName = "branch_id";
+            this.colbranch_id.Name = "colbranch_id";
+            this.colbranch_id.Visible = true;
+            this.colbranch_id.VisibleIndex = 5;
+            this.colbranch_id.Width = 70;
+            // 
+            // colStatus
+            // 
+            this.colStatus.Caption = "Trạng thái";
+            this.colStatus.FieldName = "Status";
+            this.colStatus.Name = "colStatus";
+            this.colStatus.Visible = true;
+            this.colStatus.VisibleIndex = 6;
+            this.colStatus.Width = 70;
+            // 
+            // coladbranch
+            // 
+            this.coladbranch.Caption = "Quản lý mọi chi nhánh";
+            this.coladbranch.FieldName = "adbranch";
+            this.coladbranch.Name = "coladbranch";
+            this.coladbranch.Visible = true;
+            this.coladbranch.VisibleIndex = 7;
+            this.coladbranch.Width = 70;
+            // 
+            // colaccting
+            // 
+            this.colaccting.Caption = "Kế toán";
+            this.colaccting.FieldName = "accting";
+            this.colaccting.Name = "colaccting";
+            this.colaccting.Visible = true;
+            this.colaccting.VisibleIndex = 8;
+            this.colaccting.Width = 70;
             // 
             // FrmListUser
             // 
@@ -117,5 +217,14 @@ namespace JaldeZa
         private DevExpress.XtraEditors.SimpleButton btn_Exit;
         private DevExpress.XtraGrid.GridControl grd_user;
         private DevExpress.XtraGrid.Views.Grid.GridView grd_userView;
+        private DevExpress.XtraGrid.Columns.GridColumn colid;
+        private DevExpress.XtraGrid.Columns.GridColumn colname;
+        private DevExpress.XtraGrid.Columns.GridColumn colfull_name;
+        private DevExpress.XtraGrid.Columns.GridColumn colgroups;
+        private DevExpress.XtraGrid.Columns.GridColumn colgroup_name;
+        private DevExpress.XtraGrid.Columns.GridColumn colbranch_id;
+        private DevExpress.XtraGrid.Columns.GridColumn colStatus;
+        private DevExpress.XtraGrid.Columns.GridColumn coladbranch;
+        private DevExpress.XtraGrid.Columns.GridColumn colaccting;
     }
 }

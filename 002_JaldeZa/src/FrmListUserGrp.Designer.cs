@@ -34,6 +34,9 @@ namespace JaldeZa
             this.btn_Exit = new DevExpress.XtraEditors.SimpleButton();
             this.grd_grp = new DevExpress.XtraGrid.GridControl();
             this.grd_grpView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colid = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colname = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.coldescript = new DevExpress.XtraGrid.Columns.GridColumn();
             this.lbl_id = new DevExpress.XtraEditors.LabelControl();
             this.txt_id = new DevExpress.XtraEditors.TextEdit();
             this.lbl_name = new DevExpress.XtraEditors.LabelControl();
@@ -80,6 +83,10 @@ namespace JaldeZa
             // grd_grp
             // 
             this.grd_grp.MainView = this.grd_grpView;
+            this.grd_grpView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colid,
+            this.colname,
+            this.coldescript});
             this.grd_grpView.GridControl = this.grd_grp;
             this.grd_grpView.Name = "grd_grpView";
             this.grd_grpView.OptionsBehavior.Editable = false;
@@ -154,6 +161,33 @@ namespace JaldeZa
             this.treeList1.Size = new System.Drawing.Size(10, 10);
             this.treeList1.Visible = false;
             // 
+            // colid
+            // 
+            this.colid.Caption = "Mã nhóm";
+            this.colid.FieldName = "id";
+            this.colid.Name = "colid";
+            this.colid.Visible = true;
+            this.colid.VisibleIndex = 0;
+            this.colid.Width = 60;
+            // 
+            // colname
+            // 
+            this.colname.Caption = "Tên nhóm";
+            this.colname.FieldName = "name";
+            this.colname.Name = "colname";
+            this.colname.Visible = true;
+            this.colname.VisibleIndex = 1;
+            this.colname.Width = 150;
+            // 
+            // coldescript
+            // 
+            this.coldescript.Caption = "Diễn giải";
+            this.coldescript.FieldName = "descript";
+            this.coldescript.Name = "coldescript";
+            this.coldescript.Visible = true;
+            this.coldescript.VisibleIndex = 2;
+            this.coldescript.Width = 170;
+            // 
             // FrmListUserGrp
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -188,6 +222,9 @@ namespace JaldeZa
         private DevExpress.XtraEditors.SimpleButton btn_Exit;
         private DevExpress.XtraGrid.GridControl grd_grp;
         private DevExpress.XtraGrid.Views.Grid.GridView grd_grpView;
+        private DevExpress.XtraGrid.Columns.GridColumn colid;
+        private DevExpress.XtraGrid.Columns.GridColumn colname;
+        private DevExpress.XtraGrid.Columns.GridColumn coldescript;
         private DevExpress.XtraEditors.LabelControl lbl_id;
         private DevExpress.XtraEditors.TextEdit txt_id;
         private DevExpress.XtraEditors.LabelControl lbl_name;

@@ -38,6 +38,9 @@ namespace JaldeZa.Orther
             this.txt_serial = new DevExpress.XtraEditors.TextEdit();
             this.grd_list = new DevExpress.XtraGrid.GridControl();
             this.grd_listView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colid = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colpattern = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colserial = new DevExpress.XtraGrid.Columns.GridColumn();
             this.SuspendLayout();
             // 
             // btn_Add
@@ -103,6 +106,10 @@ namespace JaldeZa.Orther
             // grd_list
             // 
             this.grd_list.MainView = this.grd_listView;
+            this.grd_listView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colid,
+            this.colpattern,
+            this.colserial});
             this.grd_listView.GridControl = this.grd_list;
             this.grd_listView.Name = "grd_listView";
             this.grd_listView.OptionsBehavior.Editable = false;
@@ -112,6 +119,33 @@ namespace JaldeZa.Orther
             this.grd_list.Size = new System.Drawing.Size(580, 335);
             this.grd_list.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.grd_listView.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.grd_listView_FocusedRowChanged);
+            // 
+            // colid
+            // 
+            this.colid.Caption = "Mã số";
+            this.colid.FieldName = "id";
+            this.colid.Name = "colid";
+            this.colid.Visible = true;
+            this.colid.VisibleIndex = 0;
+            this.colid.Width = 80;
+            // 
+            // colpattern
+            // 
+            this.colpattern.Caption = "Mẫu số";
+            this.colpattern.FieldName = "pattern";
+            this.colpattern.Name = "colpattern";
+            this.colpattern.Visible = true;
+            this.colpattern.VisibleIndex = 1;
+            this.colpattern.Width = 200;
+            // 
+            // colserial
+            // 
+            this.colserial.Caption = "Ký hiệu";
+            this.colserial.FieldName = "serial";
+            this.colserial.Name = "colserial";
+            this.colserial.Visible = true;
+            this.colserial.VisibleIndex = 2;
+            this.colserial.Width = 200;
             // 
             // FrmListSerialAndPattern
             // 
@@ -146,5 +180,8 @@ namespace JaldeZa.Orther
         private DevExpress.XtraEditors.TextEdit txt_serial;
         private DevExpress.XtraGrid.GridControl grd_list;
         private DevExpress.XtraGrid.Views.Grid.GridView grd_listView;
+        private DevExpress.XtraGrid.Columns.GridColumn colid;
+        private DevExpress.XtraGrid.Columns.GridColumn colpattern;
+        private DevExpress.XtraGrid.Columns.GridColumn colserial;
     }
 }

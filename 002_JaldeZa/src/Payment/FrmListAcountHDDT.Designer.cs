@@ -38,6 +38,8 @@ namespace JaldeZa.Payment
             this.txt_pass = new DevExpress.XtraEditors.TextEdit();
             this.grd_list = new DevExpress.XtraGrid.GridControl();
             this.grd_listView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.colid = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colusername = new DevExpress.XtraGrid.Columns.GridColumn();
             this.SuspendLayout();
             // 
             // btn_Add
@@ -104,6 +106,9 @@ namespace JaldeZa.Payment
             // grd_list
             // 
             this.grd_list.MainView = this.grd_listView;
+            this.grd_listView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.colid,
+            this.colusername});
             this.grd_listView.GridControl = this.grd_list;
             this.grd_listView.Name = "grd_listView";
             this.grd_listView.OptionsBehavior.Editable = false;
@@ -113,6 +118,24 @@ namespace JaldeZa.Payment
             this.grd_list.Size = new System.Drawing.Size(580, 335);
             this.grd_list.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.grd_listView.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.grd_listView_FocusedRowChanged);
+            // 
+            // colid
+            // 
+            this.colid.Caption = "Mã số";
+            this.colid.FieldName = "id";
+            this.colid.Name = "colid";
+            this.colid.Visible = true;
+            this.colid.VisibleIndex = 0;
+            this.colid.Width = 80;
+            // 
+            // colusername
+            // 
+            this.colusername.Caption = "Tài khoản";
+            this.colusername.FieldName = "username";
+            this.colusername.Name = "colusername";
+            this.colusername.Visible = true;
+            this.colusername.VisibleIndex = 1;
+            this.colusername.Width = 300;
             // 
             // FrmListAcountHDDT
             // 
@@ -147,5 +170,7 @@ namespace JaldeZa.Payment
         private DevExpress.XtraEditors.TextEdit txt_pass;
         private DevExpress.XtraGrid.GridControl grd_list;
         private DevExpress.XtraGrid.Views.Grid.GridView grd_listView;
+        private DevExpress.XtraGrid.Columns.GridColumn colid;
+        private DevExpress.XtraGrid.Columns.GridColumn colusername;
     }
 }
