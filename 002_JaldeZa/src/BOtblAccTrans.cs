@@ -9,6 +9,8 @@ namespace JaldeZa
     /// a new cash number ("A" series) and the payment code; both carry the voucher number in
     /// stk_trannum. The partner's balance in tblStore (debit - credit = what is owed) and, for
     /// payments, the branch fund in tblBranch (credit - debit = cash) are posted through cAccount.
+    /// An order's total row is written but not posted: an order is owed only once it is sold, so
+    /// only its deposit moves the balance, as the ledgers and cAccount.EndAmountTracc count it.
     /// Payment codes, as the cash screens read them: 83 retail receipt, 73 wholesale receipt,
     /// 71 wholesale refund, 61 payment to a supplier, 63 receipt from a supplier.
     /// </summary>
@@ -71,15 +73,16 @@ namespace JaldeZa
         /// <summary>
         /// Writes the voucher row and the payment row and posts them. _debit: the total goes on the
         /// partner's debit side (the payment on the other side). _fundIn: the payment brings money
-        /// into the fund. _useFund: whether the fund is posted at all.
+        /// into the fund. _useFund: whether the fund is posted at all. _postTotal: whether the total
+        /// is posted to the partner (not for an order).
         /// </summary>
         private static bool Save(tblAccTrans _tbl, string _code, string _name, bool _debit,
-                                 string _payCode, string _payName, bool _fundIn, bool _useFund)
+                                 string _payCode, string _payName, bool _fundIn, bool _useFund, bool _postTotal = true)
         {
             string _trcode = string.IsNullOrEmpty(_tbl.Trans_code) ? _code : _tbl.Trans_code;
             if (string.IsNullOrEmpty(_tbl.Stk_trannum)) _tbl.Stk_trannum = _tbl.Trans_num;
             if (!Insert(_tbl, _tbl.Trans_num, _trcode, _name, _tbl.Amount)) return false;
-            PostAccount(_tbl.Id, _tbl.Fullname, _tbl.Amount, _debit, false);
+            if (_postTotal) PostAccount(_tbl.Id, _tbl.Fullname, _tbl.Amount, _debit, false);
             if (_tbl.Paycus_amt == 0) return true;
             string _paynum = cStockLib.Gen_TransNum("A");
             cStockLib.UpdTransNum("A");
@@ -93,7 +96,7 @@ namespace JaldeZa
         /// Takes back the postings of a voucher's active rows, the reverse of Save with the same
         /// flags. The rows themselves are cancelled by the caller (cAccount.DeleteOldStkTran).
         /// </summary>
-        private static void Rollback(string _trnum, bool _debit, string _payCode, bool _fundIn, bool _useFund)
+        private static void Rollback(string _trnum, bool _debit, string _payCode, bool _fundIn, bool _useFund, bool _postTotal = true)
         {
             DataTable dt = cSystemLib.ExecuteQuery("select id, corracc_id, trans_code, amount from tblAccTrans where stk_trannum = @stk_trannum and status = 1",
                 "@stk_trannum", _trnum);
@@ -106,7 +109,7 @@ namespace JaldeZa
                     PostAccount(_id, "", _amount, !_debit, true);
                     if (_useFund) PostFund(MyConvert.CVString(dr["corracc_id"]).Trim(), _amount, _fundIn, true);
                 }
-                else
+                else if (_postTotal)
                     PostAccount(_id, "", _amount, _debit, true);
             }
         }
@@ -122,9 +125,14 @@ namespace JaldeZa
             return Save(_tbl, "80", "Bán lẻ", true, "83", "Thu tiền bán lẻ", true, true);
         }
 
+        /// <summary>
+        /// Customer order, retail (FrmSaleOrder) or web (off_order_ws): the total row (code 90, or
+        /// the form's code) is written unposted; the deposit (83) lowers what the customer owes
+        /// and enters the fund.
+        /// </summary>
         public static bool UpdFormSaleOrder(tblAccTrans _tbl)
         {
-            return Save(_tbl, "90", "Đặt hàng", true, "83", "Thu tiền đặt hàng", true, true);
+            return Save(_tbl, "90", "Đặt hàng", true, "83", "Thu tiền đặt hàng", true, true, false);
         }
 
         /// <summary>
@@ -148,7 +156,15 @@ namespace JaldeZa
             return Save(_tbl, "79", "Hàng sỉ trả lại", false, "71", "Trả tiền hàng sỉ trả lại", false, true);
         }
 
+        /// <summary>
+        /// Takes back an order's deposit, all that UpdFormSaleOrder posted.
+        /// </summary>
         public static void RollbackStockExpOrder(string _trnum)
+        {
+            Rollback(_trnum, true, "83", true, true, false);
+        }
+
+        public static void RollbackStockExpSale(string _trnum)
         {
             Rollback(_trnum, true, "83", true, true);
         }

@@ -86,11 +86,11 @@ namespace JaldeZa
                 return false;
             BOtblTransaction.ChangeStkTransStatus(_trnum, 0);
             // The customer's debt and the fund are put back as they were before the sale (codes
-            // 00/83 for retail, 70/73 for wholesale), then the cash rows get status 0.
+            // 80/83 for retail, 70/73 for wholesale), then the cash rows get status 0.
             if (_ws)
                 BOtblAccTrans.RollbackStockExpSaleWs(_trnum);
             else
-                BOtblAccTrans.RollbackStockExpOrder(_trnum);
+                BOtblAccTrans.RollbackStockExpSale(_trnum);
             cAccount.ChangeOldStkTran(_trnum, 0);
             BOtblHis.InsUpd("03", _ws ? "Xóa phiếu bán sỉ" : "Xóa phiếu bán lẻ", "Số phiếu " + _trnum);
             return true;

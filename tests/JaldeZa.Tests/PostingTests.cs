@@ -14,7 +14,7 @@ namespace JaldeZa.Tests
     /// ledger, fund transfers, cancelled customer receipts, wholesale price levels and web orders,
     /// on a temporary local database made from Data/schema.sql and Data/seed.sql.
     /// </summary>
-    public class PostingTests : LocalDbTest
+    public partial class PostingTests : LocalDbTest
     {
         public PostingTests()
         {
@@ -272,7 +272,7 @@ namespace JaldeZa.Tests
             Assert.Single(lines.Select(r => r["trans_num"].ToString().Trim()).Distinct());
             Assert.All(lines, r => Assert.Equal(new[] { 10000.0, 28000.0 }, new[] { MyConvert.CVDouble(r["incus_amt"]), MyConvert.CVDouble(r["outcus_amt"]) }));
             Assert.Equal(lines[0]["trans_num"].ToString().Trim(), cSystemLib.ExecuteScalar("select stk_trannum from tblAccTrans where trans_code = '90'").ToString().Trim());
-            Assert.Equal(38000, Number("select debit_amt from tblStore where id = 'K00001'"));
+            Assert.Equal(0, Number("select debit_amt from tblStore where id = 'K00001'"));
             Assert.Equal(10000, Number("select credit_amt from tblStore where id = 'K00001'"));
         }
     }
