@@ -88,8 +88,12 @@ namespace DevExpress.XtraNavBar
 
         protected override void OnLayout(LayoutEventArgs levent)
         {
-            base.OnLayout(levent);
-            int width = ClientSize.Width;
+            // Each expanded group shows its whole container; when they are taller than the bar, the bar scrolls
+            // them up and down, so they leave room for its vertical scroll bar.
+            int height = 0;
+            foreach (NavBarGroup group in Groups)
+                height += HeaderHeight + (group.Expanded && group.ControlContainer != null ? group.ControlContainer.Height : 0);
+            int width = ClientSize.Width - (height > ClientSize.Height ? SystemInformation.VerticalScrollBarWidth : 0);
             int y = AutoScrollPosition.Y;
             foreach (NavBarGroup group in Groups)
             {
@@ -102,10 +106,11 @@ namespace DevExpress.XtraNavBar
                 if (container.Parent != this) Controls.Add(container);
                 container.Visible = group.Expanded;
                 if (!group.Expanded) continue;
-                int height = group.GroupClientHeight > 0 ? group.GroupClientHeight : container.Height;
-                container.SetBounds(0, y, width, height);
-                y += height;
+                container.SetBounds(0, y, width, container.Height);
+                y += container.Height;
             }
+            // The scroll range is measured over the groups as placed above.
+            base.OnLayout(levent);
         }
     }
 
