@@ -55,9 +55,10 @@ namespace DevExpress.XtraEditors
                 SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        protected override void OnResize(EventArgs e)
+        // Laid out after the form's scaling too, which would otherwise widen each button past the group's edge.
+        protected override void OnLayout(LayoutEventArgs e)
         {
-            base.OnResize(e);
+            base.OnLayout(e);
             Arrange();
         }
 
