@@ -169,7 +169,10 @@ namespace DevExpress.XtraGrid
             {
                 view.EnsureRows();
                 List<GridColumn> cols = view.Columns.Cast<GridColumn>().Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
-                if (!cols.SequenceEqual(shown) || table.ColumnCount != cols.Count) BuildColumns(view, cols);
+                // Designer columns are built before the data tells their types; a yes/no field then becomes a check box.
+                if (!cols.SequenceEqual(shown) || table.ColumnCount != cols.Count
+                    || table.Columns.Cast<DataGridViewColumn>().Any(dc => !(dc is DataGridViewButtonColumn) && dc.ValueType != view.GetFieldType(((GridColumn)dc.Tag).FieldName)))
+                    BuildColumns(view, cols);
                 else UpdateColumns(view);
                 table.RowTemplate.Height = view.RowHeight > 0 ? view.RowHeight : FontRowHeight();
                 if (view.ColumnPanelRowHeight > 0) table.ColumnHeadersHeight = view.ColumnPanelRowHeight;
