@@ -24,5 +24,26 @@ namespace JaldeZa.Tests
                 Assert.Equal(1920 - 620 - split.SplitterWidth, split.Panel2.Width);
             }
         }
+
+        [Fact]
+        public void ThePositionIsScaledWithTheForm()
+        {
+            using (var form = new Form())
+            {
+                var split = new SplitContainerControl();
+                form.SuspendLayout();
+                split.Dock = DockStyle.Fill;
+                split.SplitterPosition = 620;
+                form.AutoScaleDimensions = new SizeF(6F, 13F);
+                form.AutoScaleMode = AutoScaleMode.Font;
+                form.ClientSize = new Size(1280, 720);
+                form.Controls.Add(split);
+                form.ResumeLayout(false);
+                form.Show();
+                Application.DoEvents();
+
+                Assert.Equal((int)System.Math.Round(620 * form.CurrentAutoScaleDimensions.Width / 6F), split.Panel1.Width);
+            }
+        }
     }
 }

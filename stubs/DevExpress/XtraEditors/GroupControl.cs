@@ -1,8 +1,10 @@
 // Stand-in for DevExpress.XtraEditors.GroupControl and SplitContainerControl (DevExpress is not served
 // here): the Windows Forms group box and split container; caption images are plain settings. As in
-// DevExpress, Panel1 is the fixed panel and SplitterPosition its size, held until the control is wide enough.
+// DevExpress, Panel1 is the fixed panel and SplitterPosition its size, scaled with the form and held until the
+// control is wide enough.
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 
@@ -44,6 +46,15 @@ namespace DevExpress.XtraEditors
                 if (SplitterDistance == position)
                     position = 0;
             }
+        }
+
+        // Mono scales the location and the size in two calls; the position is scaled with the size.
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            int size = position > 0 ? position : SplitterDistance;
+            base.ScaleControl(factor, specified);
+            if ((specified & BoundsSpecified.Size) != 0)
+                SplitterPosition = (int)Math.Round(size * (Orientation == Orientation.Vertical ? factor.Width : factor.Height));
         }
     }
 }
