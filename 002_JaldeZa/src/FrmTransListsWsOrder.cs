@@ -7,7 +7,7 @@ namespace JaldeZa
 {
     /// <summary>
     /// Wholesale orders and quotes (tblTransaction, trans_code 90) of a period: reprint, edit in
-    /// FrmSaleWsOrder, delete (the order and its cash rows get status 0; an order moves no stock).
+    /// FrmSaleWsOrder, delete (a deposit is taken back, the order and its cash rows get status 0; an order moves no stock).
     /// </summary>
     public partial class FrmTransListsWsOrder : DevExpress.XtraEditors.XtraForm
     {
@@ -60,6 +60,7 @@ namespace JaldeZa
             if (cSystemLib.NewMsgBox("Bạn muốn xóa số phiếu " + _trnum + " này không ?", 2) != 1)
                 return;
             BOtblTransaction.ChangeStkTransStatus(_trnum, 0);
+            BOtblAccTrans.RollbackStockExpOrder(_trnum);
             cAccount.ChangeOldStkTran(_trnum, 0);
             BOtblHis.InsUpd("03", "Xóa đơn đặt hàng sỉ", "Số phiếu " + _trnum);
             LoadGrid();
