@@ -173,8 +173,8 @@ namespace JaldeZa
 
         /// <summary>
         /// This only acts in edit mode. It loads the slip's header and rows from the stored
-        /// transaction and merges them into the grid. The stored imp_id is applied to the store
-        /// combo and exp_id to the supplier combo.
+        /// transaction and merges them into the grid. The stored exp_id is applied to the store
+        /// combo and imp_id to the supplier combo.
         /// </summary>
         private void Txt_TransNum_EditValueChanged(object sender, EventArgs e)
         {
@@ -189,8 +189,8 @@ namespace JaldeZa
                     return;
                 }
                 DataRow _dr = _dt.Rows[0];
-                BOtblBranch.SelectedItem(cmb_exp_id, MyConvert.CVString(_dr["imp_id"]));
-                BOtblStore.SelectedItem(cmb_imp_id, MyConvert.CVString(_dr["exp_id"]));
+                BOtblStore.SelectedItem(cmb_exp_id, MyConvert.CVString(_dr["exp_id"]));
+                BOtblBranch.SelectedItem(cmb_imp_id, MyConvert.CVString(_dr["imp_id"]));
                 Txt_Remark.Text = _dr["remark"].ToString();
                 Txt_Voucher.Text = _dr["voucher"].ToString();
                 chk_inclVat.Checked = MyConvert.CVInt32(_dr["incl_vat"]) == 1 ? true : false;
@@ -647,11 +647,10 @@ namespace JaldeZa
                     BOtblTransaction.DeleteOldStkTran(_trnum);
                     BOtblAccTrans.RollbackStockExpNcc(_trnum);
                     cAccount.DeleteOldStkTran(_trnum);
-                    // The edit path takes the opening balance keyed by the export store id and
-                    // adds (total − paid). The new-slip path keys by the supplier id and
-                    // subtracts. The two give different signs for the same slip.
-                    _begin_amt = cAccount.EndAmountNcc(_expid);
-                    _end_amt = _begin_amt + (_TotalAmt - _pay_cus_amt);
+                    // The edit path takes the opening balance keyed by the supplier id and
+                    // subtracts (total − paid), the same as the new-slip path.
+                    _begin_amt = cAccount.EndAmountNcc(_impid);
+                    _end_amt = _begin_amt - _TotalAmt + _pay_cus_amt;
                     bOK = InsTransaction(_trnum, _trancode, _trdate, _tran_time, _impid, _expid, _TotalAmt, _pay_cus_amt, _begin_amt, _end_amt, _remark, _user_id, _user_name, _branch_id, true);
                     if (bOK)
                     {
@@ -765,7 +764,7 @@ namespace JaldeZa
                     qr.Table_id = "";
                     qr.Incl_dis = Chk_includedisc.Checked;
                     qr.Incl_vat = chk_inclVat.Checked ;
-                    qr.Ck_afvat = true;
+                    qr.Ck_afvat = ck_ckafterVat.Checked;
                     // QtyChange converts the row quantity into the base unit. Stock is moved by
                     // this converted quantity, not by the entered qty.
                     double _qtych = BOObject.QtyChange(_drw, qr.Piceunit, qr.Qty);
