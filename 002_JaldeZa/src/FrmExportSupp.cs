@@ -129,7 +129,7 @@ namespace JaldeZa{
       }
       /// <summary>
       /// Runs only when editing. It loads the header and lines of the slip by trnum into the grid
-      /// and fills the combos. The branch combo takes imp_id and the store combo takes exp_id.
+      /// and fills the combos. The branch combo takes exp_id and the supplier combo takes imp_id.
       /// </summary>
       private void Txt_TransNum_EditValueChanged(object sender, EventArgs e) {
           try {
@@ -138,8 +138,8 @@ namespace JaldeZa{
               // A missing slip leaves an empty grid and only shows a message.
               if (dt.Rows.Count == 0) {DevExpress.XtraEditors.XtraMessageBox.Show("Không tìm thấy số phiếu " + trnum);return;}
               DataRow row = dt.Rows[0];
-              BOtblBranch.SelectedItem(cmb_exp_id, MyConvert.CVString(row["imp_id"]));
-              BOtblStore.SelectedItem(cmb_imp_id, MyConvert.CVString(row["exp_id"]));
+              BOtblBranch.SelectedItem(cmb_exp_id, MyConvert.CVString(row["exp_id"]));
+              BOtblStore.SelectedItem(cmb_imp_id, MyConvert.CVString(row["imp_id"]));
 
               this.Txt_Remark.Text = row["remark"].ToString();
               this.Txt_Voucher.Text = row["voucher"].ToString();
@@ -450,10 +450,10 @@ namespace JaldeZa{
               BOtblAccTrans.RollbackStockExpNcc(_trnum);
               cAccount.DeleteOldStkTran(_trnum);
               // On edit the opening balance is read again after the old entry is removed, so the
-              // new figures do not count the old slip twice. Here the balance rises by total minus
-              // paid: 3,000,000 + (1,200,000 − 200,000) = 4,000,000.
-              _begin_amt = cAccount.EndAmountNcc(_expid);
-              _end_amt = _begin_amt+(_TotalAmt - _pay_cus_amt);
+              // new figures do not count the old slip twice. The supplier balance drops by the
+              // slip total and rises by what was paid, as for a new slip.
+              _begin_amt = cAccount.EndAmountTraccNCC(_impid);
+              _end_amt = _begin_amt - _TotalAmt + _pay_cus_amt;
               _t = InsTransaction(_trnum, _trcode, _tran_date, _tran_time, _impid, _expid, _TotalAmt, _pay_cus_amt, _begin_amt, _end_amt, _remark, _user_id, _user_name, _expid1, true);
               if (_t) {InsTblAcctrans(_trnum, _trcode, _tran_date, _tran_time, _impid, _expid, _TotalAmt,_pay_cus_amt, _remarkStock, _user_id, _user_name, _expid1, _expName);
               BOtblHis.InsUpd("02", "Sửa xuất trả", "Số phiếu" + _trnum + " / Đã thanh toán " + _pay_cus_amt);
@@ -511,8 +511,7 @@ namespace JaldeZa{
                   tran.Timeout = "";if(MyVariable.m_lorvevik_timeout) tran.Timeout = row["timeout"].ToString();
                   tran.Table_id = "";
                   tran.Incl_dis = Chk_includedisc.Checked;tran.Incl_vat = chk_inclVat.Checked;
-                  // Ck_afvat is always stored as true here, whatever the hidden checkbox shows.
-                  tran.Ck_afvat = true;
+                  tran.Ck_afvat = ck_ckafterVat.Checked;
 
                   // The quantity is converted to the base unit before stock is moved. The unit
                   // cost becomes pay amount divided by that quantity. For example, 2 boxes of 12

@@ -119,6 +119,27 @@ namespace JaldeZa.Tests
                 Assert.Equal(27000, total);
                 Assert.Equal(12, BOtblStockInfo.endqty("000001", "S00001", ""));
                 Assert.Equal(-27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
+
+                // Saved again from the edit screen, the slip keeps its store and supplier and its figures.
+                string trnum = MyConvert.CVString(DataAccess.MyExecuteScalar("select trans_num from tblTransaction where trans_code = '11'"));
+                using (var main = new Form { IsMdiContainer = true })
+                {
+                    using (var frm = new FrmExportSupp(trnum, true, main))
+                    using (var answer = new Answer(DialogResult.Yes))
+                    using (new OnDialog<FrmRePayNCC>(p => { p.txt_PayCusAmt.Text = "1000"; Call(p, "btn_Save_Click"); }))
+                    {
+                        Field<TextEdit>(frm, "Txt_Remark").Text = "sửa";
+                        Call(frm, "btn_SaveNoprint_Click");
+                        Assert.True(frm.isOK, answer.Text);
+                    }
+                    foreach (Form child in main.MdiChildren) child.Dispose();
+                }
+                DataRow saved = DataAccess.MyExecuteDataTable("select exp_id, imp_id, begin_amt, end_amt from tblTransaction where trans_num = '" + trnum + "'").Rows[0];
+                Assert.Equal("S00001", MyConvert.CVString(saved["exp_id"]).Trim());
+                Assert.Equal(supplier, MyConvert.CVString(saved["imp_id"]).Trim());
+                Assert.Equal(-27000 + 1000, MyConvert.CVDouble(saved["end_amt"]) - MyConvert.CVDouble(saved["begin_amt"]));
+                Assert.Equal(12, BOtblStockInfo.endqty("000001", "S00001", ""));
+                Assert.Equal(-27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
             }
             finally { MyVariable.m_posws_stock = false; }
         }
