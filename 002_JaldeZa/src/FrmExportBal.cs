@@ -796,7 +796,7 @@ namespace JaldeZa
                     data.Table_id = "";
                     data.Incl_dis = Chk_includedisc.Checked;
                     data.Incl_vat = chk_inclVat.Checked;
-                    data.Ck_afvat = true;
+                    data.Ck_afvat = ck_ckafterVat.Checked;
                     // The quantity is converted from the row's chosen unit into the base quantity
                     // that moves stock. Stock is changed by this converted figure, not by the
                     // typed one.

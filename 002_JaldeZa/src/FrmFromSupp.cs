@@ -716,7 +716,7 @@ namespace JaldeZa
                 Table_id = "",
                 Incl_dis = false,
                 Incl_vat = true,
-                Ck_afvat = true,
+                Ck_afvat = ck_ckafterVat.Checked,
                 Httt = rdio_tt.EditValue.ToString()
             };
         }

@@ -592,8 +592,7 @@ namespace JaldeZa
                     oTblTransaction.Table_id = "";
                     oTblTransaction.Incl_dis = Chk_includedisc.Checked;
                     oTblTransaction.Incl_vat = chk_inclVat.Checked;
-                    // Always stored as true, whatever the "after VAT" checkbox shows on screen.
-                    oTblTransaction.Ck_afvat = true;
+                    oTblTransaction.Ck_afvat = ck_ckafterVat.Checked;
                     
                     // Converts the line quantity from its chosen unit (pack or piece) into the
                     // quantity used for stock and the average cost. Both the unit cost below and

@@ -223,7 +223,7 @@ namespace JaldeZa
                     nTran.Table_id = "";
                     nTran.Incl_dis = Chk_includedisc.Checked;
                     nTran.Incl_vat = chk_inclVat.Checked;
-                    nTran.Ck_afvat = true;
+                    nTran.Ck_afvat = ck_ckafterVat.Checked;
                     double tempQty = BOObject.QtyChange(nTran.Goods_id, nTran.Piceunit, nTran.Qty);
                     nTran.Qtych = tempQty;
                     // This overwrites the Imppricech set from impprice above, using the quantity
