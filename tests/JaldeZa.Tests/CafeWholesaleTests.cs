@@ -12,7 +12,7 @@ using Xunit;
 namespace JaldeZa.Tests
 {
     /// <summary>
-    /// The cafe, wholesale and customer-order screens (jobs F11, F15, F16) on a temporary local
+    /// The cafe, wholesale and customer-order screens on a temporary local
     /// database made from Data/schema.sql and Data/seed.sql.
     /// </summary>
     public class CafeWholesaleTests : LocalDbTest

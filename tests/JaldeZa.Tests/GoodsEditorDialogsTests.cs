@@ -8,7 +8,7 @@ namespace JaldeZa.Tests
     public class GoodsEditorDialogsTests
     {
         /// <summary>
-        /// F27: the goods editor's price-level button passes its price DataSet, clears its own
+        /// The goods editor's price-level button passes its price DataSet, clears its own
         /// table after the dialog and merges the dialog's copy back, so the copy must hold the
         /// edited levels and the caller's table must stay untouched until then.
         /// </summary>
@@ -41,7 +41,7 @@ namespace JaldeZa.Tests
                 frm.Dispose();
             }
         }
-        /// <summary>F27: the picture picker returns the index of the picture clicked.</summary>
+        /// <summary>The picture picker returns the index of the picture clicked.</summary>
         [Fact]
         public void PicturePickerReturnsTheClickedIndex()
         {

@@ -12,7 +12,7 @@ using Xunit;
 namespace JaldeZa.Tests
 {
     /// <summary>
-    /// The master-data editors and lists (jobs M01-M13, M53, M68, F27, F30) on a temporary local
+    /// The master-data editors and lists on a temporary local
     /// database made from the shipped Data/schema.sql and Data/seed.sql, offline as at a till.
     /// </summary>
     public class MasterDataFormsTests : LocalDbTest

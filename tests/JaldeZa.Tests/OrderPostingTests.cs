@@ -6,7 +6,7 @@ namespace JaldeZa.Tests
     public partial class PostingTests
     {
         /// <summary>
-        /// Issue 36: a web order posts its deposit, not its total, so a wholesale customer owing
+        /// A web order posts its deposit, not its total, so a wholesale customer owing
         /// 20,000 who orders 38,000 and pays 10,000 owes 10,000 in tblStore and in the next sale's
         /// "Nợ cũ" alike; deleting the order from the wholesale orders' list takes the deposit back.
         /// </summary>

@@ -10,7 +10,7 @@ using Xunit;
 namespace JaldeZa.Tests
 {
     /// <summary>
-    /// Stock and money posting across screens (issue 24): sales and stock, the wholesale debt
+    /// Stock and money posting across screens: sales and stock, the wholesale debt
     /// ledger, fund transfers, cancelled customer receipts, wholesale price levels and web orders,
     /// on a temporary local database made from Data/schema.sql and Data/seed.sql.
     /// </summary>
