@@ -250,15 +250,15 @@ namespace JaldeZa
                         string _unit_exp = MyConvert.CVString(dr["piceunit"]);
                         double _iqty = MyConvert.CVDouble(dr["qty"]);
                         double _qtych = MyConvert.CVDouble(dr["qtych"]);
-                        double _iqtyt = MyConvert.CVDouble(dr["reqty"]);
+                        double _reqty = MyConvert.CVDouble(dr["reqty"]);
 
                         double _iprice = MyConvert.CVDouble(dr["impprice"]);
                         double _ipricech = MyConvert.CVDouble(dr["imppricech"]);
                         double _eprice = MyConvert.CVDouble(dr["expprice"]);
                         double _epricech = MyConvert.CVDouble(dr["exppricech"]);
 
-                        double _pcdiscnt = MyConvert.CVDouble(dr["dis_amt"]);
-                        double _prdiscnt = MyConvert.CVDouble(dr["dis_percent"]);
+                        double _disamt = MyConvert.CVDouble(dr["dis_amt"]);
+                        double _dispercent = MyConvert.CVDouble(dr["dis_percent"]);
                         double _iamt = MyConvert.CVDouble(dr["amount"]);
                         double _eamt = MyConvert.CVDouble(dr["pay_amt"]);
                         double _surpluss = MyConvert.CVDouble(dr["surplus"]);
@@ -304,14 +304,14 @@ namespace JaldeZa
                             Full_name = _name,
                             Piceunit = _unit_exp,
                             Qty = _iqty,
-                            ReQty = _iqtyt,
+                            ReQty = _reqty,
                             Qtych = _qtych,
                             Impprice = _iprice,
                             Imppricech = _ipricech,
                             Expprice = _eprice,
                             Exppricech = _epricech,
-                            Dis_percent = _prdiscnt,
-                            Dis_amt = _pcdiscnt,
+                            Dis_percent = _dispercent,
+                            Dis_amt = _disamt,
                             Amount = _iamt,
                             pay_amt = _eamt,
                             Surplus = _surpluss,
