@@ -306,20 +306,20 @@ namespace JaldeZa
             double _tot_pay = MyConvert.CVDouble(Txt_TotalPay.Text);
             string _trnum = Txt_TransNum.Text.Trim();
             //frm pay
-            double pycamt = _tot_pay;
-            double ebcamt = 0d;
-            double eecamt = 0d;
+            double payCusAmt = _tot_pay;
+            double beginAmt = 0d;
+            double endAmt = 0d;
             // This is the customer's balance before the return.
-            ebcamt = cAccount.EndAmountTracc(_impid);
-            eecamt = ebcamt;
+            beginAmt = cAccount.EndAmountTracc(_impid);
+            endAmt = beginAmt;
             FrmPayCusRe frm = new FrmPayCusRe(_impid, _impname, _tot_pay, isEdit, _trnum);
             frm.ShowDialog();
             if (!frm.OK)
                 return;
-            pycamt = MyConvert.CVDouble(frm.txt_PayCusAmt.EditValue);
+            payCusAmt = MyConvert.CVDouble(frm.txt_PayCusAmt.EditValue);
             // The refunded part not paid out in cash comes off the balance. For example, balance
             // 1,000,000, refund 300,000 and paid out 100,000 give 800,000.
-            eecamt = ebcamt - (_tot_pay - pycamt);
+            endAmt = beginAmt - (_tot_pay - payCusAmt);
             //pay
 
             string _trcode = "14";
@@ -334,12 +334,12 @@ namespace JaldeZa
             string _remark = MyConvert.CVString(Txt_Remark.Text);
             string _remarkStock = MyConvert.CVString(txt_remarkStock.Text);
             bool _ok = false;
-            _ok = InsTransaction(_trnum, _trcode, _tran_date, _tran_time, _impid, _expid, _tot_pay, pycamt, ebcamt, eecamt, _remark, _user_id, _user_name, _branch_id);
+            _ok = InsTransaction(_trnum, _trcode, _tran_date, _tran_time, _impid, _expid, _tot_pay, payCusAmt, beginAmt, endAmt, _remark, _user_id, _user_name, _branch_id);
             // The account record and the history log are written only when every return line was
             // inserted.
             if (_ok)
             {
-                InsTblAcctrans(_trnum, _trcode, _tran_date, _tran_time, _impid, _expid, _tot_pay, pycamt, _remarkStock, _user_id, _user_name, _branch_id, _branchname);
+                InsTblAcctrans(_trnum, _trcode, _tran_date, _tran_time, _impid, _expid, _tot_pay, payCusAmt, _remarkStock, _user_id, _user_name, _branch_id, _branchname);
                 BOtblHis.InsUpd("03", "Nhận trả sỉ trả lại", "Số phiếu" + _trnum + " " + _remark);
                 XtraMessageBox.Show("Trả lại hàng thành công");
                 Close();
@@ -603,10 +603,10 @@ namespace JaldeZa
                 var size = BOObject.GetRowCellValueString(TransDetail, "sizes");
                 var time = BOObject.GetRowCellValueString(TransDetail, "timeout");
                 var unit = BOObject.GetRowCellValueString(TransDetail, "piceunit");
-                var qtytetail = BOObject.GetRowCellValueDouble(TransDetail, "qty");
+                var soldQty = BOObject.GetRowCellValueDouble(TransDetail, "qty");
                 var qtydt = BOObject.GetRowCellValueDouble(TransDetail, "qty_re");
                 var qtydc = BOObject.GetRowCellValueDouble(TransDetail, "reqty");
-                if (qtytetail > (qtydt + qtydc))
+                if (soldQty > (qtydt + qtydc))
                 {
                     DataRow[] f = BOObject.AddGridCheck(dataSet1.Tables["Table1"], goods, unit, size, time);
                     f[0]["qty_re"] = MyConvert.CVDouble(f[0]["qty_re"]) + 1;
@@ -644,10 +644,10 @@ namespace JaldeZa
                 var time = BOObject.GetRowCellValueString(TransDetail, "timeout");
                 var size = BOObject.GetRowCellValueString(TransDetail, "sizes");
                 var unit = BOObject.GetRowCellValueString(TransDetail, "piceunit");
-                var qtytetail = BOObject.GetRowCellValueDouble(TransDetail, "qty");
+                var soldQty = BOObject.GetRowCellValueDouble(TransDetail, "qty");
                 var qtydt = BOObject.GetRowCellValueDouble(TransDetail, "qty_re");
                 var qtydc = BOObject.GetRowCellValueDouble(TransDetail, "reqty");
-                if ((qtydt + qtydc) > qtytetail)
+                if ((qtydt + qtydc) > soldQty)
                 {
                     DataRow[] f = BOObject.AddGridCheck(dataSet1.Tables["Table1"], goods, unit, size, time);
                     f[0]["qty_re"] = 0;
