@@ -135,29 +135,29 @@ namespace JaldeZa
                 mright.ToCharArray();
                 int i = 0;
                 string[] words = mright.Split(';');
-                string sss = null;
-                string ddd = null;
+                string menuId = null;
+                string otherId = null;
                 for (i = 0; i <= words.Length - 2; i++)
                 {
-                    sss = words[i].ToString();
+                    menuId = words[i].ToString();
                     for (int j = (i + 1); j <= words.Length - 1; j++)
                     {
-                        ddd = words[j].ToString();
-                        if (sss == ddd)
+                        otherId = words[j].ToString();
+                        if (menuId == otherId)
                         { words[j] = ""; }
                     }
                 }
 
 
-                int lent = words.Length;
-                string kk = null;
+                int wordCount = words.Length;
+                string id = null;
                 DataTable tab = new DataTable();
-                for (i = 0; i <= lent - 1; i++)
+                for (i = 0; i <= wordCount - 1; i++)
                 {
-                    kk = words[i].ToString();
-                    if (!string.IsNullOrEmpty(kk))
+                    id = words[i].ToString();
+                    if (!string.IsNullOrEmpty(id))
                     {
-                        sSql = " Update tblMenu set active =1 where [id] = " + int.Parse(kk) + "";
+                        sSql = " Update tblMenu set active =1 where [id] = " + int.Parse(id) + "";
                         DataAccess.MyExecuteNonQuery(sSql);
                     }
                 }
