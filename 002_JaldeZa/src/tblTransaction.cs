@@ -13,7 +13,7 @@ namespace JaldeZa
         string tran_date;
         string tran_time;
         string trans_num;
-        string fef;
+        string @ref;
         string goods_id;
         string sizes;
         string piceunit;
@@ -122,14 +122,10 @@ namespace JaldeZa
             get { return trans_num; }
             set { trans_num = value; }
         }
-        /// <summary>
-        /// Ref reads and writes the field fef, not a field named ref; a search for the backing
-        /// field of Ref has to look for fef.
-        /// </summary>
         public string Ref
         {
-            get { return fef; }
-            set { fef = value; }
+            get { return @ref; }
+            set { @ref = value; }
         }
         public string Goods_id
         {
