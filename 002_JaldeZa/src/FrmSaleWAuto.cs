@@ -690,15 +690,15 @@ namespace JaldeZa
         {
             try
             {
-                string itrans_id = BOObject.GetRowCellValueString(TransDetail, "goods_id");
+                string _goods_id = BOObject.GetRowCellValueString(TransDetail, "goods_id");
                 string _sizes = BOObject.GetRowCellValueString(TransDetail, "sizes");
                 double _qty = BOObject.GetRowCellValueDouble(TransDetail, "qty");
-                string iku_ma = BOObject.GetRowCellValueString(TransDetail, "piceunit");
-                double _idisamt = BOObject.GetRowCellValueDouble(TransDetail, "expprice");
+                string _piceunit = BOObject.GetRowCellValueString(TransDetail, "piceunit");
+                double _expprice = BOObject.GetRowCellValueDouble(TransDetail, "expprice");
                 double imp_pricepro = BOObject.GetRowCellValueDouble(TransDetail, "impprice");
-                if (imp_pricepro >= _idisamt)
+                if (imp_pricepro >= _expprice)
                 {
-                    XtraMessageBox.Show("Mã hàng " + itrans_id + " Đang bán thấp hơn giá vốn hiện tại là " + imp_pricepro.ToString() + ", bạn cần xem lại!");
+                    XtraMessageBox.Show("Mã hàng " + _goods_id + " Đang bán thấp hơn giá vốn hiện tại là " + imp_pricepro.ToString() + ", bạn cần xem lại!");
                 }
                 if (_qty <= 0)
                 {
@@ -706,8 +706,8 @@ namespace JaldeZa
                     return;
                 }
                 //check ton
-                if (BOtblStockInfo.IsExistsQtSale(dataSet1.Tables["Table1"], Txt_TransNum.Text.Trim(), cControlUI.getcomboboxid(cmb_store), itrans_id, iku_ma, _qty, _sizes, string.Empty, false, MyConvert.CVDouble(lbl_ton.Text)))
-                    BOtblTransaction.GetHaveBonus(dataSet1, cControlUI.getcomboboxid(cmb_store), itrans_id);
+                if (BOtblStockInfo.IsExistsQtSale(dataSet1.Tables["Table1"], Txt_TransNum.Text.Trim(), cControlUI.getcomboboxid(cmb_store), _goods_id, _piceunit, _qty, _sizes, string.Empty, false, MyConvert.CVDouble(lbl_ton.Text)))
+                    BOtblTransaction.GetHaveBonus(dataSet1, cControlUI.getcomboboxid(cmb_store), _goods_id);
                 CalDiscount1();
                 Txt_GoodsId.Focus();
                 Txt_GoodsId.SelectAll();
