@@ -629,14 +629,14 @@ namespace JaldeZa.Pos
                 }
                 // Quantity, size, unit and expiry are read before ChangeUnit alters the row, so
                 // the stock check gets the values as they were before the change.
-                double _tral_qty = BOObject.GetRowCellValueDouble(TransDetail, "qty");
+                double _qty = BOObject.GetRowCellValueDouble(TransDetail, "qty");
                 string _sizes = BOObject.GetRowCellValueString(TransDetail, "sizes");
                 string _picesunit = BOObject.GetRowCellValueString(TransDetail, "piceunit");
                 string _timeout = BOObject.GetRowCellValueString(TransDetail, "timeout");
 
                 BOtblGoods.ChangeUnit(dataSet1, _goods_id, _picesunit, _sizes, _timeout,"00",false);
                 BOtblStockInfo.IsExistsQtSale(dataSet1.Tables["Table1"], Txt_TransNum.Text.Trim(), cControlUI.getcomboboxid(cmb_store),
-                    _goods_id, _picesunit, _tral_qty, _sizes, _timeout,false,MyConvert.CVDouble(lbl_ton.Text));
+                    _goods_id, _picesunit, _qty, _sizes, _timeout,false,MyConvert.CVDouble(lbl_ton.Text));
                 CalDiscount1();
                 BOObject.Focus(Txt_GoodsId);
             }
