@@ -265,11 +265,11 @@ namespace JaldeZa
 
                 // Only the first matching line is used. An empty result throws and falls to the
                 // catch.
-                double _qtylaf = MyConvert.CVDouble(dt.Rows[0]["qtych"]);
+                double _qtych = MyConvert.CVDouble(dt.Rows[0]["qtych"]);
 
 
                 double _qty_end = BOtblStockInfo.endqty(_goods_id, _imp_id, _sizes, _timeout);
-                if (_qtylaf - _qty < _qty_end)
+                if (_qtych - _qty < _qty_end)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("Mã hàng " + _goods_id + " không đủ số tồn để sửa");
                     return false;
