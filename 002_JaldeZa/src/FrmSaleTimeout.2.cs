@@ -28,7 +28,7 @@ namespace JaldeZa
                 {
                     // Line count kept as a double so the division on line 65 is not integer
                     // division.
-                    double _i_=dataSet1.Tables["Table1"].Rows.Count;
+                    double _lineCount=dataSet1.Tables["Table1"].Rows.Count;
                     foreach (DataRow row in dataSet1.Tables["Table1"].Rows)
                     {
                         row["amount"] = MyConvert.CVDouble(row["qty"]) * MyConvert.CVDouble(row["expprice"]);
@@ -78,7 +78,7 @@ namespace JaldeZa
                                     // while the whole-bill percent is added in full to every line.
                                     // For example, 10,000 over 3 lines gives 3,333.33 each, which
                                     // is 9,999.99 in total after rounding.
-                                    _disrateamt = Math.Round(_disrateamt / _i_, 2);
+                                    _disrateamt = Math.Round(_disrateamt / _lineCount, 2);
                                 }
                                 row["dis_percent"] = MyConvert.CVDouble(row["dis_percent"]) + _disrate;
                                 row["dis_amt"] = MyConvert.CVDouble(row["dis_amt"]) + _disrateamt;
