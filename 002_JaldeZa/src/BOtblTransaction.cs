@@ -641,9 +641,9 @@ namespace JaldeZa
 
             return value;
         }
-        public static double UpdateSaleQtyKitTimeout(string _trnum, string _expid,string _exp_name, string _goods_id, string _sizes, string _timeout, double _qty, bool isktit)
+        public static double UpdateSaleQtyKitTimeout(string _trnum, string _expid,string _exp_name, string _goods_id, string _sizes, string _timeout, double _qty, bool iskit)
         {
-            if (!isktit) return 0;
+            if (!iskit) return 0;
             string _goodskitid = "";
             string _full_name = "";
             double _qty_goodskit = 0;
@@ -677,9 +677,9 @@ namespace JaldeZa
             }
         }
                
-        public static double UpdateSaleQtyKit(string _trnum, string _impid, string _imp_name,string _goods_id, string _sizes, string _timeout, double _qty, bool isktit)
+        public static double UpdateSaleQtyKit(string _trnum, string _impid, string _imp_name,string _goods_id, string _sizes, string _timeout, double _qty, bool iskit)
         {
-            if (!isktit) return 0;
+            if (!iskit) return 0;
             string _goodskitid = "";
             string _full_name = "";
             double _qty_goodskit = 0;
@@ -712,9 +712,9 @@ namespace JaldeZa
                 return 0;
             }
         }
-        public static double UpdateSaleQtyTopic(string _trnum, string _impid, string _imp_name, string _goods_id, string _full_name, string _sizes, string _timeout, double _rtprice, double _qty, bool isktit)
+        public static double UpdateSaleQtyTopic(string _trnum, string _impid, string _imp_name, string _goods_id, string _full_name, string _sizes, string _timeout, double _rtprice, double _qty, bool iskit)
         {
-            if (!isktit) return 0;           
+            if (!iskit) return 0;           
             double _averimppr = 0;
             double _total_cost_averimppr = 0;
             try
