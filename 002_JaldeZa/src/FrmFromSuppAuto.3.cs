@@ -24,9 +24,9 @@ namespace JaldeZa
             try
             {
                 string goodid = BOObject.GetRowCellValueString(TransDetail, "goods_id");
-                string pupunit = BOObject.GetRowCellValueString(TransDetail, "piceunit");
+                string piceunit = BOObject.GetRowCellValueString(TransDetail, "piceunit");
                 string sizenamne = BOObject.GetRowCellValueString(TransDetail, "sizes");
-                frmDisgoods frm = new frmDisgoods(dataSet1.Tables["Table4"], "Giảm giá theo măt hàng: ", goodid, sizenamne, pupunit);
+                frmDisgoods frm = new frmDisgoods(dataSet1.Tables["Table4"], "Giảm giá theo măt hàng: ", goodid, sizenamne, piceunit);
                 frm.ShowDialog();
             }
             catch (System.Exception w)
