@@ -246,18 +246,18 @@ namespace JaldeZa.Pos
         /// </summary>
         public void CalDiscount1()
         {
-            double num = 0.0;
-            double num2 = 0.0;
-            double num3 = 0.0;
-            double num4 = 0.0;
-            double num5 = 0.0;
-            double num6 = 0.0;
-            double num7 = 0.0;
+            double disPercent = 0.0;
+            double qty = 0.0;
+            double amount = 0.0;
+            double disAmt = 0.0;
+            double vatPercent = 0.0;
+            double vatAmt = 0.0;
+            double totalAmt = 0.0;
             double num8 = 0.0;
             double num9 = 0.0;
             try
             {
-                num7 = MyConvert.CVDouble(dataSet1.Tables["Table1"].Compute("sum(amount)", ""));
+                totalAmt = MyConvert.CVDouble(dataSet1.Tables["Table1"].Compute("sum(amount)", ""));
                 if (dataSet1.Tables["Table1"].Rows.Count > 0)
                 {
                     double count = (double)dataSet1.Tables["Table1"].Rows.Count;
@@ -269,21 +269,21 @@ namespace JaldeZa.Pos
                         dataRow["pay_amt"] = MyConvert.CVDouble(dataRow["qty"]) * MyConvert.CVDouble(dataRow["expprice"]);
                         dataRow["dis_percent"] = 0;
                         dataRow["dis_amt"] = 0;
-                        string text = dataRow["goods_id"].ToString().Trim();
-                        string text2 = dataRow["piceunit"].ToString().Trim();
-                        string text3 = dataRow["sizes"].ToString().Trim();
-                        num2 = MyConvert.CVDouble(dataRow["qty"]);
+                        string goodsId = dataRow["goods_id"].ToString().Trim();
+                        string piceunit = dataRow["piceunit"].ToString().Trim();
+                        string sizes = dataRow["sizes"].ToString().Trim();
+                        qty = MyConvert.CVDouble(dataRow["qty"]);
                         try
                         {
                             if (dataSet1.Tables["Table4"].Rows.Count > 0)
                             {
-                                DataRow[] array = BOObject.AddGridCheckParam(dataSet1.Tables["Table4"], text, text2, text3);
-                                if (array != null && array.Length > 0)
+                                DataRow[] itemDiscounts = BOObject.AddGridCheckParam(dataSet1.Tables["Table4"], goodsId, piceunit, sizes);
+                                if (itemDiscounts != null && itemDiscounts.Length > 0)
                                 {
-                                    dataRow["dis_percent"] = array[0]["dis_percent"];
-                                    dataRow["dis_amt"] = MyConvert.CVDouble(array[0]["dis_amt"]);
+                                    dataRow["dis_percent"] = itemDiscounts[0]["dis_percent"];
+                                    dataRow["dis_amt"] = MyConvert.CVDouble(itemDiscounts[0]["dis_amt"]);
                                     if (MyVariable.m_discount == false)
-                                        dataRow["dis_amt"] = MyConvert.CVDouble(array[0]["dis_amt"]);
+                                        dataRow["dis_amt"] = MyConvert.CVDouble(itemDiscounts[0]["dis_amt"]);
                                 }
                             }
                         }
@@ -297,19 +297,19 @@ namespace JaldeZa.Pos
                             {
                                 // Only the first Table5 row is read. Rows added to Table5 later
                                 // have no effect here.
-                                DataRow dataRow2 = dataSet1.Tables["Table5"].Rows[0];
-                                double num10 = MyConvert.CVDouble(dataRow2["dis_percent"]);
-                                double num11 = MyConvert.CVDouble(dataRow2["dis_amt"]);
-                                if (num11 > 0.0)
+                                DataRow orderDiscount = dataSet1.Tables["Table5"].Rows[0];
+                                double orderDisPercent = MyConvert.CVDouble(orderDiscount["dis_percent"]);
+                                double orderDisAmt = MyConvert.CVDouble(orderDiscount["dis_amt"]);
+                                if (orderDisAmt > 0.0)
                                 {
                                     // A fixed order discount is split evenly by line count, not by
                                     // line value. For example, 30,000 over 3 lines takes 10,000
                                     // off each, even a line worth 5,000. count is a double, so the
                                     // split is never truncated.
-                                    num11 /= count;
+                                    orderDisAmt /= count;
                                 }
-                                dataRow["dis_percent"] = MyConvert.CVDouble(dataRow["dis_percent"]) + num10;
-                                dataRow["dis_amt"] = MyConvert.CVDouble(dataRow["dis_amt"]) + num11;
+                                dataRow["dis_percent"] = MyConvert.CVDouble(dataRow["dis_percent"]) + orderDisPercent;
+                                dataRow["dis_amt"] = MyConvert.CVDouble(dataRow["dis_amt"]) + orderDisAmt;
                             }
                         }
                         catch (Exception exception2)
@@ -322,14 +322,14 @@ namespace JaldeZa.Pos
                             {
                                 // Doubling the quote keeps a goods id containing an apostrophe
                                 // from breaking the Select filter.
-                                DataRow[] array2 = dataSet1.Tables["Table3"].Select(string.Format("goods_id ='{0}'", text.Replace("'", "''")));
-                                if (array2 != null && array2.Length > 0)
+                                DataRow[] promotions = dataSet1.Tables["Table3"].Select(string.Format("goods_id ='{0}'", goodsId.Replace("'", "''")));
+                                if (promotions != null && promotions.Length > 0)
                                 {
-                                    dataRow["dis_percent"] = MyConvert.CVDouble(dataRow["dis_percent"]) + MyConvert.CVDouble(array2[0]["dis_percent"]);
+                                    dataRow["dis_percent"] = MyConvert.CVDouble(dataRow["dis_percent"]) + MyConvert.CVDouble(promotions[0]["dis_percent"]);
                                     // A promotion's dis_amt is per unit and is multiplied by
                                     // quantity. A per-item (Table4) dis_amt is added once per
                                     // line.
-                                    dataRow["dis_amt"] = MyConvert.CVDouble(dataRow["dis_amt"]) + MyConvert.CVDouble(array2[0]["dis_amt"]) * num2;
+                                    dataRow["dis_amt"] = MyConvert.CVDouble(dataRow["dis_amt"]) + MyConvert.CVDouble(promotions[0]["dis_amt"]) * qty;
                                 }
                             }
                         }
@@ -339,24 +339,24 @@ namespace JaldeZa.Pos
                         }
                         try
                         {
-                            num = MyConvert.CVDouble(dataRow["dis_percent"]);
-                            num4 = MyConvert.CVDouble(dataRow["dis_amt"]);
-                            num3 = MyConvert.CVDouble(dataRow["amount"]);
+                            disPercent = MyConvert.CVDouble(dataRow["dis_percent"]);
+                            disAmt = MyConvert.CVDouble(dataRow["dis_amt"]);
+                            amount = MyConvert.CVDouble(dataRow["amount"]);
                             // Percent is turned into money before the total is taken. The percent
                             // is then re-derived from the money total, so the grid shows one
                             // combined rate. The amount > 0 guard avoids dividing by zero.
-                            num4 += num * num3;
-                            if (num4 > 0.0 && num3 > 0.0)
+                            disAmt += disPercent * amount;
+                            if (disAmt > 0.0 && amount > 0.0)
                             {
-                                num = num4 / num3;
+                                disPercent = disAmt / amount;
                             }
-                            dataRow["dis_amt"] = num4;
-                            num5 = MyConvert.CVDouble(dataRow["vat_percent"]);
+                            dataRow["dis_amt"] = disAmt;
+                            vatPercent = MyConvert.CVDouble(dataRow["vat_percent"]);
                             // VAT is charged on the amount after discount.
-                            num6 = num5 * (num3 - num4);
-                            dataRow["vat_amt"] = num6;
-                            dataRow["dis_percent"] = num;
-                            dataRow["pay_amt"] = num3 - num4 + num6;
+                            vatAmt = vatPercent * (amount - disAmt);
+                            dataRow["vat_amt"] = vatAmt;
+                            dataRow["dis_percent"] = disPercent;
+                            dataRow["pay_amt"] = amount - disAmt + vatAmt;
                         }
                         catch (Exception exception4)
                         {
@@ -371,15 +371,15 @@ namespace JaldeZa.Pos
             // These totals are outside the try, so they refresh even if the line loop failed.
             // Discount and payable are rounded to whole units, but amount and VAT are shown
             // unrounded. The amount received is prefilled with the payable total.
-            string str = dataSet1.Tables["Table1"].Compute("sum(amount)", "").ToString();
-            double num12 = MyConvert.CVDouble(dataSet1.Tables["Table1"].Compute("sum(pay_amt)", ""));
-            double num13 = MyConvert.CVDouble(dataSet1.Tables["Table1"].Compute("sum(dis_amt)", ""));
-            string str2 = dataSet1.Tables["Table1"].Compute("sum(vat_amt)", "").ToString();
-            Txt_DiscAmt.Text = Math.Round(num13).ToString();
-            txt_vatamt.EditValue = str2;
-            Txt_TotalPay.Text = Math.Round(num12).ToString();
-            Txt_TotalAmt.Text = str;
-            Lbl_tiennhan.Text = Math.Round(num12).ToString();
+            string sumAmount = dataSet1.Tables["Table1"].Compute("sum(amount)", "").ToString();
+            double sumPayAmt = MyConvert.CVDouble(dataSet1.Tables["Table1"].Compute("sum(pay_amt)", ""));
+            double sumDisAmt = MyConvert.CVDouble(dataSet1.Tables["Table1"].Compute("sum(dis_amt)", ""));
+            string sumVatAmt = dataSet1.Tables["Table1"].Compute("sum(vat_amt)", "").ToString();
+            Txt_DiscAmt.Text = Math.Round(sumDisAmt).ToString();
+            txt_vatamt.EditValue = sumVatAmt;
+            Txt_TotalPay.Text = Math.Round(sumPayAmt).ToString();
+            Txt_TotalAmt.Text = sumAmount;
+            Lbl_tiennhan.Text = Math.Round(sumPayAmt).ToString();
         }
         private void btnAdd_Click(object sender, System.EventArgs e)
         {
