@@ -385,10 +385,10 @@ namespace JaldeZa.Pos
         {
             try
             {
-                string text = Txt_GoodsId.Text.Trim();
-                double num = BOObject.MatchAbs(Txt_Qty);
+                string goodsId = Txt_GoodsId.Text.Trim();
+                double qty = BOObject.MatchAbs(Txt_Qty);
                 double endqty = MyConvert.CVDouble(lbl_ton.Text);
-                tblGoods tblGoods = BOtblGoods.SelectByID(text);
+                tblGoods tblGoods = BOtblGoods.SelectByID(goodsId);
                 if (tblGoods == null)
                 {
                     XtraMessageBox.Show("Mã hàng không tồn tại");
@@ -398,62 +398,62 @@ namespace JaldeZa.Pos
                 string full_name = tblGoods.Full_name;
                 string barcode = tblGoods.Barcode;
                 string piceunit = tblGoods.Piceunit;
-                string text2 = cmb_sizes.Text.ToString();
+                string sizes = cmb_sizes.Text.ToString();
                 string piceunit_name = tblGoods.Piceunit_name;
                 string invoice = "";
                 string timeout = "";
                 lbl_goods_id.Text = tblGoods.Goods_id;
-                if (MyVariable.m_lorvevik_timeout) timeout = BOtblStockInfo.GetTimeOut(cControlUI.getcomboboxid(cmb_store), text, ref invoice);
+                if (MyVariable.m_lorvevik_timeout) timeout = BOtblStockInfo.GetTimeOut(cControlUI.getcomboboxid(cmb_store), goodsId, ref invoice);
                 string comboboxid = cControlUI.getcomboboxid(cmb_store);
-                double num2 = 0.0;
+                double expprice = 0.0;
                 // The selling price comes from Getrtprice with the selected customer. A null
                 // search_cs_id.EditValue throws here, and the outer catch drops the add.
-                num2 = MyConvert.CVDouble(BOtblGoods.Getrtprice(tblGoods.Rtprice.ToString(), search_cs_id.EditValue.ToString(), text, piceunit));
-                double valueFloat = tblGoods.Averimppr;
+                expprice = MyConvert.CVDouble(BOtblGoods.Getrtprice(tblGoods.Rtprice.ToString(), search_cs_id.EditValue.ToString(), goodsId, piceunit));
+                double averimppr = tblGoods.Averimppr;
                 double vat_percent;
                 // New lines always start with VAT 0.
                 vat_percent = vat_percent = 0;
                 string timespan = System.DateTime.Now.ToLongTimeString().ToString();
-                bool @checked = ck_iskit.Checked;
+                bool iskit = ck_iskit.Checked;
                 try
                 {
                     // Goods with the same id, unit and size merge into one line. Only qty, amount
                     // and timespan change, so the price from the first add stays.
-                    DataRow[] array = BOObject.AddGridCheckParam(dataSet1.Tables["Table1"], text, piceunit, text2);
-                    if (array != null && array.Length > 0)
+                    DataRow[] sameLines = BOObject.AddGridCheckParam(dataSet1.Tables["Table1"], goodsId, piceunit, sizes);
+                    if (sameLines != null && sameLines.Length > 0)
                     {
-                        array[0]["qty"] = MyConvert.CVDouble(array[0]["qty"]) + num;
-                        array[0]["amount"] = MyConvert.CVDouble(array[0]["qty"]) * MyConvert.CVDouble(array[0]["expprice"]);
-                        array[0]["timespan"] = timespan;
+                        sameLines[0]["qty"] = MyConvert.CVDouble(sameLines[0]["qty"]) + qty;
+                        sameLines[0]["amount"] = MyConvert.CVDouble(sameLines[0]["qty"]) * MyConvert.CVDouble(sameLines[0]["expprice"]);
+                        sameLines[0]["timespan"] = timespan;
                     }
                     else
                     {
                         DataRow dataRow = dataSet1.Tables["Table1"].NewRow();
-                        dataRow["goods_id"] = text;
+                        dataRow["goods_id"] = goodsId;
                         dataRow["diem"] = diem;
                         dataRow["full_name"] = full_name;
-                        dataRow["impprice"] = valueFloat;
-                        dataRow["expprice"] = num2;
+                        dataRow["impprice"] = averimppr;
+                        dataRow["expprice"] = expprice;
                         dataRow["piceunit"] = piceunit;
                         dataRow["piceunit_name"] = piceunit_name;
                         dataRow["packunit"] = tblGoods.Packunit;
                         dataRow["medunit"] = tblGoods.Medunit;
                         dataRow["packqty"] = tblGoods.Packqty;
                         dataRow["medqty"] = tblGoods.Medqty;
-                        dataRow["iskit"] = @checked;
+                        dataRow["iskit"] = iskit;
                         dataRow["endqty"] = endqty;
                         dataRow["invoice"] = invoice;
                         dataRow["dis_percent"] = 0.0;
-                        dataRow["amount"] = num2 * num;
+                        dataRow["amount"] = expprice * qty;
                         // pay_amt stays 0 until CalDiscount1 runs at the end of this method.
                         dataRow["pay_amt"] = 0.0;
                         dataRow["vat_percent"] = vat_percent;
-                        dataRow["qty"] = num;
+                        dataRow["qty"] = qty;
                         dataRow["rtprice"] = 0.0;
                         dataRow["barcode"] = barcode;
                         dataRow["timeout"] = timeout;
                         dataRow["timespan"] = timespan;
-                        dataRow["sizes"] = text2;
+                        dataRow["sizes"] = sizes;
                         dataSet1.Tables["Table1"].Rows.Add(dataRow);
                     }
                 }
@@ -465,11 +465,11 @@ namespace JaldeZa.Pos
                 TransDetail.MoveLast();
                 Console.Beep();
                 // Kit items skip the stock check and the bonus lookup.
-                if (@checked == false)
+                if (iskit == false)
                 {
-                    if (BOtblStockInfo.IsExistsQtSale(dataSet1.Tables["Table1"], Txt_TransNum.Text.Trim(), cControlUI.getcomboboxid(cmb_store), text, piceunit, num, text2, timeout, false, MyConvert.CVDouble(lbl_ton.Text)))
+                    if (BOtblStockInfo.IsExistsQtSale(dataSet1.Tables["Table1"], Txt_TransNum.Text.Trim(), cControlUI.getcomboboxid(cmb_store), goodsId, piceunit, qty, sizes, timeout, false, MyConvert.CVDouble(lbl_ton.Text)))
                     {
-                        BOtblTransaction.GetHaveBonus(dataSet1, comboboxid, text);
+                        BOtblTransaction.GetHaveBonus(dataSet1, comboboxid, goodsId);
                     }
                 }
                 CalDiscount1();
