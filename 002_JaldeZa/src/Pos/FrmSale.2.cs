@@ -57,11 +57,11 @@ namespace JaldeZa.Pos
         }
         private bool UpdateQtyGridExp(DataTable table, TextEdit Txt_GoodsId, ComboBoxEdit cmb_sizes, TextEdit txt_unit)
         {
-            double num = MyConvert.CVDouble(Txt_GoodsId.Text);
+            double qty = MyConvert.CVDouble(Txt_GoodsId.Text);
             string Str = Txt_GoodsId.Text;
             // Short numeric input (over 0, under 999, under 6 characters) is taken as a new
             // quantity for the last added goods in lbl_goods_id, not as a goods code.
-            if (num > 0.0 && num < 999.0 && Txt_GoodsId.Text.Length < 6)
+            if (qty > 0.0 && qty < 999.0 && Txt_GoodsId.Text.Length < 6)
             {
                 // Without a decimal point, more than 3 characters is treated as a code. "0012"
                 // returns false, while "2.5" is used as a quantity.
@@ -75,15 +75,15 @@ namespace JaldeZa.Pos
                 {
                     string _unit = MyConvert.CVString(txt_unit.Text);
                     DataRow[] dataRow = BOObject.AddGridCheckParam(table, goods_id, _unit, _sizes);
-                    double num2 = BOtblStockInfo.endqty(goods_id, cControlUI.getcomboboxid(cmb_store), _sizes, "");
-                    if (num2 < num)
+                    double endqty = BOtblStockInfo.endqty(goods_id, cControlUI.getcomboboxid(cmb_store), _sizes, "");
+                    if (endqty < qty)
                     {
                         XtraMessageBox.Show("Số lượng không đủ xuất kho");
                         // Returns true when stock is short so the caller does not go on to look
                         // the input up as a goods code.
                         return true;
                     }
-                    dataRow[0]["qty"] = num;
+                    dataRow[0]["qty"] = qty;
                     dataSet1.Tables["Table1"].AcceptChanges();
                     BOtblTransaction.GetHaveBonus(dataSet1, cControlUI.getcomboboxid(cmb_store), goods_id);
                     CalDiscount1();
@@ -120,10 +120,10 @@ namespace JaldeZa.Pos
         /// </summary>
         private bool BindGoodsale()
         {
-            string text = Txt_GoodsId.Text.Trim();
+            string code = Txt_GoodsId.Text.Trim();
             string sizes = "";
             string unit = "";
-            DataRow dataRow = BOtblGoods.GoodsInfo(text, ref sizes, ref unit);
+            DataRow dataRow = BOtblGoods.GoodsInfo(code, ref sizes, ref unit);
             if (dataRow == null)
             {
                 Txt_Qty.Text = "1";
@@ -132,11 +132,11 @@ namespace JaldeZa.Pos
                 Txt_GoodsId.SelectAll();
                 return false;
             }
-            text = dataRow["goods_id"].ToString().Trim();
-            Txt_GoodsId.Text = text;
+            code = dataRow["goods_id"].ToString().Trim();
+            Txt_GoodsId.Text = code;
             txt_unit.Text = dataRow["piceunit"].ToString().Trim();
             string comboboxid = cControlUI.getcomboboxid(cmb_store);
-            BotblSizes.AddComboBoxEdit(cmb_sizes, comboboxid, text, sizes);
+            BotblSizes.AddComboBoxEdit(cmb_sizes, comboboxid, code, sizes);
             if (MyVariable.m_lorvevik_size) BOObject.NextSizesGoodsKeyDown(cmb_sizes, sizes);
             return true;
         }
@@ -144,50 +144,50 @@ namespace JaldeZa.Pos
         {
             try
             {
-                string text = Txt_GoodsId.Text.Trim();
+                string code = Txt_GoodsId.Text.Trim();
                 // Codes shorter than 3 characters are ignored and return false.
-                if (string.IsNullOrEmpty(text) || text.Length < 3) return false;
+                if (string.IsNullOrEmpty(code) || code.Length < 3) return false;
                 // When isCanWs is set, a quantity already typed is kept for this goods.
                 if (!isCanWs) {
                     Txt_Qty.Text = "1";
                 }
-                double num = 1;
+                double qty = 1;
                 string sizes = "";
                 string unit = "";
-                string b = text.Substring(0, MyBranch.m_can_tem_code.Length);
-                if (((MyBranch.m_is_can_tem && text.Length == 13) || (MyBranch.m_is_can_tem && text.Length == 12)) && MyBranch.m_can_tem_code == b)
+                string prefix = code.Substring(0, MyBranch.m_can_tem_code.Length);
+                if (((MyBranch.m_is_can_tem && code.Length == 13) || (MyBranch.m_is_can_tem && code.Length == 12)) && MyBranch.m_can_tem_code == prefix)
                 {
                     try
                     {
                         int num2 = MyConvert.CVInt32(MyBranch.facebook);
-                        num = Convert.ToDouble(text.Substring(text.Length - 6, 6)) / 10000;
-                        text = text.Substring(text.Length - (6 + MyBranch.m_can_tem_num), MyBranch.m_can_tem_num);
-                        if (text.Length < 6)
+                        qty = Convert.ToDouble(code.Substring(code.Length - 6, 6)) / 10000;
+                        code = code.Substring(code.Length - (6 + MyBranch.m_can_tem_num), MyBranch.m_can_tem_num);
+                        if (code.Length < 6)
                         {
-                            text = "0" + text;
+                            code = "0" + code;
                         }
-                        if (cSystemLib.isExists("tblBarcode", "barcode", text))
+                        if (cSystemLib.isExists("tblBarcode", "barcode", code))
                         {
-                            Txt_GoodsId.Text = text;
-                            Txt_Qty.Text = num.ToString();
+                            Txt_GoodsId.Text = code;
+                            Txt_Qty.Text = qty.ToString();
                         }
                         else
                         {
-                            Txt_GoodsId.Text = text;
-                            Txt_Qty.Text = num.ToString();
+                            Txt_GoodsId.Text = code;
+                            Txt_Qty.Text = qty.ToString();
                         }
                     }
                     catch
                     {
                     }
                 }
-                DataRow dataRow = BOtblGoods.GoodsInfo(text, ref sizes, ref unit);
+                DataRow dataRow = BOtblGoods.GoodsInfo(code, ref sizes, ref unit);
                 if (dataRow == null)
                 {
                     // Only a 13-character code without '|' offers registration. Every path here
                     // returns false, so nothing is added and the code must be entered again after
                     // registering.
-                    if(text.Length == 13 && !text.Contains("|"))
+                    if(code.Length == 13 && !code.Contains("|"))
                     {
                         DialogResult dialogResult = XtraMessageBox.Show("Mã vạch không tồn tại, Bạn muốn đăng ký không", "Đăng ký mặt hàng", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                         if (dialogResult == DialogResult.No)
@@ -198,7 +198,7 @@ namespace JaldeZa.Pos
                         // back.
                         if (cSystemLib.IsAdminUser())
                         {
-                            FrmGoodsRegis frmGoodsRegis = new FrmGoodsRegis(text, false);
+                            FrmGoodsRegis frmGoodsRegis = new FrmGoodsRegis(code, false);
                             frmGoodsRegis.ShowDialog();
                             return false;
                         }
@@ -209,14 +209,14 @@ namespace JaldeZa.Pos
                 {
                     // The goods_id from the record replaces whatever code was entered. Later steps
                     // that read Txt_GoodsId therefore work with the goods id.
-                    text = dataRow["goods_id"].ToString().Trim();
-                    Txt_GoodsId.Text = text;
+                    code = dataRow["goods_id"].ToString().Trim();
+                    Txt_GoodsId.Text = code;
                     txt_unit.Text = dataRow["piceunit"].ToString().Trim();
                     string comboboxid = cControlUI.getcomboboxid(cmb_store);
-                    BotblSizes.AddComboBoxEdit(cmb_sizes, comboboxid, text, sizes);
+                    BotblSizes.AddComboBoxEdit(cmb_sizes, comboboxid, code, sizes);
                     // Stock on hand is refreshed for the selected store. btnAdd_Click stores this
                     // value and passes it to the stock check.
-                    lbl_ton.Text = cSystemLib.GetExistsByTran(comboboxid, text).ToString();
+                    lbl_ton.Text = cSystemLib.GetExistsByTran(comboboxid, code).ToString();
                     if (MyVariable.m_lorvevik_size) BOObject.NextSizesGoodsKeyDown(cmb_sizes, sizes);
                 }
                 return true;
