@@ -89,34 +89,34 @@ namespace JaldeZa
 
         public static double averimppr(string id, string goods_id)
         {
-            double num = 0.0;
+            double price = 0.0;
             if (MyVariable.m_avg == 1)
             {
                 return MyConvert.CVDouble(cSystemLib.GetInfofromId("lastimpprice", "tblGoods", "goods_id", goods_id, " "));
             }
             try
             {
-                num = MyConvert.CVDouble(cSystemLib.GetInfofromId(" max(averimppr) as averimppr", "tblStockInfo", "id", id, " and goods_id='" + SqlLiteral(goods_id) + "'"));
-                if (num == 0.0)
+                price = MyConvert.CVDouble(cSystemLib.GetInfofromId(" max(averimppr) as averimppr", "tblStockInfo", "id", id, " and goods_id='" + SqlLiteral(goods_id) + "'"));
+                if (price == 0.0)
                 {
-                    num = MyConvert.CVDouble(cSystemLib.GetInfofromId("lastimpprice", "tblGoods", "goods_id", goods_id, " "));
+                    price = MyConvert.CVDouble(cSystemLib.GetInfofromId("lastimpprice", "tblGoods", "goods_id", goods_id, " "));
                 }
-                return num;
+                return price;
             }
             catch
             {
-                num = 0.0;
-                return num;
+                price = 0.0;
+                return price;
             }
         }
 
         public static bool CheckExistsSave(DataTable table, string id)
         {
-            string vString = string.Empty;
-            double num = 0.0;
-            double num2 = 0.0;
-            string str2 = string.Empty;
-            string str3 = string.Empty;
+            string goodsId = string.Empty;
+            double qty = 0.0;
+            double endQty = 0.0;
+            string sizes = string.Empty;
+            string fullName = string.Empty;
             try
             {
                 int count = Math.Max(table.Rows.Count, 1);
@@ -133,11 +133,11 @@ namespace JaldeZa
                 for (int i = 0; i < table.Rows.Count; i++)
                 {
                     args[((i + 1) * 2) + 1] = MyConvert.CVString(table.Rows[i]["goods_id"]);
-                    num = MyConvert.CVDouble(table.Rows[i]["qty"]);
-                    str3 = MyConvert.CVString(table.Rows[i]["full_name"]);
-                    if (num <= 0.0)
+                    qty = MyConvert.CVDouble(table.Rows[i]["qty"]);
+                    fullName = MyConvert.CVString(table.Rows[i]["full_name"]);
+                    if (qty <= 0.0)
                     {
-                        XtraMessageBox.Show("Mặt hàng " + str3 + " số lượng <= 0");
+                        XtraMessageBox.Show("Mặt hàng " + fullName + " số lượng <= 0");
                         return false;
                     }
                 }
@@ -148,15 +148,15 @@ namespace JaldeZa
                 DataTable table2 = ExecuteStockQuery("select goods_id, sizes,timeout,sum(imp_qty + resale_qty - sale_qty - exp_qty) as end_qty FROM tblStockinfo where goods_id in (" + inList + ") and id = @id group by goods_id, sizes,timeout", args);
                 foreach (DataRow row in table.Rows)
                 {
-                    vString = MyConvert.CVString(row["goods_id"]);
-                    str2 = MyConvert.CVString(row["sizes"]);
-                    num = MyConvert.CVDouble(row["qty"]);
-                    str3 = MyConvert.CVString(row["full_name"]);
-                    num = BOObject.QtyChange(row, MyConvert.CVString(row["piceunit"]), num);
-                    num2 = MyConvert.CVDouble(table2.Compute("sum(end_qty)", " goods_id = '" + vString + "' and sizes = '" + str2 + "' "));
-                    if (num2 < num)
+                    goodsId = MyConvert.CVString(row["goods_id"]);
+                    sizes = MyConvert.CVString(row["sizes"]);
+                    qty = MyConvert.CVDouble(row["qty"]);
+                    fullName = MyConvert.CVString(row["full_name"]);
+                    qty = BOObject.QtyChange(row, MyConvert.CVString(row["piceunit"]), qty);
+                    endQty = MyConvert.CVDouble(table2.Compute("sum(end_qty)", " goods_id = '" + goodsId + "' and sizes = '" + sizes + "' "));
+                    if (endQty < qty)
                     {
-                        XtraMessageBox.Show("Mặt hàng " + str3 + " số tồn: " + num2 + ", không đủ bán số lượng: " + num);
+                        XtraMessageBox.Show("Mặt hàng " + fullName + " số tồn: " + endQty + ", không đủ bán số lượng: " + qty);
                         return false;
                     }
                 }
