@@ -212,7 +212,7 @@ namespace JaldeZa
             }
             try
             {
-                double num4 = 0.0;
+                double saleQty = 0.0;
                 if (_tb.Rows.Count > 0)
                 {
                     DataRow[] rowArray = BOObject.AddGridCheck(_tb, _goodsid, _size, _timeout);
@@ -220,33 +220,33 @@ namespace JaldeZa
                     {
                         foreach (DataRow row in rowArray)
                         {
-                            double vDouble = MyConvert.CVDouble(row["qty"]);
+                            double lineQty = MyConvert.CVDouble(row["qty"]);
                             string piceUnit = MyConvert.CVString(row["piceunit"]);
-                            vDouble = BOObject.QtyChange(_goodsid, piceUnit, vDouble);
-                            num4 += vDouble;
+                            lineQty = BOObject.QtyChange(_goodsid, piceUnit, lineQty);
+                            saleQty += lineQty;
                         }
                     }
                 }
                 if (!isEdit)
                 {
-                    if (_ton < num4)
+                    if (_ton < saleQty)
                     {
-                        if (((_ton < 1.0) && (_ton > 0.0)) && (num4 == 1.0))
+                        if (((_ton < 1.0) && (_ton > 0.0)) && (saleQty == 1.0))
                         {
                             return true;
                         }
-                        XtraMessageBox.Show("Số lượng tồn " + _ton.ToString() + " <  số xuất " + num4 + " không đủ để xuất kho !");
+                        XtraMessageBox.Show("Số lượng tồn " + _ton.ToString() + " <  số xuất " + saleQty + " không đủ để xuất kho !");
                         BOObject.AddGridCheck(_tb, _goodsid)[0].Delete();
                         _tb.AcceptChanges();
                     }
                     return true;
                 }
-                double num2 = MyConvert.CVDouble(cSystemLib.GetInfofromId("qtych", "tblTransaction", "trans_num", _trnum, " and goods_id ='" + SqlLiteral(_goodsid) + "' and sizes ='" + SqlLiteral(_size) + "' and timeout ='" + SqlLiteral(_timeout) + "'"));
-                double num3 = endqty(_goodsid, _exp_id, _size, _timeout);
-                double num = num3 + num2;
-                if (num < num4)
+                double savedQty = MyConvert.CVDouble(cSystemLib.GetInfofromId("qtych", "tblTransaction", "trans_num", _trnum, " and goods_id ='" + SqlLiteral(_goodsid) + "' and sizes ='" + SqlLiteral(_size) + "' and timeout ='" + SqlLiteral(_timeout) + "'"));
+                double stockQty = endqty(_goodsid, _exp_id, _size, _timeout);
+                double availQty = stockQty + savedQty;
+                if (availQty < saleQty)
                 {
-                    XtraMessageBox.Show("Số lượng tồn " + num.ToString() + " < số xuất " + num4 + " không đủ để xuất kho !");
+                    XtraMessageBox.Show("Số lượng tồn " + availQty.ToString() + " < số xuất " + saleQty + " không đủ để xuất kho !");
                     DataRow[] rowArray2 = BOObject.AddGridCheck(_tb, _goodsid, _piceunit, _size, _timeout);
                     if (rowArray2.Length != 0)
                     {
@@ -273,7 +273,7 @@ namespace JaldeZa
             }
             try
             {
-                double num4 = 0.0;
+                double saleQty = 0.0;
                 if (_tb.Rows.Count > 0)
                 {
                     DataRow[] rowArray = BOObject.AddGridCheck(_tb, _goodsid, _size, _timeout);
@@ -281,23 +281,23 @@ namespace JaldeZa
                     {
                         foreach (DataRow row in rowArray)
                         {
-                            double vDouble = MyConvert.CVDouble(row["qty"]);
+                            double lineQty = MyConvert.CVDouble(row["qty"]);
                             string piceUnit = MyConvert.CVString(row["piceunit"]);
-                            vDouble = BOObject.QtyChange(_goodsid, piceUnit, vDouble);
-                            num4 += vDouble;
+                            lineQty = BOObject.QtyChange(_goodsid, piceUnit, lineQty);
+                            saleQty += lineQty;
                         }
                     }
                 }
                 if (!isEdit)
                 {
-                    double num3 = endqty(_goodsid, _exp_id, _size, _timeout);
-                    if (num3 < num4)
+                    double endQty = endqty(_goodsid, _exp_id, _size, _timeout);
+                    if (endQty < saleQty)
                     {
-                        if (((num3 < 1.0) && (num3 > 0.0)) && (num4 == 1.0))
+                        if (((endQty < 1.0) && (endQty > 0.0)) && (saleQty == 1.0))
                         {
                             return true;
                         }
-                        XtraMessageBox.Show("Số lượng tồn " + num3.ToString() + " <  số xuất " + num4 + " không đủ để xuất kho !");
+                        XtraMessageBox.Show("Số lượng tồn " + endQty.ToString() + " <  số xuất " + saleQty + " không đủ để xuất kho !");
                         DataRow[] rowArray2 = BOObject.AddGridCheck(_tb, _goodsid, _piceunit, _size, _timeout);
                         if (rowArray2.Length != 0)
                         {
@@ -313,12 +313,12 @@ namespace JaldeZa
                     }
                     return true;
                 }
-                double num2 = MyConvert.CVDouble(cSystemLib.GetInfofromId("qtych", "tblTransaction", "trans_num", _trnum, " and goods_id ='" + SqlLiteral(_goodsid) + "' and sizes ='" + SqlLiteral(_size) + "' and timeout ='" + SqlLiteral(_timeout) + "'"));
-                double num5 = endqty(_goodsid, _exp_id, _size, _timeout);
-                double num = num5 + num2;
-                if (num < num4)
+                double savedQty = MyConvert.CVDouble(cSystemLib.GetInfofromId("qtych", "tblTransaction", "trans_num", _trnum, " and goods_id ='" + SqlLiteral(_goodsid) + "' and sizes ='" + SqlLiteral(_size) + "' and timeout ='" + SqlLiteral(_timeout) + "'"));
+                double stockQty = endqty(_goodsid, _exp_id, _size, _timeout);
+                double availQty = stockQty + savedQty;
+                if (availQty < saleQty)
                 {
-                    XtraMessageBox.Show("Số lượng tồn " + num.ToString() + " < số xuất " + num4 + " không đủ để xuất kho !");
+                    XtraMessageBox.Show("Số lượng tồn " + availQty.ToString() + " < số xuất " + saleQty + " không đủ để xuất kho !");
                     DataRow[] rowArray3 = BOObject.AddGridCheck(_tb, _goodsid, _piceunit, _size, _timeout);
                     if (rowArray3.Length != 0)
                     {
@@ -345,7 +345,7 @@ namespace JaldeZa
             }
             try
             {
-                double num4 = 0.0;
+                double saleQty = 0.0;
                 if (_tb.Rows.Count > 0)
                 {
                     DataRow[] rowArray = _tb.Select("goods_id = '" + _goodsid + "'  and sizes= '" + _size + "'");
@@ -353,19 +353,19 @@ namespace JaldeZa
                     {
                         foreach (DataRow row in rowArray)
                         {
-                            double vDouble = MyConvert.CVDouble(row["qty"]);
+                            double lineQty = MyConvert.CVDouble(row["qty"]);
                             string piceUnit = MyConvert.CVString(row["piceunit"]);
-                            vDouble = BOObject.QtyChange(_goodsid, piceUnit, vDouble);
-                            num4 += vDouble;
+                            lineQty = BOObject.QtyChange(_goodsid, piceUnit, lineQty);
+                            saleQty += lineQty;
                         }
                     }
                 }
                 if (!isEdit)
                 {
-                    double num3 = endqty(_goodsid, _exp_id, _size);
-                    if (num3 < num4)
+                    double endQty = endqty(_goodsid, _exp_id, _size);
+                    if (endQty < saleQty)
                     {
-                        XtraMessageBox.Show("Số lượng tồn " + num3.ToString() + " <  số xuất " + num4 + " không đủ để xuất kho !");
+                        XtraMessageBox.Show("Số lượng tồn " + endQty.ToString() + " <  số xuất " + saleQty + " không đủ để xuất kho !");
                         DataRow[] rowArray2 = BOObject.AddGridCheckExists(_tb, _goodsid, _piceunit, _size);
                         if (rowArray2.Length != 0)
                         {
@@ -381,12 +381,12 @@ namespace JaldeZa
                     }
                     return true;
                 }
-                double num2 = MyConvert.CVDouble(cSystemLib.GetInfofromId("qtych", "tblTransaction", "trans_num", _trnum, " and goods_id ='" + SqlLiteral(_goodsid) + "' and sizes ='" + SqlLiteral(_size) + "'"));
-                double num5 = endqty(_goodsid, _exp_id, _size);
-                double num = num5 + num2;
-                if (num < num4)
+                double savedQty = MyConvert.CVDouble(cSystemLib.GetInfofromId("qtych", "tblTransaction", "trans_num", _trnum, " and goods_id ='" + SqlLiteral(_goodsid) + "' and sizes ='" + SqlLiteral(_size) + "'"));
+                double stockQty = endqty(_goodsid, _exp_id, _size);
+                double availQty = stockQty + savedQty;
+                if (availQty < saleQty)
                 {
-                    XtraMessageBox.Show("Số lượng tồn " + num.ToString() + " < số xuất " + num4 + " không đủ để xuất kho !");
+                    XtraMessageBox.Show("Số lượng tồn " + availQty.ToString() + " < số xuất " + saleQty + " không đủ để xuất kho !");
                     DataRow[] rowArray3 = _tb.Select("goods_id = '" + _goodsid + "'  and sizes= '" + _size + "'");
                     if (rowArray3.Length != 0)
                     {
@@ -413,13 +413,13 @@ namespace JaldeZa
             }
             try
             {
-                double num2 = _qty;
+                double saleQty = _qty;
                 if (!isEdit)
                 {
-                    double num3 = endqty(_goodsid, _exp_id, _size);
-                    if (num3 < num2)
+                    double endQty = endqty(_goodsid, _exp_id, _size);
+                    if (endQty < saleQty)
                     {
-                        XtraMessageBox.Show("Số lượng tồn " + num3.ToString() + " <  số xuất " + num2 + " không đủ để xuất kho !");
+                        XtraMessageBox.Show("Số lượng tồn " + endQty.ToString() + " <  số xuất " + saleQty + " không đủ để xuất kho !");
                         DataRow[] rowArray = BOObject.AddGridCheck(_tb, _goodsid, _piceunit, _size);
                         if (rowArray.Length != 0)
                         {
@@ -435,12 +435,12 @@ namespace JaldeZa
                     }
                     return true;
                 }
-                double num = MyConvert.CVDouble(cSystemLib.GetInfofromId("qtych", "tblTransaction", "trans_num", _trnum, " and goods_id ='" + SqlLiteral(_goodsid) + "' and sizes ='" + SqlLiteral(_size) + "' "));
-                double num4 = endqty(_goodsid, _exp_id, _size);
-                double num5 = num4 + num;
-                if (num5 < num2)
+                double savedQty = MyConvert.CVDouble(cSystemLib.GetInfofromId("qtych", "tblTransaction", "trans_num", _trnum, " and goods_id ='" + SqlLiteral(_goodsid) + "' and sizes ='" + SqlLiteral(_size) + "' "));
+                double stockQty = endqty(_goodsid, _exp_id, _size);
+                double availQty = stockQty + savedQty;
+                if (availQty < saleQty)
                 {
-                    XtraMessageBox.Show("Số lượng tồn " + num5.ToString() + " < số xuất " + num2 + " không đủ để xuất kho !");
+                    XtraMessageBox.Show("Số lượng tồn " + availQty.ToString() + " < số xuất " + saleQty + " không đủ để xuất kho !");
                     DataRow[] rowArray2 = BOObject.AddGridCheck(_tb, _goodsid, _piceunit, _size);
                     if (rowArray2.Length != 0)
                     {
@@ -467,13 +467,13 @@ namespace JaldeZa
             }
             try
             {
-                double num2 = _qty;
+                double saleQty = _qty;
                 if (!isEdit)
                 {
-                    double num3 = endqty(_goodsid, _exp_id, _size, _timeout);
-                    if (num3 < num2)
+                    double endQty = endqty(_goodsid, _exp_id, _size, _timeout);
+                    if (endQty < saleQty)
                     {
-                        XtraMessageBox.Show("Số lượng tồn " + num3.ToString() + " <  số xuất " + num2 + " không đủ để xuất kho !");
+                        XtraMessageBox.Show("Số lượng tồn " + endQty.ToString() + " <  số xuất " + saleQty + " không đủ để xuất kho !");
                         DataRow[] rowArray = BOObject.AddGridCheck(_tb, _goodsid, _piceunit, _size, _timeout);
                         if (rowArray.Length != 0)
                         {
@@ -489,12 +489,12 @@ namespace JaldeZa
                     }
                     return true;
                 }
-                double num = MyConvert.CVDouble(cSystemLib.GetInfofromId("qtych", "tblTransaction", "trans_num", _trnum, " and goods_id ='" + SqlLiteral(_goodsid) + "' and sizes ='" + SqlLiteral(_size) + "' and timeout ='" + SqlLiteral(_timeout) + "'"));
-                double num4 = endqty(_goodsid, _exp_id, _size, _timeout);
-                double num5 = num4 + num;
-                if (num5 < num2)
+                double savedQty = MyConvert.CVDouble(cSystemLib.GetInfofromId("qtych", "tblTransaction", "trans_num", _trnum, " and goods_id ='" + SqlLiteral(_goodsid) + "' and sizes ='" + SqlLiteral(_size) + "' and timeout ='" + SqlLiteral(_timeout) + "'"));
+                double stockQty = endqty(_goodsid, _exp_id, _size, _timeout);
+                double availQty = stockQty + savedQty;
+                if (availQty < saleQty)
                 {
-                    XtraMessageBox.Show("Số lượng tồn " + num5.ToString() + " < số xuất " + num2 + " không đủ để xuất kho !");
+                    XtraMessageBox.Show("Số lượng tồn " + availQty.ToString() + " < số xuất " + saleQty + " không đủ để xuất kho !");
                     DataRow[] rowArray2 = BOObject.AddGridCheck(_tb, _goodsid, _piceunit, _size, _timeout);
                     if (rowArray2.Length != 0)
                     {
