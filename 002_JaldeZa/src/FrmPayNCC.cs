@@ -63,38 +63,38 @@ namespace JaldeZa
 			this.Txt_ExpID.Text = _imp_id;
 			// Old debt is read before isEdit so that edit mode can adjust it rather than replace
 			// it.
-			double num = cAccount.EndAmountTraccNCC(_imp_id);
-			this.lbl_begin.Text = num.ToString();
-			double num2 = num;
+			double balance = cAccount.EndAmountTraccNCC(_imp_id);
+			this.lbl_begin.Text = balance.ToString();
+			double oldDebt = balance;
 			this.txt_totalPay.Text = _pay_amt.ToString();
 			this.Lbl_ExpName.Text = _fullname;
 			this.lbl_end.Text = "Nợ: 0";
-			this.txt_tol_pay_amt.Text = (_pay_amt + num2).ToString();
-			this.txt_PayCusAmt.Text = (_pay_amt + num2).ToString();
+			this.txt_tol_pay_amt.Text = (_pay_amt + oldDebt).ToString();
+			this.txt_PayCusAmt.Text = (_pay_amt + oldDebt).ToString();
 			this.Lbl_ExpName.Text = _fullname;
 			if (isEdit)
 			{
 				DataTable getstkBytrnum = cAccount.GetstkBytrnum(trnum);
-				string text = string.Empty;
-				double num3 = 0.0;
+				string transCode = string.Empty;
+				double amount = 0.0;
 				// Applies the rows stored under trnum to the old debt: code "60" amounts are
 				// subtracted, "61" added, other codes ignored. E.g. debt 500 with a "60" row of
 				// 200 shows 300.
 				foreach (DataRow row in getstkBytrnum.Rows)
 				{
-					text = row["trans_code"].ToString().Trim();
-					num3 = MyConvert.CVDouble(row["amount"]);
-					if (text == "60")
+					transCode = row["trans_code"].ToString().Trim();
+					amount = MyConvert.CVDouble(row["amount"]);
+					if (transCode == "60")
 					{
-						num2 -= num3;
+						oldDebt -= amount;
 					}
-					if (text == "61")
+					if (transCode == "61")
 					{
-						num2 += num3;
+						oldDebt += amount;
 					}
 				}
-				this.lbl_begin.Text = num2.ToString();
-				this.txt_tol_pay_amt.Text = (_pay_amt + num2).ToString();
+				this.lbl_begin.Text = oldDebt.ToString();
+				this.txt_tol_pay_amt.Text = (_pay_amt + oldDebt).ToString();
 				this.txt_PayCusAmt.Text = this.txt_tol_pay_amt.Text;
 			}
 			this.txt_PayCusAmt.Focus();
@@ -119,13 +119,13 @@ namespace JaldeZa
 				// lbl_end at its initial text.
 				if (this.txt_PayCusAmt.IsEditorActive)
 				{
-					double num = MyConvert.CVDouble(this.lbl_begin.Text);
-					double num2 = MyConvert.CVDouble(this.txt_totalPay.Text);
-					double num3 = MyConvert.CVDouble(this.txt_PayCusAmt.Text);
+					double oldDebt = MyConvert.CVDouble(this.lbl_begin.Text);
+					double totalPay = MyConvert.CVDouble(this.txt_totalPay.Text);
+					double payAmt = MyConvert.CVDouble(this.txt_PayCusAmt.Text);
 					// Remaining debt = old + new - paid, e.g. 300 + 500 - 600 = 200. A parse
 					// failure leaves lbl_end unchanged.
-					double num4 = num + num2 - num3;
-					this.lbl_end.Text = num4.ToString();
+					double endDebt = oldDebt + totalPay - payAmt;
+					this.lbl_end.Text = endDebt.ToString();
 				}
 			}
 			catch
@@ -135,11 +135,11 @@ namespace JaldeZa
 
 		private void btn_Save_Click(object sender, EventArgs e)
 		{
-			double num = MyConvert.CVDouble(this.txt_totalPay.EditValue);
-			double num2 = MyConvert.CVDouble(this.txt_PayCusAmt.EditValue);
+			double totalPay = MyConvert.CVDouble(this.txt_totalPay.EditValue);
+			double payAmt = MyConvert.CVDouble(this.txt_PayCusAmt.EditValue);
 			// Only a NewMsgBox result of 1 counts as confirmation; anything else keeps the dialog
 			// open.
-			if (num2 == 0.0 && cSystemLib.NewMsgBox("Thanh toán trả NCC 0 đồng, Bạn chắc chắn không", 2) != 1)
+			if (payAmt == 0.0 && cSystemLib.NewMsgBox("Thanh toán trả NCC 0 đồng, Bạn chắc chắn không", 2) != 1)
 			{
 				this.txt_PayCusAmt.Focus();
 			}
@@ -147,7 +147,7 @@ namespace JaldeZa
 			{
 				// The overpayment prompt compares the payment with the new purchase total
 				// (txt_totalPay), not with old + new.
-				if (!(num2 > num) || cSystemLib.NewMsgBox("Số tiền thanh toán lớn hơn tổng đơn hàng", 2) == 1)
+				if (!(payAmt > totalPay) || cSystemLib.NewMsgBox("Số tiền thanh toán lớn hơn tổng đơn hàng", 2) == 1)
 				{
 					// OK is the result the caller reads after Close; only this path sets it true.
 					this.OK = true;
