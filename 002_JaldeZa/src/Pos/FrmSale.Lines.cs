@@ -57,11 +57,11 @@ namespace JaldeZa.Pos
         }
         private bool UpdateQtyGridExp(DataTable table, TextEdit Txt_GoodsId, ComboBoxEdit cmb_sizes, TextEdit txt_unit)
         {
-            double num = MyConvert.CVDouble(Txt_GoodsId.Text);
+            double qty = MyConvert.CVDouble(Txt_GoodsId.Text);
             string Str = Txt_GoodsId.Text;
             // Short numeric input (over 0, under 999, under 6 characters) is taken as a new
             // quantity for the last added goods in lbl_goods_id, not as a goods code.
-            if (num > 0.0 && num < 999.0 && Txt_GoodsId.Text.Length < 6)
+            if (qty > 0.0 && qty < 999.0 && Txt_GoodsId.Text.Length < 6)
             {
                 // Without a decimal point, more than 3 characters is treated as a code. "0012"
                 // returns false, while "2.5" is used as a quantity.
@@ -75,15 +75,15 @@ namespace JaldeZa.Pos
                 {
                     string _unit = MyConvert.CVString(txt_unit.Text);
                     DataRow[] dataRow = BOObject.AddGridCheckParam(table, goods_id, _unit, _sizes);
-                    double num2 = BOtblStockInfo.endqty(goods_id, cControlUI.getcomboboxid(cmb_store), _sizes, "");
-                    if (num2 < num)
+                    double endqty = BOtblStockInfo.endqty(goods_id, cControlUI.getcomboboxid(cmb_store), _sizes, "");
+                    if (endqty < qty)
                     {
                         XtraMessageBox.Show("Số lượng không đủ xuất kho");
                         // Returns true when stock is short so the caller does not go on to look
                         // the input up as a goods code.
                         return true;
                     }
-                    dataRow[0]["qty"] = num;
+                    dataRow[0]["qty"] = qty;
                     dataSet1.Tables["Table1"].AcceptChanges();
                     BOtblTransaction.GetHaveBonus(dataSet1, cControlUI.getcomboboxid(cmb_store), goods_id);
                     CalDiscount1();
@@ -120,10 +120,10 @@ namespace JaldeZa.Pos
         /// </summary>
         private bool BindGoodsale()
         {
-            string text = Txt_GoodsId.Text.Trim();
+            string code = Txt_GoodsId.Text.Trim();
             string sizes = "";
             string unit = "";
-            DataRow dataRow = BOtblGoods.GoodsInfo(text, ref sizes, ref unit);
+            DataRow dataRow = BOtblGoods.GoodsInfo(code, ref sizes, ref unit);
             if (dataRow == null)
             {
                 Txt_Qty.Text = "1";
@@ -132,11 +132,11 @@ namespace JaldeZa.Pos
                 Txt_GoodsId.SelectAll();
                 return false;
             }
-            text = dataRow["goods_id"].ToString().Trim();
-            Txt_GoodsId.Text = text;
+            code = dataRow["goods_id"].ToString().Trim();
+            Txt_GoodsId.Text = code;
             txt_unit.Text = dataRow["piceunit"].ToString().Trim();
             string comboboxid = cControlUI.getcomboboxid(cmb_store);
-            BotblSizes.AddComboBoxEdit(cmb_sizes, comboboxid, text, sizes);
+            BotblSizes.AddComboBoxEdit(cmb_sizes, comboboxid, code, sizes);
             if (MyVariable.m_lorvevik_size) BOObject.NextSizesGoodsKeyDown(cmb_sizes, sizes);
             return true;
         }
@@ -144,50 +144,50 @@ namespace JaldeZa.Pos
         {
             try
             {
-                string text = Txt_GoodsId.Text.Trim();
+                string code = Txt_GoodsId.Text.Trim();
                 // Codes shorter than 3 characters are ignored and return false.
-                if (string.IsNullOrEmpty(text) || text.Length < 3) return false;
+                if (string.IsNullOrEmpty(code) || code.Length < 3) return false;
                 // When isCanWs is set, a quantity already typed is kept for this goods.
                 if (!isCanWs) {
                     Txt_Qty.Text = "1";
                 }
-                double num = 1;
+                double qty = 1;
                 string sizes = "";
                 string unit = "";
-                string b = text.Substring(0, MyBranch.m_can_tem_code.Length);
-                if (((MyBranch.m_is_can_tem && text.Length == 13) || (MyBranch.m_is_can_tem && text.Length == 12)) && MyBranch.m_can_tem_code == b)
+                string prefix = code.Substring(0, MyBranch.m_can_tem_code.Length);
+                if (((MyBranch.m_is_can_tem && code.Length == 13) || (MyBranch.m_is_can_tem && code.Length == 12)) && MyBranch.m_can_tem_code == prefix)
                 {
                     try
                     {
                         int num2 = MyConvert.CVInt32(MyBranch.facebook);
-                        num = Convert.ToDouble(text.Substring(text.Length - 6, 6)) / 10000;
-                        text = text.Substring(text.Length - (6 + MyBranch.m_can_tem_num), MyBranch.m_can_tem_num);
-                        if (text.Length < 6)
+                        qty = Convert.ToDouble(code.Substring(code.Length - 6, 6)) / 10000;
+                        code = code.Substring(code.Length - (6 + MyBranch.m_can_tem_num), MyBranch.m_can_tem_num);
+                        if (code.Length < 6)
                         {
-                            text = "0" + text;
+                            code = "0" + code;
                         }
-                        if (cSystemLib.isExists("tblBarcode", "barcode", text))
+                        if (cSystemLib.isExists("tblBarcode", "barcode", code))
                         {
-                            Txt_GoodsId.Text = text;
-                            Txt_Qty.Text = num.ToString();
+                            Txt_GoodsId.Text = code;
+                            Txt_Qty.Text = qty.ToString();
                         }
                         else
                         {
-                            Txt_GoodsId.Text = text;
-                            Txt_Qty.Text = num.ToString();
+                            Txt_GoodsId.Text = code;
+                            Txt_Qty.Text = qty.ToString();
                         }
                     }
                     catch
                     {
                     }
                 }
-                DataRow dataRow = BOtblGoods.GoodsInfo(text, ref sizes, ref unit);
+                DataRow dataRow = BOtblGoods.GoodsInfo(code, ref sizes, ref unit);
                 if (dataRow == null)
                 {
                     // Only a 13-character code without '|' offers registration. Every path here
                     // returns false, so nothing is added and the code must be entered again after
                     // registering.
-                    if(text.Length == 13 && !text.Contains("|"))
+                    if(code.Length == 13 && !code.Contains("|"))
                     {
                         DialogResult dialogResult = XtraMessageBox.Show("Mã vạch không tồn tại, Bạn muốn đăng ký không", "Đăng ký mặt hàng", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                         if (dialogResult == DialogResult.No)
@@ -198,7 +198,7 @@ namespace JaldeZa.Pos
                         // back.
                         if (cSystemLib.IsAdminUser())
                         {
-                            FrmGoodsRegis frmGoodsRegis = new FrmGoodsRegis(text, false);
+                            FrmGoodsRegis frmGoodsRegis = new FrmGoodsRegis(code, false);
                             frmGoodsRegis.ShowDialog();
                             return false;
                         }
@@ -209,14 +209,14 @@ namespace JaldeZa.Pos
                 {
                     // The goods_id from the record replaces whatever code was entered. Later steps
                     // that read Txt_GoodsId therefore work with the goods id.
-                    text = dataRow["goods_id"].ToString().Trim();
-                    Txt_GoodsId.Text = text;
+                    code = dataRow["goods_id"].ToString().Trim();
+                    Txt_GoodsId.Text = code;
                     txt_unit.Text = dataRow["piceunit"].ToString().Trim();
                     string comboboxid = cControlUI.getcomboboxid(cmb_store);
-                    BotblSizes.AddComboBoxEdit(cmb_sizes, comboboxid, text, sizes);
+                    BotblSizes.AddComboBoxEdit(cmb_sizes, comboboxid, code, sizes);
                     // Stock on hand is refreshed for the selected store. btnAdd_Click stores this
                     // value and passes it to the stock check.
-                    lbl_ton.Text = cSystemLib.GetExistsByTran(comboboxid, text).ToString();
+                    lbl_ton.Text = cSystemLib.GetExistsByTran(comboboxid, code).ToString();
                     if (MyVariable.m_lorvevik_size) BOObject.NextSizesGoodsKeyDown(cmb_sizes, sizes);
                 }
                 return true;
@@ -246,18 +246,18 @@ namespace JaldeZa.Pos
         /// </summary>
         public void CalDiscount1()
         {
-            double num = 0.0;
-            double num2 = 0.0;
-            double num3 = 0.0;
-            double num4 = 0.0;
-            double num5 = 0.0;
-            double num6 = 0.0;
-            double num7 = 0.0;
+            double disPercent = 0.0;
+            double qty = 0.0;
+            double amount = 0.0;
+            double disAmt = 0.0;
+            double vatPercent = 0.0;
+            double vatAmt = 0.0;
+            double totalAmt = 0.0;
             double num8 = 0.0;
             double num9 = 0.0;
             try
             {
-                num7 = MyConvert.CVDouble(dataSet1.Tables["Table1"].Compute("sum(amount)", ""));
+                totalAmt = MyConvert.CVDouble(dataSet1.Tables["Table1"].Compute("sum(amount)", ""));
                 if (dataSet1.Tables["Table1"].Rows.Count > 0)
                 {
                     double count = (double)dataSet1.Tables["Table1"].Rows.Count;
@@ -269,21 +269,21 @@ namespace JaldeZa.Pos
                         dataRow["pay_amt"] = MyConvert.CVDouble(dataRow["qty"]) * MyConvert.CVDouble(dataRow["expprice"]);
                         dataRow["dis_percent"] = 0;
                         dataRow["dis_amt"] = 0;
-                        string text = dataRow["goods_id"].ToString().Trim();
-                        string text2 = dataRow["piceunit"].ToString().Trim();
-                        string text3 = dataRow["sizes"].ToString().Trim();
-                        num2 = MyConvert.CVDouble(dataRow["qty"]);
+                        string goodsId = dataRow["goods_id"].ToString().Trim();
+                        string piceunit = dataRow["piceunit"].ToString().Trim();
+                        string sizes = dataRow["sizes"].ToString().Trim();
+                        qty = MyConvert.CVDouble(dataRow["qty"]);
                         try
                         {
                             if (dataSet1.Tables["Table4"].Rows.Count > 0)
                             {
-                                DataRow[] array = BOObject.AddGridCheckParam(dataSet1.Tables["Table4"], text, text2, text3);
-                                if (array != null && array.Length > 0)
+                                DataRow[] itemDiscounts = BOObject.AddGridCheckParam(dataSet1.Tables["Table4"], goodsId, piceunit, sizes);
+                                if (itemDiscounts != null && itemDiscounts.Length > 0)
                                 {
-                                    dataRow["dis_percent"] = array[0]["dis_percent"];
-                                    dataRow["dis_amt"] = MyConvert.CVDouble(array[0]["dis_amt"]);
+                                    dataRow["dis_percent"] = itemDiscounts[0]["dis_percent"];
+                                    dataRow["dis_amt"] = MyConvert.CVDouble(itemDiscounts[0]["dis_amt"]);
                                     if (MyVariable.m_discount == false)
-                                        dataRow["dis_amt"] = MyConvert.CVDouble(array[0]["dis_amt"]);
+                                        dataRow["dis_amt"] = MyConvert.CVDouble(itemDiscounts[0]["dis_amt"]);
                                 }
                             }
                         }
@@ -297,19 +297,19 @@ namespace JaldeZa.Pos
                             {
                                 // Only the first Table5 row is read. Rows added to Table5 later
                                 // have no effect here.
-                                DataRow dataRow2 = dataSet1.Tables["Table5"].Rows[0];
-                                double num10 = MyConvert.CVDouble(dataRow2["dis_percent"]);
-                                double num11 = MyConvert.CVDouble(dataRow2["dis_amt"]);
-                                if (num11 > 0.0)
+                                DataRow orderDiscount = dataSet1.Tables["Table5"].Rows[0];
+                                double orderDisPercent = MyConvert.CVDouble(orderDiscount["dis_percent"]);
+                                double orderDisAmt = MyConvert.CVDouble(orderDiscount["dis_amt"]);
+                                if (orderDisAmt > 0.0)
                                 {
                                     // A fixed order discount is split evenly by line count, not by
                                     // line value. For example, 30,000 over 3 lines takes 10,000
                                     // off each, even a line worth 5,000. count is a double, so the
                                     // split is never truncated.
-                                    num11 /= count;
+                                    orderDisAmt /= count;
                                 }
-                                dataRow["dis_percent"] = MyConvert.CVDouble(dataRow["dis_percent"]) + num10;
-                                dataRow["dis_amt"] = MyConvert.CVDouble(dataRow["dis_amt"]) + num11;
+                                dataRow["dis_percent"] = MyConvert.CVDouble(dataRow["dis_percent"]) + orderDisPercent;
+                                dataRow["dis_amt"] = MyConvert.CVDouble(dataRow["dis_amt"]) + orderDisAmt;
                             }
                         }
                         catch (Exception exception2)
@@ -322,14 +322,14 @@ namespace JaldeZa.Pos
                             {
                                 // Doubling the quote keeps a goods id containing an apostrophe
                                 // from breaking the Select filter.
-                                DataRow[] array2 = dataSet1.Tables["Table3"].Select(string.Format("goods_id ='{0}'", text.Replace("'", "''")));
-                                if (array2 != null && array2.Length > 0)
+                                DataRow[] promotions = dataSet1.Tables["Table3"].Select(string.Format("goods_id ='{0}'", goodsId.Replace("'", "''")));
+                                if (promotions != null && promotions.Length > 0)
                                 {
-                                    dataRow["dis_percent"] = MyConvert.CVDouble(dataRow["dis_percent"]) + MyConvert.CVDouble(array2[0]["dis_percent"]);
+                                    dataRow["dis_percent"] = MyConvert.CVDouble(dataRow["dis_percent"]) + MyConvert.CVDouble(promotions[0]["dis_percent"]);
                                     // A promotion's dis_amt is per unit and is multiplied by
                                     // quantity. A per-item (Table4) dis_amt is added once per
                                     // line.
-                                    dataRow["dis_amt"] = MyConvert.CVDouble(dataRow["dis_amt"]) + MyConvert.CVDouble(array2[0]["dis_amt"]) * num2;
+                                    dataRow["dis_amt"] = MyConvert.CVDouble(dataRow["dis_amt"]) + MyConvert.CVDouble(promotions[0]["dis_amt"]) * qty;
                                 }
                             }
                         }
@@ -339,24 +339,24 @@ namespace JaldeZa.Pos
                         }
                         try
                         {
-                            num = MyConvert.CVDouble(dataRow["dis_percent"]);
-                            num4 = MyConvert.CVDouble(dataRow["dis_amt"]);
-                            num3 = MyConvert.CVDouble(dataRow["amount"]);
+                            disPercent = MyConvert.CVDouble(dataRow["dis_percent"]);
+                            disAmt = MyConvert.CVDouble(dataRow["dis_amt"]);
+                            amount = MyConvert.CVDouble(dataRow["amount"]);
                             // Percent is turned into money before the total is taken. The percent
                             // is then re-derived from the money total, so the grid shows one
                             // combined rate. The amount > 0 guard avoids dividing by zero.
-                            num4 += num * num3;
-                            if (num4 > 0.0 && num3 > 0.0)
+                            disAmt += disPercent * amount;
+                            if (disAmt > 0.0 && amount > 0.0)
                             {
-                                num = num4 / num3;
+                                disPercent = disAmt / amount;
                             }
-                            dataRow["dis_amt"] = num4;
-                            num5 = MyConvert.CVDouble(dataRow["vat_percent"]);
+                            dataRow["dis_amt"] = disAmt;
+                            vatPercent = MyConvert.CVDouble(dataRow["vat_percent"]);
                             // VAT is charged on the amount after discount.
-                            num6 = num5 * (num3 - num4);
-                            dataRow["vat_amt"] = num6;
-                            dataRow["dis_percent"] = num;
-                            dataRow["pay_amt"] = num3 - num4 + num6;
+                            vatAmt = vatPercent * (amount - disAmt);
+                            dataRow["vat_amt"] = vatAmt;
+                            dataRow["dis_percent"] = disPercent;
+                            dataRow["pay_amt"] = amount - disAmt + vatAmt;
                         }
                         catch (Exception exception4)
                         {
@@ -371,24 +371,24 @@ namespace JaldeZa.Pos
             // These totals are outside the try, so they refresh even if the line loop failed.
             // Discount and payable are rounded to whole units, but amount and VAT are shown
             // unrounded. The amount received is prefilled with the payable total.
-            string str = dataSet1.Tables["Table1"].Compute("sum(amount)", "").ToString();
-            double num12 = MyConvert.CVDouble(dataSet1.Tables["Table1"].Compute("sum(pay_amt)", ""));
-            double num13 = MyConvert.CVDouble(dataSet1.Tables["Table1"].Compute("sum(dis_amt)", ""));
-            string str2 = dataSet1.Tables["Table1"].Compute("sum(vat_amt)", "").ToString();
-            Txt_DiscAmt.Text = Math.Round(num13).ToString();
-            txt_vatamt.EditValue = str2;
-            Txt_TotalPay.Text = Math.Round(num12).ToString();
-            Txt_TotalAmt.Text = str;
-            Lbl_tiennhan.Text = Math.Round(num12).ToString();
+            string sumAmount = dataSet1.Tables["Table1"].Compute("sum(amount)", "").ToString();
+            double sumPayAmt = MyConvert.CVDouble(dataSet1.Tables["Table1"].Compute("sum(pay_amt)", ""));
+            double sumDisAmt = MyConvert.CVDouble(dataSet1.Tables["Table1"].Compute("sum(dis_amt)", ""));
+            string sumVatAmt = dataSet1.Tables["Table1"].Compute("sum(vat_amt)", "").ToString();
+            Txt_DiscAmt.Text = Math.Round(sumDisAmt).ToString();
+            txt_vatamt.EditValue = sumVatAmt;
+            Txt_TotalPay.Text = Math.Round(sumPayAmt).ToString();
+            Txt_TotalAmt.Text = sumAmount;
+            Lbl_tiennhan.Text = Math.Round(sumPayAmt).ToString();
         }
         private void btnAdd_Click(object sender, System.EventArgs e)
         {
             try
             {
-                string text = Txt_GoodsId.Text.Trim();
-                double num = BOObject.MatchAbs(Txt_Qty);
+                string goodsId = Txt_GoodsId.Text.Trim();
+                double qty = BOObject.MatchAbs(Txt_Qty);
                 double endqty = MyConvert.CVDouble(lbl_ton.Text);
-                tblGoods tblGoods = BOtblGoods.SelectByID(text);
+                tblGoods tblGoods = BOtblGoods.SelectByID(goodsId);
                 if (tblGoods == null)
                 {
                     XtraMessageBox.Show("Mã hàng không tồn tại");
@@ -398,62 +398,62 @@ namespace JaldeZa.Pos
                 string full_name = tblGoods.Full_name;
                 string barcode = tblGoods.Barcode;
                 string piceunit = tblGoods.Piceunit;
-                string text2 = cmb_sizes.Text.ToString();
+                string sizes = cmb_sizes.Text.ToString();
                 string piceunit_name = tblGoods.Piceunit_name;
                 string invoice = "";
                 string timeout = "";
                 lbl_goods_id.Text = tblGoods.Goods_id;
-                if (MyVariable.m_lorvevik_timeout) timeout = BOtblStockInfo.GetTimeOut(cControlUI.getcomboboxid(cmb_store), text, ref invoice);
+                if (MyVariable.m_lorvevik_timeout) timeout = BOtblStockInfo.GetTimeOut(cControlUI.getcomboboxid(cmb_store), goodsId, ref invoice);
                 string comboboxid = cControlUI.getcomboboxid(cmb_store);
-                double num2 = 0.0;
+                double expprice = 0.0;
                 // The selling price comes from Getrtprice with the selected customer. A null
                 // search_cs_id.EditValue throws here, and the outer catch drops the add.
-                num2 = MyConvert.CVDouble(BOtblGoods.Getrtprice(tblGoods.Rtprice.ToString(), search_cs_id.EditValue.ToString(), text, piceunit));
-                double valueFloat = tblGoods.Averimppr;
+                expprice = MyConvert.CVDouble(BOtblGoods.Getrtprice(tblGoods.Rtprice.ToString(), search_cs_id.EditValue.ToString(), goodsId, piceunit));
+                double averimppr = tblGoods.Averimppr;
                 double vat_percent;
                 // New lines always start with VAT 0.
                 vat_percent = vat_percent = 0;
                 string timespan = System.DateTime.Now.ToLongTimeString().ToString();
-                bool @checked = ck_iskit.Checked;
+                bool iskit = ck_iskit.Checked;
                 try
                 {
                     // Goods with the same id, unit and size merge into one line. Only qty, amount
                     // and timespan change, so the price from the first add stays.
-                    DataRow[] array = BOObject.AddGridCheckParam(dataSet1.Tables["Table1"], text, piceunit, text2);
-                    if (array != null && array.Length > 0)
+                    DataRow[] sameLines = BOObject.AddGridCheckParam(dataSet1.Tables["Table1"], goodsId, piceunit, sizes);
+                    if (sameLines != null && sameLines.Length > 0)
                     {
-                        array[0]["qty"] = MyConvert.CVDouble(array[0]["qty"]) + num;
-                        array[0]["amount"] = MyConvert.CVDouble(array[0]["qty"]) * MyConvert.CVDouble(array[0]["expprice"]);
-                        array[0]["timespan"] = timespan;
+                        sameLines[0]["qty"] = MyConvert.CVDouble(sameLines[0]["qty"]) + qty;
+                        sameLines[0]["amount"] = MyConvert.CVDouble(sameLines[0]["qty"]) * MyConvert.CVDouble(sameLines[0]["expprice"]);
+                        sameLines[0]["timespan"] = timespan;
                     }
                     else
                     {
                         DataRow dataRow = dataSet1.Tables["Table1"].NewRow();
-                        dataRow["goods_id"] = text;
+                        dataRow["goods_id"] = goodsId;
                         dataRow["diem"] = diem;
                         dataRow["full_name"] = full_name;
-                        dataRow["impprice"] = valueFloat;
-                        dataRow["expprice"] = num2;
+                        dataRow["impprice"] = averimppr;
+                        dataRow["expprice"] = expprice;
                         dataRow["piceunit"] = piceunit;
                         dataRow["piceunit_name"] = piceunit_name;
                         dataRow["packunit"] = tblGoods.Packunit;
                         dataRow["medunit"] = tblGoods.Medunit;
                         dataRow["packqty"] = tblGoods.Packqty;
                         dataRow["medqty"] = tblGoods.Medqty;
-                        dataRow["iskit"] = @checked;
+                        dataRow["iskit"] = iskit;
                         dataRow["endqty"] = endqty;
                         dataRow["invoice"] = invoice;
                         dataRow["dis_percent"] = 0.0;
-                        dataRow["amount"] = num2 * num;
+                        dataRow["amount"] = expprice * qty;
                         // pay_amt stays 0 until CalDiscount1 runs at the end of this method.
                         dataRow["pay_amt"] = 0.0;
                         dataRow["vat_percent"] = vat_percent;
-                        dataRow["qty"] = num;
+                        dataRow["qty"] = qty;
                         dataRow["rtprice"] = 0.0;
                         dataRow["barcode"] = barcode;
                         dataRow["timeout"] = timeout;
                         dataRow["timespan"] = timespan;
-                        dataRow["sizes"] = text2;
+                        dataRow["sizes"] = sizes;
                         dataSet1.Tables["Table1"].Rows.Add(dataRow);
                     }
                 }
@@ -465,11 +465,11 @@ namespace JaldeZa.Pos
                 TransDetail.MoveLast();
                 Console.Beep();
                 // Kit items skip the stock check and the bonus lookup.
-                if (@checked == false)
+                if (iskit == false)
                 {
-                    if (BOtblStockInfo.IsExistsQtSale(dataSet1.Tables["Table1"], Txt_TransNum.Text.Trim(), cControlUI.getcomboboxid(cmb_store), text, piceunit, num, text2, timeout, false, MyConvert.CVDouble(lbl_ton.Text)))
+                    if (BOtblStockInfo.IsExistsQtSale(dataSet1.Tables["Table1"], Txt_TransNum.Text.Trim(), cControlUI.getcomboboxid(cmb_store), goodsId, piceunit, qty, sizes, timeout, false, MyConvert.CVDouble(lbl_ton.Text)))
                     {
-                        BOtblTransaction.GetHaveBonus(dataSet1, comboboxid, text);
+                        BOtblTransaction.GetHaveBonus(dataSet1, comboboxid, goodsId);
                     }
                 }
                 CalDiscount1();
