@@ -203,7 +203,7 @@ namespace JaldeZa
 
         public void imp_timeoutExp(DataSet dataSet1, string _id, string _goods_id, double _qty, double _amt)
         {
-            double sub = (double)0;
+            double sub = 0;
             string _timeout = string.Empty;
             DataRow[] dra = dataSet1.Tables["Table1"].Select(" id = '" + _id + "' AND goods_id = '" + _goods_id + "' ", " timeout asc");
             foreach (DataRow row in dra)
@@ -261,7 +261,7 @@ namespace JaldeZa
         public void ImpQtyDs_timeout_ReSale(DataSet dataSet1, string _id, string _goods_id, double _qty, double _amt, DateTime _lastdate, string _timeout)
         {
 
-            double sub = (double)0;
+            double sub = 0;
             // Từ những dòng mà qty <0
             DataRow[] importRow = dataSet1.Tables["Table1"].Select(" id = '" + _id + "' AND goods_id = '" + _goods_id + "' and sale_qty > 0", "timeout desc");// neu hang dã ban, ko nhap lai dc
             if (importRow != null && importRow.Length != 0)

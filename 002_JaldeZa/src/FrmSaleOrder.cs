@@ -541,7 +541,7 @@ namespace JaldeZa
 			{
 				if (this.dataSet1.Tables["Table1"].Rows.Count > 0)
 				{
-					double count = (double)this.dataSet1.Tables["Table1"].Rows.Count;
+					double count = this.dataSet1.Tables["Table1"].Rows.Count;
 					foreach (System.Data.DataRow dataRow in this.dataSet1.Tables["Table1"].Rows)
 					{
 						dataRow["amount"] = MyConvert.CVDouble(dataRow["qty"]) * MyConvert.CVDouble(dataRow["expprice"]);

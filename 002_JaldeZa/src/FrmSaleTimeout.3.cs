@@ -37,7 +37,7 @@ namespace JaldeZa
             _AccTrans.Tran_date = _tran_date;
             _AccTrans.Trans_code = _trcode;
             _AccTrans.Tran_time = _tran_time;
-            _AccTrans.Iscredit = (double)0;
+            _AccTrans.Iscredit = 0;
 
             _AccTrans.Voucher = _trnum;
             _AccTrans.Id = _impid;
@@ -46,7 +46,7 @@ namespace JaldeZa
             _AccTrans.Corracc_name = _branch_name;
             _AccTrans.Amount = _TotalAmt;
             _AccTrans.Forex_id = "";
-            _AccTrans.Exchange_rate = (double)0;
+            _AccTrans.Exchange_rate = 0;
             _AccTrans.Fullname = lbl_cs_name.Text.Trim();
             _AccTrans.Cs_idnumber = "";
             _AccTrans.Address = "";
@@ -175,12 +175,12 @@ namespace JaldeZa
                         _obj.Imp_id = _impid;
                         _obj.Exp_name = _expname;
                         _obj.Imp_name = _impname;
-                        _obj.Kit_qty = (double)0;
+                        _obj.Kit_qty = 0;
                         _obj.Kit_id = "";
                         _obj.Qty = MyConvert.CVDouble(dr["qty"]);
                         _obj.Piceunit_name = "";
                         _obj.Packqty = MyConvert.CVDouble(dr["packqty"]);
-                        _obj.Reqty = (double)0;
+                        _obj.Reqty = 0;
                         _obj.Packunit = "";
                         _obj.Packunit_name = "";
                         _obj.Impprice = MyConvert.CVDouble(dr["impprice"]);
@@ -191,14 +191,14 @@ namespace JaldeZa
                         _obj.Pay_amt = MyConvert.CVDouble(dr["pay_amt"]);
                         _obj.Dis_percent = MyConvert.CVDouble(dr["dis_percent"]);
                         _obj.Dis_amt = MyConvert.CVDouble(dr["dis_amt"]);
-                        _obj.Disqty_amt = (double)0;
-                        _obj.Discus_amt = (double)0;
-                        _obj.Disqty_percent = (double)0;
-                        _obj.Discus_percent = (double)0;
+                        _obj.Disqty_amt = 0;
+                        _obj.Discus_amt = 0;
+                        _obj.Disqty_percent = 0;
+                        _obj.Discus_percent = 0;
                         _obj.Vat_amt = MyConvert.CVDouble(dr["vat_amt"]);
                         _obj.Vat_percent = MyConvert.CVDouble(dr["vat_percent"]);
                         _obj.Tax_code = "";
-                        _obj.Surplus = (double)0;
+                        _obj.Surplus = 0;
                         _obj.Remark = _remark;
                         _obj.Status = true;
                         _obj.User_id = _user_id;
@@ -209,13 +209,13 @@ namespace JaldeZa
                         _obj.Phone = "";
                         // i is incremented before use, so Recnum runs 1, 2, 3 in grid order.
                         _obj.Recnum = i.ToString();
-                        _obj.Incus_amt = (double)0;
-                        _obj.Outcus_amt =(double)0;
+                        _obj.Incus_amt = 0;
+                        _obj.Outcus_amt =0;
                         _obj.Debit_amt = _TotalAmt;
                         _obj.Credit_amt = _pay_cus_amt;
                         _obj.End_amt = _end_amt;
                         _obj.Begin_amt = _begin_amt;
-                        _obj.Free = (double)0;
+                        _obj.Free = 0;
                         _obj.Branch_id = _branch_id;
                         _obj.Timeout = dr["timeout"].ToString();
                         _obj.Table_id = "";
@@ -323,7 +323,7 @@ namespace JaldeZa
             double tiennhan = MyConvert.CVDouble(Lbl_tiennhan.EditValue);
             try
             {
-                ((Control)Lbl_tralai).Text = (tiennhan - tientong).ToString();
+                Lbl_tralai.Text = (tiennhan - tientong).ToString();
             }
             catch (Exception)
             {

@@ -196,7 +196,7 @@ namespace JaldeZa
             {
                 if (dataSet1.Tables["Table1"].Rows.Count > 0)
                 {
-                    double count = (double)dataSet1.Tables["Table1"].Rows.Count;
+                    double count = dataSet1.Tables["Table1"].Rows.Count;
                     foreach (DataRow dataRow1 in dataSet1.Tables["Table1"].Rows)
                     {
                         // Every call rebuilds each row's amount and discounts from zero. This is

@@ -350,7 +350,7 @@ namespace JaldeZa
                     dtrow["iskit"] = _ckit;
                     dtrow["invoice"] = _iskit;
                     // Amount and pay_amt start at zero and are filled by CalDiscount1 below.
-                    dtrow["dis_percent"] = (double)_dispercent;
+                    dtrow["dis_percent"] = _dispercent;
                     dtrow["amount"] = (double)0;
                     dtrow["pay_amt"] = (double)0;
                     dtrow["vat_percent"] = _vat_per;

@@ -173,19 +173,19 @@ namespace JaldeZa
                 {
                     // Each debt flag is written as 1 or 0; a failure on one does not stop the
                     // others or the menu rewrite.
-                    cSystemLib.UpdSysVar("m_posws_stock", ck_stockws_sale.Checked ? (int)1 : (int)0);
+                    cSystemLib.UpdSysVar("m_posws_stock", ck_stockws_sale.Checked ? 1 : 0);
                 }
                 catch (Exception)
                 { }
                 try
                 {
-                    cSystemLib.UpdSysVar("m_pos_only_stock", ck_pos_sale.Checked ? (int)1 : (int)0);
+                    cSystemLib.UpdSysVar("m_pos_only_stock", ck_pos_sale.Checked ? 1 : 0);
                 }
                 catch (Exception)
                 { }
                 try
                 {
-                    cSystemLib.UpdSysVar("m_ncc_stock", ck_stock_ncc.Checked ? (int)1 : (int)0);
+                    cSystemLib.UpdSysVar("m_ncc_stock", ck_stock_ncc.Checked ? 1 : 0);
 
 
 

@@ -260,7 +260,7 @@ namespace JaldeZa.Pos
                 num7 = MyConvert.CVDouble(dataSet1.Tables["Table1"].Compute("sum(amount)", ""));
                 if (dataSet1.Tables["Table1"].Rows.Count > 0)
                 {
-                    double count = (double)dataSet1.Tables["Table1"].Rows.Count;
+                    double count = dataSet1.Tables["Table1"].Rows.Count;
                     foreach (DataRow dataRow in dataSet1.Tables["Table1"].Rows)
                     {
                         // Discounts are reset on every pass, so calling this method again after
