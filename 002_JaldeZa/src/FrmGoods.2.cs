@@ -649,7 +649,7 @@ namespace JaldeZa
             // Value of the opening stock, quantity times the last import price. For example, 12
             // units at 5000 gives 60000. The same amount is used as the amount, the payment, the
             // debit and credit, and the opening and closing balance below.
-            double _amt = MyConvert.CVDouble((object)txt_qty.EditValue) * _begoods.Lastimpprice;
+            double _amt = MyConvert.CVDouble(txt_qty.EditValue) * _begoods.Lastimpprice;
             string _exp_id = cControlUI.getcomboboxid(cmb_imp);
             string _exp_name = cControlUI.getcomboboxName(cmb_imp);
             string _imp_id = cControlUI.getcomboboxid(cmb_exp);

@@ -110,8 +110,8 @@ namespace JaldeZa
                     else dArr[0]["qty"] = qty;
                     // Amount is written as zero here and recomputed by CalDiscount1 after the
                     // insert or update, so the order of the calls below matters.
-                    dArr[0]["amount"] = (object)amount;
-                    dArr[0]["pay_amt"] = (object)amount;
+                    dArr[0]["amount"] = amount;
+                    dArr[0]["pay_amt"] = amount;
                     dArr[0]["rtprice"] = rtprice;
                     dArr[0]["barcode"] = barcode;
                     dArr[0]["timeout"] = timeout;
@@ -128,8 +128,8 @@ namespace JaldeZa
                     dr1["expprice"] = expprice;
                     dr1["piceunit"] = unit_code;
                     dr1["dis_percent"] = discPercent;
-                    dr1["amount"] = (object)amount;
-                    dr1["pay_amt"] = (object)amount;
+                    dr1["amount"] = amount;
+                    dr1["pay_amt"] = amount;
                     dr1["vat_percent"] = vatpercent;
                     dr1["qty"] = qty;
                     dr1["rtprice"] = rtprice;

@@ -550,7 +550,7 @@ namespace JaldeZa
             if (!(cSystemLib.NewMsgBox("Bạn chắc chắn muốn khóa sổ không ?", 2) == 1))
                 return;
             DateTime date = MyVariable.m_global_cur_date;
-            string sDate = MyConvert.CVDateString((Object)date.AddDays(1));
+            string sDate = MyConvert.CVDateString(date.AddDays(1));
             sSql = string.Format("update tblDate set org_date = '{0}'"
                 , sDate);
             DataAccess.MyExecuteNonQuery(sSql);
