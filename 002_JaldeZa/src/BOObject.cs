@@ -773,7 +773,7 @@ namespace JaldeZa
         }
         public static void FormatSumControlQty(DevExpress.XtraReports.UI.XRTableCell txt)
         {
-            ((XRLabel)txt).Summary.FormatString = "{0:n" + MyVariable.m_lorvevik_FormatNum + "}";
+            txt.Summary.FormatString = "{0:n" + MyVariable.m_lorvevik_FormatNum + "}";
         }
 
         #region MyRegion

@@ -258,8 +258,8 @@ namespace JaldeZa
             try
             {
                 cbo.Properties.Items.Clear();
-                ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)cbo.Properties).NullValuePrompt = _NullValuePrompt;
-                ((DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)cbo.Properties).NullValuePromptShowForEmptyValue = true;
+                cbo.Properties.NullValuePrompt = _NullValuePrompt;
+                cbo.Properties.NullValuePromptShowForEmptyValue = true;
 
                 if (!String.IsNullOrEmpty(_NullValuePrompt) )
                 {

@@ -319,9 +319,9 @@ namespace JaldeZa
                     source.Add(item["phone"].ToString().Trim());
                 }
 
-                ((TextBox)textEdit1.MaskBox).AutoCompleteSource = AutoCompleteSource.CustomSource;
-                ((TextBox)textEdit1.MaskBox).AutoCompleteMode = AutoCompleteMode.SuggestAppend;
-                ((TextBox)textEdit1.MaskBox).AutoCompleteCustomSource = source;
+                textEdit1.MaskBox.AutoCompleteSource = AutoCompleteSource.CustomSource;
+                textEdit1.MaskBox.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+                textEdit1.MaskBox.AutoCompleteCustomSource = source;
             }
             catch
             { }
@@ -360,9 +360,9 @@ namespace JaldeZa
                         source.Add(item["phone"].ToString().Trim());
                     }
 
-                    ((TextBox)textEdit1.MaskBox).AutoCompleteSource = AutoCompleteSource.CustomSource;
-                    ((TextBox)textEdit1.MaskBox).AutoCompleteMode = AutoCompleteMode.Suggest;
-                    ((TextBox)textEdit1.MaskBox).AutoCompleteCustomSource = source;
+                    textEdit1.MaskBox.AutoCompleteSource = AutoCompleteSource.CustomSource;
+                    textEdit1.MaskBox.AutoCompleteMode = AutoCompleteMode.Suggest;
+                    textEdit1.MaskBox.AutoCompleteCustomSource = source;
                 }
                 catch { }
             }
@@ -401,9 +401,9 @@ namespace JaldeZa
                         source.Add(item["phone"].ToString().Trim());
                     }
 
-                    ((TextBox)textEdit1.MaskBox).AutoCompleteSource = AutoCompleteSource.CustomSource;
-                    ((TextBox)textEdit1.MaskBox).AutoCompleteMode = AutoCompleteMode.Suggest;
-                    ((TextBox)textEdit1.MaskBox).AutoCompleteCustomSource = source;
+                    textEdit1.MaskBox.AutoCompleteSource = AutoCompleteSource.CustomSource;
+                    textEdit1.MaskBox.AutoCompleteMode = AutoCompleteMode.Suggest;
+                    textEdit1.MaskBox.AutoCompleteCustomSource = source;
                 }
                 catch { }
             }

@@ -18,10 +18,10 @@ namespace JaldeZa
             DetailView.ExpandAllGroups();
             DetailView.ShowCustomization();
             DetailView.CustomizationForm.Text = "Kéo thả cột";
-            ((Form)DetailView.CustomizationForm).Opacity = 0.9;
-            ((Form)DetailView.CustomizationForm).FormBorderStyle = FormBorderStyle.FixedToolWindow;
-            ((Form)DetailView.CustomizationForm).MaximizeBox = false;
-            ((Form)DetailView.CustomizationForm).ControlBox = false;
+            DetailView.CustomizationForm.Opacity = 0.9;
+            DetailView.CustomizationForm.FormBorderStyle = FormBorderStyle.FixedToolWindow;
+            DetailView.CustomizationForm.MaximizeBox = false;
+            DetailView.CustomizationForm.ControlBox = false;
             DetailView.CustomizationForm.Hide();
         }
         public static void StatusPay(GridView DetailView)

@@ -607,7 +607,7 @@ namespace JaldeZa
         {
             new FrmGetDates().ShowDialog();
             if (!MyVariable._isOK) return;
-            ChiTietCongNo_NCC Rp = new ChiTietCongNo_NCC(((string)(txt_impid.Text.Trim())).ToString(),begin_report,imp_report, exp_report);
+            ChiTietCongNo_NCC Rp = new ChiTietCongNo_NCC(txt_impid.Text.Trim(),begin_report,imp_report, exp_report);
             Rp.ShowPreviewDialog();
         }
         private void gridControl1_DoubleClick(object sender, EventArgs e)

@@ -264,37 +264,37 @@ namespace JaldeZa
                         }
                     case "FrmSupply":
                         {
-                            cSystemLib.LoadChidForm(new FrmListFrmSupply(), (Form)this);
+                            cSystemLib.LoadChidForm(new FrmListFrmSupply(), this);
                             break;
                         }
                     case "FrmCustomer":
                         {
-                            cSystemLib.LoadChidForm(new FrmListCustomer(), (Form)this);
+                            cSystemLib.LoadChidForm(new FrmListCustomer(), this);
                             break;
                         }
                     case "FrmCustomerWs":
                         {
-                            cSystemLib.LoadChidForm(new FrmListCustomerWs(), (Form)this);
+                            cSystemLib.LoadChidForm(new FrmListCustomerWs(), this);
                             break;
                         }
                     case "FrmGoodsGrp":
                         {
-                            cSystemLib.LoadChidForm(new FrmListGoodsGrp(), (Form)this);
+                            cSystemLib.LoadChidForm(new FrmListGoodsGrp(), this);
                             break;
                         }
                     case "FrmGoods":
                         {
-                            cSystemLib.LoadChidForm(new FrmListGood(this), (Form)this);
+                            cSystemLib.LoadChidForm(new FrmListGood(this), this);
                             break;
                         }
                     case "FrmFloor":
                         {
-                            cSystemLib.LoadChidForm(new FrmListFloor(), (Form)this);
+                            cSystemLib.LoadChidForm(new FrmListFloor(), this);
                             break;
                         }
                     case "FrmTable":
                         {
-                            cSystemLib.LoadChidForm(new FrmListTable(), (Form)this);
+                            cSystemLib.LoadChidForm(new FrmListTable(), this);
                             break;
                         }
                     case "FrmGoodsLabelPrn":
@@ -314,7 +314,7 @@ namespace JaldeZa
                         }
                     case "FrmBranch":
                         {
-                            cSystemLib.LoadChidForm(new FrmListBranch(), (Form)this);
+                            cSystemLib.LoadChidForm(new FrmListBranch(), this);
                             break;
                         }
                     case "frmGoodsUtil":
@@ -528,7 +528,7 @@ namespace JaldeZa
                         }
                     case "FrmUserGrp":
                         {
-                            cSystemLib.LoadChidForm(new FrmListUserGrp(),(Form)this);
+                            cSystemLib.LoadChidForm(new FrmListUserGrp(),this);
                             break;
                         }
                     case "FrmRestoreData":
@@ -543,7 +543,7 @@ namespace JaldeZa
                         }
                     case "FrmUser":
                         {
-                            cSystemLib.LoadChidForm(new FrmListUser(), (Form)this);
+                            cSystemLib.LoadChidForm(new FrmListUser(), this);
                             break;
                         }
                     case "FrmUtils":

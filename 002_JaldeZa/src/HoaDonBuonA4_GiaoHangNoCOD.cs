@@ -656,7 +656,7 @@ namespace JaldeZa
         /// </summary>
         private void v_frsupp_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            ((XRControl)(this.Lbl_TransNum)).Text= MyVariable.m_trnum.Trim();
+            this.Lbl_TransNum.Text= MyVariable.m_trnum.Trim();
             DataTable _odt = BOtblTransaction.GetTransInfo(MyVariable.m_trnum.Trim(), "");
             // With no rows, the label shows only the order number from MyVariable; customer and
             // company labels stay blank.
@@ -664,8 +664,8 @@ namespace JaldeZa
             // Merges the rows into dataSet1, the report's data source; the Detail band holds no
             // controls, so only the header prints content.
             this.dataSet1.Merge(_odt);
-            ((XRControl)(this.Lbl_cs_id)).Text = _odt.Rows[0]["imp_id"].ToString().Trim();
-            ((XRControl)(this.Lbl_TransNum)).Text = _odt.Rows[0]["trans_num"].ToString().Trim();
+            this.Lbl_cs_id.Text = _odt.Rows[0]["imp_id"].ToString().Trim();
+            this.Lbl_TransNum.Text = _odt.Rows[0]["trans_num"].ToString().Trim();
             // The recipient is looked up by imp_id, the same value printed as the customer code,
             // not by cs_id.
             BOObject.BildTextOrderCustomer(_odt.Rows[0]["imp_id"].ToString().Trim(), Lbl_CusName, Lbl_Address, Lbl_Phone);

@@ -255,7 +255,7 @@ namespace JaldeZa
         /// </summary>
         private void xrTrueAmt_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            ((XRControl)xrNumberMoney).Text = MyConvert.ReadMoney(((XRControl)xrTrueAmt).Text);
+            xrNumberMoney.Text = MyConvert.ReadMoney(xrTrueAmt.Text);
         }
 
         private void xrTrueAmt2_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
@@ -270,7 +270,7 @@ namespace JaldeZa
         /// </summary>
         private void xrTableCell34_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            ((XRControl)xrTableCell34).Text = MyConvert.ReadMoney(((XRControl)xrTrueAmt2).Text);
+            xrTableCell34.Text = MyConvert.ReadMoney(xrTrueAmt2.Text);
         }
 
         /// <summary>
@@ -281,7 +281,7 @@ namespace JaldeZa
         /// </summary>
         private void lbl_Acc_Tol_amt_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            ((XRControl)lbl_Acc_Tol_amt).Text = String.Format("{0:#,##0}", cAccount.EndAmountTracc(((XRControl)xr_exp_id).Text.Trim()));
+            lbl_Acc_Tol_amt.Text = String.Format("{0:#,##0}", cAccount.EndAmountTracc(xr_exp_id.Text.Trim()));
         }
 
         /// <summary>
@@ -290,7 +290,7 @@ namespace JaldeZa
         /// </summary>
         private void lbl_totalamount2_BeforePrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            ((XRControl)lbl_totalamount2).Text = String.Format("{0:#,##0}", cAccount.EndAmountTracc(((XRControl)xr_exp_id).Text.Trim()));
+            lbl_totalamount2.Text = String.Format("{0:#,##0}", cAccount.EndAmountTracc(xr_exp_id.Text.Trim()));
         }
     }
 }

@@ -35,7 +35,7 @@ namespace JaldeZa.Tests
                         timer.Stop();
                         foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
                             if (open != form && open.Visible)
-                                ((Form)open).Close();
+                                open.Close();
                         return;
                     }
                     foreach (Form open in Application.OpenForms)

@@ -246,12 +246,12 @@ namespace JaldeZa.Pos
         {
             DXPopupMenu Exportmenu = new DXPopupMenu();
 
-            ((DXSubMenuItem)Exportmenu).Items.Add(new DXMenuItem("Hàng sắp hết", new System.EventHandler(end_exists), imgSmall.Images[7]));
-            ((DXSubMenuItem)Exportmenu).Items.Add(new DXMenuItem("Xuất từ đặt hàng", new System.EventHandler(exp_order), imgSmall.Images[3]));
+            Exportmenu.Items.Add(new DXMenuItem("Hàng sắp hết", new System.EventHandler(end_exists), imgSmall.Images[7]));
+            Exportmenu.Items.Add(new DXMenuItem("Xuất từ đặt hàng", new System.EventHandler(exp_order), imgSmall.Images[3]));
             // The configuration entry appears only for admins. configsale checks again in case it
             // is reached some other way.
             if (cSystemLib.IsAdminUser())
-            ((DXSubMenuItem)Exportmenu).Items.Add(new DXMenuItem("Cấu hình", new System.EventHandler(configsale), imgSmall.Images[6]));
+            Exportmenu.Items.Add(new DXMenuItem("Cấu hình", new System.EventHandler(configsale), imgSmall.Images[6]));
      
             dropDownButton2.DropDownControl = Exportmenu;
 
@@ -488,7 +488,7 @@ namespace JaldeZa.Pos
                 btn_viewBar.ImageIndex =1;
                 // For non-admin users, editing the sale price follows the user's price permission.
                 // Admins keep the grid's own setting.
-                if(!cSystemLib.IsAdminUser()) ((GridView)TransDetail).Columns["expprice"].OptionsColumn.AllowEdit = MyVariable.m_user_rtprice;
+                if(!cSystemLib.IsAdminUser()) TransDetail.Columns["expprice"].OptionsColumn.AllowEdit = MyVariable.m_user_rtprice;
                 
                }
             catch (Exception ex)

@@ -154,7 +154,7 @@ namespace JaldeZa.Pos
 
         private void simpleButton6_Click(object sender, EventArgs e)
         {
-            string stS = cControlUI.getcomboboxid((ComboBoxEdit)(this.cmb_store));
+            string stS = cControlUI.getcomboboxid(this.cmb_store);
             FrmGetQRcode frm = new FrmGetQRcode(stS.Trim());
             frm.ShowDialog();
         }

@@ -268,7 +268,7 @@ namespace JaldeZa.Pos
                 this.Txt_Qty.Enabled = false;
                 // Non-admin users may edit the sale price only when m_user_rtprice is set; admins
                 // keep the designer setting.
-                if (!cSystemLib.IsAdminUser()) ((GridView)this.TransDetail).Columns["expprice"].OptionsColumn.AllowEdit = MyVariable.m_user_rtprice;
+                if (!cSystemLib.IsAdminUser()) this.TransDetail.Columns["expprice"].OptionsColumn.AllowEdit = MyVariable.m_user_rtprice;
 
             }
             catch (Exception ex)
