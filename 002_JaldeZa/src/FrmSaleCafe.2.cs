@@ -46,7 +46,7 @@ namespace JaldeZa
                     string goods_grp_id = dtHead.Rows[i]["id"].ToString();
                     lblHead[i] = new LabelControl();
                     lblHead[i].Text = " - " + full_name;
-                    lblHead[i].Appearance.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    lblHead[i].Appearance.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
                     lblHead[i].Size = new System.Drawing.Size(580, 22);
                     lblHead[i].AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Horizontal;
                     lblHead[i].Appearance.BackColor = System.Drawing.Color.SandyBrown;
@@ -260,7 +260,7 @@ namespace JaldeZa
                         y3++;
                         nbGood[j].Location = new System.Drawing.Point(x2, y2);
                         nbGood[j].Size = new System.Drawing.Size(115, 34);
-                        nbGood[j].Appearance.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                        nbGood[j].Appearance.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
                         nbGood[j].BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
                         ToolTipTitleItem toolTipTitle1 = new ToolTipTitleItem();
                         SuperToolTip superToolTip1 = new SuperToolTip();

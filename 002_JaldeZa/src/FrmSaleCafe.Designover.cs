@@ -97,7 +97,7 @@ namespace JaldeZa
                 if (dt.Rows.Count == 0 || dt == null)
                 {
                     this.txt_timein.Text = System.DateTime.Now.ToString("MM/dd/yyyy HH:mm");
-                    this.buttomArray[btn_index].Appearance.Font = new System.Drawing.Font("Arial", 10.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
+                    this.buttomArray[btn_index].Appearance.Font = new System.Drawing.Font("Arial", 10.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
                     this.buttomArray[btn_index].Appearance.ForeColor = System.Drawing.Color.Black;
                     BOtblTable.UpdateBuzy(table_id, 0);
                     return;
@@ -113,7 +113,7 @@ namespace JaldeZa
                 if (dt.Rows.Count > 0)
                 {
                     StatusButton(true, false, true);
-                    this.buttomArray[btn_index].Appearance.Font = new System.Drawing.Font("Arial", 10.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
+                    this.buttomArray[btn_index].Appearance.Font = new System.Drawing.Font("Arial", 10.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
                     this.buttomArray[btn_index].Appearance.ForeColor = System.Drawing.Color.Blue;
                 }
             }
@@ -305,7 +305,7 @@ namespace JaldeZa
             DataAccess.MyExecuteNonQuery("delete from tblTableInfo  where id ='" + SqlText(this.lbl_table_id.Text.Trim()) + "'");
             dataSet_table.Tables["Table1"].Clear();
             this.txt_timein.Text = System.DateTime.Now.ToString("MM/dd/yyyy HH:mm");
-            this.buttomArray[btn_index].Appearance.Font = new System.Drawing.Font("Arial", 10.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.buttomArray[btn_index].Appearance.Font = new System.Drawing.Font("Arial", 10.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.buttomArray[btn_index].Appearance.ForeColor = System.Drawing.Color.Black;
             BOtblTable.UpdateBuzy(this.lbl_table_id.Text.Trim(), 0);
             this.search_cs_id.EditValue = string.Empty;

@@ -46,7 +46,7 @@ namespace JaldeZa
                     string grpcode = Dtgrp.Rows[j]["id"].ToString();
                     btnGrp[j] = new DevExpress.XtraEditors.LabelControl();
                     btnGrp[j].Text = " - " + grpname;
-                    btnGrp[j].Appearance.Font = new Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    btnGrp[j].Appearance.Font = new Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
                     btnGrp[j].Size = new System.Drawing.Size(580, 22);
                     btnGrp[j].AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
                     btnGrp[j].Appearance.BackColor = Color.SandyBrown;
@@ -233,7 +233,7 @@ namespace JaldeZa
                         count_goods++;
                         btnGoods[i].Location = new Point(left, top);
                         btnGoods[i].Size = new System.Drawing.Size(width, height);
-                        btnGoods[i].Appearance.Font = new Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                        btnGoods[i].Appearance.Font = new Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
                         btnGoods[i].BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
                         DevExpress.Utils.ToolTipTitleItem toolTipTitleItem1 = new DevExpress.Utils.ToolTipTitleItem();
                         DevExpress.Utils.SuperToolTip superToolTip1 = new DevExpress.Utils.SuperToolTip();

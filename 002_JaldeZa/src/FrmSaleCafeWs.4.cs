@@ -180,7 +180,7 @@ namespace JaldeZa
 
             dataSet_table.Tables["Table1"].Clear();
             txt_timein.Text = DateTime.Now.ToString("MM/dd/yyyy HH:mm");
-            buttomArray[btn_index].Appearance.Font = new Font("Arial", 10.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            buttomArray[btn_index].Appearance.Font = new Font("Arial", 10.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
             buttomArray[btn_index].Appearance.ForeColor = Color.Black;
             BOtblTable.UpdateBuzy(lbl_table_id.Text.Trim(), 0);
             search_cs_id.EditValue = string.Empty;

@@ -89,7 +89,7 @@ namespace JaldeZa
 
                 btn_grp[i].Location = new Point(X, Y);
                 btn_grp[i].Size = new System.Drawing.Size(141, 59);
-                btn_grp[i].Appearance.Font = new Font("Tahoma", 9.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+                btn_grp[i].Appearance.Font = new Font("Tahoma", 9.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
 
                 btn_grp[i].BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
 
@@ -146,7 +146,7 @@ namespace JaldeZa
 
                     lbl[i] = new LabelControl();
                     lbl[i].Text = " - " + grp_Name;
-                    lbl[i].Appearance.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+                    lbl[i].Appearance.Font = new Font("Arial", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
                     lbl[i].Size = new System.Drawing.Size(731, 22);
                     lbl[i].AutoSizeMode = LabelAutoSizeMode.Horizontal;
                     lbl[i].Appearance.BackColor = System.Drawing.Color.SandyBrown;
@@ -254,7 +254,7 @@ namespace JaldeZa
 
                         btn[j].Location = new Point(left, top);
                         btn[j].Size = new System.Drawing.Size(141, 39);
-                        btn[j].Appearance.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+                        btn[j].Appearance.Font = new Font("Tahoma", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 0);
 
                         btn[j].BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.Default;
 

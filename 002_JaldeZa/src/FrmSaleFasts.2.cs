@@ -510,7 +510,7 @@ namespace JaldeZa
                     // y_img is used as the horizontal position and xStack as the vertical one.
                     pictureButton[i].Location = new System.Drawing.Point(y_img, xStack);
                     pictureButton[i].Size = new System.Drawing.Size(114, 34);
-                    pictureButton[i].Appearance.Font = new Font("Arial", 9.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+                    pictureButton[i].Appearance.Font = new Font("Arial", 9.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
                     pictureButton[i].ButtonStyle = BorderStyles.HotFlat;
 
                     var title = new DevExpress.Utils.ToolTipTitleItem();
@@ -558,7 +558,7 @@ namespace JaldeZa
                     string groupid = dtGroup.Rows[ii]["id"].ToString();
                     searchLabels[ii] = new LabelControl();
                     searchLabels[ii].Text = " - " +_full_name;
-                    searchLabels[ii].Appearance.Font = new Font("Arial", 9f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+                    searchLabels[ii].Appearance.Font = new Font("Arial", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
                     searchLabels[ii].Size = new Size(580, 22);
                     searchLabels[ii].AutoSizeMode = LabelAutoSizeMode.Horizontal;
                     searchLabels[ii].Appearance.BackColor = Color.SandyBrown;
@@ -675,7 +675,7 @@ namespace JaldeZa
 
                         pictureButton[i].Location = new System.Drawing.Point(yStack, yCaptionStack);
                         pictureButton[i].Size = new System.Drawing.Size(115, 39);
-                        pictureButton[i].Appearance.Font = new Font("Arial", 8.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+                        pictureButton[i].Appearance.Font = new Font("Arial", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
                         pictureButton[i].BorderStyle = BorderStyles.HotFlat;
 
                         var title = new DevExpress.Utils.ToolTipTitleItem();
@@ -727,7 +727,7 @@ namespace JaldeZa
             {
                 // Single quotes in the group id are doubled before it is placed inside the quoted
                 // filter strings.
-                string _tag = ((Control)btnsender).Tag.ToString().Trim().Replace("'", "''");
+                string _tag = btnsender.Tag.ToString().Trim().Replace("'", "''");
                 LoadListGoods("", " and grp_id ='" + _tag + "'", " and id ='" + _tag + "'");
             }
         }

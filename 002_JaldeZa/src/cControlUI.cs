@@ -53,13 +53,13 @@ namespace JaldeZa
                 {
                     if (((SimpleButton)ctrls).Appearance.BackColor == backcolor_focus)
                     {
-                        ((SimpleButton)ctrls).Appearance.Font = new Font("Arial", 10, FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                        ((SimpleButton)ctrls).Appearance.Font = new Font("Arial", 10, FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
                         ((SimpleButton)ctrls).Appearance.BackColor = backcolor;
 
                     }
                 }
             }
-            _button.Appearance.Font = new Font("Arial", 10, FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            _button.Appearance.Font = new Font("Arial", 10, FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             _button.Appearance.BackColor = backcolor_focus;
         }
 
@@ -78,7 +78,7 @@ namespace JaldeZa
                     // is ever reset.
                     if (((SimpleButton)ctrls).Appearance.BackColor == backcolor_focus && ((SimpleButton)ctrls).Appearance.BackColor != Color.Orange)
                     {
-                        ((SimpleButton)ctrls).Appearance.Font = new Font("Arial", 10, FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                        ((SimpleButton)ctrls).Appearance.Font = new Font("Arial", 10, FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
                         ((SimpleButton)ctrls).Appearance.BackColor = backcolor;
 
                     }
@@ -88,7 +88,7 @@ namespace JaldeZa
             // Clicking an occupied table leaves its busy styling as it is.
             if (_button.Appearance.BackColor != Color.Orange)
             {
-                _button.Appearance.Font = new Font("Arial", 10, FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                _button.Appearance.Font = new Font("Arial", 10, FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
                 _button.Appearance.BackColor = backcolor_focus;
             }
 
@@ -110,7 +110,7 @@ namespace JaldeZa
             _button.Appearance.Options.UseFont = true;
             _button.Location = new System.Drawing.Point(x_table, y_table);
             _button.Size = new System.Drawing.Size(b_width, b_hight);
-            _button.Appearance.Font = new System.Drawing.Font("Tahoma", emSize, fontstyle, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            _button.Appearance.Font = new System.Drawing.Font("Tahoma", emSize, fontstyle, System.Drawing.GraphicsUnit.Point, 0);
             _button.BorderStyle = borderstyles;
             _button.Appearance.BackColor = backcolor;
 
@@ -129,14 +129,14 @@ namespace JaldeZa
             {
                 if (_grv.RowCount == 0)
                 {
-                    _button.Appearance.Font = new System.Drawing.Font("Tahoma", 12, FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    _button.Appearance.Font = new System.Drawing.Font("Tahoma", 12, FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
                     _button.BorderStyle = BorderStyles.Simple;
                     _button.Appearance.BackColor = System.Drawing.Color.LightSteelBlue;
                     BOtblTable.UpdateBuzy(table_id, 0);
                 }
                 else
                 {
-                    _button.Appearance.Font = new Font("Tahoma", 12, FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    _button.Appearance.Font = new Font("Tahoma", 12, FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
                     _button.BorderStyle = BorderStyles.Simple;
                     _button.Appearance.BackColor = Color.Orange;
                     BOtblTable.UpdateBuzy(table_id, 1);
@@ -153,7 +153,7 @@ namespace JaldeZa
         /// </summary>
         public static void SimpleButtonTableBuzy(SimpleButton _button)
         {
-            _button.Appearance.Font = new System.Drawing.Font("Tahoma", 12, FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            _button.Appearance.Font = new System.Drawing.Font("Tahoma", 12, FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             _button.Appearance.BackColor = Color.Orange;
         }
 
@@ -163,14 +163,14 @@ namespace JaldeZa
         /// </summary>
         public static void SimpleButtonTableNoBuzy(SimpleButton _button)
         {
-            _button.Appearance.Font = new System.Drawing.Font("Tahoma", 12, FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            _button.Appearance.Font = new System.Drawing.Font("Tahoma", 12, FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             _button.BorderStyle = BorderStyles.Simple;
             _button.Appearance.BackColor = Color.SkyBlue;
         }
 
         public static void SimpleButtonTableOrder(SimpleButton _button)
         {
-            _button.Appearance.Font = new System.Drawing.Font("Tahoma", 12, FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            _button.Appearance.Font = new System.Drawing.Font("Tahoma", 12, FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             _button.BorderStyle = BorderStyles.Simple;
             _button.Appearance.BackColor = Color.SkyBlue;
         }
@@ -805,7 +805,7 @@ namespace JaldeZa
                 }
                 else
                 {
-                    _pos = (int)100;
+                    _pos = 100;
                 }
             }
             return _pos;
@@ -827,7 +827,7 @@ namespace JaldeZa
                 }
                 else
                 {
-                    _pos = (int)100;
+                    _pos = 100;
                 }
 
             }
