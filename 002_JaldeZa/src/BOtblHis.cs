@@ -52,8 +52,7 @@ namespace JaldeZa
         public static DataTable GetALl(string _cond)
         {
             String sSql = @"select [fullname] ,[tran_Date],[tran_time],[user_name] ,[station_name],[remark],[status],[branch_id],[branch_name] FROM [tblHis] as A where status = 1 "+_cond+" ";
-                 DataTable dt = DataAccess.MyExecuteDataTable(sSql);
-                 return dt;
+                 return DataAccess.MyExecuteDataTable(sSql);
              
          }
 

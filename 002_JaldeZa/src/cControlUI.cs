@@ -1140,8 +1140,7 @@ namespace JaldeZa
 
                     Image _img = Pic.Image.GetThumbnailImage(Pic.Width, Pic.Height, null, IntPtr.Zero);
                     _img.Save(ms, format);
-                    byte[] imageBytes = ms.ToArray();
-                    return imageBytes;
+                    return ms.ToArray();
                 }
             }
             catch
@@ -1159,8 +1158,7 @@ namespace JaldeZa
             using (MemoryStream ms = new MemoryStream())
             {
                 image.Save(ms, format);
-                byte[] imageBytes = ms.ToArray();
-                return imageBytes;
+                return ms.ToArray();
             }
         }
 
