@@ -121,8 +121,8 @@ namespace JaldeZa
         /// </summary>
         public static bool UpdFormSale(tblAccTrans _tbl)
         {
-            _tbl.Trans_code = "80";
-            return Save(_tbl, "80", "Bán lẻ", true, "83", "Thu tiền bán lẻ", true, true);
+            _tbl.Trans_code = MyConstant.CSACCOUNT.XUAT_BAN_LE;
+            return Save(_tbl, MyConstant.CSACCOUNT.XUAT_BAN_LE, "Bán lẻ", true, MyConstant.CSACCOUNT.THU_TIEN_LE, "Thu tiền bán lẻ", true, true);
         }
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace JaldeZa
         /// </summary>
         public static bool UpdFormSaleOrder(tblAccTrans _tbl)
         {
-            return Save(_tbl, "90", "Đặt hàng", true, "83", "Thu tiền đặt hàng", true, true, false);
+            return Save(_tbl, "90", "Đặt hàng", true, MyConstant.CSACCOUNT.THU_TIEN_LE, "Thu tiền đặt hàng", true, true, false);
         }
 
         /// <summary>
@@ -141,8 +141,8 @@ namespace JaldeZa
         /// </summary>
         public static bool UpdFormSaleWs(tblAccTrans _tbl)
         {
-            _tbl.Trans_code = "70";
-            return Save(_tbl, "70", "Bán sỉ", true, "73", "Thu tiền bán sỉ", true, true);
+            _tbl.Trans_code = MyConstant.CSACCOUNT.XUAT_BAN_BUON;
+            return Save(_tbl, MyConstant.CSACCOUNT.XUAT_BAN_BUON, "Bán sỉ", true, MyConstant.CSACCOUNT.THU_TIEN_BUON, "Thu tiền bán sỉ", true, true);
         }
 
         /// <summary>
@@ -152,8 +152,8 @@ namespace JaldeZa
         /// </summary>
         public static bool UpdFormReSaleWs(tblAccTrans _tbl)
         {
-            _tbl.Trans_code = "79";
-            return Save(_tbl, "79", "Hàng sỉ trả lại", false, "71", "Trả tiền hàng sỉ trả lại", false, true);
+            _tbl.Trans_code = MyConstant.CSACCOUNT.HANG_BUON_TRA_LAI;
+            return Save(_tbl, MyConstant.CSACCOUNT.HANG_BUON_TRA_LAI, "Hàng sỉ trả lại", false, MyConstant.CSACCOUNT.CHI_TIEN_BUON, "Trả tiền hàng sỉ trả lại", false, true);
         }
 
         /// <summary>
@@ -161,17 +161,17 @@ namespace JaldeZa
         /// </summary>
         public static void RollbackStockExpOrder(string _trnum)
         {
-            Rollback(_trnum, true, "83", true, true, false);
+            Rollback(_trnum, true, MyConstant.CSACCOUNT.THU_TIEN_LE, true, true, false);
         }
 
         public static void RollbackStockExpSale(string _trnum)
         {
-            Rollback(_trnum, true, "83", true, true);
+            Rollback(_trnum, true, MyConstant.CSACCOUNT.THU_TIEN_LE, true, true);
         }
 
         public static void RollbackStockExpSaleWs(string _trnum)
         {
-            Rollback(_trnum, true, "73", true, true);
+            Rollback(_trnum, true, MyConstant.CSACCOUNT.THU_TIEN_BUON, true, true);
         }
         #endregion
 
@@ -183,8 +183,8 @@ namespace JaldeZa
         /// </summary>
         public static bool UpdFormNcc(tblAccTrans _tbl)
         {
-            _tbl.Trans_code = "60";
-            return Save(_tbl, "60", "Nhập hàng", true, "61", "Trả tiền nhà cung cấp", false, MyVariable.m_ncc_stock);
+            _tbl.Trans_code = MyConstant.CSACCOUNT.NHAP_NCC;
+            return Save(_tbl, MyConstant.CSACCOUNT.NHAP_NCC, "Nhập hàng", true, MyConstant.CSACCOUNT.CHI_TIEN_NCC, "Trả tiền nhà cung cấp", false, MyVariable.m_ncc_stock);
         }
 
         /// <summary>
@@ -194,17 +194,17 @@ namespace JaldeZa
         public static bool UpdExpportNcc(tblAccTrans _tbl)
         {
             _tbl.Trans_code = "62";
-            return Save(_tbl, "62", "Xuất trả nhà cung cấp", false, "63", "Thu tiền nhà cung cấp", true, MyVariable.m_ncc_stock);
+            return Save(_tbl, "62", "Xuất trả nhà cung cấp", false, MyConstant.CSACCOUNT.THU_TIEN_NCC, "Thu tiền nhà cung cấp", true, MyVariable.m_ncc_stock);
         }
 
         public static void RollbackStockImpportNcc(string _trnum)
         {
-            Rollback(_trnum, true, "61", false, MyVariable.m_ncc_stock);
+            Rollback(_trnum, true, MyConstant.CSACCOUNT.CHI_TIEN_NCC, false, MyVariable.m_ncc_stock);
         }
 
         public static void RollbackStockExpNcc(string _trnum)
         {
-            Rollback(_trnum, false, "63", true, MyVariable.m_ncc_stock);
+            Rollback(_trnum, false, MyConstant.CSACCOUNT.THU_TIEN_NCC, true, MyVariable.m_ncc_stock);
         }
         #endregion
 
