@@ -199,7 +199,7 @@ namespace JaldeZa
             {
                 sSql = "SELECT ID,fullname, phone,address FROM tblStore where status = 1 and cha = 'N' order by ID ";
                 // The customer ledgers (FrmCashCus) list the partners of their own type.
-                DataTable dtb = _account == "09" || _account == "08"
+                DataTable dtb = _account == MyConstant.STORE.CUS || _account == MyConstant.STORE.CUS_WS
                     ? cSystemLib.ExecuteQuery("SELECT ID,fullname, phone,address FROM tblStore where status = 1 and types = @types order by ID ", "@types", _account)
                     : DataAccess.MyExecuteDataTable(sSql);
                 // If there are no suppliers, the method returns before the sums are queried, and
@@ -217,8 +217,8 @@ namespace JaldeZa
             // totals.
             sSql = "select Sum(amount) as amount, id from tblAcctrans where trans_code in (60,63,14) and status = 1 group by id order by id ";
             // Customers sum the codes LoadGrid lists for their ledger.
-            if (_account == "09") sSql = "select Sum(amount) as amount, id from tblAcctrans where trans_code in (80,81,12) and status = 1 group by id order by id ";
-            if (_account == "08") sSql = "select Sum(amount) as amount, id from tblAcctrans where trans_code in (70,71) and status = 1 group by id order by id ";
+            if (_account == MyConstant.STORE.CUS) sSql = "select Sum(amount) as amount, id from tblAcctrans where trans_code in (80,81,12) and status = 1 group by id order by id ";
+            if (_account == MyConstant.STORE.CUS_WS) sSql = "select Sum(amount) as amount, id from tblAcctrans where trans_code in (70,71) and status = 1 group by id order by id ";
             try
             {
                  dtbAmount = DataAccess.MyExecuteDataTable(sSql);
@@ -226,8 +226,8 @@ namespace JaldeZa
             catch (Exception) { }
             DataTable dtbAmount1 = null;
             sSql = "select Sum(amount) as amount, id from tblAcctrans where trans_code in (61,62,69) and status = 1 and status = 1 group by id order by id ";
-            if (_account == "09") sSql = "select Sum(amount) as amount, id from tblAcctrans where trans_code in (83,89) and status = 1 group by id order by id ";
-            if (_account == "08") sSql = "select Sum(amount) as amount, id from tblAcctrans where trans_code in (73,79) and status = 1 group by id order by id ";
+            if (_account == MyConstant.STORE.CUS) sSql = "select Sum(amount) as amount, id from tblAcctrans where trans_code in (83,89) and status = 1 group by id order by id ";
+            if (_account == MyConstant.STORE.CUS_WS) sSql = "select Sum(amount) as amount, id from tblAcctrans where trans_code in (73,79) and status = 1 group by id order by id ";
             try
             {
                 dtbAmount1 = DataAccess.MyExecuteDataTable(sSql);
@@ -331,11 +331,11 @@ namespace JaldeZa
                 string sqlDebit = "73','79";
                 switch (_account)
                 {
-                    case "09":
+                    case MyConstant.STORE.CUS:
                         sqlCredit = "80','81','12";
                         sqlDebit = "83','89";
                         break;
-                    case "05":
+                    case MyConstant.STORE.NCC:
                         sqlCredit = "60','63','14";
                         sqlDebit = "61','69','62";
                         break;
@@ -438,16 +438,16 @@ namespace JaldeZa
             string opint = "";
             switch (_account)
             {
-                case "09":
-                    type = "83";
+                case MyConstant.STORE.CUS:
+                    type = MyConstant.CSACCOUNT.THU_TIEN_LE;
                     opint = "Thu của khách";
                     break;
-                case "08":
-                    type = "73";
+                case MyConstant.STORE.CUS_WS:
+                    type = MyConstant.CSACCOUNT.THU_TIEN_BUON;
                     opint = "Thu tiền sỉ";
                     break;
-                case "05":
-                    type = "63";
+                case MyConstant.STORE.NCC:
+                    type = MyConstant.CSACCOUNT.THU_TIEN_NCC;
                     opint = "Thu nhà cung cấp";
                     break;
             }
@@ -475,16 +475,16 @@ namespace JaldeZa
             string opint = "";
             switch (_account)
             {
-                case "09":
-                    type = "81";
+                case MyConstant.STORE.CUS:
+                    type = MyConstant.CSACCOUNT.CHI_TIEN_LE;
                     opint = "Trả khách lẻ";
                     break;
-                case "08":
-                    type = "71";
+                case MyConstant.STORE.CUS_WS:
+                    type = MyConstant.CSACCOUNT.CHI_TIEN_BUON;
                     opint = "Trả khách sỉ";
                     break;
-                case "05":
-                    type = "61";
+                case MyConstant.STORE.NCC:
+                    type = MyConstant.CSACCOUNT.CHI_TIEN_NCC;
                     opint = "Trả nhà cung cấp";
                     break;
             }
@@ -530,7 +530,7 @@ namespace JaldeZa
             // Codes 63 and 60 are receipts. They are undone on the supplier's debit side, and the
             // fund side is also rolled back only when m_ncc_stock is set. The result of the fund
             // rollback is not checked.
-            if (_trancode == "63" || _trancode == "60")
+            if (_trancode == MyConstant.CSACCOUNT.THU_TIEN_NCC || _trancode == MyConstant.CSACCOUNT.NHAP_NCC)
             {
                 if (!cAccount.RollBack_Debit_Account_Info(_id, _amount))
                 {
@@ -544,7 +544,7 @@ namespace JaldeZa
             // Codes 61 and 69 are payments. The supplier's credit side is rolled back first, then
             // the fund when m_ncc_stock is set. Either failure stops the process before the linked
             // stock transaction's credit_amt is cleared.
-            if (_trancode == "61" || _trancode == "69")
+            if (_trancode == MyConstant.CSACCOUNT.CHI_TIEN_NCC || _trancode == MyConstant.CSACCOUNT.XUAT_TRA_NCC)
             {
                 if (!cAccount.RollBack_Credit_Account_Info(_id, _amount))
                 {
@@ -564,7 +564,7 @@ namespace JaldeZa
 
             // Customer receipts (83 retail, 73 wholesale) are undone on the customer's credit side
             // and the fund's receipts; payments to customers (81, 71) on the debit sides.
-            if (_trancode == "83" || _trancode == "73")
+            if (_trancode == MyConstant.CSACCOUNT.THU_TIEN_LE || _trancode == MyConstant.CSACCOUNT.THU_TIEN_BUON)
             {
                 if (!cAccount.RollBack_Credit_Account_Info(_id, _amount))
                 {
@@ -572,7 +572,7 @@ namespace JaldeZa
                 }
                 cAccount.RollBack_Credit_FundCash(_corracc_id, _amount);
             }
-            if (_trancode == "81" || _trancode == "71")
+            if (_trancode == MyConstant.CSACCOUNT.CHI_TIEN_LE || _trancode == MyConstant.CSACCOUNT.CHI_TIEN_BUON)
             {
                 if (!cAccount.RollBack_Debit_Account_Info(_id, _amount))
                 {
@@ -596,7 +596,7 @@ namespace JaldeZa
             // The status change uses MyVariable.m_trnum. FocusRowTrans keeps that value equal to
             // _trnum, so it must run before this handler.
             BOTransaction.ChangeStkTransStatus("tblAccTrans", MyVariable.m_trnum, 0);
-            BOtblHis.InsUpd("04", "Hủy công nợ NCC", "Số phiếu" +_trnum + " /  Lý do " + _lydo);
+            BOtblHis.InsUpd(MyConstant.HIS.CONGNO, "Hủy công nợ NCC", "Số phiếu" +_trnum + " /  Lý do " + _lydo);
             // FindDataWs refreshes the supplier totals after the reversal. LoadGrid then reloads
             // the transaction list.
             FindDataWs();
@@ -622,13 +622,13 @@ namespace JaldeZa
                 string _account = cControlUI.getcomboboxid(Cmb_cash);
                 switch (_account)
                 {
-                    case "09":
+                    case MyConstant.STORE.CUS:
                         new FrmCustomer(_id, true,_account).ShowDialog();
                         break;
-                    case "08":
+                    case MyConstant.STORE.CUS_WS:
                         new FrmCustomer(_id, true,_account).ShowDialog();
                         break;
-                    case "05":
+                    case MyConstant.STORE.NCC:
                         new FrmSupply(_id, true).ShowDialog();
                         break;
                 }
@@ -654,7 +654,7 @@ namespace JaldeZa
             _account = cControlUI.getcomboboxid(Cmb_cash);
             switch (_account)
             {
-                case "09":
+                case MyConstant.STORE.CUS:
                     this.Text = "Trạng thái công nợ khách lẻ".ToUpper();
                     // begin_report covers every code for the account. exp_report and imp_report
                     // split the codes the same way LoadGrid splits sqlCredit and sqlDebit.
@@ -663,14 +663,14 @@ namespace JaldeZa
                     imp_report = "83','89";
                     this.Name = "FrmCashCus";
                     break;
-                case "08":
+                case MyConstant.STORE.CUS_WS:
                     this.Text = "Trạng thái công nợ khách sỉ".ToUpper();
                     begin_report = "71' , '70' , '73','79','13";
                     exp_report = "70','71";
                     imp_report = "73','79";
                     this.Name = "FrmCashCusWs";
                     break;
-                case "05":
+                case MyConstant.STORE.NCC:
                     this.Text = "Trạng thái công nợ ncc".ToUpper();
                     begin_report = "61' , '60' , '63','69','14";
                     exp_report = "60','63','14";
@@ -867,7 +867,7 @@ namespace JaldeZa
             string opint = "";
 
             // Deductions always use code 62, whatever account is selected.
-            type = "62";
+            type = MyConstant.CSACCOUNT.GIAM_TRU_TIEN_NCC;
             opint = "Giảm trừ tiền nhà cung cấp"; ;
           
 
@@ -884,7 +884,7 @@ namespace JaldeZa
         {
             // Imports suppliers. The arguments "N" and "05" match the cha filter in FindDataWs and
             // the account id.
-            FrmImportCus frm = new FrmImportCus("N", "05");
+            FrmImportCus frm = new FrmImportCus("N", MyConstant.STORE.NCC);
             frm.ShowDialog();
             LoadGrid();
         }
