@@ -42,9 +42,9 @@ namespace JaldeZa
             lbl_impid.Visible = HasPartner;
             lbl_end.Visible = HasPartner;
             txt_fullname.Properties.ReadOnly = HasPartner;
-            cmb_fundTo.Visible = _type == "10";
-            lbl_fundTo.Visible = _type == "10";
-            if (_type == "10") BOtblBranch.AddComboBoxEditCash(cmb_fundTo, BOPermit._cond_permit_Cash(""), true, "");
+            cmb_fundTo.Visible = _type == MyConstant.CSACCOUNT.MORE_QUY_FRM;
+            lbl_fundTo.Visible = _type == MyConstant.CSACCOUNT.MORE_QUY_FRM;
+            if (_type == MyConstant.CSACCOUNT.MORE_QUY_FRM) BOtblBranch.AddComboBoxEditCash(cmb_fundTo, BOPermit._cond_permit_Cash(""), true, "");
             cmb_khoan.Visible = HasKhoan;
             lbl_khoan.Visible = HasKhoan;
             if (HasKhoan) BOtblKhoan.AddComboBoxEdit(cmb_khoan, BEtblKhoan.ValueDefaultCmb, "");
@@ -53,13 +53,13 @@ namespace JaldeZa
         /// <summary>Other receipts and payments have an income/expense item instead of a partner.</summary>
         private bool HasKhoan
         {
-            get { return _type == "21" || _type == "23"; }
+            get { return _type == MyConstant.CSACCOUNT.PHIEU_CHI || _type == MyConstant.CSACCOUNT.PHIEU_THU; }
         }
 
         /// <summary>A fund's opening balance (11) and a transfer between funds (10) have neither.</summary>
         private bool HasPartner
         {
-            get { return !HasKhoan && _type != "11" && _type != "10"; }
+            get { return !HasKhoan && _type != MyConstant.CSACCOUNT.START_CASH && _type != MyConstant.CSACCOUNT.MORE_QUY_FRM; }
         }
 
         protected void HideFund()
@@ -101,14 +101,14 @@ namespace JaldeZa
                 return;
             }
             string _fundTo = cControlUI.getcomboboxid(cmb_fundTo);
-            if (_type == "10" && (string.IsNullOrEmpty(_fundTo) || _fundTo == _fund))
+            if (_type == MyConstant.CSACCOUNT.MORE_QUY_FRM && (string.IsNullOrEmpty(_fundTo) || _fundTo == _fund))
             {
                 XtraMessageBox.Show("Bạn chưa chọn quỹ nhận khác quỹ chuyển");
                 cmb_fundTo.Focus();
                 return;
             }
             _trnum = cStockLib.Gen_TransNum("A");
-            bool _ok = _type == "10"
+            bool _ok = _type == MyConstant.CSACCOUNT.MORE_QUY_FRM
                 // A transfer is one voucher with a row for each fund: out of the first, into the second.
                 ? InsertRow(_fundTo, _fund, false, _amount, cControlUI.getcomboboxName(cmb_fundTo)) && InsertRow(_fund, _fundTo, true, _amount, cControlUI.getcomboboxName(cmb_fund))
                 : InsertRow(_accid, _fund, false, _amount, _fullname);
@@ -118,7 +118,7 @@ namespace JaldeZa
                 return;
             }
             cStockLib.UpdTransNum("A");
-            if (_type == "10")
+            if (_type == MyConstant.CSACCOUNT.MORE_QUY_FRM)
             {
                 cAccount.Update_Debit_FundCash(_fund, _amount);
                 cAccount.Update_Credit_FundCash(_fundTo, _amount);
@@ -130,7 +130,7 @@ namespace JaldeZa
             }
             // Supplier money goes through a fund only when m_ncc_stock says so, as the supplier
             // debt screen takes it back on a cancel.
-            if (_useFund && (MyVariable.m_ncc_stock || (_type != "61" && _type != "63")))
+            if (_useFund && (MyVariable.m_ncc_stock || (_type != MyConstant.CSACCOUNT.CHI_TIEN_NCC && _type != MyConstant.CSACCOUNT.THU_TIEN_NCC)))
             {
                 if (FundInCodes.Contains("," + _type + ",")) cAccount.Update_Credit_FundCash(_fund, _amount);
                 if (FundOutCodes.Contains("," + _type + ",")) cAccount.Update_Debit_FundCash(_fund, _amount);
@@ -171,18 +171,18 @@ namespace JaldeZa
                 double _amount = MyConvert.CVDouble(dr["amount"]);
                 cSystemLib.ExecuteCommand("update tblAccTrans set status = 0 where trans_num = @trans_num and corracc_id = @corracc_id", "Cancel tblAccTrans",
                     "@trans_num", _trnum, "@corracc_id", _fund);
-                if (_code == "10" || _code == "01")
+                if (_code == MyConstant.CSACCOUNT.MORE_QUY_FRM || _code == MyConstant.CSACCOUNT.MORE_QUY_TO)
                 {
                     if (MyConvert.CVBoolean(dr["iscredit"])) cAccount.RollBack_Credit_FundCash(_fund, _amount);
                     else cAccount.RollBack_Debit_FundCash(_fund, _amount);
                     continue;
                 }
-                if (_code != "21" && _code != "23" && _code != "11")
+                if (_code != MyConstant.CSACCOUNT.PHIEU_CHI && _code != MyConstant.CSACCOUNT.PHIEU_THU && _code != MyConstant.CSACCOUNT.START_CASH)
                 {
                     if (DebitCodes.Contains("," + _code + ",")) cAccount.RollBack_Debit_Account_Info(_accid, _amount);
                     else cAccount.RollBack_Credit_Account_Info(_accid, _amount);
                 }
-                if (MyVariable.m_ncc_stock || (_code != "61" && _code != "63"))
+                if (MyVariable.m_ncc_stock || (_code != MyConstant.CSACCOUNT.CHI_TIEN_NCC && _code != MyConstant.CSACCOUNT.THU_TIEN_NCC))
                 {
                     if (FundInCodes.Contains("," + _code + ",")) cAccount.RollBack_Credit_FundCash(_fund, _amount);
                     if (FundOutCodes.Contains("," + _code + ",")) cAccount.RollBack_Debit_FundCash(_fund, _amount);

@@ -10,7 +10,7 @@ namespace JaldeZa
         {
             this.Text = "Xuất chuyển quỹ";
             _codes = "10','01";
-            _inType = "10";
+            _inType = MyConstant.CSACCOUNT.MORE_QUY_FRM;
             _inName = "Chuyển quỹ";
         }
     }

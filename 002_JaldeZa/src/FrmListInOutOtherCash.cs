@@ -9,9 +9,9 @@ namespace JaldeZa
         {
             this.Text = "Thu chi khác";
             _codes = "23','21";
-            _inType = "23";
+            _inType = MyConstant.CSACCOUNT.PHIEU_THU;
             _inName = "Thu khác";
-            _outType = "21";
+            _outType = MyConstant.CSACCOUNT.PHIEU_CHI;
             _outName = "Chi khác";
         }
     }
