@@ -468,7 +468,7 @@ namespace JaldeZa
             #endregion
             #region Chuẩn bị biến
             //tran_code
-            string _trcode = "13";
+            string _trcode = MyConstant.STORE.IMP;
             //tran_date
             string _tran_date = MyConvert.CVDateString(txt_tran_date.EditValue);
             //tran_time

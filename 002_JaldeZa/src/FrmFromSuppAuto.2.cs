@@ -433,7 +433,7 @@ namespace JaldeZa
                 // 2,500.
                 _end_amt = _begin_amt + (_TotalAmt - _pay_cus_amt);
             }
-            string _trcode = "13";
+            string _trcode = MyConstant.STORE.IMP;
             string _tran_date = MyConvert.CVDateString(txt_tran_date.EditValue);
             string _tran_time = MyConvert.CVString(cSystemLib.gettime());
             string _imp_id2 = cControlUI.getcomboboxid(cmb_imp_id);

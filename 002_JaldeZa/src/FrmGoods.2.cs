@@ -664,7 +664,7 @@ namespace JaldeZa
                 _transaction.Goods_id = _begoods.Goods_id;
                 _transaction.Sizes = "";
                 _transaction.Piceunit = _begoods.Piceunit;
-                _transaction.Trans_code = "13";
+                _transaction.Trans_code = MyConstant.STORE.IMP;
                 _transaction.Voucher = "";
                 _transaction.Invoice = "";
                 // The combos are deliberately crossed here. The supplier combo (cmb_exp) becomes

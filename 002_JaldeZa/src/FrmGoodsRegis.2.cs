@@ -488,7 +488,7 @@ namespace JaldeZa
                 oTran.Goods_id = _begoods.Goods_id;
                 oTran.Sizes = "";
                 oTran.Piceunit = _begoods.Piceunit;
-                oTran.Trans_code = "13";
+                oTran.Trans_code = MyConstant.STORE.IMP;
                 oTran.Voucher = "";
                 oTran.Invoice = "";
                 oTran.Exp_id = NhaCungCap;

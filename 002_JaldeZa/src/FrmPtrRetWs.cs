@@ -322,7 +322,7 @@ namespace JaldeZa
             eecamt = ebcamt - (_tot_pay - pycamt);
             //pay
 
-            string _trcode = "14";
+            string _trcode = MyConstant.STORE.REPOSWS;
             string _tran_date = MyConvert.CVString(txt_tran_date.EditValue);
             string _tran_time = MyConvert.CVString(cSystemLib.gettime());
             // The branch is the sale's exp_id, so the return is booked to the branch that made the

@@ -238,7 +238,7 @@ namespace JaldeZa
                 frm.Caption = MyVariable.m_waitdlg;
                 double totaldisamt = System.Convert.ToDouble(this.Lbl_totalDisAmt.Text);
                 
-                string trcode = "00";
+                string trcode = MyConstant.STORE.POS;
                 String trnum = cStockLib.Gen_TransNum("P");
                 string remark = this.Txt_Remark.Text;
                 string voucher = "";

@@ -311,7 +311,7 @@ namespace JaldeZa
                 _dlg.Caption = MyVariable.m_waitdlg;
                 double pay_disAmt = System.Convert.ToDouble(Lbl_totalDisAmt.Text);
                 // Tao Phiếu xuất bán hàng
-                string transCode = "00"; // Đạng phiếu Xuất bán hàng
+                string transCode = MyConstant.STORE.POS; // Đạng phiếu Xuất bán hàng
                 // The number is generated here, but it is advanced only inside InsTransaction
                 // through UpdTransNum, after every row has been prepared.
                 string _trnum = cStockLib.Gen_TransNum("P");

@@ -782,7 +782,7 @@ namespace JaldeZa
             #region
             string tran_num = MyConvert.CVString(Txt_TransNum.Text);
             MyVariable.m_trnum = tran_num;
-            string tran_code = "00";
+            string tran_code = MyConstant.STORE.POS;
             string trandate = MyVariable.m_global_cur_date.ToString();
             string trantime = MyConvert.CVString(cSystemLib.gettime());
             string imp_code = cControlUI.getcomboboxid(cmb_store);

@@ -883,7 +883,7 @@ namespace JaldeZa
             string _trnum = MyConvert.CVString(Txt_TransNum.Text);
             // Stored globally before the insert and the printing run.
             MyVariable.m_trnum = _trnum;
-            string tran_code = "00";
+            string tran_code = MyConstant.STORE.POS;
 
             string tran_date = MyConvert.CVDateString(txt_tran_date.EditValue);
             string tran_time = MyConvert.CVString(cSystemLib.gettime());          
@@ -1144,7 +1144,7 @@ namespace JaldeZa
             double EndAmt = BeginAmt + (toAmt - pay_cus);
 
             string _trnum = MyConvert.CVString(Txt_TransNum.Text);
-            string tran_code = "00";          
+            string tran_code = MyConstant.STORE.POS;          
             string tran_date = MyConvert.CVDateString(txt_tran_date.EditValue);
             string tran_time = MyConvert.CVString(cSystemLib.gettime());           
             string ToId = MyConvert.CVString(MyVariable.m_global_branchID);            

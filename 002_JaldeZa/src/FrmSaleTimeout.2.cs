@@ -628,7 +628,7 @@ namespace JaldeZa
 
             string _trnum = MyConvert.CVString(Txt_TransNum.Text);
             MyVariable.m_trnum = _trnum;
-            string _trcode = "00";
+            string _trcode = MyConstant.STORE.POS;
             string _tran_date_2 = MyConvert.CVDateString(txt_tran_date.EditValue);
             string _tran_time = MyConvert.CVString(cSystemLib.gettime());
             string _expid_2 = cControlUI.getcomboboxid(cmb_store);

@@ -709,7 +709,7 @@ namespace JaldeZa
             double EndAmt = 0; 
             EndAmt = BeginAmt;
             // Chứng từ  (12)    
-            string tran_code = "12";
+            string tran_code = MyConstant.STORE.POSWS;
             // Ngày giao dịch
             string tran_date = MyConvert.CVDateString(txt_tran_date.EditValue);
             // Thời gian

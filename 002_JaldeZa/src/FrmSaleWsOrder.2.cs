@@ -620,7 +620,7 @@ namespace JaldeZa
             double _end_amt = _begin_amt + (_TotalAmt - _pay_cus_amt);
 
             MyVariable.m_trnum = _trnum;
-            string _trcode = "90"; string _tran_date = MyConvert.CVDateString(txt_tran_date.EditValue);
+            string _trcode = MyConstant.STORE.ORDER_WS; string _tran_date = MyConvert.CVDateString(txt_tran_date.EditValue);
             string _tran_time = MyConvert.CVString(cSystemLib.gettime());
             string _branch_id = cControlUI.getcomboboxid(cmb_store); string _branch_name = cControlUI.getcomboboxName(cmb_store);
             string _user_name = MyConvert.CVString(MyVariable.m_global_username);

@@ -312,7 +312,7 @@ namespace JaldeZa.Pos
             double _begin_amt = 0;
             double _end_amt = _begin_amt + (_TotalAmt - _pay_cus_amt);
             string _trnum = MyConvert.CVString(Txt_TransNum.Text); ;
-            string _trcode = "00";
+            string _trcode = MyConstant.STORE.POS;
             string _tran_date = MyConvert.CVDateString(txt_tran_date.EditValue);
             string _tran_time = MyConvert.CVString(cSystemLib.gettime());
             string _branch_id = MyConvert.CVString(MyVariable.m_global_branchID);

@@ -316,7 +316,7 @@ namespace JaldeZa.Pos
             ///luu giao dich hang hoa
             string Trans_num = MyConvert.CVString(Txt_TransNum.Text);
             //trans hoan
-            string Trans_code = "00";
+            string Trans_code = MyConstant.STORE.POS;
 
             string Tran_date = MyConvert.CVDateString(txt_tran_date.EditValue);
             string Tran_time = MyConvert.CVString(cSystemLib.gettime());

@@ -476,7 +476,7 @@ namespace JaldeZa.Pos
             // A parked sale is stored under the number shown on screen, and the transaction
             // counter is not advanced.
             string _trnum = MyConvert.CVString(Txt_TransNum.Text);
-            string _trcode = "00";
+            string _trcode = MyConstant.STORE.POS;
             String _tran_date = MyConvert.CVDateString(txt_tran_date.EditValue);
             String _tran_time = MyConvert.CVString(cSystemLib.gettime());
             string _branch_id = MyConvert.CVString(MyVariable.m_global_branchID);
