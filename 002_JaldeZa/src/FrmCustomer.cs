@@ -15,7 +15,7 @@ namespace JaldeZa
         public string _id = string.Empty;
         public bool isOK = false;
         public bool isEdit = false;
-        private string _types = "09";
+        private string _types = MyConstant.STORE.CUS;
         private tblStore _store = null;
 
         public FrmCustomer(string id, bool _isEdit, string types)
@@ -49,7 +49,7 @@ namespace JaldeZa
         /// <summary>The code prefix and cha of the customer kind: K for wholesale, C for retail.</summary>
         private string Cha()
         {
-            return _types == "08" ? "K" : "C";
+            return _types == MyConstant.STORE.CUS_WS ? "K" : "C";
         }
 
         private void btn_Exit_Click(object sender, EventArgs e)

@@ -144,7 +144,7 @@ namespace JaldeZa
 			val.Contactps = this.Txt_Contactperson.Text.Trim();
 			val.Remark = this.Txt_Remark.Text.Trim();
 			val.Grp = cControlUI.getcomboboxid(this.Cmb_CustType);
-			val.Types = "08";
+			val.Types = MyConstant.STORE.CUS_WS;
 			val.ID = this.Txt_Id.Text.Trim();
 			val.Cha = "K";
 			val.Status = true;

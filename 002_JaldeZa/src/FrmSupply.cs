@@ -119,7 +119,7 @@ namespace JaldeZa
             objNCC.Contactps = Txt_Contactperson.Text.Trim();
             objNCC.Remark = Txt_Remark.Text.Trim();
             objNCC.Grp = "";
-            objNCC.Types = "05";
+            objNCC.Types = MyConstant.STORE.NCC;
             objNCC.Birthday = "01/01/1990";
             objNCC.Amt = 0;
             objNCC.Point = 0;
