@@ -649,7 +649,7 @@ namespace JaldeZa
             // Value of the opening stock, quantity times the last import price. For example, 12
             // units at 5000 gives 60000. The same amount is used as the amount, the payment, the
             // debit and credit, and the opening and closing balance below.
-            double _amt = MyConvert.CVDouble((object)txt_qty.EditValue) * _begoods.Lastimpprice;
+            double _amt = MyConvert.CVDouble(txt_qty.EditValue) * _begoods.Lastimpprice;
             string _exp_id = cControlUI.getcomboboxid(cmb_imp);
             string _exp_name = cControlUI.getcomboboxName(cmb_imp);
             string _imp_id = cControlUI.getcomboboxid(cmb_exp);
@@ -664,7 +664,7 @@ namespace JaldeZa
                 _transaction.Goods_id = _begoods.Goods_id;
                 _transaction.Sizes = "";
                 _transaction.Piceunit = _begoods.Piceunit;
-                _transaction.Trans_code = "13";
+                _transaction.Trans_code = MyConstant.STORE.IMP;
                 _transaction.Voucher = "";
                 _transaction.Invoice = "";
                 // The combos are deliberately crossed here. The supplier combo (cmb_exp) becomes

@@ -196,7 +196,7 @@ namespace JaldeZa
             {
                 if (dataSet1.Tables["Table1"].Rows.Count > 0)
                 {
-                    double count = (double)dataSet1.Tables["Table1"].Rows.Count;
+                    double count = dataSet1.Tables["Table1"].Rows.Count;
                     foreach (DataRow dataRow1 in dataSet1.Tables["Table1"].Rows)
                     {
                         // Every call rebuilds each row's amount and discounts from zero. This is
@@ -709,7 +709,7 @@ namespace JaldeZa
             double EndAmt = 0; 
             EndAmt = BeginAmt;
             // Chứng từ  (12)    
-            string tran_code = "12";
+            string tran_code = MyConstant.STORE.POSWS;
             // Ngày giao dịch
             string tran_date = MyConvert.CVDateString(txt_tran_date.EditValue);
             // Thời gian
