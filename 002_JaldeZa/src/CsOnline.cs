@@ -337,9 +337,9 @@ namespace JaldeZa
                         });
                     }//end for
 
-                    bool folagajust = tblTransactionReport.AddItemsToDatabase(items);
+                    bool added = tblTransactionReport.AddItemsToDatabase(items);
 
-                    if (folagajust) //folaajust true  moi update
+                    if (added) //added true  moi update
                     {
                         if (vreftran.Contains("|"))
                         {
@@ -442,7 +442,7 @@ namespace JaldeZa
                     });
 
                 }
-                bool folagajustSI = tblStockInfoReport.AddItemsStocmInfoToDatabase(itemstockinfo);
+                tblStockInfoReport.AddItemsStocmInfoToDatabase(itemstockinfo);
             }
             #endregion
             #region Update STore
@@ -544,9 +544,9 @@ namespace JaldeZa
 
                 }
 
-                bool folagajustStore = tblStoreReport.AddItemsToDatabase(itemstblstore);
+                bool storeAdded = tblStoreReport.AddItemsToDatabase(itemstblstore);
 
-                if (folagajustStore) //folaajust true  moi update
+                if (storeAdded) //storeAdded true  moi update
                 {
                     vsql = "update tblstore set sex =1 where id in('" + refidtable + "')";
                     DataAccess.MyExecuteNonQuery(vsql);

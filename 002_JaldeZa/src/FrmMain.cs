@@ -68,7 +68,6 @@ namespace JaldeZa
             DevExpress.UserSkins.BonusSkins.Register();
             //- giao diện của 1 Form cũng sử dụng giao diện bonus
             SkinManager.EnableFormSkins();
-            int cday = MyVariable.m_global_cur_date.Day;
             if (MyVariable.m_globle_offline)
             {
                 this.Text = string.Format("{0} - Tài khoản: {1}",

@@ -159,7 +159,6 @@ namespace JaldeZa.Pos
                 {
                     try
                     {
-                        int num2 = MyConvert.CVInt32(MyBranch.facebook);
                         qty = Convert.ToDouble(code.Substring(code.Length - 6, 6)) / 10000;
                         code = code.Substring(code.Length - (6 + MyBranch.m_can_tem_num), MyBranch.m_can_tem_num);
                         if (code.Length < 6)
@@ -253,8 +252,6 @@ namespace JaldeZa.Pos
             double vatPercent = 0.0;
             double vatAmt = 0.0;
             double totalAmt = 0.0;
-            double num8 = 0.0;
-            double num9 = 0.0;
             try
             {
                 totalAmt = MyConvert.CVDouble(dataSet1.Tables["Table1"].Compute("sum(amount)", ""));
