@@ -206,7 +206,7 @@ namespace JaldeZa
                     return;
                 }
                 DataRow dr = dt.Rows[0];
-                BOtblBranch.SelectedItem(cmb_exp_id, MyConvert.CVString(dr["imp_id"]));
+                BOtblBranch.SelectedItem(cmb_exp_id, MyConvert.CVString(dr["exp_id"]));
                 Txt_Remark.Text = dr["remark"].ToString();
                 Txt_Voucher.Text = dr["voucher"].ToString();
                 chk_inclVat.Checked = (MyConvert.CVInt32(dr["incl_vat"]) == 1 ? true : false);
