@@ -76,6 +76,26 @@ namespace JaldeZa.Tests
             }
         }
 
+        /// <summary>
+        /// Saves a return slip through FrmExportSupp (a new one for an empty number, else the stored one opened
+        /// for editing), the supplier paying back 1000 in FrmRePayNCC.
+        /// </summary>
+        private static void SaveReturn(string trnum, Action<FrmExportSupp> fill)
+        {
+            using (var main = new Form { IsMdiContainer = true })
+            {
+                using (var frm = new FrmExportSupp(trnum, trnum != "", main))
+                using (var answer = new Answer(DialogResult.Yes))
+                using (new OnDialog<FrmRePayNCC>(p => { p.txt_PayCusAmt.Text = "1000"; Call(p, "btn_Save_Click"); }))
+                {
+                    fill(frm);
+                    Call(frm, "btn_SaveNoprint_Click");
+                    Assert.True(frm.isOK, answer.Text);
+                }
+                foreach (Form child in main.MdiChildren) child.Dispose();
+            }
+        }
+
         [Fact]
         public void PurchaseRaisesTheStockAndLeavesTheUnpaidPartAsSupplierDebt()
         {
@@ -98,43 +118,24 @@ namespace JaldeZa.Tests
             {
                 string supplier = NewSupplier("Công ty Sữa");
                 Purchase(supplier, 5, 10000, 50000);
-                double total;
-                using (var main = new Form { IsMdiContainer = true })
+                double total = 0;
+                SaveReturn("", frm =>
                 {
-                    using (var frm = new FrmExportSupp("", false, main))
-                    using (var answer = new Answer(DialogResult.Yes))
-                    using (new OnDialog<FrmRePayNCC>(p => { p.txt_PayCusAmt.Text = "1000"; Call(p, "btn_Save_Click"); }))
-                    {
-                        BOtblStore.SelectedItem(Field<ComboBoxEdit>(frm, "cmb_imp_id"), supplier);
-                        Field<TextEdit>(frm, "Txt_GoodsId").Text = "000001";
-                        Assert.True((bool)frm.GetType().GetMethod("BindGoods", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, null));
-                        Field<TextEdit>(frm, "Txt_Qty").Text = "3";
-                        Call(frm, "btnAdd_Click");
-                        total = MyConvert.CVDouble(Field<TextEdit>(frm, "Txt_TotalAmt").Text);
-                        Call(frm, "btn_SaveNoprint_Click");
-                        Assert.True(frm.isOK, answer.Text);
-                    }
-                    foreach (Form child in main.MdiChildren) child.Dispose();
-                }
+                    BOtblStore.SelectedItem(Field<ComboBoxEdit>(frm, "cmb_imp_id"), supplier);
+                    Field<TextEdit>(frm, "Txt_GoodsId").Text = "000001";
+                    Assert.True((bool)frm.GetType().GetMethod("BindGoods", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, null));
+                    Field<TextEdit>(frm, "Txt_Qty").Text = "3";
+                    Call(frm, "btnAdd_Click");
+                    total = MyConvert.CVDouble(Field<TextEdit>(frm, "Txt_TotalAmt").Text);
+                });
                 Assert.Equal(27000, total);
                 Assert.Equal(12, BOtblStockInfo.endqty("000001", "S00001", ""));
                 Assert.Equal(-27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
 
                 // Saved again from the edit screen, the slip keeps its store and supplier and its figures.
                 string trnum = MyConvert.CVString(DataAccess.MyExecuteScalar("select trans_num from tblTransaction where trans_code = '11'"));
-                using (var main = new Form { IsMdiContainer = true })
-                {
-                    using (var frm = new FrmExportSupp(trnum, true, main))
-                    using (var answer = new Answer(DialogResult.Yes))
-                    using (new OnDialog<FrmRePayNCC>(p => { p.txt_PayCusAmt.Text = "1000"; Call(p, "btn_Save_Click"); }))
-                    {
-                        Field<TextEdit>(frm, "Txt_Remark").Text = "sửa";
-                        Call(frm, "btn_SaveNoprint_Click");
-                        Assert.True(frm.isOK, answer.Text);
-                    }
-                    foreach (Form child in main.MdiChildren) child.Dispose();
-                }
-                DataRow saved = DataAccess.MyExecuteDataTable("select exp_id, imp_id, begin_amt, end_amt from tblTransaction where trans_num = '" + trnum + "'").Rows[0];
+                SaveReturn(trnum, frm => Field<TextEdit>(frm, "Txt_Remark").Text = "sửa");
+                DataRow saved = DataAccess.MyExecuteDataTable("select exp_id, imp_id, begin_amt, end_amt from tblTransaction where trans_code = '11' and status = 1").Rows[0];
                 Assert.Equal("S00001", MyConvert.CVString(saved["exp_id"]).Trim());
                 Assert.Equal(supplier, MyConvert.CVString(saved["imp_id"]).Trim());
                 Assert.Equal(-27000 + 1000, MyConvert.CVDouble(saved["end_amt"]) - MyConvert.CVDouble(saved["begin_amt"]));
