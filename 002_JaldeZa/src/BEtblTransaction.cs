@@ -78,7 +78,7 @@ namespace JaldeZa
 
         //tblStockInfo
         public static string InsStockinfo = " INSERT INTO tblStockInfo(id, id_name, goods_id, sizes, timeout, imp_qty, exp_qty, sale_qty, resale_qty, imp_amt, exp_amt, sale_amt, resale_amt, averimppr) VALUES"
-                + "(@id, @id_name, @goods_id, @sizes, @timeout, @imp_qty, @exp_qty, @sale_qty, @resale_qty, @imp_amt, @amountexp_amtsale_amt, @resale_amt, @averimppr)";
+                + "(@id, @id_name, @goods_id, @sizes, @timeout, @imp_qty, @exp_qty, @sale_qty, @resale_qty, @imp_amt, @exp_amt, @sale_amt, @resale_amt, @averimppr)";
         
         #endregion
     }
