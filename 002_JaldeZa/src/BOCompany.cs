@@ -101,7 +101,7 @@ namespace JaldeZa
         /// <returns></returns>
         public static DataSet GetCompany()
         {
-            string sqlCom = @"select id,fullname,address,phone,website,fax,email,softname ,staus from tblCompany ";
+            string sqlCom = @"select id,fullname,address,phone,website,fax,email,softname ,status from tblCompany ";
             return DataAccess.MyExecuteDataset(sqlCom, "Table1");
         }
 
