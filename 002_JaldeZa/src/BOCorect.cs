@@ -169,20 +169,16 @@ namespace JaldeZa
 
                 if (sub == 0 || sub > 0)
                 {
-                    //Chỉ tìm 1 record vì chỉ nằm trên 1 dòng
-                    DataRow[] drr = dataSet1.Tables["Table1"].Select(" id = '" + _id + "' AND goods_id = '" + _goods_id + "' and timeout ='" + _timeout + "'");
-                    drr[0]["sale_qty"] = System.Convert.ToDouble(row["sale_qty"]) + _qty;
-                    drr[0]["sale_amt"] = System.Convert.ToDouble(row["sale_amt"]) + _amt;
+                    row["sale_qty"] = System.Convert.ToDouble(row["sale_qty"]) + _qty;
+                    row["sale_amt"] = System.Convert.ToDouble(row["sale_amt"]) + _amt;
                     return;
                 }
                 else if (sub < 0)
                 {
                     _qty -= Math.Abs(qtyt);
                     _amt -= Math.Abs(valt);
-                    //Chỉ tìm 1 record vì chỉ nằm trên 1 dòng
-                    DataRow[] drr = dataSet1.Tables["Table1"].Select(" id = '" + _id + "' AND goods_id = '" + _goods_id + "' and timeout ='" + _timeout + "'");
-                    drr[0]["sale_qty"] = System.Convert.ToDouble(row["sale_qty"]) + (qtyt);
-                    drr[0]["sale_amt"] = System.Convert.ToDouble(row["sale_amt"]) + (valt);
+                    row["sale_qty"] = System.Convert.ToDouble(row["sale_qty"]) + (qtyt);
+                    row["sale_amt"] = System.Convert.ToDouble(row["sale_amt"]) + (valt);
                 }
 
             }
@@ -226,20 +222,16 @@ namespace JaldeZa
 
                 if (sub == 0 || sub > 0)
                 {
-                    //Chỉ tìm 1 record vì chỉ nằm trên 1 dòng
-                    DataRow[] drr = dataSet1.Tables["Table1"].Select(" id = '" + _id + "' AND goods_id = '" + _goods_id + "' and timeout ='" + _timeout + "'");
-                    drr[0]["exp_qty"] = System.Convert.ToDouble(row["exp_qty"]) + (_qty);
-                    drr[0]["exp_amt"] = System.Convert.ToDouble(row["exp_amt"]) + (_amt);
+                    row["exp_qty"] = System.Convert.ToDouble(row["exp_qty"]) + (_qty);
+                    row["exp_amt"] = System.Convert.ToDouble(row["exp_amt"]) + (_amt);
                     return;
                 }
                 else if (sub < 0)
                 {
                     _qty -= Math.Abs(qtyt);
                     _amt -= Math.Abs(valt);
-                    //Chỉ tìm 1 record vì chỉ nằm trên 1 dòng
-                    DataRow[] drr = dataSet1.Tables["Table1"].Select(" id = '" + _id + "' AND goods_id = '" + _goods_id + "' and timeout ='" + _timeout + "'");
-                    drr[0]["exp_qty"] = System.Convert.ToDouble(row["exp_qty"]) + (qtyt);
-                    drr[0]["exp_amt"] = System.Convert.ToDouble(row["exp_amt"]) + (valt);
+                    row["exp_qty"] = System.Convert.ToDouble(row["exp_qty"]) + (qtyt);
+                    row["exp_amt"] = System.Convert.ToDouble(row["exp_amt"]) + (valt);
                 }
 
             }
@@ -264,7 +256,7 @@ namespace JaldeZa
             double sub = 0;
             // Từ những dòng mà qty <0
             DataRow[] importRow = dataSet1.Tables["Table1"].Select(" id = '" + _id + "' AND goods_id = '" + _goods_id + "' and sale_qty > 0", "timeout desc");// neu hang dã ban, ko nhap lai dc
-            if (importRow != null && importRow.Length != 0)
+            if (importRow == null || importRow.Length == 0)
                 return;
 
             foreach (DataRow row in importRow)
@@ -441,7 +433,7 @@ namespace JaldeZa
         {
             string remark = MyVariable.m_global_cur_date.Day.ToString();
             //Checkk hàng các ngày cũ
-            DataTable dtg = DataAccess.MyExecuteDataTable("select distinct goods_id from tbltransaction where status  = 1 and tran_date >= '" + MyVariable.m_global_cur_date.AddDays(-1) + "'");
+            DataTable dtg = DataAccess.MyExecuteDataTable("select distinct goods_id from tbltransaction where status  = 1 and tran_date >= '" + MyVariable.m_global_cur_date.AddDays(-1).ToString("yyyy-MM-dd'T'HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'");
             
             FrmUtils frm = new FrmUtils();
             string _goods_id = string.Empty;
