@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.Utils;
 
@@ -126,9 +127,10 @@ namespace JaldeZa
                             BOtblTransaction.UpdateStockinfo(_exp_id, _exp_name, _goods_id, _sizes, _timeout, "sale_qty", "sale_amt", _qty,  _impprice * _qty, "Cập nhật số lượng bán");
                             updTransImp(_goods_id, _piceunit, _trnum, _impprice, _qty, _sizes, _timeout, _expricegoods);
                         break;
-                        // Unlike the all-items pass, a listing ("12") here skips correctQtych, so
-                        // the raw qty is used.
+                        // A listing ("12") corrects the quantity before posting, as in the
+                        // all-items pass.
                         case "12" : //Bảng kê
+                            _qty = correctQtych(_trnum, _trancode, _goods_id, _piceunit, _packunitgoods, _metunitogoods, _qty, _qtysale, _packqtygoods, _metqtygoods, _pay_amt, _dis_amt);
                               BOtblTransaction.UpdateStockinfo(_exp_id, _exp_name, _goods_id, _sizes, _timeout, "sale_qty", "sale_amt", _qty, _impprice * _qty, "Cập nhật số lượng bán");
                             updTransImp(_goods_id, _piceunit, _trnum, _impprice, _qty, _sizes, _timeout, _expricegoods);
                         break;
@@ -137,8 +139,9 @@ namespace JaldeZa
                               BOtblTransaction.UpdateStockinfo(_exp_id, _exp_name, _goods_id, _sizes, _timeout, "resale_qty", "resale_amt", _qty, _impprice * _qty, "Cập nhật số lượng trả lại");
                               updTransImp(_goods_id, _piceunit, _trnum, _impprice, _qty, _sizes, _timeout,_expricegoods);
                         break;
-                        // Unlike code "01", a return with code "14" skips correctQtych here.
+                        // Like code "01", a return with code "14" corrects the quantity first.
                         case "14": //Trả hàng
+                            _qty = correctQtych(_trnum, _trancode, _goods_id, _piceunit, _packunitgoods, _metunitogoods, _qty, _qtysale, _packqtygoods, _metqtygoods, _pay_amt, _dis_amt);
                               BOtblTransaction.UpdateStockinfo(_exp_id, _exp_name, _goods_id, _sizes, _timeout, "resale_qty", "resale_amt", _qty, _impprice * _qty, "Cập nhật số lượng trả lại");
                               updTransImp(_goods_id, _piceunit, _trnum, _impprice, _qty, _sizes, _timeout, _expricegoods);
                         break;
@@ -209,6 +212,15 @@ namespace JaldeZa
                         _packqtygoods = MyConvert.CVDouble(_dr_goods["packqty"]);
                         _metqtygoods = MyConvert.CVDouble(_dr_goods["medqty"]);
                         _expricegoods = MyConvert.CVDouble(_dr_goods["rtprice"]);
+                    }
+                    else
+                    {
+                        _piceunitgoods = string.Empty;
+                        _packunitgoods = string.Empty;
+                        _metunitogoods = string.Empty;
+                        _packqtygoods = 0;
+                        _metqtygoods = 0;
+                        _expricegoods = 0;
                     }
                      _sizes = _dr["sizes"].ToString().Trim();
                      _timeout = _dr["timeout"].ToString().Trim();
@@ -397,9 +409,9 @@ namespace JaldeZa
             try
             {
                 // surplus = pay_amt − avg × qty. For example, 300 − 10 × 24 gives 60. Numbers are
-                // formatted with the current culture, so a comma decimal separator would break the
-                // SQL. Errors are swallowed.
-                string _ssql = "update tblTransaction set impprice = " + _avg + ", surplus = pay_amt - (" + _avg * _qty + ") where trans_num ='" + SqlText(_trnum) + "' and goods_id ='" + SqlText(_goods_id) + "' ";
+                // formatted with the invariant culture so the SQL always uses a dot decimal
+                // separator. Errors are swallowed.
+                string _ssql = "update tblTransaction set impprice = " + _avg.ToString(CultureInfo.InvariantCulture) + ", surplus = pay_amt - (" + (_avg * _qty).ToString(CultureInfo.InvariantCulture) + ") where trans_num ='" + SqlText(_trnum) + "' and goods_id ='" + SqlText(_goods_id) + "' ";
                 DataAccess.MyExecuteNonQuery(_ssql);
             }
             catch { }
