@@ -152,7 +152,7 @@ namespace JaldeZa
         }
         public static double QtyChange(string _goods_id, string _unit, double _qty)
         {
-            double result = 1;
+            double result = _qty;
             if (!MyVariable.m_lorvevik_mutilUnit) return _qty;
             try
             {
@@ -1408,7 +1408,7 @@ namespace JaldeZa
                     }
                 case 6:
                     {
-                        _cond = _cond + " and (A.tran_date between '" + cSystemLib.FirstDayOfYear(date).ToShortDateString() + "' and '" + cSystemLib.LastDayOfYear(date).ToShortDateString() + "' )";
+                        _cond = _cond + " and (A.tran_date between '" + cSystemLib.FirstDayOfQuy(date).ToShortDateString() + "' and '" + cSystemLib.LastDayOfQuy(date).ToShortDateString() + "' )";
                         _frmDate.EditValue = cSystemLib.FirstDayOfQuy(date).ToShortDateString();
                         _toDate.EditValue = cSystemLib.LastDayOfQuy(date).ToShortDateString();
                         break;
@@ -1505,7 +1505,7 @@ namespace JaldeZa
                     }
                 case 6:
                     {
-                        _cond = _cond + " and (A.tran_date between '" + cSystemLib.FirstDayOfYear(date).ToShortDateString() + "' and '" + cSystemLib.LastDayOfYear(date).ToShortDateString() + "' )";
+                        _cond = _cond + " and (A.tran_date between '" + cSystemLib.FirstDayOfQuy(date).ToShortDateString() + "' and '" + cSystemLib.LastDayOfQuy(date).ToShortDateString() + "' )";
                         _frmDate.EditValue = cSystemLib.FirstDayOfQuy(date).ToShortDateString();
                         _toDate.EditValue = cSystemLib.LastDayOfQuy(date).ToShortDateString();
                         break;
