@@ -809,9 +809,8 @@ namespace JaldeZa
                         cmd.Parameters.Add("@supplierid", SqlDbType.VarChar, 50).Value = supplierid;
                         cmd.Parameters.Add("@card_id", SqlDbType.VarChar, 50).Value = card_id;
                         cmd.Parameters.Add("@card_name", SqlDbType.VarChar, 50).Value = card_name;
-                        // On the server remark is bound with a size of 20, while the Compact side
-                        // uses 250.
-                        cmd.Parameters.Add("@remark", SqlDbType.NVarChar, 20).Value = remark;
+                        // On the server remark is bound with a size of 250, as on the Compact side.
+                        cmd.Parameters.Add("@remark", SqlDbType.NVarChar, 250).Value = remark;
                         cmd.Parameters.Add("@sex", SqlDbType.Bit).Value = sex;
                         cmd.Parameters.Add("@birthday", SqlDbType.DateTime).Value = birthday;
                         cmd.Parameters.Add("@identity_card", SqlDbType.VarChar, 50).Value = identity_card;
@@ -1100,10 +1099,9 @@ namespace JaldeZa
                     _tblAcctrans.User_name = MyConvert.CVString(dr["user_name"]);
                     // Paycus_amt is filled from amount but is not part of the insert.
                     _tblAcctrans.Paycus_amt = MyConvert.CVDouble(dr["amount"]);
-                    // branch_id is filled from the source's khoan_id column, so the target
-                    // branch_id gets the khoan code. It is then bound with a size of 3, while
-                    // khoan_id is bound with a size of 4.
-                    _tblAcctrans.Branch_id = MyConvert.CVString(dr["khoan_id"]);
+                    // branch_id is filled from the source's branch_id column. It is then bound
+                    // with a size of 3, while khoan_id is bound with a size of 4.
+                    _tblAcctrans.Branch_id = MyConvert.CVString(dr["branch_id"]);
                     _tblAcctrans.Khoan_id = MyConvert.CVString(dr["khoan_id"]);
                     _tblAcctrans.Khoan_name = MyConvert.CVString(dr["khoan_name"]);
                     _tblAcctrans.Status = MyConvert.CVBoolean(dr["status"]);
