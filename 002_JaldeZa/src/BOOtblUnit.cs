@@ -103,7 +103,7 @@ namespace JaldeZa
                 //kiem tra có tồn tại rồi thì chỉ update status
                 if (cSystemLib.isExists(BEtblUnit.tblName, "id", _tblunit.Id, " or description = '" + SqlText(_tblunit.Description) + "'"))
                 {
-                    DataAccess.MyExecuteNonQuery("update " + BEtblUnit.tblName + " set status = 1 where id ='" + SqlText(_tblunit.Id) + "'");
+                    DataAccess.MyExecuteNonQuery("update " + BEtblUnit.tblName + " set status = 1 where id ='" + SqlText(_tblunit.Id) + "' or description = '" + SqlText(_tblunit.Description) + "'");
                     // Counts as success with no insert, because the unit is already there.
                     return true;
                 }
@@ -128,7 +128,7 @@ namespace JaldeZa
                                  "id,description,status" +
                                  ") VALUES(" +
                                  "@id,@description,@status" +
-                                 ") else update tblUnit set status = @status where id = @id";
+                                 ") else update tblUnit set status = @status where id = @id OR description = @description";
                 SqlCommand cmd = new SqlCommand(ssql);
                 cmd.Parameters.Add("@id", SqlDbType.VarChar, 3).Value = _tblunit.Id;
                 cmd.Parameters.Add("@description", SqlDbType.NVarChar, 150).Value = _tblunit.Description;
