@@ -84,7 +84,7 @@ namespace JaldeZa
                 {
                     if (MyVariable.m_isAdminBranch)
                     {
-                        _cond = _cond + " and (A.imp_id  = '" + SqlText(MyVariable.m_global_branchID) + "' OR A.exp_id  = '" + SqlText(MyVariable.m_global_branchID) + "' ";
+                        _cond = _cond + " and (A.imp_id  = '" + SqlText(MyVariable.m_global_branchID) + "' OR A.exp_id  = '" + SqlText(MyVariable.m_global_branchID) + "') ";
                     }
                     else
                     {
