@@ -377,7 +377,7 @@ namespace JaldeZa
                         HoaDon58_Call rpt = new HoaDon58_Call();                
                         rpt.dataSet1.Merge(_table1);
                         if (!string.IsNullOrEmpty(MyBranch.m_bep_print_name))
-                            rpt.PrinterName = MyBranch.m_pos_print_name;
+                            rpt.PrinterName = MyBranch.m_bep_print_name;
                         rpt.ShowPreviewDialog();
                     }
                     else
@@ -396,7 +396,7 @@ namespace JaldeZa
                         HoaDon48_Call rpt = new HoaDon48_Call();                     
                         rpt.dataSet1.Merge(_table1);
                         if (!string.IsNullOrEmpty(MyBranch.m_bep_print_name))
-                            rpt.PrinterName = MyBranch.m_pos_print_name;
+                            rpt.PrinterName = MyBranch.m_bep_print_name;
                         rpt.ShowPreviewDialog();
                     }
                     else
@@ -412,7 +412,7 @@ namespace JaldeZa
                     HoaDonA5_Call rpt = new HoaDonA5_Call();                
                     rpt.dataSet1.Merge(_table1);
                     if (!string.IsNullOrEmpty(MyBranch.m_bep_print_name))
-                        rpt.PrinterName = MyBranch.m_pos_print_name;
+                        rpt.PrinterName = MyBranch.m_bep_print_name;
                     rpt.ShowPreviewDialog();
                 }
                 if (MyBranch.m_pos_Print == "HoaDonA4" || MyBranch.m_pos_Print == "HoaDonA4Logo")
@@ -422,7 +422,7 @@ namespace JaldeZa
                         HoaDonA4_Call rpt = new HoaDonA4_Call();                  
                         rpt.dataSet1.Merge(_table1);
                         if (!string.IsNullOrEmpty(MyBranch.m_bep_print_name))
-                            rpt.PrinterName = MyBranch.m_pos_print_name;
+                            rpt.PrinterName = MyBranch.m_bep_print_name;
                         rpt.ShowPreviewDialog();
                     }
                     else
