@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace JaldeZa
@@ -18,14 +19,15 @@ namespace JaldeZa
             , string _cs_id, string _emp_id, int _status, string _tax_code, string _remark
            , string _branch_id)
         {
+            if (_remark != null) _remark = _remark.Replace("'", "''");
             if (!cSystemLib.isExists("tblTransValue", "trans_num", _trnum))
             {
                 sSql = "INSERT INTO [tblTransValue](  [trans_num],[trans_code],[imp_id],[exp_id],[amount]  "
                      + " ,[cart_id],[tran_date],[time],[dis_amt],[dis_percent],[vat_amt] "
                      + " ,[disqty_amt],[discus_amt],[disqty_percent],[discus_percent]  "
                      + " ,[cus_id],[emp_id],[user_id],[station_id],[status],[tax_code],[remark],[branch_id])  "
-                     + " VALUES(  '" + _trnum + "','" + _trcode + "','" + _imp_id + "', '" + _exp_id + "'," + _amount + ", '" + _cart_id + "', '" + MyVariable.m_global_cur_date + "','" + cSystemLib.gettime() + "'," + _disamt + "," + _dispercent + "," + _vat_amt + ", "
-                     + _disqty_amt + "," + _discus_amt + "," + _disqty_percent + "," + _discus_percent + ",  '" + _cs_id + "','" + _emp_id + "', " + MyVariable.m_global_userID + "," + MyVariable.m_global_stationID + "," + _status + ",'" + _tax_code + "' ,'" + _remark + "','" + _branch_id + "'  ) ";
+                     + " VALUES(  '" + _trnum + "','" + _trcode + "','" + _imp_id + "', '" + _exp_id + "'," + _amount.ToString(CultureInfo.InvariantCulture) + ", '" + _cart_id + "', '" + MyVariable.m_global_cur_date + "','" + cSystemLib.gettime() + "'," + _disamt.ToString(CultureInfo.InvariantCulture) + "," + _dispercent.ToString(CultureInfo.InvariantCulture) + "," + _vat_amt.ToString(CultureInfo.InvariantCulture) + ", "
+                     + _disqty_amt.ToString(CultureInfo.InvariantCulture) + "," + _discus_amt.ToString(CultureInfo.InvariantCulture) + "," + _disqty_percent.ToString(CultureInfo.InvariantCulture) + "," + _discus_percent.ToString(CultureInfo.InvariantCulture) + ",  '" + _cs_id + "','" + _emp_id + "', " + MyVariable.m_global_userID + "," + MyVariable.m_global_stationID + "," + _status + ",'" + _tax_code + "' ,'" + _remark + "','" + _branch_id + "'  ) ";
             }
             else
             {
@@ -76,7 +78,7 @@ namespace JaldeZa
                  + " ,[disqty_amt],[discus_amt],[disqty_percent],[vat_percent]    ,[dis_percent],[vat_amt],[tax_code]"
                  + " ,[surplus],[dis_amt]    ,[ref],[remark],[Status],[station_id],[user_id],[recnum],[incus_amt],[outcus_amt],[debit_amt],[credit_amt],[begin_amt],[end_amt],[branch_id])   "
                  + " VALUES ( '" + MyVariable.m_global_cur_date + "','" + cSystemLib.gettime() + "','" + _trnum + "','" + _trcode + "','" + _voicher + "',  '" + _invoice + "', '" + _exp_id + "','" + _imp_id + "','" + _goods_id + "', " + _kitqty + ",  "
-                 + " '" + _kitid + "'," + _qty + "," + _impprice + "," + _impprice + "," + _amount + "," + _amount + ",  "
+                 + " '" + _kitid + "'," + _qty + "," + _impprice + "," + _expprice + "," + _amount + "," + _amount + ",  "
                  + "" + _disqty_amt + "," + _discus_amt + "," + _disqty_percent + "," + _vat_percent + ",  "
                  + "" + _dispercent + ", " + _vat_amt + ",'" + _tax_code + "'," + _surplus + "," + _disamt + ", "
                  + "N'" + _ref + "',N'" + _remark + "'," + _status + "," + MyVariable.m_global_stationID + "," + _uid + "," + _recnum + "," + _incus_amt + "," + _outcus_amt + "," + _debit_amt + " ," + _credit_amt + "," + _begin_amt + "," + _end_amt + ",'" + _branch_id + "' )";
@@ -261,7 +263,7 @@ namespace JaldeZa
                 }
                 else
                 {
-                    _goodsid = cSystemLib.GetInfofromId("goods_id","tblbarcode","barcode",_barcode, " or goods_id='"+_barcode+"'");
+                    _goodsid = cSystemLib.GetInfofromId("goods_id","tblbarcode","barcode",_barcode, " or goods_id='"+_barcode.Replace("'", "''")+"'");
                 }
 
                 if (string.IsNullOrEmpty(_goodsid))
@@ -271,7 +273,7 @@ namespace JaldeZa
 
                 string s = "SELECT barcode,goods_id,grp_id,full_name,rtprice,piceunit,supp_id,wsprice" +
                     ",dis_frmdate,dis_todate,packunit,lastimpprice,Image from tblgoods " +
-                    " where goods_id ='" + _goodsid + "' and status =1";
+                    " where goods_id ='" + _goodsid.Replace("'", "''") + "' and status =1";
 
                 DataSet ds = DataAccess.MyExecuteDataset(s, "Table1");
                 if (ds == null || ds.Tables["Table1"].Rows.Count == 0) return null;
@@ -906,15 +908,15 @@ namespace JaldeZa
                 strPath = strPath + ".bak";
 
 
-                string s1 = "BACKUP DATABASE " + g_ServerName + " TO DISK = 'c://khach.bak'" +
+                System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand("BACKUP DATABASE " + g_ServerName + " TO DISK = @path" +
                   "  WITH NOFORMAT," +
                   "COMPRESSION," +
                   "NOINIT," +
                   "NAME = 'khachhang-Full Database Backup'," +
                   "SKIP," +
-                  "STATS = 10";
-
-                DataAccess.MyExecuteNonQuery(s1);
+                  "STATS = 10");
+                cmd.Parameters.Add("@path", SqlDbType.NVarChar).Value = strPath;
+                DataAccess.MyExcuteCommand(cmd, "backup");
             }
 
             catch (System.Data.SqlClient.SqlException ex)
