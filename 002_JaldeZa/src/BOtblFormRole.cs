@@ -61,7 +61,7 @@ namespace JaldeZa
 
         /// <summary>
         /// If no active row exists for this form and user, the buttons keep whatever Enabled state
-        /// they already had. Any query error is swallowed the same way.
+        /// they already had. If the query fails, all three buttons are disabled.
         /// </summary>
         public static void SetRole(string form_id, ButtonEdit btn_Add, ButtonEdit btn_Edit, ButtonEdit btn_Del)
         {
@@ -80,14 +80,17 @@ namespace JaldeZa
             }
             catch (Exception ex)
             {
+                btn_Add.Enabled = false;
+                btn_Edit.Enabled = false;
+                btn_Del.Enabled = false;
             }
         }
 
         /// <summary>
         /// Edit rights also switch the grid between read-only and editable. Delete rights show or
-        /// hide the delete column named by colname and the menu item at position. A missing column
-        /// name or an index out of range throws, and the catch swallows it. Any steps not yet run
-        /// are then skipped, so later controls keep their old state.
+        /// hide the delete column named by colname and the menu item at position; a missing column
+        /// or menu item is passed over. If the query fails, every button is disabled, the grid is
+        /// made read-only and the column and menu item are hidden if present.
         /// </summary>
         public static void ViewRole(string _fromName, SimpleButton btn_add, SimpleButton btn_edit, SimpleButton btn_del, GridView grvDel, string colname, DXPopupMenu _menu, int position)
         {
@@ -109,13 +112,24 @@ namespace JaldeZa
                     grvDel.OptionsBehavior.Editable = b;
                     b = MyConvert.CVBoolean(dt.Rows[0]["dels"]);
                     btn_del.Enabled = b;
-                    grvDel.Columns[colname].Visible = b;
+                    if (grvDel.Columns[colname] != null)
+                        grvDel.Columns[colname].Visible = b;
 
-                    _menu.Items[position].Visible = b;
+                    if (position >= 0 && position < _menu.Items.Count)
+                        _menu.Items[position].Visible = b;
                 }
             }
             catch (Exception ex)
             {
+                btn_add.Enabled = false;
+                btn_edit.Enabled = false;
+                btn_del.Enabled = false;
+                grvDel.OptionsBehavior.ReadOnly = true;
+                grvDel.OptionsBehavior.Editable = false;
+                if (grvDel.Columns[colname] != null)
+                    grvDel.Columns[colname].Visible = false;
+                if (position >= 0 && position < _menu.Items.Count)
+                    _menu.Items[position].Visible = false;
             }
         }
 
