@@ -37,9 +37,9 @@ namespace JaldeZa
                 SqlCeCommand objSql_Ce = new SqlCeCommand(strSql);
 
 
-                // Offline binds id as NChar(3) while online binds VarChar(3); ids longer than
-                // three characters are cut or rejected here.
-                objSql_Ce.Parameters.Add("@id", SqlDbType.NChar, 3).Value = _tblunit.Id;
+                // Offline binds id as NChar(4) while online binds VarChar(4); ids longer than
+                // four characters are cut or rejected here.
+                objSql_Ce.Parameters.Add("@id", SqlDbType.NChar, 4).Value = _tblunit.Id;
                 objSql_Ce.Parameters.Add("@description", SqlDbType.NVarChar, 150).Value = _tblunit.Description;
                 objSql_Ce.Parameters.Add("@status", SqlDbType.Bit, 3).Value = _tblunit.Status;
 
@@ -52,7 +52,7 @@ namespace JaldeZa
                 SqlCommand objSql = new SqlCommand(strSql);
 
 
-                objSql.Parameters.Add("@id", SqlDbType.VarChar, 3).Value = _tblunit.Id;
+                objSql.Parameters.Add("@id", SqlDbType.VarChar, 4).Value = _tblunit.Id;
                 objSql.Parameters.Add("@description", SqlDbType.NVarChar, 150).Value = _tblunit.Description;
                 objSql.Parameters.Add("@status", SqlDbType.Bit, 3).Value = _tblunit.Status;
 
