@@ -3,6 +3,7 @@ namespace JaldeZa
     using System;
     using System.Data;
     using System.Data.SqlClient;
+    using System.Globalization;
 
     /// <summary>
     /// Column names of tblGoodsUtil, kept so callers don't spell them by hand.
@@ -200,11 +201,10 @@ namespace JaldeZa
             {
 
                 ssql = "INSERT INTO tblGoodsUtil(qty,goods_id, barcode, timeinput,full_name,imp_id,imp_name,sizes,end_qty,piceunit) ";
-                // Quantities are written with the current culture's ToString. Under a culture that
-                // uses a comma as the decimal separator, 1.5 becomes "1,5" and breaks the VALUES
-                // list.
-                ssql += "VALUES(" + _tblutil.Qty + ", '" + Esc(_tblutil.Goods_id) + "','" + Esc(_tblutil.Barcode) + "', '" + Esc(_tblutil.Timeinput) + "',N'" + Esc(_tblutil.Full_name) + "','" + Esc(_tblutil.Imp_id) + "',N'" + Esc(_tblutil.Imp_name) + "'"
-                        + ",'" + Esc(_tblutil.Sizes) + "'," + _tblutil.End_qty + ",'" + Esc(_tblutil.Piceunit) + "') ";
+                // Quantities are written with the invariant culture, so the decimal separator is
+                // always a point and the VALUES list stays intact.
+                ssql += "VALUES(" + _tblutil.Qty.ToString(CultureInfo.InvariantCulture) + ", '" + Esc(_tblutil.Goods_id) + "','" + Esc(_tblutil.Barcode) + "', '" + Esc(_tblutil.Timeinput) + "',N'" + Esc(_tblutil.Full_name) + "','" + Esc(_tblutil.Imp_id) + "',N'" + Esc(_tblutil.Imp_name) + "'"
+                        + ",'" + Esc(_tblutil.Sizes) + "'," + _tblutil.End_qty.ToString(CultureInfo.InvariantCulture) + ",'" + Esc(_tblutil.Piceunit) + "') ";
                 return DataAccess.MyExecuteNonQuery(ssql);
             }
             else
