@@ -534,7 +534,7 @@ namespace JaldeZa
             frm.ShowDialog();
             if (frm.isOK)
             {
-                AddComboBoxEdit(cbo, "Khách hàng", "09", frm.Txt_Id.Text.Trim());
+                AddComboBoxEdit(cbo, "Khách hàng", "08", frm.Txt_Id.Text.Trim());
             }
         }
         public static void EditNcc(ComboBoxEdit cbo)
@@ -564,7 +564,7 @@ namespace JaldeZa
             frm.ShowDialog();
             if (frm.isOK)
             {
-                BOtblStore.AddComboBoxEdit(cbo, "Khách hàng", "09", frm._id);
+                BOtblStore.AddComboBoxEdit(cbo, "Khách hàng", "08", frm._id);
             }
         }
         public static void AddNcc(ComboBoxEdit cbo)
@@ -614,13 +614,13 @@ namespace JaldeZa
                 string id = _cmb.EditValue.ToString();
 
                 //Kiểm tra xem đã có phiếu nhapk hay chưa
-                string sql = "select id,fullname from tblStore where status =1 and trans_code = '13' and (imp_id ='" + EscapeSql(id) + "' or exp_id ='" + EscapeSql(id) + "'";
+                string sql = "select tran_date from tblTransaction where trans_code = '13' and (imp_id ='" + EscapeSql(id) + "' or exp_id ='" + EscapeSql(id) + "')";
                 DataTable dt = DataAccess.MyExecuteDataTable(sql);
-                if (dt.Rows.Count == 0)
+                if (dt.Rows.Count > 0)
+                {
+                    XtraMessageBox.Show("Đã có phiếu nhập xuất " + nhom + " không thể xóa ?", "xóa phiếu");
                     return;
-
-                DialogResult chk = XtraMessageBox.Show("Đã có phiếu nhập xuất " + nhom + " không thể xóa ?", "xóa phiếu", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                if (chk == DialogResult.No) return;
+                }
 
                 //XOA PHIEU
                 DataAccess.MyExecuteNonQuery("delete from tblStore where id ='" + EscapeSql(id) + "'");
