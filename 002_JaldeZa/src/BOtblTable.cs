@@ -35,7 +35,7 @@ namespace JaldeZa
         public static bool UpdateTimeout(string _id, DateTime _timeout)
         {
             return DataAccess.MyExecuteNonQuery
-                                  ("update tblTable set check_out = '" + _timeout + "' where id = '" + SqlText(_id) + "'");
+                                  ("update tblTable set check_out = '" + _timeout.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' where id = '" + SqlText(_id) + "'");
         }
 
         public static bool UpdateTimein(string _id, DateTime _timein)
@@ -70,7 +70,7 @@ namespace JaldeZa
         {
             try
             {
-                string sql1 = "select count(id) as id from tblTableinfo where qty =1 and id ='" + SqlText(_id) + "'";
+                string sql1 = "select id from tblTableinfo where qty =1 and id ='" + SqlText(_id) + "'";
                 DataTable dt = DataAccess.MyExecuteDataTable(sql1);
                 int dt_count = dt.Rows.Count;
 
