@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlServerCe;
+using System.Globalization;
 
 namespace JaldeZa
 {
@@ -178,7 +179,7 @@ namespace JaldeZa
 
             // Marks the table busy and stamps the time to the minute before the good is recorded.
             BOtblTable.UpdateTimeinBusyExit(_table_id
-        , DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy HH:mm")), 1);
+        , DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture), 1);
             
             // Amount and pay_amt start at the unit retail price and qtytmp at 1, whatever _qty is.
             BOtblTableInfo.InsertOrUpdade(_table_id, _goodsid, full_name, barcode, piceunit,
@@ -214,7 +215,7 @@ namespace JaldeZa
             double wsprice = MyConvert.CVDouble(dr_goods["wsprice"]);
 
             BOtblTable.UpdateTimeinBusyExit(_table_id
-        , DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy HH:mm")), 1);
+        , DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture), 1);
 
             // Same write as the retail variant but with wsprice throughout.
             BOtblTableInfo.InsertOrUpdade(_table_id, _goodsid, full_name, _goodsid, piceunit,
