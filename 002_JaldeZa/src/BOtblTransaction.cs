@@ -598,7 +598,7 @@ namespace JaldeZa
             {
                 if (MyVariable.m_globle_offline)
                 {
-                    sSql = " UPDATE  tblStockInfo SET isbc =@isbc, " + _qty_col + " = " + _qty_col + " - @qty , " + _amt_col + " = " + _amt_col + " -  @amount,averimppr = begin_qty " +
+                    sSql = " UPDATE  tblStockInfo SET isbc =@isbc, " + _qty_col + " = " + _qty_col + " - @qty , " + _amt_col + " = " + _amt_col + " -  @amount " +
                    " WHERE id =@id AND goods_id =  @goods_id " +
                    " AND sizes = @sizes " +
                    " AND timeout =@timeout";
@@ -666,7 +666,7 @@ namespace JaldeZa
                     _averimppr = _averimppr * _qty_goodskit;
                     _total_cost_averimppr += _averimppr;
                     BOtblTranskit.Insert(_trnum, _goods_id, _goodskitid, _dr["piceunit"].ToString(), _full_name, _averimppr, _rtprice, _rtprice * _qty_goodskit, _qty_goodskit);
-                    UpdateExpportTimeoutQty(_expid, _goods_id, _qty_goodskit, "sale_qty");
+                    UpdateExpportTimeoutQty(_expid, _goodskitid, _qty_goodskit, "sale_qty");
                 }
                 return _total_cost_averimppr;
             }
@@ -702,7 +702,7 @@ namespace JaldeZa
                     _averimppr = _averimppr * _qty_goodskit;
                     _total_cost_averimppr += _averimppr;
                     BOtblTranskit.Insert(_trnum, _goods_id, _goodskitid, _dr["piceunit"].ToString(), _full_name, _averimppr, _rtprice, _rtprice * _qty_goodskit, _qty_goodskit);
-                    UpdateStockinfo(_impid, _imp_name, _goodskitid, _sizes, _timeout, "sale_qty", "sale_amt", _qty_goodskit, _averimppr * _qty_goodskit, "update stockinfo sale");
+                    UpdateStockinfo(_impid, _imp_name, _goodskitid, _sizes, _timeout, "sale_qty", "sale_amt", _qty_goodskit, _averimppr, "update stockinfo sale");
                 }
                 return _total_cost_averimppr;
             }
@@ -723,7 +723,7 @@ namespace JaldeZa
                 _averimppr = _averimppr * _qty;
                 _total_cost_averimppr += _averimppr;
                 BOtblTranskit.Insert(_trnum, _goods_id, _goods_id, "", _full_name, _averimppr, _rtprice, _rtprice * _qty, _qty);
-                UpdateStockinfo(_impid, _imp_name, _goods_id, _sizes, _timeout, "sale_qty", "sale_amt", _qty, _averimppr * _qty, "update stockinfo sale");
+                UpdateStockinfo(_impid, _imp_name, _goods_id, _sizes, _timeout, "sale_qty", "sale_amt", _qty, _averimppr, "update stockinfo sale");
                 return _total_cost_averimppr;
             }
             catch (Exception ex)
@@ -741,7 +741,7 @@ namespace JaldeZa
             sSql = " INSERT INTO [tblTransaction]([tran_date],[tran_time]," +
                                     "[trans_num],[goods_id],[sizes] ,[piceunit] ,[trans_code]  ,[voucher] ,[invoice] ,[exp_id], [exp_name],[imp_id],[imp_name] ,[kit_qty] ,[kit_id] ,[qty] ,[piceunit_name] ,[qtych] ,[packqty] ,[reqty]  ,[packunit] ,[packunit_name] ,[impprice]," +
                                     "[imppricech] ,[expprice] ,[exppricech] ,[amount],[pay_amt] ,[dis_percent] ,[dis_amt]  ,[disqty_amt] ,[discus_amt]," +
-                                    "[disqty_percent] ,[discus_percent],[vat_amt] ,[vat_percent],[tax_code] ,[surplus] ,[ref]  ,[remark],[Status] ,  A.online,[user_id],[user_name],[station_id] ,[station_name]," +
+                                    "[disqty_percent] ,[discus_percent],[vat_amt] ,[vat_percent],[tax_code] ,[surplus] ,[ref]  ,[remark],[Status] ,  [online],[user_id],[user_name],[station_id] ,[station_name]," +
                                     "[fullname] ,[phone],[recnum]  ,[incus_amt] ,[outcus_amt] ,[debit_amt] ,[credit_amt],[end_amt] ,[begin_amt],[free] ,[branch_id],[timeout] ,[table_id],[incl_vat],[incl_dis],[iskit],[ck_afvat],[httt]) "
                                         + " VALUES( @tran_date,@tran_time" +
                                     ",@trans_num,@goods_id,@sizes ,@piceunit ,@trans_code " +
@@ -909,7 +909,7 @@ namespace JaldeZa
             sSql = " INSERT INTO [tblTransaction]([tran_date],[tran_time]," +
                                     "[trans_num],[goods_id],[sizes] ,[piceunit] ,[trans_code]  ,[voucher] ,[invoice] ,[exp_id], [exp_name],[imp_id],[imp_name] ,[kit_qty] ,[kit_id] ,[qty] ,[piceunit_name] ,[qtych] ,[packqty] ,[reqty]  ,[packunit] ,[packunit_name] ,[impprice]," +
                                     "[imppricech] ,[expprice] ,[exppricech] ,[amount],[pay_amt] ,[dis_percent] ,[dis_amt]  ,[disqty_amt] ,[discus_amt]," +
-                                    "[disqty_percent] ,[discus_percent],[vat_amt] ,[vat_percent],[tax_code] ,[surplus] ,[ref]  ,[remark],[Status] ,  A.online,[user_id],[user_name],[station_id] ,[station_name]," +
+                                    "[disqty_percent] ,[discus_percent],[vat_amt] ,[vat_percent],[tax_code] ,[surplus] ,[ref]  ,[remark],[Status] ,  [online],[user_id],[user_name],[station_id] ,[station_name]," +
                                     "[fullname] ,[phone],[recnum]  ,[incus_amt] ,[outcus_amt] ,[debit_amt] ,[credit_amt],[end_amt] ,[begin_amt],[free] ,[branch_id],[timeout] ,[table_id],[incl_vat],[incl_dis],[iskit],[ck_afvat],[httt]) "
                                         + " VALUES( @tran_date,@tran_time" +
                                     ",@trans_num,@goods_id,@sizes ,@piceunit ,@trans_code " +
@@ -1238,7 +1238,7 @@ namespace JaldeZa
         }     
         public static bool UpdateImppriceOldStkTran(string _trnum,string goods_id,string _sizes,string _timeout,double _impprice,double _qty)
         {
-            sSql = "UPDATE tblTransaction SET impprice = @impprice, imppricech = @impprice/qtych, amount = qty * @impprice, pay_amt = qty * @impprice, qty = @qty  WHERE trans_num = @trans_num and goods_id = @goods_id and sizes = @sizes and timeout = @timeout ";
+            sSql = "UPDATE tblTransaction SET impprice = @impprice, imppricech = @impprice/qtych, amount = @qty * @impprice, pay_amt = @qty * @impprice, qty = @qty  WHERE trans_num = @trans_num and goods_id = @goods_id and sizes = @sizes and timeout = @timeout ";
             if (MyVariable.m_globle_offline)
             {
                 SqlCeCommand cmd = new SqlCeCommand(sSql);
@@ -1405,7 +1405,7 @@ namespace JaldeZa
                 }
                 else
                 {
-                    try { BOObject.AddGridCheck(_dataset1.Tables["Table1"], _goodsid, unit, "", "")[0].Delete(); _ds.Tables["Table1"].AcceptChanges(); }
+                    try { BOObject.AddGridCheck(_dataset1.Tables["Table1"], goods_id_km, unit, "", "")[0].Delete(); _dataset1.Tables["Table1"].AcceptChanges(); }
                     catch { }
                 }
             }
@@ -1479,7 +1479,7 @@ namespace JaldeZa
                  + "SUM(case when A.trans_code in(" + trans_sale + ") then A.reqty * A.expprice  else 0 end ) as pay_amt, "
 
                 + " SUM(case when A.trans_code in(" + trans_sale + ") then A.surplus else 0 end) - "
-                + "SUM(case when A.trans_code in(" + trans_sale + ") then A.surplus else 0 end ) AS surplus, "
+                + "SUM(case when A.trans_code in(" + trans_resale + ") then A.surplus else 0 end ) AS surplus, "
                 + " SUM(case when A.trans_code in(" + trans_sale + ") then A.dis_amt else 0 end ) - SUM(case when A.trans_code in(" + trans_sale + ") then A.dis_amt * A.reqty else 0 end ) AS dis_amt "
                 + "FROM (tblTransaction AS A INNER JOIN tblgoods AS B ON A.goods_id = B.goods_id )" +
                  " WHERE (A.status =1)   " + _cond + "  " + MyVariable.m_cond_report + " GROUP BY B.goods_id,B.full_name,B.piceunit ," + _groupByName + " ," + _groupByid + " ";
