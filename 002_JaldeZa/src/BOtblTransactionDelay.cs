@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlServerCe;
+using System.Globalization;
 using DevExpress.XtraEditors;
 
 namespace JaldeZa
@@ -81,7 +82,7 @@ namespace JaldeZa
              "B.supp_id,B.grp_id, B.rtprice, B.wsprice " + 
              " FROM tblTransactionDelay AS A " +
              " INNER JOIN  tblGoods AS B ON A.goods_id = B.goods_id  " +
-             "WHERE A.tran_date = '" + _frmDate + "'  " + _cond + "" ;
+             "WHERE A.tran_date = '" + _frmDate.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'  " + _cond + "" ;
 
             try
             {
