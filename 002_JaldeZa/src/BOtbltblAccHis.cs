@@ -42,7 +42,7 @@ namespace JaldeZa
             cmd.Parameters.Add("@phone", SqlDbType.VarChar, 50).Value = _bestore.Phone;
             cmd.Parameters.Add("@tran_date", SqlDbType.DateTime).Value = _bestore.Tran_date;
             cmd.Parameters.Add("@branch_id", SqlDbType.Char, 3).Value = _bestore.Branch_id;
-            cmd.Parameters.Add("@branch_name", SqlDbType.Char, 3).Value = _bestore.Branch_name;
+            cmd.Parameters.Add("@branch_name", SqlDbType.Char).Value = _bestore.Branch_name;
             cmd.Parameters.Add("@begin_amt", SqlDbType.Decimal).Value = _bestore.Begin_amt;
             cmd.Parameters.Add("@credit_amt", SqlDbType.Decimal).Value = _bestore.Credit_amt;
             cmd.Parameters.Add("@debit_amt", SqlDbType.Decimal).Value = _bestore.Debit_amt;
@@ -58,7 +58,7 @@ namespace JaldeZa
             cmd.Parameters.Add("@phone", SqlDbType.VarChar, 50).Value = _bestore.Phone;
             cmd.Parameters.Add("@tran_date", SqlDbType.DateTime).Value = _bestore.Tran_date;
             cmd.Parameters.Add("@branch_id", SqlDbType.NChar, 3).Value = _bestore.Branch_id;
-            cmd.Parameters.Add("@branch_name", SqlDbType.NChar, 3).Value = _bestore.Branch_name;
+            cmd.Parameters.Add("@branch_name", SqlDbType.NChar).Value = _bestore.Branch_name;
             cmd.Parameters.Add("@begin_amt", SqlDbType.Decimal).Value = _bestore.Begin_amt;
             cmd.Parameters.Add("@credit_amt", SqlDbType.Decimal).Value = _bestore.Credit_amt;
             cmd.Parameters.Add("@debit_amt", SqlDbType.Decimal).Value = _bestore.Debit_amt;
