@@ -97,7 +97,7 @@ namespace JaldeZa
             {
                 System.Globalization.CultureInfo us = new System.Globalization.CultureInfo("en-US");
                 DateTime dbtrandate = default(DateTime);
-                dbtrandate = DateTime.Parse(ds.Tables[0].Rows[0][0].ToString(), us);
+                dbtrandate = Convert.ToDateTime(ds.Tables[0].Rows[0][0], us);
                 return dbtrandate.ToString("MM/dd/yyyy");
             }
             else
@@ -217,7 +217,7 @@ namespace JaldeZa
 
                                         " tblGoods AS B ON A.goods_id = B.goods_id " +
 
-                                        " WHERE A.trans_code in (" + transtr + ") and ref <> '1' and A.status = 1 and tran_date > '" + MyVariable.m_global_cur_date.AddDays(-30) + "'"; //chi update 30 ngay truoc
+                                        " WHERE A.trans_code in (" + transtr + ") and ref <> '1' and A.status = 1 and tran_date > '" + MyVariable.m_global_cur_date.AddDays(-30).ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'"; //chi update 30 ngay truoc
 
                 DataSet ds = new DataSet();
                 ds.Merge(DataAccess.MyExecuteDataset(sqlsystem, "Table1").Tables["Table1"]);
@@ -269,8 +269,8 @@ namespace JaldeZa
                         string _table_id = MyConvert.CVString(dr["table_id"]);
 
 
-                        DateTime _checkin = DateTime.Now;
-                        DateTime _checkout = DateTime.Now;
+                        DateTime _checkin = dr["check_in"] == DBNull.Value ? DateTime.Now : MyConvert.CVDateTime(dr["check_in"]);
+                        DateTime _checkout = dr["check_out"] == DBNull.Value ? DateTime.Now : MyConvert.CVDateTime(dr["check_out"]);
 
 
                         string _remark = MyConvert.CVString(dr["remark"]);
