@@ -342,7 +342,7 @@ namespace JaldeZa
                     da.Fill(result);
 
                 }
-                catch (SqlException ex)
+                catch (SqlCeException ex)
                 {
                     XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return null;
@@ -381,7 +381,7 @@ namespace JaldeZa
                     da.Fill(result);
 
                 }
-                catch (SqlException ex)
+                catch (SqlCeException ex)
                 {
                     XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return null;
@@ -421,7 +421,7 @@ namespace JaldeZa
                     da.Fill(result);
 
                 }
-                catch (SqlException ex)
+                catch (SqlCeException ex)
                 {
                     XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return null;
@@ -461,7 +461,7 @@ namespace JaldeZa
                     da.Fill(result);
 
                 }
-                catch (SqlException ex)
+                catch (SqlCeException ex)
                 {
                     XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return null;
@@ -750,9 +750,9 @@ namespace JaldeZa
                 connection.Open();
                 result = cmd.ExecuteScalar();
             }
-            catch (SqlException ex)
+            catch (SqlCeException ex)
             {
-                NotConnect(ex.Message, ex);
+                XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 result = null;
             }
             return result;
