@@ -126,7 +126,7 @@ namespace JaldeZa
 
   from tblAccTrans as A 
 where A.corracc_id ='" + txt_impid.Text.Trim().Replace("'", "''") + @"'
-and  A.status = 1 and A.tran_date between '" + _fromdate + "' and '" + _todate + @"'
+and  A.status = 1 and A.tran_date between '" + _fromdate.ToString("yyyy-MM-dd'T'HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' and '" + _todate.ToString("yyyy-MM-dd'T'HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + @"'
 and trans_code in('80','70','73','83','23','21','81','71')
  GROUP BY  A.tran_date";// Giao dich là tiền";
                     // dataTable3 has no primary key, so Merge appends rows instead of matching
