@@ -223,7 +223,11 @@ namespace JaldeZa
             {
                  dtbAmount = DataAccess.MyExecuteDataTable(sSql);
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message + "  Load danh sách hàng ");
+                return;
+            }
             DataTable dtbAmount1 = null;
             sSql = "select Sum(amount) as amount, id from tblAcctrans where trans_code in (61,62,69) and status = 1 and status = 1 group by id order by id ";
             if (_account == MyConstant.STORE.CUS) sSql = "select Sum(amount) as amount, id from tblAcctrans where trans_code in (83,89) and status = 1 group by id order by id ";
@@ -232,7 +236,11 @@ namespace JaldeZa
             {
                 dtbAmount1 = DataAccess.MyExecuteDataTable(sSql);
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message + "  Load danh sách hàng ");
+                return;
+            }
 
 
             // The debit pass must run before the credit pass. AddTonNhap resets credit_amt to 0,
