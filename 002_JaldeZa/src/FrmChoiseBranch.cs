@@ -61,7 +61,10 @@ namespace JaldeZa
 
 		private void Cmb_branch_KeyDown(object sender, KeyEventArgs e)
 		{
-			this.btn_Save_Click(this, new EventArgs());
+			if (e.KeyCode == Keys.Enter)
+			{
+				this.btn_Save_Click(this, new EventArgs());
+			}
 		}
 
 		private void InitializeComponent()
