@@ -174,11 +174,11 @@ namespace JaldeZa
                 string goods_id = BOObject.GetRowCellValueString(TransDetail, "goods_id");
                 string sizes = BOObject.GetRowCellValueString(TransDetail, "sizes");
                 double qty = BOObject.GetRowCellValueDouble(TransDetail, "qty");
-                // A quantity of zero or below is refused, and the row's totals are left as they
-                // were.
+                // A quantity of zero or below is refused, and the row's quantity is set back to 1.
                 if (qty <= 0)
                 {
                     XtraMessageBox.Show("Số lượng phải > 0");
+                    TransDetail.SetRowCellValue(e.RowHandle, "qty", 1);
                     return;
                 }
                 string unit_id = BOObject.GetRowCellValueString(TransDetail, "piceunit");
@@ -529,10 +529,10 @@ namespace JaldeZa
             Txt_GoodsId.Focus();
             Txt_GoodsId.SelectAll();
             Console.Beep(); 
-            // Totals are recalculated only when the stock check passes. When it fails, the row
-            // stays in the grid but the totals are not refreshed.
-            if(BOtblStockInfo.IsExistsQtSale(dataSet1.Tables["Table1"], Txt_TransNum.Text.Trim(), cControlUI.getcomboboxid(cmb_exp_id), barcode , unitcode, qty ,sizes,timeout, false, MyConvert.CVDouble(lbl_ton.Text)))
-                CalDiscount1(); 
+            // Totals are recalculated whether or not the stock check passes. When it fails, the
+            // row stays in the grid.
+            BOtblStockInfo.IsExistsQtSale(dataSet1.Tables["Table1"], Txt_TransNum.Text.Trim(), cControlUI.getcomboboxid(cmb_exp_id), barcode , unitcode, qty ,sizes,timeout, false, MyConvert.CVDouble(lbl_ton.Text));
+            CalDiscount1(); 
 
         }
 
@@ -824,14 +824,14 @@ namespace JaldeZa
                     else
                     {
                         XtraMessageBox.Show("Lỗi ,không tạo được Phiếu cho mã hàng : " + data.Goods_id, "Phiếu nhập tự động hủy Bạn hãy nhập lại");
-                        if (BOtblTransaction.RollBackImportQty(_trnum))
+                        if (BOtblTransaction.RollBackExpQty(_trnum))
                             BOtblTransaction.DeleteOldStkTran(_trnum);
                         dlg.Close();  
                         return false;
                     }
                 }
             }
-            catch (Exception ex) { XtraMessageBox.Show("Lỗi Cập nhật giao dịch " + ex.Message); if (BOtblTransaction.RollBackImportQty(_trnum)) BOtblTransaction.DeleteOldStkTran(_trnum); dlg.Close(); return false; }
+            catch (Exception ex) { XtraMessageBox.Show("Lỗi Cập nhật giao dịch " + ex.Message); if (BOtblTransaction.RollBackExpQty(_trnum)) BOtblTransaction.DeleteOldStkTran(_trnum); dlg.Close(); return false; }
             dlg.Close();
             return true;
         }

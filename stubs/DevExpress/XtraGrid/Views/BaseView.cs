@@ -97,6 +97,12 @@ namespace DevExpress.XtraGrid.Views.Base
             return column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
         }
 
+        /// <summary>Writes a value to a cell and raises CellValueChanged.</summary>
+        public void SetRowCellValue(int rowHandle, string fieldName, object value)
+        {
+            SetCellValue(rowHandle, Columns[fieldName] ?? new GridColumn { FieldName = fieldName }, value);
+        }
+
         /// <summary>The text of a cell as the column's display format shows it.</summary>
         internal string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
