@@ -78,10 +78,9 @@ namespace JaldeZa
 				// The row is matched by goods id, unit and size together, so the same goods in
 				// another unit or size keeps its price.
 				DataRow[] r = BOObject.AddGridCheckParam(dataSet1.Tables["Table1"], goods_id, piceunit, sizes);
-				if (r != null && r.Length > 0)
+				if (r != null && r.Length > 0 && frm.DialogResult == DialogResult.OK)
 				{
-					// Writes the dialog's value with no check on how it was closed, so closing it
-					// still overwrites impprice.
+					// Writes the dialog's value only when it was confirmed with OK.
 					r[0]["impprice"] = frm.txt_rtprice.EditValue;
 				}
 				CalDiscount1();
