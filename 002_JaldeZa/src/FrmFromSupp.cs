@@ -195,16 +195,23 @@ namespace JaldeZa
                                     // In this branch both the discount and the VAT are worked out
                                     // on the undiscounted gross total before they are combined.
                                     _Total = _price * _qty - _amt_dis + _amt_vat;
-                                    _price = _price - _amt_dis + _amt_vat;
+                                    _price = _price - _dis_pc * _price + _vat_pc * _price;
                                 }
                             }
                             if (!chk_inclVat.Checked)
                             {
                                 if (_amt_vat > 0)
                                 {
+                                    // The discount taken above on the gross total is put back;
+                                    // it is taken on the total with VAT.
+                                    if (!Chk_includedisc.Checked)
+                                    {
+                                        _Total = _Total + _amt_dis;
+                                        _price = _price + _dis_pc * MyConvert.CVDouble(dr["impprice"]);
+                                    }
                                     _amt_dis = _dis_pc * _Total;
                                     _Total = _Total - _amt_dis;
-                                    _price = _price - _amt_dis;
+                                    _price = _price - _dis_pc * _price;
                                 }
                             }
                         }
@@ -453,7 +460,7 @@ namespace JaldeZa
             double b_numberAmt = 0;
             double e_numberAmt = 0;
             // The payment dialog appears here only for new receipts in stock-with-accounting mode.
-            // When editing, it is shown later, after the old transaction is rolled back.
+            // When editing, it is shown later, before the old transaction is rolled back.
             if (MyVariable.m_posws_stock && !isEdit)
             {
                 FrmPayNCC frm = new FrmPayNCC(_supp_id, lbl_cs_name.Text, _totalAmt, isEdit, _trnum);
@@ -512,9 +519,12 @@ namespace JaldeZa
                 if (isEdit == result)
                 {
                     if (!BOObject.CheckNullTextBox(Txt_Remark, "Bạn chưa nhập lý do sửa")) return;
+                    FrmPayNCC frm = new FrmPayNCC(_supp_id, lbl_cs_name.Text, _totalAmt, isEdit, _trnum);
+                    frm.ShowDialog();
+                    if (!frm.OK) return;
                     // In an edit, the old quantities are reversed and its stock and account rows
-                    // are deleted before the new number is saved. If the user then cancels the
-                    // payment dialog, those deletions stay done.
+                    // are deleted before the new number is saved. The payment dialog comes
+                    // first, so cancelling it leaves the old receipt in place.
                     if (!BOtblTransaction.RollBackImportQty(_trnum)) return;
 
                     BOtblTransaction.DeleteOldStkTran(_trnum);
@@ -522,9 +532,6 @@ namespace JaldeZa
                     Txt_Voucher.Text = _trnum;
                     string _newTrnum = cStockLib.Gen_TransNum("K");
                     #region Sua su kien thanh toan tien hang ncc
-                    FrmPayNCC frm = new FrmPayNCC(_supp_id, lbl_cs_name.Text, _totalAmt, isEdit, _trnum);
-                    frm.ShowDialog();
-                    if (!frm.OK) return;
                     b_numberAmt = cAccount.EndAmountNcc(_supp_id);
                     _payAmt = MyConvert.CVDouble(frm.txt_PayCusAmt.EditValue);
                     e_numberAmt = b_numberAmt + (_totalAmt - _payAmt);
@@ -651,7 +658,7 @@ namespace JaldeZa
             catch (Exception ex)
             {
                 XtraMessageBox.Show("Lỗi cập nhật giao dịch: " + ex.Message);
-                BOtblTransaction.RollBackSaleQty(trNum);
+                BOtblTransaction.RollBackImportQty(trNum);
                 BOtblTransaction.DeleteOldStkTran(trNum);
                 return false;
             }
