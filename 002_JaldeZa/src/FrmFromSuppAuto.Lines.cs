@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
+using System.Collections.Generic;
 
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;
@@ -141,8 +142,9 @@ namespace JaldeZa
                         // 0.1 × 100 × 5 gives a discount of 50. A percent of zero keeps whatever
                         // dis_amt was already stored on the row.
                         if (_disc_percent > 0) _disc_amt = _disc_percent * _impprice * _qty;
-                        // _vat_amt is not reset for each row. A row with no VAT keeps the previous
-                        // row's VAT amount, and that amount is added to the totals again.
+                        // _vat_amt is reset for each row, so a row with no VAT adds nothing to the
+                        // totals.
+                        _vat_amt = 0;
                         if (_vat_percent > 0) _vat_amt = _vat_percent * _impprice * _qty;
 
                         // amount is always the gross price × qty, before discount and VAT. Both
@@ -194,6 +196,7 @@ namespace JaldeZa
                             {
                                 if (_vat_amt > 0)
                                 {
+                                    if (!Chk_includedisc.Checked) _payamt = _payamt + _disc_amt;
                                     _disc_amt = _disc_percent * _payamt;
                                     _payamt = _payamt - _disc_amt;
                                     _impprice = _impprice - _disc_amt;
@@ -451,6 +454,7 @@ namespace JaldeZa
                 cStockLib.UpdTransNum("K");
                 _OK = InsTransaction(_trnum, _trcode, _tran_date, _tran_time, _imp_id, _exp_id, _TotalAmt, _pay_cus_amt, _begin_amt, _end_amt,
                    _remark, _user_id, _user_name, _imp_id2, false);
+                if (!_OK) return;
                 InsTblAcctrans(_trnum, _trcode, _tran_date, _tran_time, _imp_id, _exp_id, _TotalAmt, _pay_cus_amt, _remarkStock, _user_id, _user_name, _imp_id2, _imp_name);
             }
             else
@@ -460,6 +464,11 @@ namespace JaldeZa
                 if (isEdit == true)
                 {
                     if (!BOObject.CheckNullTextBox(Txt_Remark, "Bạn chưa nhập lý do sửa")) return;
+                    FrmPayNCC f = new FrmPayNCC(_exp_id, lbl_cs_name.Text, _TotalAmt, isEdit, _trnum);
+                    f.ShowDialog();
+                    // Cancelling the payment dialog here returns before the old voucher is
+                    // reversed or deleted.
+                    if (!f.OK) return;
                     // If the stock reversal fails, the save stops before anything is deleted.
                     if (!BOtblTransaction.RollBackImportQty(_trnum))
                     {
@@ -470,11 +479,6 @@ namespace JaldeZa
                     Txt_Voucher.Text = _trnum;
 
                     var _newtranum = cStockLib.Gen_TransNum("K");
-                    FrmPayNCC f = new FrmPayNCC(_exp_id, lbl_cs_name.Text, _TotalAmt, isEdit, _trnum);
-                    f.ShowDialog();
-                    // Cancelling the payment dialog here returns after the old voucher has already
-                    // been reversed and deleted.
-                    if (!f.OK) return;
 
                     // The balance is read after the old accounting rows are deleted, so it no
                     // longer includes the voucher being replaced.
@@ -484,6 +488,7 @@ namespace JaldeZa
                     cStockLib.UpdTransNum("K");
                     _OK = InsTransaction(_newtranum, _trcode, _tran_date, _tran_time, _imp_id, _exp_id, _TotalAmt, _pay_cus_amt, _begin_amt, _end_amt,
                        _remark, _user_id, _user_name, _imp_id2, true);
+                    if (!_OK) return;
                     InsTblAcctrans(_newtranum, _trcode, _tran_date, _tran_time, _imp_id, _exp_id, _TotalAmt, _pay_cus_amt, _remarkStock, _user_id, _user_name, _imp_id2, _imp_name);
 
                     BOtblHis.InsUpd("02", "Sửa nhập kho", "Số phiếu" + _trnum + " / Đã thanh toán " + _pay_cus_amt);
@@ -520,6 +525,7 @@ namespace JaldeZa
             DevExpress.Utils.WaitDialogForm oform=new  DevExpress.Utils.WaitDialogForm();
             MyVariable.m_trnum = _trnum;
             FrmUtils f = new FrmUtils();
+            var _running = new Dictionary<string, double[]>();
             try
             {
                 // Each grid line becomes one transaction row with a 1-based record number. The
@@ -620,11 +626,17 @@ namespace JaldeZa
                     // (stock on hand + received qty in base units). Example: pay_amt 1,000, avg
                     // 90, End_qty 10, qtych 10 gives (1000 + 900) / 20 = 95. End_qty and avg were
                     // captured when the line was added, so the stock figures are as of that
-                    // moment, not as of saving. If End_qty + qtych is zero, the double division
-                    // gives NaN or infinity, and that value is then written to the goods and to
-                    // tblStockInfo.
-                    double avgimpprice = (MyConvert.CVDouble(oRow["pay_amt"]) + MyConvert.CVDouble(oRow["avg"]) * MyConvert.CVDouble(oRow["End_qty"]))
-                                                        / (MyConvert.CVDouble(oRow["End_qty"]) + qtych);
+                    // moment, not as of saving. Later lines of the same goods continue from the
+                    // stock and average left by the earlier lines. If End_qty + qtych is zero, the
+                    // double division gives NaN or infinity, and that value is then written to
+                    // the goods and to tblStockInfo.
+                    double _row_end_qty = MyConvert.CVDouble(oRow["End_qty"]);
+                    double _row_avg = MyConvert.CVDouble(oRow["avg"]);
+                    double[] _prev;
+                    if (_running.TryGetValue(_safe_goods_id, out _prev)) { _row_end_qty = _prev[0]; _row_avg = _prev[1]; }
+                    double avgimpprice = (MyConvert.CVDouble(oRow["pay_amt"]) + _row_avg * _row_end_qty)
+                                                        / (_row_end_qty + qtych);
+                    _running[_safe_goods_id] = new double[] { _row_end_qty + qtych, avgimpprice };
                     BOtblGoods.Updlastimppr(oTblTransaction.Goods_id, 
                                         MyConvert.CVString(oRow["piceunit"]).Trim(), 
                                          MyConvert.CVString(oRow["medunit"]).Trim(), 
