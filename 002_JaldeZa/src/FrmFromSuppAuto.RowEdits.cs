@@ -62,10 +62,10 @@ namespace JaldeZa
                 string sizes = BOObject.GetRowCellValueString(TransDetail, "sizes");
                 string piceunit = BOObject.GetRowCellValueString(TransDetail, "piceunit");
                 Double expprice = BOObject.GetRowCellValueDouble(TransDetail, "expprice");
-                // The dialog is seeded with the line's expprice; whatever txt_rtprice holds when
-                // it closes is used, as there is no result check.
+                // The dialog is seeded with the line's expprice; txt_rtprice is used only when
+                // the dialog is confirmed.
                 frmChoisePrice frm = new frmChoisePrice(fullname, expprice);
-                frm.ShowDialog();
+                if (frm.ShowDialog() != DialogResult.OK) return;
                 // Looks up the row by goods id, unit and size together, so lines sharing a goods
                 // id with another unit or size stay unchanged.
                 var row = BOObject.AddGridCheckParam(dataSet1.Tables["Table1"], goodsid, piceunit, sizes);
