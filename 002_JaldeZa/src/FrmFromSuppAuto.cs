@@ -425,6 +425,7 @@ namespace JaldeZa
                 // one, nothing changes.
                 if (frm.dataSet1.Tables["Table1"].Select(" qty > 0").Length == 0) return;
                 dataSet1.Merge(frm.dataSet1.Tables["Table1"].Select(" qty > 0"));
+                CalDiscount1();
             }
             catch (Exception exx)
             {
