@@ -136,7 +136,7 @@ namespace JaldeZa
 
         /// <summary>
         /// Inserts one tblTransactionOrder per row of Table1. Returns false after showing the error
-        /// if any row throws. Rows inserted before the failure are not removed here.
+        /// if any row throws or is not inserted. Rows inserted before the failure are not removed here.
         /// </summary>
         private bool InsTransaction(string _trnum, string _trcode, string _tran_date, string _tran_time, string _impid, string _expid,
                                   double _TotalAmt, double _pay_cus_amt, double _begin_amt, double _end_amt,
@@ -230,6 +230,12 @@ namespace JaldeZa
                     // converted by QtyChange. Keep it after Qtych is set.
                     nTran.Imppricech = MyConvert.DivisionPr(nTran.Impprice, tempQty, nTran.Qty);
                     bool ret = BOtblTransactionOrder.Insert(nTran);
+                    if (!ret)
+                    {
+                        XtraMessageBox.Show("Lỗi Cập nhật giao dịch " + nTran.Goods_id);
+                        loadingFrm.Close();
+                        return false;
+                    }
                 }
 
             }
