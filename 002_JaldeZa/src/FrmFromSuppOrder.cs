@@ -255,7 +255,7 @@ namespace JaldeZa
 
         private void btn_ncc_edit_Click(object sender, EventArgs e)
         {
-            BOtblStore.EditNccFast(this.cmb_imp_id);
+            BOtblStore.EditNccFast(this.cmb_exp_id);
         }
 
         private void btn_store_edit_Click(object sender, EventArgs e)
