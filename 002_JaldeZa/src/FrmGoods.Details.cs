@@ -490,6 +490,7 @@ namespace JaldeZa
         private void txt_delbarcode_Click(object sender, EventArgs e)
         {
             // Requires a selected item; with no selection, SelectedIndex is -1.
+            if (list_barcode.SelectedIndex < 0) return;
             list_barcode.Items.RemoveAt(list_barcode.SelectedIndex);
         }
 
@@ -596,6 +597,7 @@ namespace JaldeZa
 
         private void btn_delSize_Click(object sender, EventArgs e)
         {
+            if (list_sizes.SelectedIndex < 0) return;
             list_sizes.Items.RemoveAt(list_sizes.SelectedIndex);
             AddSizeColor(list_sizes, list_color);
         }
@@ -634,6 +636,7 @@ namespace JaldeZa
 
         private void btn_delColor_Click(object sender, EventArgs e)
         {
+            if (list_color.SelectedIndex < 0) return;
             list_color.Items.RemoveAt(list_color.SelectedIndex);
             AddSizeColor(list_sizes, list_color);
         }
@@ -800,13 +803,13 @@ namespace JaldeZa
             // Only one discount form is kept. Entering a percent zeroes the amount, and entering
             // an amount zeroes the percent. Setting one of them in code triggers this handler too,
             // so when both are loaded the later assignment wins.
-            txt_disamt.Text = "0";
+            if (MyConvert.CVDouble(txt_dispercent.EditValue) != 0) txt_disamt.Text = "0";
         }
 
         private void txt_disamt_EditValueChanged(object sender, EventArgs e)
         {
             
-            txt_dispercent.Text = "0";
+            if (MyConvert.CVDouble(txt_disamt.EditValue) != 0) txt_dispercent.Text = "0";
         }
 
         private void xtraTabControl1_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
