@@ -300,6 +300,7 @@ namespace JaldeZa
 
         private void txt_delbarcode_Click(object sender, EventArgs e)
         {
+            if (list_barcode.SelectedIndex < 0) return;
             list_barcode.Items.RemoveAt(list_barcode.SelectedIndex);
         }
 
@@ -410,6 +411,7 @@ namespace JaldeZa
 
         private void btn_delSize_Click(object sender, EventArgs e)
         {
+            if (list_sizes.SelectedIndex < 0) return;
             list_sizes.Items.RemoveAt(list_sizes.SelectedIndex);
             AddSizeColor(list_sizes, list_color);
         }
@@ -454,6 +456,7 @@ namespace JaldeZa
 
         private void btn_delColor_Click(object sender, EventArgs e)
         {
+            if (list_color.SelectedIndex < 0) return;
             list_color.Items.RemoveAt(list_color.SelectedIndex);
             AddSizeColor(list_sizes, list_color);
         }
@@ -626,7 +629,8 @@ namespace JaldeZa
         /// </summary>
         private void txt_dispercent_EditValueChanged(object sender, EventArgs e)
         {
-            txt_disamt.Text = "0";
+            if (MyConvert.CVDouble(txt_dispercent.EditValue) != 0)
+                txt_disamt.Text = "0";
         }
 
         /// <summary>
@@ -634,7 +638,8 @@ namespace JaldeZa
         /// </summary>
         private void txt_disamt_EditValueChanged(object sender, EventArgs e)
         {
-            txt_dispercent.Text = "0";
+            if (MyConvert.CVDouble(txt_disamt.EditValue) != 0)
+                txt_dispercent.Text = "0";
         }
 
         private void xtraTabControl1_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
