@@ -114,7 +114,7 @@ namespace JaldeZa
                 return;
             }
 
-            string strSQL = "update tblTable set book_name='" + ten_dat.Replace("'", "''") + "',book_tel ='" + dienthoai.Replace("'", "''") + "',book_date =#" + ngay_dat + "#,book_time ='" + time.Replace("'", "''") + "', IsBooked =1 where id ='" + Lbl_table.Text.Trim().Replace("'", "''") + "'";
+            string strSQL = "update tblTable set book_name='" + ten_dat.Replace("'", "''") + "',book_tel ='" + dienthoai.Replace("'", "''") + "',book_date =#" + ngay_dat.ToString("MM/dd/yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "#,book_time ='" + time.Replace("'", "''") + "', IsBooked =1 where id ='" + Lbl_table.Text.Trim().Replace("'", "''") + "'";
             DataAccess.MyExecuteNonQuery(strSQL);
             _isOK = true;
             this.Close();        
