@@ -62,6 +62,8 @@ namespace JaldeZa
                 }
                 catch (Exception)
                 {
+                    XtraMessageBox.Show("Không backup được dữ liệu");
+                    return;
                 }
             }
             // Any failure while reading the chosen path or copying it shows the error message. The
