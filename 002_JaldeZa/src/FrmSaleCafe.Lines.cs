@@ -318,7 +318,7 @@ namespace JaldeZa
                     // succeeded.
                     bool ret = BOtblTableInfo.UpdateQty(table_id, 1, goods_id);
                     if (!ret) return;
-                    dr[0]["qty"] = MyConvert.CVDouble(dr[0]["qty"]) + 1 - MyConvert.CVDouble(dr[0]["qtypay"]);
+                    dr[0]["qty"] = MyConvert.CVDouble(dr[0]["qtytmp"]) + 1 - MyConvert.CVDouble(dr[0]["qtypay"]);
                     dr[0]["qtytmp"] = MyConvert.CVDouble(dr[0]["qtytmp"]) + 1;
                 }
                 dataSet_table.Tables["Table1"].AcceptChanges();
@@ -627,7 +627,7 @@ namespace JaldeZa
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            sSql = "select distinct id, have,pay,cook from tblTableInfo ";
+            sSql = "select distinct id, have,pay,cook from tblTableInfo where have <> 0 or pay <> 0 or cook <> 0 ";
 
             DataSet dt = DataAccess.MyExecuteDataset(sSql, "Table1");
             // Only the first returned row is handled per tick. Each flag is cleared in the
@@ -932,7 +932,7 @@ namespace JaldeZa
             DataRow[] dr = dataSet_table.Tables["Table1"].Select("goods_id = '" + goods_id + "' and table_id ='" + table_id + "'");
             // The local row is found by the same goods and table ids as the database update above.
             dr[0]["qtytmp"] = qty;
-            dr[0]["qty"] = MyConvert.CVDouble(dr[0]["qtytmp"]) + qty - MyConvert.CVDouble(dr[0]["qtypay"]);
+            dr[0]["qty"] = qty - MyConvert.CVDouble(dr[0]["qtypay"]);
             CalDiscount();
         }
         #endregion weight
