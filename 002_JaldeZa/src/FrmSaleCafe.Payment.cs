@@ -181,7 +181,7 @@ namespace JaldeZa
                     if (MyConvert.CVDouble(this.lbl_diemdat.Text) > 0)
                     {
                         _num_points = MyConvert.CVDouble(this.Lbl_TotalPay.Text) / MyConvert.CVDouble(this.lbl_diemdat.Text);
-                        string _sql = "Update tblStore set point = point + " + _num_points + ",bank_place = (CAST(bank_place AS DECIMAL(10,2)) + " + _usepoint.ToString() + ") where id = '" + cs_id.Replace("'", "''") + "'";
+                        string _sql = "Update tblStore set point = point + " + _num_points.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",bank_place = (CAST(bank_place AS DECIMAL(10,2)) + " + _usepoint.ToString(System.Globalization.CultureInfo.InvariantCulture) + ") where id = '" + cs_id.Replace("'", "''") + "'";
                         DataAccess.MyExecuteNonQuery(_sql);
                     }
                 }
