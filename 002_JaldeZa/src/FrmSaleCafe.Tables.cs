@@ -435,7 +435,7 @@ namespace JaldeZa
                         // qtypay grows by the quantity sold, and amount becomes the price of what
                         // is still unpaid. For example, with qty 3 and 2 paid, amount equals
                         // rtprice × 1.
-                        DataAccess.MyExecuteNonQuery("update tblTableInfo set qtypay = qtypay + " + sd.Qty + ", amount = rtprice * (qty-qtypay)  where id ='" + SqlText(sd.Table_id) + "' and goods_id ='" + SqlText(sd.Goods_id) + "'");
+                        DataAccess.MyExecuteNonQuery("update tblTableInfo set qtypay = qtypay + " + sd.Qty + ", amount = rtprice * (qty-qtypay-" + sd.Qty + ")  where id ='" + SqlText(sd.Table_id) + "' and goods_id ='" + SqlText(sd.Goods_id) + "'");
                         // IsPay is set only once the whole ordered quantity has been paid.
                         DataAccess.MyExecuteNonQuery("update tblTableInfo set IsPay = 1 where id ='" + SqlText(sd.Table_id) + "' and goods_id ='" + SqlText(sd.Goods_id) + "' and qty - qtypay = 0");
                         if (sd.Iskit == true)
@@ -446,11 +446,9 @@ namespace JaldeZa
                     else
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show("Lỗi ,không tạo được Phiếu cho mã hàng : " + sd.Goods_id, "Phiếu tự động hủy Bạn hãy nhập lại");
-                        // In this branch only non-kit items are rolled back. The catch below tries
-                        // the rollback for any item.
-                        if (sd.Iskit == false)
-                            if (BOtblTransaction.RollBackSaleQty(_trnum))
-                                BOtblTransaction.DeleteOldStkTran(_trnum);
+                        // In this branch the rollback runs for any item, as in the catch below.
+                        if (BOtblTransaction.RollBackSaleQty(_trnum))
+                            BOtblTransaction.DeleteOldStkTran(_trnum);
 
                         dlgWait.Close();
                         return false;
