@@ -205,12 +205,17 @@ namespace JaldeZa
                 if (MyBranch.m_pos_Print_lien) BOPrint.PrintPos(false, MyBranch.m_pos_view, MyBranch.m_pos_Print, MyBranch.m_pos_print_name, MyBranch.m_pos_design);
                 LoadTrans(_trnum);
             }
-            // From here the table is freed: status set to checked out, all of its order rows
-            // removed, the grid cleared, the button set back to regular black and the busy flag
-            // cleared.
+            // Fully paid order rows are removed; if unpaid rows remain the table stays open and is
+            // reloaded. Otherwise the table is freed: status set to checked out, the grid cleared,
+            // the button set back to regular black and the busy flag cleared.
             btn_thanhtoan.Enabled = false;
+            DataAccess.MyExecuteNonQuery("delete from tblTableInfo  where id ='" + SqlText(lbl_table_id.Text.Trim()) + "' and (IsPay = 1 or qty - qtypay <= 0)");
+            if (BOtblTableInfo.SelectByID(lbl_table_id.Text.Trim(), "").Rows.Count > 0)
+            {
+                LoadGoodsFromtableInfo(lbl_table_id.Text.Trim());
+                return;
+            }
             BOFloorTable.UpdateStatusTableCheckOut(lbl_table_id.Text.Trim(), "");
-            DataAccess.MyExecuteNonQuery("delete from tblTableInfo  where id ='" + SqlText(lbl_table_id.Text.Trim()) + "'");
             dataSet_table.Tables["Table1"].Clear();
             txt_timein.Text = DateTime.Now.ToString("MM/dd/yyyy HH:mm");
             buttomArray[btn_index].Appearance.Font = new Font("Arial", (float)10.25, FontStyle.Regular);
