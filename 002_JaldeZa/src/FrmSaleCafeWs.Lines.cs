@@ -611,7 +611,7 @@ namespace JaldeZa
         private void timer1_Tick(object sender, EventArgs e)
         {
             // Polls the table-state flags. Only the first row returned is handled on each tick.
-            sSql = "select distinct id, have,pay,cook from tblTableInfo ";
+            sSql = "select distinct id, have,pay,cook from tblTableInfo where have = 1 or pay = 1 or cook = 1 ";
             DataSet ds = DataAccess.MyExecuteDataset(sSql, "Table1");
             if (ds.Tables["Table1"].Rows.Count == 0) return;
             DataRow dr = ds.Tables["Table1"].Rows[0];
@@ -907,6 +907,7 @@ namespace JaldeZa
                  + " , amount = rtprice * " + Qty + " where id ='" + _table_id.Replace("'", "''") + "' and goods_id ='" + _goodid.Replace("'", "''") + "'");
 
             DataRow[] dr = dataSet_table.Tables["Table1"].Select("goods_id = '" + _goodid + "' and table_id ='" + _table_id + "'");
+            if (dr.Length == 0) return;
 
            
             dr[0]["qtytmp"] = Qty;
