@@ -123,6 +123,10 @@ namespace JaldeZa
 
                 DataTable tblGrp = BOtblGoodsGrp.SelectAll(_cond_grp);
 
+                for (int k = panel2.Controls.Count - 1; k >= 0; k--)
+                {
+                    panel2.Controls[k].Dispose();
+                }
                 panel2.Controls.Clear();
                 int NumGrp = tblGrp.Rows.Count;
                 if (NumGrp == 0) return;
@@ -589,7 +593,7 @@ namespace JaldeZa
         }
         private void timer1_Tick(object sender, EventArgs e)
         {
-            sSql = "select distinct id, have,pay,cook from tblTableInfo ";
+            sSql = "select distinct id, have,pay,cook from tblTableInfo where have = 1 or pay = 1 or cook = 1 ";
 
             DataSet ds = DataAccess.MyExecuteDataset(sSql, "Table1");
 
@@ -706,6 +710,7 @@ namespace JaldeZa
                     txt_cus_disAmt.Text = "";
                     lbl_cs_type.Text = "";
                     lbl_cs_name.Text = "";
+                    CalDiscount();
                     txt_cs_id.Focus();
                     return;
                 }
