@@ -371,6 +371,7 @@ namespace JaldeZa
         {
             tblTransaction _trans = null;
             int i = 0;
+            System.Collections.Generic.List<tblTransaction> _paid = new System.Collections.Generic.List<tblTransaction>();
             DevExpress.Utils.WaitDialogForm _dlg = new DevExpress.Utils.WaitDialogForm();
             // The global number is set first so that later printing can find this transaction.
             MyVariable.m_trnum = _trnum;
@@ -473,7 +474,8 @@ namespace JaldeZa
                         // example, rtprice 20, qty 5 and qtypay 2, paying 3, gives qtypay 5 and
                         // amount 20 * (5 - 5) = 0. The invariant culture keeps a decimal point in
                         // the SQL number.
-                        DataAccess.MyExecuteNonQuery("update tblTableInfo set qtypay = qtypay + " + _trans.Qty.ToString(CultureInfo.InvariantCulture) + ", amount = rtprice * (qty-qtypay)  where id ='" + EscapeSql(_trans.Table_id) + "' and goods_id ='" + EscapeSql(_trans.Goods_id) + "'");
+                        DataAccess.MyExecuteNonQuery("update tblTableInfo set qtypay = qtypay + " + _trans.Qty.ToString(CultureInfo.InvariantCulture) + ", amount = rtprice * (qty-qtypay-" + _trans.Qty.ToString(CultureInfo.InvariantCulture) + ")  where id ='" + EscapeSql(_trans.Table_id) + "' and goods_id ='" + EscapeSql(_trans.Goods_id) + "'");
+                        _paid.Add(_trans);
                         // A bill line is flagged paid only when nothing remains (qty - qtypay =
                         // 0), so partial payments leave it open.
                         DataAccess.MyExecuteNonQuery("update tblTableInfo set IsPay = 1 where id ='" + EscapeSql(_trans.Table_id) + "' and goods_id ='" + EscapeSql(_trans.Goods_id) + "' and qty - qtypay = 0");
@@ -490,9 +492,10 @@ namespace JaldeZa
                         // by reversing sale quantities and then deleting the stock rows for
                         // _trnum.
                         DevExpress.XtraEditors.XtraMessageBox.Show("Lỗi ,không tạo được Phiếu cho mã hàng : " + _trans.Goods_id, "Phiếu tự động hủy Bạn hãy nhập lại");
+                        RevertTablePay(_paid);
                         // The rollback needs the reversal to succeed before the stock rows are
-                        // deleted. Table rows already updated by earlier iterations are not
-                        // reverted here.
+                        // deleted. Table rows already updated by earlier iterations are
+                        // reverted first.
                         if (!_trans.Iskit)
                             if (BOtblTransaction.RollBackSaleQty(_trnum))
                                 BOtblTransaction.DeleteOldStkTran(_trnum);
@@ -508,11 +511,20 @@ namespace JaldeZa
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Lỗi Cập nhật giao dịch " + e.Message);
                 // Any exception during the rows rolls back the same way as a failed insert.
+                RevertTablePay(_paid);
                 if (BOtblTransaction.RollBackSaleQty(_trnum)) BOtblTransaction.DeleteOldStkTran(_trnum);
                 _dlg.Close();
                 return false;
             }
             return true;
+        }
+        private static void RevertTablePay(System.Collections.Generic.List<tblTransaction> paid)
+        {
+            foreach (tblTransaction _p in paid)
+            {
+                string q = _p.Qty.ToString(CultureInfo.InvariantCulture);
+                DataAccess.MyExecuteNonQuery("update tblTableInfo set qtypay = qtypay - " + q + ", amount = rtprice * (qty-qtypay+" + q + "), IsPay = 0 where id ='" + EscapeSql(_p.Table_id) + "' and goods_id ='" + EscapeSql(_p.Goods_id) + "'");
+            }
         }
         private bool InsTblAcctrans(string _trnum, string _trcode, string _tran_date, string _tran_time,
             string _impid, string _expid, double _TotalAmt,
