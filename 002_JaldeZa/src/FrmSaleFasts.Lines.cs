@@ -284,6 +284,7 @@ namespace JaldeZa
                     lbl_cs_type.Text = "";
                     lbl_cs_name.Text = "";
                     txt_cs_id.Focus();
+                    CalDiscount1();
                     return;
                 }
                 DataRow dr = dt.Rows[0];
@@ -366,11 +367,11 @@ namespace JaldeZa
         private void LoadTrans(string trans_num)
         {
             string cond = "";
-            if (string.IsNullOrEmpty(trans_num))
+            if (!string.IsNullOrEmpty(trans_num))
             {
                 cond = " and trans_num = '" + trans_num + "'";
             }
-            System.Data.DataTable dt = BOtblTransaction.GetSumTransInfo(MyVariable.m_global_cur_date, "");
+            System.Data.DataTable dt = BOtblTransaction.GetSumTransInfo(MyVariable.m_global_cur_date, cond);
             if (dt.Rows.Count > 0)
             {
                 dataSet_trans.Merge(dt);
@@ -498,9 +499,9 @@ namespace JaldeZa
                         xStack = xStack;
                         y_img = columns * 115;
                     }
-                    if (15 <= i && i < 30)
+                    if (15 <= i)
                     {
-                        xStack = 40 + xStack;
+                        xStack = 40 * (i / 15) + xStack;
                         y_img = columns * 115;
                     }
                     columns++;
@@ -665,9 +666,9 @@ namespace JaldeZa
                         yCaptionStack = 370 + yCaptionStack;
                         yStack = columns * 116;
                         }
-                        if (50 <= i && i <= 55)
+                        if (50 <= i)
                         {
-                        yCaptionStack = 410 + yCaptionStack;
+                        yCaptionStack = 410 + 40 * (i / 5 - 10) + yCaptionStack;
                         yStack = columns * 116;
                         }
                         columns++;
