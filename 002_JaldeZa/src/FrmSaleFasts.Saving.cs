@@ -148,11 +148,11 @@ namespace JaldeZa
                     {
                         XtraMessageBox.Show("Lỗi ,không tạo được Phiếu cho mã hàng : " + obj.Goods_id
                             , "Phiếu tự động hủy Bạn hãy nhập lại");
-                        // Stock is rolled back only for non-kit items. The old stock rows are
+                        // Stock is rolled back whether or not the item is a kit. The old stock rows are
                         // deleted only if RollBackSaleQty returns true. Returning false here also
                         // undoes the rows written by earlier passes, since both calls work on the
                         // whole transaction number.
-                        if (!obj.Iskit) if (BOtblTransaction.RollBackSaleQty(_trnum)) BOtblTransaction.DeleteOldStkTran(_trnum);
+                        if (BOtblTransaction.RollBackSaleQty(_trnum)) BOtblTransaction.DeleteOldStkTran(_trnum);
                         wait.Close();
                         return false;
                     }
@@ -162,7 +162,7 @@ namespace JaldeZa
             catch (Exception ex)
             {
                 XtraMessageBox.Show("Lỗi Cập nhật giao dịch " + ex.Message);
-                // Unlike the failed-insert path, an exception rolls back whether or not the
+                // Like the failed-insert path, an exception rolls back whether or not the
                 // current item is a kit.
                 if (BOtblTransaction.RollBackSaleQty(_trnum)) BOtblTransaction.DeleteOldStkTran(_trnum);
                 wait.Close();
@@ -298,7 +298,7 @@ namespace JaldeZa
                         wait.Caption = "Xin chờ một chút " + index;
                         // pos_id runs across all lines of the sale. grp_name carries the
                         // transaction number.
-                        string sqlinstbl = "INSERT INTO  tblLabelPrn(pos_id,supp_id,supp_name,grp_name,user_id,goods_id , full_name,shortname, piceunit ,rtprice , qty,sizes,timeout)values('" + index + "','',N'" + SqlText(supp) + "',N'" + SqlText(transnum) + "',0,'" + SqlText(goodsid) + "',N'" + SqlText(supname) + "',N'" + SqlText(supname) + "','" + SqlText(picunt) + "'," + _price + ",1,'" + SqlText(szs) + "','" + SqlText(timeout) + "')";
+                        string sqlinstbl = "INSERT INTO  tblLabelPrn(pos_id,supp_id,supp_name,grp_name,user_id,goods_id , full_name,shortname, piceunit ,rtprice , qty,sizes,timeout)values('" + index + "','',N'" + SqlText(supp) + "',N'" + SqlText(transnum) + "',0,'" + SqlText(goodsid) + "',N'" + SqlText(supname) + "',N'" + SqlText(supname) + "','" + SqlText(picunt) + "'," + _price.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",1,'" + SqlText(szs) + "','" + SqlText(timeout) + "')";
                         DataAccess.MyExecuteNonQuery(sqlinstbl);
                     }
                 }
