@@ -257,8 +257,8 @@ namespace JaldeZa
         {
             this.InitializeComponent();
             cControlUI.FocusedControl(this);
-            // Any failure while loading lookups leaves the form open with whatever was loaded up
-            // to that point.
+            // A failure while loading the goods lookups skips only the rest of them; the setup
+            // after them runs in its own block.
             try
             {
                 BOtblGoods.AddSearchLookUpEdit(this.txt_gs, this.Txt_GoodsId, "Tìm theo tên / mã vạch / chọn danh sách -> Enter", MyVariable.m_global_branchID, "", this.Goods_Look_GrdView);
@@ -277,6 +277,12 @@ namespace JaldeZa
                 }
                 this.LoadListGoods("", "", "");
                 this.LoadGoodsGrp();
+            }
+            catch
+            {
+            }
+            try
+            {
                 BOtblStore.AddSearchLookUpEdit(this.search_cs_id, this.txt_cs_id, "09", "Tìm theo tên/điện thọa/ mã thẻ ...", "");
                 BOObject.Visible_columnSizeTimeout(this.TransDetail, true, true);
                 BOObject.FormatControlQty(this.txt_EditN2);
@@ -382,11 +388,14 @@ namespace JaldeZa
                 MessageBox.Show(exception.Message);
             }
             double qty = MyConvert.CVDouble(data);
-            // The weight goes to the line whose goods was last clicked in the grid. That goods
-            // must already be in Table1, or r[0] throws.
+            // The weight goes to the line whose goods was last clicked in the grid; with no such
+            // line in Table1 it is ignored.
             DataRow[] r = this.dataSet1.Tables["Table1"].Select("goods_id = '" + this._goods_id + "'");
-            r[0]["qty"] = qty;
-            this.CalDiscount1();
+            if (r.Length > 0)
+            {
+                r[0]["qty"] = qty;
+                this.CalDiscount1();
+            }
             // Rebuilds and reopens the port after each reading so the next weight is received.
             // Each new port gets exactly one DataReceived handler.
             this.LoadWeight();
