@@ -1052,8 +1052,9 @@ namespace JaldeZa
                     }
                     else
                     {
-                        // Lines inserted before the failing one are not removed here.
                         XtraMessageBox.Show("Lỗi ,không tạo được Phiếu cho mã hàng : " + clsTran.Goods_id, "Phiếu tự động hủy Bạn hãy nhập lại");
+                        BOtblTransaction.DeleteOldStkTran(_trnum);
+                        Txt_TransNum.Text = cStockLib.Gen_TransNum("F");
                         wait.Close();
                         return false;
                     }
@@ -1295,6 +1296,7 @@ namespace JaldeZa
                     clsTran.Qtych = QtyChange;
                     clsTran.Surplus = clsTran.Pay_amt - clsTran.Impprice * QtyChange;
                     bool Ok = BOtblTransactionDelay.Insert(clsTran);
+                    if (!Ok) { wait.Close(); return false; }
                     if (Ok)
                     {
                       
