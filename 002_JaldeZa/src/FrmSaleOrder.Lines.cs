@@ -429,7 +429,7 @@ namespace JaldeZa {
                 }
             }
             JaldeZa.MyVariable.m_title = "HÓA ĐƠN ĐẶT HÀNG";            
-            JaldeZa.BOPrint.PrintPos(false, JaldeZa.MyBranch.m_pos_view, JaldeZa.MyBranch.m_pos_PrintOrder, JaldeZa.MyBranch.m_pos_print_name, JaldeZa.MyBranch.m_pos_design);
+            if (print) JaldeZa.BOPrint.PrintPos(false, JaldeZa.MyBranch.m_pos_view, JaldeZa.MyBranch.m_pos_PrintOrder, JaldeZa.MyBranch.m_pos_print_name, JaldeZa.MyBranch.m_pos_design);
             // An edit session ends here after printing.
             if (isEdit) Close();
             btn_Save.Enabled = false;
@@ -609,8 +609,8 @@ namespace JaldeZa {
         private void btn_change_unit_Click(object sender, System.EventArgs e) {
             if (!JaldeZa.BOObject.CheckGridNull(this.TransDetail, Txt_GoodsId)) return;
 
-            string sizes = this.cmb_sizes.SelectedItem.ToString();
-            string timeout = this.cmb_timeout.SelectedItem.ToString();
+            string sizes = this.cmb_sizes.Text;
+            string timeout = this.cmb_timeout.Text;
             string goods_id = Txt_GoodsId.Text.Trim();
             JaldeZa.BOtblGoods.ChangeUnit(this.dataSet1, goods_id, this.cmb_unit,this.txt_rtprice, sizes, timeout, "00", false, this.txt_cs_id.Text.Trim());
             string unit = JaldeZa.cControlUI.getcomboboxid(cmb_unit);
