@@ -447,6 +447,7 @@ namespace JaldeZa
                     lbl_point.Text = "";
                     lbl_cs_type.Text = "";
                     lbl_cs_name.Text = "";
+                    CalDiscount1();
                     txt_cs_id.Focus();
                     return;
                 }
@@ -614,7 +615,6 @@ namespace JaldeZa
             if (MyVariable.m_pos_only_stock)
             {
                 _begin_amt = cAccount.EndAmount(_expid_1);
-                _end_amt = _begin_amt + (_TotalAmt - _pay_cus_amt);
 
                 if (!string.IsNullOrEmpty(_impid_1))
                 {
@@ -624,6 +624,7 @@ namespace JaldeZa
                     if (!_frm.OK) return;
                     _pay_cus_amt = MyConvert.CVDouble(_frm.txt_PayCusAmt.EditValue);
                 }
+                _end_amt = _begin_amt + (_TotalAmt - _pay_cus_amt);
             }
 
             string _trnum = MyConvert.CVString(Txt_TransNum.Text);
