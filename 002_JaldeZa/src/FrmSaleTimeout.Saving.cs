@@ -231,6 +231,11 @@ namespace JaldeZa
                         _obj.Surplus = _obj.Pay_amt - _obj.Impprice * qtych;
 
                     bool flag = BOtblTransactionDelay.Insert(_obj);
+                    if (!flag)
+                    {
+                        fwait.Close();
+                        return false;
+                    }
                 }
                
             }
