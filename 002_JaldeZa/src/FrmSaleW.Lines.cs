@@ -112,13 +112,13 @@ namespace JaldeZa
                     txt_unit.Text = MyConvert.CVString(rows["packunit"]);
                     lbl_piceunitname.Text = MyConvert.CVString(rows["packunit_name"]);
                     txt_expprice.EditValue = MyConvert.CVDouble(BOtblGoods.GetWsprice(MyConvert.CVString(rows["packwsprice"]),
-                        search_cs_id.EditValue.ToString(), goods_id, txt_unit.Text));
+                        txt_cs_id.Text.Trim(), goods_id, txt_unit.Text));
                 } else {
                     // Without a customer the piece price is the raw wsprice; with one it goes
                     // through GetWsprice for that customer.
                     if(!string.IsNullOrEmpty(txt_cs_id.Text))
                         txt_expprice.EditValue = MyConvert.CVDouble(BOtblGoods.GetWsprice(MyConvert.CVString(rows["wsprice"]),
-                            search_cs_id.EditValue.ToString(), goods_id, txt_unit.Text));
+                            txt_cs_id.Text.Trim(), goods_id, txt_unit.Text));
                     else
                         txt_expprice.EditValue = MyConvert.CVString(rows["wsprice"]);
                 }
@@ -778,13 +778,13 @@ namespace JaldeZa
 
                 // An edit needs a reason, which is taken from the remark box.
                 if (!BOObject.CheckNullTextBox(Txt_Remark, "Bạn chưa nhập lý do sửa")) return;
-                // The old stock and account entries go first, so the balance read below no longer
-                // includes this slip.
-                BOtblTransaction.DeleteOldStkTran(trans_num);
-                cAccount.DeleteOldStkTran(trans_num);
+                // The old stock and account entries are removed once the payment is confirmed, so
+                // the balance read below no longer includes this slip.
                 FrmPayCus frmAct = new FrmPayCus(Cus_id,Cus_name, Payamt, isEdit, trans_num);
                     frmAct.ShowDialog();
                     if (!frmAct.OK) return;
+                    BOtblTransaction.DeleteOldStkTran(trans_num);
+                    cAccount.DeleteOldStkTran(trans_num);
                     pay_amt_cus = MyConvert.CVDouble(frmAct.txt_PayCusAmt.EditValue);
 
                     // Read again after the deletion, so the slip being edited is not counted twice
