@@ -435,7 +435,8 @@ namespace JaldeZa
                     _Transaction.Qtych = qtychange;
                     _Transaction.Surplus = _Transaction.Pay_amt - (_Transaction.Impprice * qtychange);
 
-                    BOtblTransactionDelay.Insert(_Transaction);
+                    if (!BOtblTransactionDelay.Insert(_Transaction))
+                        throw new Exception("Không lưu được phiếu hoãn cho mã: " + _Transaction.Goods_id);
                     #endregion
                     #endregion
                 }
@@ -621,6 +622,13 @@ namespace JaldeZa
                 // with 0.1 gives 1100.
                 this.Txt_TotalPay.EditValue = totalamt + (totalamt * vat);
 
+            }
+            else
+            {
+                // Ticking the box again takes the same rate back off the total.
+                double totalamt = MyConvert.CVDouble(this.Txt_TotalPay.EditValue);
+                double vat = MyConvert.CVDouble(this.txt_vat_pc.EditValue);
+                this.Txt_TotalPay.EditValue = totalamt / (1 + vat);
             }
         }
 
