@@ -637,7 +637,7 @@ namespace JaldeZa
                 // are inserted.
                 _trnum = cStockLib.Gen_TransNum("D");
                 cStockLib.UpdTransNum("D");
-                InsTransaction(_trnum, _trcode, _tran_date, _tran_time, _cs_id, _store_id, _cs_name, _store_name, _TotalAmt, _pay_cus_amt, _begin_amt, _end_amt, _remark, _userid, _user_name, _branch_id);
+                if (!InsTransaction(_trnum, _trcode, _tran_date, _tran_time, _cs_id, _store_id, _cs_name, _store_name, _TotalAmt, _pay_cus_amt, _begin_amt, _end_amt, _remark, _userid, _user_name, _branch_id)) return;
             }
             else if (_edited == true)
             {
