@@ -411,17 +411,21 @@ namespace JaldeZa
         }
 
         /// <summary>
-        /// Runs only when the box becomes unchecked. The percent is used as a fraction: 0.1 on a
-        /// total of 1000 gives 1100.
+        /// Unchecking adds VAT to the total and checking removes it again. The percent is used as
+        /// a fraction: 0.1 on a total of 1000 gives 1100.
         /// </summary>
         private void chk_inclVat_CheckedChanged(object sender, EventArgs e)
         {
+            double _TotalAmt = MyConvert.CVDouble(Txt_TotalPay.EditValue);
+            double _vat_percent = MyConvert.CVDouble(txt_vat_pc.EditValue);
             if (!chk_inclVat.Checked)
             {
-                double _TotalAmt = MyConvert.CVDouble(Txt_TotalPay.EditValue);
-                double _vat_percent = MyConvert.CVDouble(txt_vat_pc.EditValue);
                 Txt_TotalPay.EditValue = _TotalAmt + _TotalAmt * _vat_percent;
 
+            }
+            else
+            {
+                Txt_TotalPay.EditValue = _TotalAmt / (1 + _vat_percent);
             }
         }
 
