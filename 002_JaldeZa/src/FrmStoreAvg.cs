@@ -168,7 +168,7 @@ namespace JaldeZa
                         break;
 
                     case 3:
-                        filter = filter + " and averimppr > = rtprice ";
+                        filter = filter + " and averimppr >= rtprice ";
                         break;
                 }
 
@@ -867,7 +867,7 @@ namespace JaldeZa
             this.gridColumn10.GroupFormat.FormatType = FormatType.Numeric;
             this.gridColumn10.MinWidth = 70;
             this.gridColumn10.Name = "gridColumn10";
-            this.gridColumn10.OptionsColumn.AllowEdit = false;
+            this.gridColumn10.OptionsColumn.AllowEdit = true;
             this.gridColumn10.Summary.AddRange(new GridSummaryItem[] { new GridColumnSummaryItem(SummaryItemType.Sum, "rtprice", "{0:n0}") });
             this.gridColumn10.Visible = true;
             this.gridColumn10.VisibleIndex = 8;
