@@ -195,6 +195,7 @@ namespace JaldeZa
                 txt_bankid.Text = objKH.Bank_id;
                 txt_bankplace.Text = objKH.Bank_place;
                 Txt_Remark.Text = objKH.Remark;
+                txt_email.Text = objKH.Email;
             }
         }
 
