@@ -66,7 +66,7 @@ namespace JaldeZa
             try
             {
                 string _goods_id = BOObject.GetRowCellValueString(gridView1, "goods_id");
-                cSystemLib.LoadChidForm(new FrmGoodsHis(""), frmParent);
+                cSystemLib.LoadChidForm(new FrmGoodsHis(_goods_id), frmParent);
             }
             catch (Exception ex)
             {
@@ -537,6 +537,7 @@ namespace JaldeZa
 
         private void chk_goods_null_CheckedChanged(object sender, EventArgs e)
         {
+            dataSet1.Tables["Table1"].Clear();
             FindDB();
         }
 
