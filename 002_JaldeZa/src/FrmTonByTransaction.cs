@@ -237,6 +237,9 @@ namespace JaldeZa
 			}
 			catch(Exception e1)
 			{
+				wait.Close();
+				MessageBox.Show(e1.Message + "  Load danh sách tồn đầu ");
+				return;
 			} 
 			//  số lượng nhập từ nhà cung cấp
 			System.Data.DataTable _dt = null;
@@ -247,6 +250,9 @@ namespace JaldeZa
 			}
 			catch(Exception e2)
 			{
+				wait.Close();
+				MessageBox.Show(e2.Message + "  Load danh sách nhập xuất NCC ");
+				return;
 				
 			}
 			//  số lượng xuất bán
@@ -277,6 +283,8 @@ namespace JaldeZa
 				MessageBox.Show(e1.Message + "  Load danh sách tồn cuối kỳ ");
 				return;
 			}
+			// DataAccess shows a failed query itself and gives null.
+			if (_dt1 == null || _dt == null || dt_exp == null || _dt11 == null) { wait.Close(); return; }
 
 			wait.Caption = "Cập nhật số lượng tồn đầu ....";
 			string _goods_id ="";
@@ -343,6 +351,7 @@ namespace JaldeZa
 					{
 						string _sql1 = "SELECT [goodskit_id],[goods_id],[qty] FROM [tblKit]  where goodskit_id ='"+SqlText(_goods_id)+"' " ;
 						System.Data.DataTable _dtKit = DataAccess.MyExecuteDataTable(_sql1);
+						_sizes = "";
 						double _qty1 = total;
 						for(int i = 0 ; i < _dtKit.Rows.Count;i++)
 						{
@@ -686,7 +695,7 @@ namespace JaldeZa
 				resale_qty = MyConvert.CVDouble(r["imp_resale_qty"]);
 				averimppr = MyConvert.CVDouble(r["averimppr"]);
 				string _sql = "Insert into tblStockInfo (id,id_name,goods_id,sizes,imp_qty, exp_qty, sale_qty, resale_qty,averimppr,status )"
-					+" Values ('"+SqlText(_store_id)+"','"+SqlText(_store_name)+"','"+SqlText(_goods_id)+"','"+ SqlText(sizes) +"',"+ qty +","+ exp_qty +","+ sale_qty +","+ resale_qty +","+averimppr +",1)"; 
+					+" Values ('"+SqlText(_store_id)+"','"+SqlText(_store_name)+"','"+SqlText(_goods_id)+"','"+ SqlText(sizes) +"',"+ qty.ToString(System.Globalization.CultureInfo.InvariantCulture) +","+ exp_qty.ToString(System.Globalization.CultureInfo.InvariantCulture) +","+ sale_qty.ToString(System.Globalization.CultureInfo.InvariantCulture) +","+ resale_qty.ToString(System.Globalization.CultureInfo.InvariantCulture) +","+averimppr.ToString(System.Globalization.CultureInfo.InvariantCulture) +",1)"; 
 				DataAccess.MyExecuteNonQuery(_sql);
 			}
 		}
@@ -725,12 +734,13 @@ namespace JaldeZa
 				{
 					_goods_id = MyConvert.CVString(r["goods_id"]);
 					averimppr = MyConvert.CVDouble(r["averimppr"]);
-					string _sql = "Update tblGoods set averimppr = "+averimppr+ " where goods_id = '" + SqlText(_goods_id) +"'"; 
+					string _sql = "Update tblGoods set averimppr = "+averimppr.ToString(System.Globalization.CultureInfo.InvariantCulture)+ " where goods_id = '" + SqlText(_goods_id) +"'"; 
 					DataAccess.MyExecuteNonQuery(_sql);
 				}
 			}
-			catch
+			catch(Exception e1)
 			{
+				MessageBox.Show(e1.Message + "  Cập nhật giá vốn ");
 			}
 		}
 
