@@ -60,7 +60,7 @@ namespace JaldeZa {
                 return _date;
             }
             catch (Exception) {
-                return input.ToString();
+                return Convert.ToString(input);
             }
 
         }
@@ -87,8 +87,7 @@ namespace JaldeZa {
         }
         /// <summary>
         /// The first 10 characters must be exactly MM/dd/yyyy with leading zeros. The final Parse
-        /// uses the machine culture, so the result is right only where that culture reads month
-        /// first.
+        /// uses the invariant culture, so the result does not depend on the machine culture.
         /// </summary>
         public static DateTime CVEngDate(object ddmmyyyy) {
             CultureInfo cultu = CultureInfo.InvariantCulture;
@@ -96,7 +95,7 @@ namespace JaldeZa {
                 ddmmyyyy = ddmmyyyy.ToString().Substring(0, 10).Trim();
                 if (string.IsNullOrEmpty(ddmmyyyy.ToString())) { return DateTime.Parse(DateTime.Now.ToShortDateString()); }
                 DateTime dateOut = DateTime.ParseExact(ddmmyyyy.ToString(), "MM/dd/yyyy", cultu);
-                return DateTime.Parse(dateOut.ToString("MM/dd/yyyy", cultu));
+                return DateTime.Parse(dateOut.ToString("MM/dd/yyyy", cultu), cultu);
             }
             catch (Exception) {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Định dạng máy tính phải là Tháng/ngày/Năm");
