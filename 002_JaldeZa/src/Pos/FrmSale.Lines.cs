@@ -635,6 +635,8 @@ namespace JaldeZa.Pos
             if (!string.IsNullOrEmpty(txt_cs_id.Text) && txt_cs_id.Text.Length > 5)
                 BindCustomer();
         }
+        private DataRow cusDisRow;
+
         private void BindCustomer()
         {
             try
@@ -643,6 +645,9 @@ namespace JaldeZa.Pos
                 if (string.IsNullOrEmpty(text))
                     return;
                 DataTable cusByID = BOtblStore.GetCusByID(text, "09");
+                if (cusDisRow != null && cusDisRow.RowState != DataRowState.Detached && cusDisRow.RowState != DataRowState.Deleted)
+                    dataSet1.Tables["Table5"].Rows.Remove(cusDisRow);
+                cusDisRow = null;
                 if (cusByID == null || cusByID.Rows.Count == 0)
                 {
                     XtraMessageBox.Show("Khách hàng không tồn tại", "Bạn chọn lại thông tin khách hàng");
@@ -673,8 +678,8 @@ namespace JaldeZa.Pos
                 try
                 {
                     // The customer percent is queued as a Table5 row only when the current total
-                    // exceeds MyVariable.m_ck. Totals are not recomputed here; the next
-                    // CalDiscount1 applies it.
+                    // exceeds MyVariable.m_ck; each bind first removes the row the previous bind
+                    // added. Totals are not recomputed here; the next CalDiscount1 applies it.
                     if (MyConvert.CVDouble(Txt_TotalAmt.Text) > MyVariable.m_ck)
                     {
                         if (!string.IsNullOrEmpty(txt_cs_id.Text))
@@ -684,6 +689,7 @@ namespace JaldeZa.Pos
                             dataRow2["dis_amt"] = 0;
                             dataRow2["dis_percent"] = num;
                             dataSet1.Tables["Table5"].Rows.Add(dataRow2);
+                            cusDisRow = dataRow2;
                         }
                     }
                 }
