@@ -62,9 +62,19 @@ namespace JaldeZa.Pos
                 {
                     // Account posting here follows the stock-only flag. InsTblAcctrans itself
                     // writes nothing unless one of its two flags is set.
-                    InsTblAcctrans(_trnum, "00", _tran_date, _tran_time,
+                    if (!InsTblAcctrans(_trnum, "00", _tran_date, _tran_time,
                               _impid, _expid, _TotalAmt, _pay_cus_amt, _remark,
-                              _user_id, _user_name, _branch_id,_branch_name); // Để Insert Phiếu BH,PT,TT
+                              _user_id, _user_name, _branch_id,_branch_name)) // Để Insert Phiếu BH,PT,TT
+                    {
+                        // A failed entry undoes the sale and whatever part of the entry was
+                        // posted, and the cart stays on screen to be saved again.
+                        BOtblTransaction.RollBackSaleQty(_trnum);
+                        BOtblTransaction.DeleteOldStkTran(_trnum);
+                        BOtblAccTrans.RollbackStockExpSale(_trnum);
+                        cAccount.DeleteOldStkTran(_trnum);
+                        XtraMessageBox.Show("Không thể lưu phiếu được, đề nghị bạn kiểm tra đường truyền mạng");
+                        return;
+                    }
                 }
                 // Points are earned only when the points rate is above zero, which also keeps the
                 // division below from dividing by zero. Earned points are the sum of pay_amt over
@@ -78,7 +88,7 @@ namespace JaldeZa.Pos
                     // The customer's point balance grows by the points earned, and bank_place
                     // grows by the points redeemed on this sale. Single quotes in the customer id
                     // are doubled so they stay inside the SQL literal.
-                    string sql = "Update tblStore set point = point + " + ldb_point + ",bank_place = (CAST(bank_place AS DECIMAL(10,2)) + " + _user_point + ") where id = '" + (_impid ?? "").Replace("'", "''") + "'";
+                    string sql = "Update tblStore set point = point + " + ldb_point.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",bank_place = (CAST(bank_place AS DECIMAL(10,2)) + " + _user_point.ToString(System.Globalization.CultureInfo.InvariantCulture) + ") where id = '" + (_impid ?? "").Replace("'", "''") + "'";
                     DataAccess.MyExecuteNonQuery(sql);
                 }
                
@@ -611,6 +621,12 @@ namespace JaldeZa.Pos
                 // The rate is used as a fraction. At 0.1, a total of 1,000,000 becomes 1,100,000.
                 Txt_TotalPay.EditValue = _tongthanhtien + _tongthanhtien * _vatpercent;
             }
+            else
+            {
+                double _tongthanhtien = MyConvert.CVDouble(Txt_TotalPay.EditValue);
+                double _vatpercent = MyConvert.CVDouble(txt_vat_pc.EditValue);
+                Txt_TotalPay.EditValue = _tongthanhtien / (1 + _vatpercent);
+            }
         }
 
         private void btn_RowUnit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
@@ -682,9 +698,9 @@ namespace JaldeZa.Pos
         }
         private void btn_disOne()
         {
-            // The minimum-amount check sums pay_amt over every row whose goods id matches the text
-            // in Txt_GoodsId, across all units and sizes.
-            double dongiaCK = MyConvert.CVDouble(dataSet1.Tables["Table1"].Compute("sum(pay_amt)", " goods_id ='" + Txt_GoodsId.Text.Trim() + "'"));
+            // The minimum-amount check sums pay_amt over every row whose goods id matches the
+            // selected grid row, across all units and sizes.
+            double dongiaCK = MyConvert.CVDouble(dataSet1.Tables["Table1"].Compute("sum(pay_amt)", " goods_id ='" + BOObject.GetRowCellValueString(TransDetail, "goods_id").Replace("'", "''") + "'"));
             if (dongiaCK < MyVariable.m_per_dis_amt_one)
             {
                 XtraMessageBox.Show("Tiền hàng nhỏ hơn quy định được chiết khấu");
@@ -790,18 +806,21 @@ namespace JaldeZa.Pos
         {
             double _disAmt = 0;
             double _disPer = 0;
-            // The redeemed-point discount is cleared on every key press. It is restored only when
-            // Enter passes the balance check.
+            // The redeemed-point discount is cleared on every key press and the totals follow. It
+            // is restored only when Enter passes the balance check.
             dataSet1.Tables["Table5"].Clear();
+            CalDiscount1();
             if (e.KeyCode == System.Windows.Forms.Keys.Enter)
             {
                 // The discount is the points used times the value of one point. For example, 50
                 // points × 1,000 gives 50,000.
                 _disAmt = MyConvert.CVDouble(txt_usespoint.Text) * MyConvert.CVDouble(txt_cus_disAmt.Text);
-                // Using more points than the customer holds adds no discount row.
+                // Using more points than the customer holds adds no discount row, and the points
+                // box is emptied so that the sale records none.
                 if (MyConvert.CVDouble(txt_usespoint.Text) > MyConvert.CVDouble(lbl_point.Text))
                 {
                     XtraMessageBox.Show("Số điểm ck lớn hơn số điểm đang có, đề nghị bạn kiểm tra lại");
+                    txt_usespoint.Text = "";
                 }
                 else
                 {
