@@ -803,6 +803,8 @@ namespace JaldeZa.Pos
                     BindCustomer();
         }
 
+        private DataRow cusDisRow;
+
         private void BindCustomer()
         {
             
@@ -811,6 +813,9 @@ namespace JaldeZa.Pos
                 string cusId = txt_cs_id.Text.Trim();
                 if (String.IsNullOrEmpty(cusId)) return;
                 DataTable tbl = BOtblStore.GetCusByID(cusId,"09");
+                if (cusDisRow != null && cusDisRow.RowState != DataRowState.Detached && cusDisRow.RowState != DataRowState.Deleted)
+                    dataSet1.Tables["Table5"].Rows.Remove(cusDisRow);
+                cusDisRow = null;
 
                 if (tbl == null || tbl.Rows.Count == 0)
                 {
@@ -824,6 +829,7 @@ namespace JaldeZa.Pos
                     lbl_cs_type.Text = "";
                     lbl_cs_name.Text = "";
                     lbl_point.Text = "";
+                    CalDiscount1();
                     txt_cs_id.Focus();
                     return;
                 }
@@ -845,7 +851,7 @@ namespace JaldeZa.Pos
                         // A Table5 row carrying the customer's percent is added only when the
                         // order amount is above m_ck. CalDiscount1 reads only the first Table5
                         // row, so this row takes effect only when Table5 was empty. Each
-                        // successful bind adds another row.
+                        // bind first removes the row added by the previous bind.
                         if (MyConvert.CVDouble(Txt_TotalAmt.Text) > MyVariable.m_ck)
                         {
                             if ((!String.IsNullOrEmpty(txt_cs_id.Text)))
@@ -855,6 +861,7 @@ namespace JaldeZa.Pos
                                     dr1["dis_amt"] = 0;
                                     dr1["dis_percent"] = discusPer;
                                     dataSet1.Tables["Table5"].Rows.Add(dr1);
+                                    cusDisRow = dr1;
                             }
                         }
                     }
