@@ -78,7 +78,17 @@ namespace JaldeZa.Pos
                 // and stock link.
                 if (MyVariable.m_pos_only_stock)
                 {
-                    InsTblAcctrans(Trans_num, "00", Tran_date, Tran_time, cs_id, store_id, totalAmt, payAmt, remark, user_id, user_name, imp_id, imp_name);
+                    if (!InsTblAcctrans(Trans_num, "00", Tran_date, Tran_time, cs_id, store_id, totalAmt, payAmt, remark, user_id, user_name, imp_id, imp_name))
+                    {
+                        // A failed entry undoes the sale and whatever part of the entry was
+                        // posted, and the cart stays on screen to be saved again.
+                        BOtblTransaction.RollBackSaleQty(Trans_num);
+                        BOtblTransaction.DeleteOldStkTran(Trans_num);
+                        BOtblAccTrans.RollbackStockExpSale(Trans_num);
+                        cAccount.DeleteOldStkTran(Trans_num);
+                        XtraMessageBox.Show("Không thể lưu phiếu được, đề nghị bạn kiểm tra đường truyền mạng");
+                        return;
+                    }
                 }
                 double nhtt_pt = 0;
                 // Points are updated only when the amount per point is above zero, which also
@@ -611,6 +621,12 @@ namespace JaldeZa.Pos
                 // 0.1 gives 110,000.
                 Txt_TotalPay.EditValue = totalpay + (totalpay * vat_pc);
             }
+            else
+            {
+                double totalpay = MyConvert.CVDouble(Txt_TotalPay.EditValue);
+                double vat_pc = MyConvert.CVDouble(txt_vat_pc.EditValue);
+                Txt_TotalPay.EditValue = totalpay / (1 + vat_pc);
+            }
         }
 
         #endregion
@@ -689,8 +705,8 @@ namespace JaldeZa.Pos
         private void btn_disOne()
         {
             // The minimum is checked on the summed paid amount of all rows whose goods_id equals
-            // the code in Txt_GoodsId1.
-            double totalOne = MyConvert.CVDouble(dataSet1.Tables["Table1"].Compute("sum(pay_amt)", " goods_id ='" + Txt_GoodsId1.Text.Trim() + "'"));
+            // the goods of the selected grid row.
+            double totalOne = MyConvert.CVDouble(dataSet1.Tables["Table1"].Compute("sum(pay_amt)", " goods_id ='" + (BOObject.GetRowCellValueString(TransDetail, "goods_id") ?? string.Empty).Replace("'", "''") + "'"));
             if (totalOne < MyVariable.m_per_dis_amt_one)
             {
                 XtraMessageBox.Show("Tiền hàng nhỏ hơn quy định được chiết khấu");
@@ -811,9 +827,12 @@ namespace JaldeZa.Pos
                 dis_amt = MyConvert.CVDouble(txt_usespoint.Text) * MyConvert.CVDouble(txt_cus_disAmt.Text);
 
                 // The points used must be strictly less than the points held, so using exactly all
-                // of them is refused.
+                // of them is refused; the points box is then emptied so that the sale records none.
                 if (MyConvert.CVDouble(txt_usespoint.Text) >= MyConvert.CVDouble(lbl_point.Text))
+                {
                     XtraMessageBox.Show("Số điểm ck lớn hơn số điểm đang có, đề nghị bạn kiểm tra lại");
+                    txt_usespoint.Text = "";
+                }
                 else
                 {
 
