@@ -147,7 +147,10 @@ namespace JaldeZa.Pos
             {
                 SaveDatabase(true);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         void btn_SaveNoprint_Click(object sender, EventArgs e)
@@ -228,8 +231,18 @@ namespace JaldeZa.Pos
                 {
                     // The debt entry is written only after all sale lines were stored. It receives
                     // the customer id, the store id, and the store id and name as the branch.
-                    InsTblAcctrans(_trnum, "00", _tran_date, _tran_time, cs_id, _cus_id, _totalAmt,
-                                   _pay_cus_amt, _remark, _user_id1, _user_name1, _impid, _impname);
+                    if (!InsTblAcctrans(_trnum, "00", _tran_date, _tran_time, cs_id, _cus_id, _totalAmt,
+                                   _pay_cus_amt, _remark, _user_id1, _user_name1, _impid, _impname))
+                    {
+                        // A failed entry undoes the sale and whatever part of the entry was
+                        // posted, and the grid keeps its lines so the sale can be saved again.
+                        BOtblTransaction.RollBackSaleQty(_trnum);
+                        BOtblTransaction.DeleteOldStkTran(_trnum);
+                        BOtblAccTrans.RollbackStockExpSale(_trnum);
+                        cAccount.DeleteOldStkTran(_trnum);
+                        XtraMessageBox.Show("Không thể lưu phiếu được, đề nghị bạn kiểm tra đường truyền mạng");
+                        return;
+                    }
                 }
 
                 //Tich diem
@@ -243,8 +256,8 @@ namespace JaldeZa.Pos
                     // This adds the new points to point and adds the points used on this sale to
                     // bank_place, which is cast to DECIMAL(10,2) first. Single quotes in the
                     // customer id are doubled so it stays one SQL literal.
-                    string sqlUpdate = "Update tblStore set point = point + " + so_diem +
-                                       ",bank_place = (CAST(bank_place AS DECIMAL(10,2)) + " + _usepoint + ") where id = '" + cs_id.Replace("'", "''") + "'";
+                    string sqlUpdate = "Update tblStore set point = point + " + so_diem.ToString(System.Globalization.CultureInfo.InvariantCulture) +
+                                       ",bank_place = (CAST(bank_place AS DECIMAL(10,2)) + " + _usepoint.ToString(System.Globalization.CultureInfo.InvariantCulture) + ") where id = '" + cs_id.Replace("'", "''") + "'";
                     DataAccess.MyExecuteNonQuery(sqlUpdate);
                 }
 
