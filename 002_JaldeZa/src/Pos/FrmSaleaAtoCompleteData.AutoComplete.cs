@@ -21,7 +21,7 @@ namespace JaldeZa.Pos
         {
             // Quotes are doubled so that a code containing an apostrophe still forms a valid
             // filter. This sums pay_amt over every row with that goods_id.
-            var currentTotal = MyConvert.CVDouble(dataSet1.Tables["Table1"].Compute("sum(pay_amt)", " goods_id ='" + Txt_GoodsId.Text.Trim().Replace("'", "''") + "'"));
+            var currentTotal = MyConvert.CVDouble(dataSet1.Tables["Table1"].Compute("sum(pay_amt)", " goods_id ='" + (BOObject.GetRowCellValueString(TransDetail, "goods_id") ?? "").Trim().Replace("'", "''") + "'"));
             // The per-item discount is refused below the m_per_dis_amt_one threshold, before any
             // grid row is checked.
             if (currentTotal < MyVariable.m_per_dis_amt_one)
@@ -125,6 +125,7 @@ namespace JaldeZa.Pos
             // Table5 holds at most one loyalty discount row. It is emptied on any key press, not
             // only on Enter.
             dataSet1.Tables["Table5"].Clear();
+            CalDiscount1();
             if (e.KeyCode == Keys.Enter)
             {
                 // Points times value per point, e.g. 50 points × 1000 = 50000. The percent stays
