@@ -5,6 +5,7 @@ namespace JaldeZa
     using System.Data;
     using System.Data.SqlClient;
     using System.Data.SqlServerCe;
+    using System.Globalization;
     using System.Windows.Forms;
 
     internal class cAccount
@@ -627,7 +628,7 @@ namespace JaldeZa
             {
                 // imp_id is written to store_id, ID and corracc_id alike, and the row is saved
                 // with status 1 and an empty branch_id.
-                sqlIns = "INSERT INTO [tblAccTrans]([trans_num] ,[stk_trannum],[tran_date]  ,[trans_code],trans_name ,[tran_time] ,[iscredit] ,[voucher],[store_id],ID  ,[corracc_id],[corracc_name],[amount],[forex_id],[exchange_rate] ,[cs_idnumber] ,[address],[phone],[remark],[user_id],[status],[branch_id]) VALUES( '" + SqlText(_trnum) + "','" + SqlText(stk_trannum) + "','" + _trdate + "','" + SqlText(trans_code) + "','Hàng sỉ trả lại','" + cSystemLib.gettime() + "'," + iscredit + ",'" + SqlText(voucher) + "','" + SqlText(imp_id) + "','" + SqlText(imp_id) + "','" + SqlText(imp_id) + "','" + SqlText(corracc_name) + "'," + amount + ",'" + SqlText(forex_id) + "'," + exchange_rate + ",'" + SqlText(cs_idnumber) + "','" + cs_add + "','" + cs_tel + "','" + SqlText(remark) + "','" + MyVariable.m_global_userID + "',1,'')";
+                sqlIns = "INSERT INTO [tblAccTrans]([trans_num] ,[stk_trannum],[tran_date]  ,[trans_code],trans_name ,[tran_time] ,[iscredit] ,[voucher],[store_id],ID  ,[corracc_id],[corracc_name],[amount],[forex_id],[exchange_rate] ,[cs_idnumber] ,[address],[phone],[remark],[user_id],[status],[branch_id]) VALUES( '" + SqlText(_trnum) + "','" + SqlText(stk_trannum) + "','" + _trdate.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "','" + SqlText(trans_code) + "','Hàng sỉ trả lại','" + cSystemLib.gettime() + "'," + iscredit + ",'" + SqlText(voucher) + "','" + SqlText(imp_id) + "','" + SqlText(imp_id) + "','" + SqlText(imp_id) + "','" + SqlText(corracc_name) + "'," + amount.ToString(CultureInfo.InvariantCulture) + ",'" + SqlText(forex_id) + "'," + exchange_rate.ToString(CultureInfo.InvariantCulture) + ",'" + SqlText(cs_idnumber) + "','" + cs_add + "','" + cs_tel + "','" + SqlText(remark) + "','" + MyVariable.m_global_userID + "',1,'')";
             }
             return DataAccess.MyExecuteNonQuery(sqlIns);
         }
