@@ -852,8 +852,8 @@ namespace JaldeZa
 
             DataSet ds = DataAccess.MyExecuteDataset(sql, "Table1");
             if (ds == null) return "";
-            // The max is compared as text, so only the exact string "0" takes this branch.
-            if (ds.Tables[0].Rows[0][0].ToString().Trim() == "0")
+            // The max is compared as text, so only the exact string "0" or an empty max takes this branch.
+            if (ds.Tables[0].Rows[0][0].ToString().Trim() == "0" || ds.Tables[0].Rows[0][0].ToString().Trim() == "")
             {
                 out_put = "00000001";
             }
@@ -908,7 +908,7 @@ namespace JaldeZa
 
             DataSet ds = DataAccess.MyExecuteDataset(sql, "Table1");
             if (ds == null) return "";
-            if (ds.Tables[0].Rows[0][0].ToString().Trim() == "0")
+            if (ds.Tables[0].Rows[0][0].ToString().Trim() == "0" || ds.Tables[0].Rows[0][0].ToString().Trim() == "")
             {
                 out_put = "H0000001";
             }
@@ -931,7 +931,7 @@ namespace JaldeZa
 
             DataSet ds = DataAccess.MyExecuteDataset(sql, "Table1");
             if (ds == null) return "";
-            if (ds.Tables[0].Rows[0][0].ToString().Trim() == "0")
+            if (ds.Tables[0].Rows[0][0].ToString().Trim() == "0" || ds.Tables[0].Rows[0][0].ToString().Trim() == "")
             {
                 out_put = "000001";
             }
@@ -975,6 +975,7 @@ namespace JaldeZa
                 MemoryStream mStream = new MemoryStream();
                 byte[] pData = blob;
                 mStream.Write(pData, 0, Convert.ToInt32(pData.Length));
+                mStream.Position = 0;
                 Bitmap bm = new Bitmap(mStream, false);
                 mStream.Dispose();
                 return bm;
@@ -1107,14 +1108,14 @@ namespace JaldeZa
                 if (MyVariable.m_globle_offline == true)
                 {
                     SqlCeCommand _cmd = new SqlCeCommand(_sql);
-                    _cmd.Parameters.Add("@photo", DbType.Binary).Value = imageBytes;
+                    _cmd.Parameters.Add("@photo", DbType.Binary).Value = (object)imageBytes ?? DBNull.Value;
                     _cmd.Parameters.Add("@id", DbType.String).Value = _idValue;
                     DataAccess.MyExcuteCommand_Ce(_cmd, "UPDATEPICS");
                 }
                 else
                 {
                     SqlCommand _cmd = new SqlCommand(_sql);
-                    _cmd.Parameters.AddWithValue("@photo", imageBytes);
+                    _cmd.Parameters.Add("@photo", SqlDbType.VarBinary).Value = (object)imageBytes ?? DBNull.Value;
                     _cmd.Parameters.AddWithValue("@id", _idValue);
                     DataAccess.MyExcuteCommand(_cmd, "UPDATEPICS");
                 }
