@@ -34,7 +34,7 @@ namespace JaldeZa
             if (_text == "0")
             {
                 string title = this.Txt_Qty.Text;
-                if (title != "0")
+                if (title == "0")
                 {
                     this.Txt_Qty.EditValue = "";
                 }
