@@ -59,8 +59,8 @@ namespace JaldeZa
         #endregion
 
         /// <summary>
-        /// Shared Enter handler for both text boxes. Only a value over a limit keeps the form open;
-        /// otherwise it closes whether or not the update succeeded.
+        /// Shared Enter handler for both text boxes. A value over a limit or a failed update keeps
+        /// the form open; otherwise it closes.
         /// </summary>
         private void txt_disper_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
@@ -89,10 +89,12 @@ namespace JaldeZa
                     string _safe_tb = (this._tb ?? "").Replace("'", "''");
                     // Both columns are always written, so the discount kind not in use is stored
                     // as 0.
-                    DataAccess.MyExecuteNonQuery("update tbltableinfo set dis_amt = " + _amt + ", dis_percent =" + _per + " where id ='" + _safe_tb + "'");
+                    DataAccess.MyExecuteNonQuery("update tbltableinfo set dis_amt = " + _amt.ToString(System.Globalization.CultureInfo.InvariantCulture) + ", dis_percent =" + _per.ToString(System.Globalization.CultureInfo.InvariantCulture) + " where id ='" + _safe_tb + "'");
                 }
                 catch (System.Exception ex)
                 {
+                    DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
+                    return;
                 }
                 this.Close();
             }
