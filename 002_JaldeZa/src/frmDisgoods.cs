@@ -9,11 +9,15 @@ namespace JaldeZa
     public class frmDisgoods : DevExpress.XtraEditors.XtraForm
     {
         private DataTable _tb = null;
+        private TextEdit m_editing = null;
         private System.ComponentModel.IContainer components = null;
 
         public frmDisgoods(DataTable tb, string _title,string _goods_id, string _sizes, string _piceunit)
         {
             InitializeComponent();
+            m_editing = txt_disper;
+            txt_disper.Enter += delegate { m_editing = txt_disper; };
+            txt_disamt.Enter += delegate { m_editing = txt_disamt; };
             this.Text = _title;
             _tb = tb;
             txt_goodsid.Text = _goods_id;
@@ -38,6 +42,7 @@ namespace JaldeZa
             {
                 txt_disamt.TabIndex = 0;
                 txt_disper.TabIndex = 1;
+                m_editing = txt_disamt;
             }
         }
 
@@ -71,17 +76,6 @@ namespace JaldeZa
             if (!BOObject.CheckNullTextBox(txt_goodsid, "Không có mặt hàng để chiết khấu")) { this.Close(); return; }
             if (!BOObject.CheckNullLabelControl(lbl_unit, txt_goodsid, "Mặt hàng không có đơn vị tính")) { this.Close(); return; }
             string m_piceunit = lbl_unit.Text.Trim();
-            //Xóa đi nếu có dòng dữ liệu
-            try
-            {
-                // Any row already stored for this item key is removed first. AddGridCheck
-                // returning null or an empty array throws here, and the empty catch reads that as
-                // "nothing to remove".
-                BOObject.AddGridCheck(_tb, m_goodsid, m_piceunit, m_sizes, m_timeout)[0].Delete();                
-            }
-            catch
-            {
-            }
             try
             {
                 // The per-item limits come from the system settings "m_disper_one" and
@@ -98,6 +92,17 @@ namespace JaldeZa
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("Mức cho phép chiết khấu tối đa số tiền " + m_disamt);
                     return;
+                }
+                //Xóa đi nếu có dòng dữ liệu
+                try
+                {
+                    // Any row already stored for this item key is removed first. AddGridCheck
+                    // returning null or an empty array throws here, and the empty catch reads that as
+                    // "nothing to remove".
+                    BOObject.AddGridCheck(_tb, m_goodsid, m_piceunit, m_sizes, m_timeout)[0].Delete();
+                }
+                catch
+                {
                 }
                 // The row is looked up again with the same key (goods, unit, sizes, timeout). A
                 // match is updated in place; otherwise a new row is added to the shared table.
@@ -221,7 +226,7 @@ namespace JaldeZa
         {
             try
             {
-                if (txt_disper.Focus())
+                if (m_editing == txt_disper && txt_disper.Focus())
                 {
                     string fmony = txt_disper.Text;
                     // Substring throws on empty text; the catch turns Back on an empty field into
@@ -229,7 +234,7 @@ namespace JaldeZa
                     txt_disper.Text = fmony.Substring(0, fmony.Length - 1);
                     txt_disper.Focus();
                 }
-                if (txt_disamt.Focus())
+                if (m_editing == txt_disamt && txt_disamt.Focus())
                 {
                     string fmony = txt_disamt.Text;
                     txt_disamt.Text = fmony.Substring(0, fmony.Length - 1);
@@ -250,12 +255,12 @@ namespace JaldeZa
 
         private void bindText(string _text)
         {
-            if (txt_disper.Focus())
+            if (m_editing == txt_disper && txt_disper.Focus())
             {
                 txt_disper.Text = txt_disper.EditValue + _text;
                 txt_disper.Focus();
             }
-            if (txt_disamt.Focus())
+            if (m_editing == txt_disamt && txt_disamt.Focus())
             {
                 txt_disamt.Text= txt_disamt.Text+_text ;
                 txt_disamt.Focus();
