@@ -154,7 +154,7 @@ namespace JaldeZa
                 if (softOrderBy == "LorvevikCafe")
                     isCafe = 1;
                 int isService = 0;
-                int isSeri = ck_dinhluong.Checked ? 1 : 0;
+                int isSeri = ck_isseri.Checked ? 1 : 0;
                 // The spin editor uses format n0, so only whole numbers of decimal places are
                 // saved; text that does not convert is handed to CVInt32 as is.
                 int deci = MyConvert.CVInt32(Txt_Qty.Text);
@@ -165,7 +165,7 @@ namespace JaldeZa
                 DataAccess.MyExecuteNonQuery("update tblSoftware set active = 0");
                 // The id is compared after RTRIM, so trailing spaces in the stored id still match
                 // the combo's id.
-                string soft = "update tblSoftware set isTraSua =" + isTraSua + ", [isdl] =" + isDinhluong + " ,[isWs]=" + iswstem + ",[isWstem]=" + isCanTem + " ,[isSize]=" + isSize + " ,[deci] =" + deci + ",[unit] =" + item_unit + ",[isTimeout] =" + isTimeOut + ",[isTimeout_impexp] =" + isTimeOutIMEX + ",[isService] =" + isService + ",[isSeri] =" + isDinhluong + ",[isCafe] =" + isCafe + " ,[active]= 1  where  RTRIM(id) = '" + (soft_id ?? "").Replace("'", "''") + "'";
+                string soft = "update tblSoftware set isTraSua =" + isTraSua + ", [isdl] =" + isDinhluong + " ,[isWs]=" + iswstem + ",[isWstem]=" + isCanTem + " ,[isSize]=" + isSize + " ,[deci] =" + deci + ",[unit] =" + item_unit + ",[isTimeout] =" + isTimeOut + ",[isTimeout_impexp] =" + isTimeOutIMEX + ",[isService] =" + isService + ",[isSeri] =" + isSeri + ",[isCafe] =" + isCafe + " ,[active]= 1  where  RTRIM(id) = '" + (soft_id ?? "").Replace("'", "''") + "'";
                 DataAccess.MyExecuteNonQuery(soft);
                 cSystemLib.UpdSysVar("m_software", "0");
                 //update thuê bao bán sỉ //pos only
