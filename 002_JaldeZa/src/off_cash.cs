@@ -48,7 +48,7 @@ namespace JaldeZa
                 string sType = getSqlCondition(pType);
                 string sSql = @"SELECT TOP "+ iRecord +@"
                         fullname as name, credit_amt , debit_amt, (debit_amt - credit_amt) as end_atm
-                            FROM tblStore WHERE status = 1 and types in ('01','02')";
+                            FROM tblStore WHERE status = 1 and types in ({0})";
 
                 sSql = string.Format(sSql, sType);
                 tblCash = DataAccess.MyExecuteDataTable(sSql);
@@ -121,7 +121,7 @@ namespace JaldeZa
             {
                 string sType = getSqlCondition(pType);
                 string sSql = @"SELECT  SUM(debit_amt) deb, SUM(credit_amt) cre, SUM(debit_amt - credit_amt) as end_atm 
-                            FROM tblStore   WHERE status = 1 and types in ('01','02')";
+                            FROM tblStore   WHERE status = 1 and types in ({0})";
 
                 sSql = string.Format(sSql, sType);
                 tblTran = DataAccess.MyExecuteDataTable(sSql);
