@@ -130,7 +130,7 @@ namespace JaldeZa
 
                 sSql = @" SELECT
 	                        SUM(imp_qty + resale_qty) - SUM(exp_qty + sale_qty) as exQty, 
-	                        SUM(imp_amt + resale_amt) - SUM(exp_amt + sale_qty) exAtm
+	                        SUM(imp_amt + resale_amt) - SUM(exp_amt + sale_amt) exAtm
                             FROM tblStockInfo si 
                             INNER JOIN tblGoods g ON g.goods_id = si.goods_id AND g.status = 1 ";
                 if (branchId != "_all")
