@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Net;
 using System.Text;
 
@@ -248,7 +249,7 @@ namespace JaldeZa
             string dataGrid = aparam[1];
             string[] aGrid = dataGrid.Split(new[] { "[|]" }, StringSplitOptions.None);
 
-            BOtblTable.UpdateTimeinBusy(tableId, DateTime.Parse(DateTime.Now.ToString ("MM/dd/yyyy HH:mm")), 1);
+            BOtblTable.UpdateTimeinBusy(tableId, DateTime.Parse(DateTime.Now.ToString ("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture), 1);
 
             string sGoodsIds = "";
             string sql;
@@ -269,12 +270,12 @@ namespace JaldeZa
                 if (!cSystemLib.isExists("tblTableInfo", "id", tableId, " and goods_id = '" + sqlValue(goodsId) + "'"))
                 {
                     sql = " INSERT INTO tblTableInfo ([id], [goods_id], [full_name] ,[barcode], [piceunit], [qty], [rtprice],[amount],[timeinput])" +
-                          " values('" + sqlValue(tableId) + "', '" + sqlValue(goodsId) + "',  '" + sqlValue(goodsName) + "', '" + sqlValue(goodsId) + "', '" + sqlValue(unit) + "',  "+qty+", "+price+", "+amount+", '"+sqlValue(tttime)+"')";
+                          " values('" + sqlValue(tableId) + "', '" + sqlValue(goodsId) + "',  '" + sqlValue(goodsName) + "', '" + sqlValue(goodsId) + "', '" + sqlValue(unit) + "',  "+qty.ToString(CultureInfo.InvariantCulture)+", "+price.ToString(CultureInfo.InvariantCulture)+", "+amount.ToString(CultureInfo.InvariantCulture)+", '"+sqlValue(tttime)+"')";
                 }
                 else
                 {
                     sql = " UPDATE tblTableInfo " +
-                          " set [qty] = " + qty  +                          
+                          " set [qty] = " + qty.ToString(CultureInfo.InvariantCulture)  +                          
                           " WHERE id = '" + sqlValue(tableId) + "' and goods_id = '" + sqlValue(goodsId) + "'";
                 }
 
@@ -305,7 +306,7 @@ namespace JaldeZa
             string tableId = param;
 
            
-            BOtblTable.UpdateTimeinBusy(tableId, DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy HH:mm")), 0);
+            BOtblTable.UpdateTimeinBusy(tableId, DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy HH:mm", CultureInfo.InvariantCulture), CultureInfo.InvariantCulture), 0);
             string sql = "DELETE FROM tblTableInfo WHERE id = '" + sqlValue(tableId) + "'";
             DataAccess.MyExecuteNonQuery(sql);
 
