@@ -115,7 +115,7 @@ namespace JaldeZa
                 string loosedUnits = "";
                 if (!string.IsNullOrEmpty(quantityUnits) || !string.IsNullOrEmpty(capacityUnits))
                 {
-                    loosedUnits = "<select class='form-control grid_input'>";
+                    loosedUnits = "<select class='form-control grid_input' onchange=\"this.options[this.selectedIndex].onchange()\">";
                     loosedUnits = loosedUnits + "<option onchange=\"changeUnit('" + jsValue(goodsId) + "','" + jsValue(sizeColour) + "','" + jsValue(loosedUnit) + "','" + jsValue(price) + "', '1')\">" + htmlValue(loosedUnit) + "</option>";
                     if (!string.IsNullOrEmpty(quantityUnits))
                     {
@@ -160,9 +160,10 @@ namespace JaldeZa
             string sql = @"SELECT TOP 10 id, sName, phone, s.point,
                             ISNULL((SELECT TOP 1 dis_percent 
 		                            FROM tblCusGrp cg
-		                            WHERE s.point > cg.point), 0) dis_percent
+		                            WHERE s.point > cg.point
+		                            ORDER BY cg.dis_percent DESC), 0) dis_percent
                             FROM tblStore s
-                            WHERE s.cha='C' AND [Type]='09' AND sName like N'%{0}%' OR phone like N'{0}%'";
+                            WHERE s.cha='C' AND [Type]='09' AND (sName like N'%{0}%' OR phone like N'{0}%')";
 
             sql = string.Format(sql, sqlValue(searchKey));
 
