@@ -105,7 +105,7 @@ namespace JaldeZa
             try
             {
                 string strCn = getSqlCondition(branchId, date, dateFrom, dateTo);
-                string strSQL = @"SELECT trans_num, tran_date, SUM(qty) qty, SUM(dis_amt) dis_amt, SUM(amount) pay_amt, 
+                string strSQL = @"SELECT TOP " + iRecord + @" trans_num, tran_date, SUM(qty) qty, SUM(dis_amt) dis_amt, SUM(amount) pay_amt, 
                                     SUM(surplus) surplus --, user_name, imp_name, phone 
                             FROM tblTransaction si
                             WHERE trans_code IN('{0}') " + strCn + @" GROUP BY trans_num, tran_date--, user_name, imp_name, phone
@@ -270,12 +270,12 @@ namespace JaldeZa
             try
             {
                 string strCn = getSqlCondition(branchId, date, dateFrom, dateTo);
-                string strSQL = @"SELECT SUM(case when trans_code='00' then pay_amt else 0 end) - SUM(case when trans_code='01' then pay_amt else 0 end ) AS amount,
+                string strSQL = @"SELECT SUM(amount) AS amount, SUM(surplus) AS surplus, COUNT(trans_num) tran_num, SUM(qty) + SUM(reqty) allQty, SUM(qty) qty, SUM(reqty) reqty
+                            FROM (SELECT trans_num, SUM(case when trans_code='00' then pay_amt else 0 end) - SUM(case when trans_code='01' then pay_amt else 0 end ) AS amount,
                             SUM(case when trans_code='00' then surplus else 0 end) - SUM(case when trans_code='01' then surplus else 0 end ) AS surplus,
-                            COUNT(trans_num) tran_num, 
-		                    SUM(qty) + SUM(reqty) allQty, SUM(qty) qty, SUM(reqty) reqty 
+		                    SUM(qty) qty, SUM(reqty) reqty 
                             FROM tblTransaction
-                            WHERE trans_code IN ('{0}') " + strCn;
+                            WHERE trans_code IN ('{0}') " + strCn + " GROUP BY trans_num) a";
 
                 strSQL = string.Format(strSQL, sqlEscape(code) + "', '01");
                 tblTran = DataAccess.MyExecuteDataTable(strSQL);
