@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Net;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -21,7 +22,7 @@ namespace JaldeZa
                     string code = rs[0].ToString();
                     string fullname = rs[1].ToString();
 
-                    strHTML += " <li><a id='btnBranch_" + code + "' href=\"javascript:changeBranch('" + code + "')\">" + fullname + "</a></li> ";
+                    strHTML += " <li><a id='btnBranch_" + code + "' href=\"javascript:changeBranch('" + code + "')\">" + WebUtility.HtmlEncode(fullname) + "</a></li> ";
                 }
                 strHTML += "[/]";
 
@@ -34,7 +35,7 @@ namespace JaldeZa
                     string code = rs[0].ToString();
                     string fullname = rs[1].ToString();
 
-                    strHTML += " <li><a id='btnGroup_" + code + "' href=\"javascript:changeGroup('" + code + "')\">" + fullname + "</a></li> ";
+                    strHTML += " <li><a id='btnGroup_" + code + "' href=\"javascript:changeGroup('" + code + "')\">" + WebUtility.HtmlEncode(fullname) + "</a></li> ";
                 }
 
                 return new string[] { "setDataList", strHTML };
@@ -145,25 +146,25 @@ namespace JaldeZa
                 string strHTML = "<div class='huge'>{0}</div><div>{1}</div>";
 
                 string stockinfo = "";
-                DataRow rs = tblStock.Rows[0];
+                DataRow rs = tblStock.Rows.Count > 0 ? tblStock.Rows[0] : null;
                 decimal qty;
                 decimal atm;
-                qty = Convert.ToDecimal(tblStock.Compute("sum(impQty)", ""));
-                atm = Convert.ToDecimal(tblStock.Compute("sum(impAtm)", ""));
+                qty = toDecimal(tblStock.Compute("sum(impQty)", ""));
+                atm = toDecimal(tblStock.Compute("sum(impAtm)", ""));
                 string sqty = String.Format("{0:n2}", qty);
                 string satm = String.Format("{0:n0}", atm) + " (VNĐ)";
                 string htmlHome = string.Format(strHTML, sqty, satm);
 
                 stockinfo += string.Format("<li><b>Nhập: </b> {0} | {1}</li>", sqty, satm);
-                qty = Convert.ToDecimal(tblStock.Compute("sum(expQty)", ""));
-                atm = Convert.ToDecimal(tblStock.Compute("sum(expAtm)", ""));
+                qty = toDecimal(tblStock.Compute("sum(expQty)", ""));
+                atm = toDecimal(tblStock.Compute("sum(expAtm)", ""));
                 sqty = String.Format("{0:n2}", qty);
                 satm = String.Format("{0:n0}", atm) + " (VNĐ)";
                 htmlHome += "[/]" + string.Format(strHTML, sqty, satm);
 
                 stockinfo += string.Format("<li><b>Xuất: </b> {0} | {1}</li>", sqty, satm);
-                qty = Convert.ToDecimal(tblStock.Compute("sum(exQty)", ""));
-                atm = Convert.ToDecimal(tblStock.Compute("sum(exAtm)", ""));
+                qty = toDecimal(tblStock.Compute("sum(exQty)", ""));
+                atm = toDecimal(tblStock.Compute("sum(exAtm)", ""));
                 sqty = String.Format("{0:n2}", qty);
                 satm = String.Format("{0:n0}", atm) + " (VNĐ)";
                 htmlHome += "[/]" + string.Format(strHTML, sqty, satm);
@@ -301,7 +302,7 @@ namespace JaldeZa
 
                     if (MyVariable.m_lorvevik_timeout) sl = hsd;
 
-                    strHTML += string.Format(trans_plus, new string[]  { code, name, sl, gv, nhap, xuat, ton });
+                    strHTML += string.Format(trans_plus, new string[]  { WebUtility.HtmlEncode(code), WebUtility.HtmlEncode(name), WebUtility.HtmlEncode(sl), gv, nhap, xuat, ton });
                     iCount++;
                 }
 
@@ -324,6 +325,11 @@ namespace JaldeZa
                 new LogWriter("Stockinfo:createListGoods" + ex.Message);
             }
             return string.Empty;
+        }
+
+        private static decimal toDecimal(object value)
+        {
+            return value == null || value == DBNull.Value ? 0m : Convert.ToDecimal(value);
         }
 
         private static string sqlEscape(string value)
