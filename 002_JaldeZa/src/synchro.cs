@@ -33,8 +33,8 @@ namespace JaldeZa
             {
                 // Barcode and size snapshots are read once, before any goods row is written, so
                 // the status_syn updates made inside the loop do not change which rows they hold.
-                DataTable dt = DataAccess.MyExecuteDataTable(@"select goods_id, barcode FROM tblBarcode as A INNER JOIN tblSynGoods as B ON A.goods_id = B.goods_id_syn where B.status_syn = 1");
-                DataTable dt_size = DataAccess.MyExecuteDataTable(@"select goods_id, sizes FROM tblSizes as A INNER JOIN tblSynGoods as B ON A.goods_id = B.goods_id_syn where B.status_syn = 1");
+                DataTable dt = DataAccess.MyExecuteDataTable(@"select distinct goods_id, barcode FROM tblBarcode as A INNER JOIN tblSynGoods as B ON A.goods_id = B.goods_id_syn where (B.status_syn IS NULL OR B.status_syn <> 1)");
+                DataTable dt_size = DataAccess.MyExecuteDataTable(@"select distinct goods_id, sizes FROM tblSizes as A INNER JOIN tblSynGoods as B ON A.goods_id = B.goods_id_syn where (B.status_syn IS NULL OR B.status_syn <> 1)");
 
                 // When there are no goods to take over, the method ends here and the barcode and
                 // size tables are left untouched.
