@@ -93,9 +93,9 @@ namespace JaldeZa
         public static void Edit(ComboBoxEdit cbo)
         {
             if (!BOObject.CheckNullCombobox(cbo, "Bạn chưa chọn đơn vị")) return;
-            FrmUnits frm = new FrmUnits(cControlUI.getcomboboxid(cbo), true);
+            FrmFloors frm = new FrmFloors(cControlUI.getcomboboxid(cbo), true);
             frm.ShowDialog();
-            if (frm.isOK)
+            if (frm._isOk)
             {
                 AddComboBoxEdit(cbo, BEtblFloor.ValueDefaultCmb, frm._id);
 
@@ -259,11 +259,12 @@ namespace JaldeZa
             try
             {
                 
+                String _short = _descript;
                 if (_descript.Length > 3)
                 {
-                    _descript = _descript.Substring(0, 3);
+                    _short = _descript.Substring(0, 3);
                 }
-                id = cSystemLib.RemoveSign4VietnameseString(_descript).ToUpper();
+                id = cSystemLib.RemoveSign4VietnameseString(_short).ToUpper();
                 tblFloor _tblunit = new tblFloor();
                 _tblunit.Id = id;
                 _tblunit.Description = _descript;
