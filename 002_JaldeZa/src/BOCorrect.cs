@@ -432,7 +432,7 @@ namespace JaldeZa
                     double _avgpay = MyConvert.CVDouble(_dr["pay_amt"].ToString()) / MyConvert.CVDouble(_dr["qty"].ToString()) * _qty;
                     double _avgdis = MyConvert.CVDouble(_dr["dis_amt"].ToString()) / MyConvert.CVDouble(_dr["qty"].ToString()) * _qty;
                     double _avgSurplus = MyConvert.CVDouble(_dr["surplus"].ToString()) / MyConvert.CVDouble(_dr["qty"].ToString()) * _qty;
-                    _ssql = "update tblTransaction set pay_amt = " + _avgpay + ", dis_amt = " + _avgdis + ", expprice =" + _dr["expprice"] + ",surplus ="+_avgSurplus+" where trans_num ='" + SqlText(_trnum) + "' and goods_id ='" + SqlText(_goods_id) + "' ";
+                    _ssql = "update tblTransaction set pay_amt = " + _avgpay.ToString(CultureInfo.InvariantCulture) + ", dis_amt = " + _avgdis.ToString(CultureInfo.InvariantCulture) + ", expprice =" + Convert.ToString(_dr["expprice"], CultureInfo.InvariantCulture) + ",surplus ="+_avgSurplus.ToString(CultureInfo.InvariantCulture)+" where trans_num ='" + SqlText(_trnum) + "' and goods_id ='" + SqlText(_goods_id) + "' ";
                     DataAccess.MyExecuteNonQuery(_ssql);
                 }
             }
@@ -446,7 +446,7 @@ namespace JaldeZa
             {
                 // Issues are valued at average cost: amount = qtych × avg, and pay_amt subtracts
                 // dis_amt and adds vat_amt.
-                string _ssql = "update tblTransaction set  impprice = " + _avg + ",expprice = " + _avg + ", amount = qtych * " + _avg + ",pay_amt = qtych * " + _avg + " - dis_amt + vat_amt where trans_num ='" + SqlText(_trnum) + "' and goods_id ='" + SqlText(_goods_id) + "' and piceunit= '" + SqlText(_piceunit) + "'";
+                string _ssql = "update tblTransaction set  impprice = " + _avg.ToString(CultureInfo.InvariantCulture) + ",expprice = " + _avg.ToString(CultureInfo.InvariantCulture) + ", amount = qtych * " + _avg.ToString(CultureInfo.InvariantCulture) + ",pay_amt = qtych * " + _avg.ToString(CultureInfo.InvariantCulture) + " - dis_amt + vat_amt where trans_num ='" + SqlText(_trnum) + "' and goods_id ='" + SqlText(_goods_id) + "' and piceunit= '" + SqlText(_piceunit) + "'";
                 DataAccess.MyExecuteNonQuery(_ssql);
             }
             catch { }
@@ -512,11 +512,11 @@ namespace JaldeZa
                 if (_trcode != "13")
                 {
                     _surplus = _pay_amt - _dis_amt - (_result * _qtych);
-                    _ssql = "UPDATE tblTransaction SET qtych = " + _qtych + ", exppricech = " + _exppricech +" , surplus = " + _surplus +" WHERE trans_num = '" + SqlText(_trnum) + "' AND goods_id='" + SqlText(_goods_id) + "' AND piceunit='" + SqlText(_piceunit) + "'";
+                    _ssql = "UPDATE tblTransaction SET qtych = " + _qtych.ToString(CultureInfo.InvariantCulture) + ", exppricech = " + _exppricech.ToString(CultureInfo.InvariantCulture) +" , surplus = " + _surplus.ToString(CultureInfo.InvariantCulture) +" WHERE trans_num = '" + SqlText(_trnum) + "' AND goods_id='" + SqlText(_goods_id) + "' AND piceunit='" + SqlText(_piceunit) + "'";
                 }
                 else
                 {
-                    _ssql = "UPDATE tblTransaction SET qtych = " + _qtych + ", imppricech = " + _exppricech+ ", surplus = 0 WHERE trans_num = '" + SqlText(_trnum) + "' AND goods_id='" + SqlText(_goods_id) + "' AND piceunit='" + SqlText(_piceunit) + "'";
+                    _ssql = "UPDATE tblTransaction SET qtych = " + _qtych.ToString(CultureInfo.InvariantCulture) + ", imppricech = " + _exppricech.ToString(CultureInfo.InvariantCulture)+ ", surplus = 0 WHERE trans_num = '" + SqlText(_trnum) + "' AND goods_id='" + SqlText(_goods_id) + "' AND piceunit='" + SqlText(_piceunit) + "'";
                 }
                 if (DataAccess.MyExecuteNonQuery(_ssql))
                 {
