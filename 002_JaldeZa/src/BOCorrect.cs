@@ -338,7 +338,7 @@ namespace JaldeZa
                _qty = MyConvert.CVDouble(_dr["qtych"]);
                _qtysale = MyConvert.CVDouble(_dr["qtysale"]);
                 // Master data is only reread when goods_id changes, which assumes rows arrive
-                // grouped by item. When a lookup fails, the previous item's values remain.
+                // grouped by item. When a lookup fails, the unit values are cleared.
                 if (_goodsidold != _goods_id)
                 {
                     _goodsidold = _goods_id;
@@ -355,6 +355,11 @@ namespace JaldeZa
                         _packpricegoods = MyConvert.CVDouble(_dr_goods["packrtprice"]);
                         _medpricegoods = MyConvert.CVDouble(_dr_goods["medrtprice"]);
                         _expricegoods = MyConvert.CVDouble(_dr_goods["rtprice"]);
+                    }
+                    else
+                    {
+                        _piceunitgoods = _packunitgoods = _medunitgoods = string.Empty;
+                        _packqtygoods = _medqtygoods = 0;
                     }
                 }
 
