@@ -1260,7 +1260,7 @@ namespace JaldeZa
                     }
                 case 6:
                     {
-                        _cond = _cond + " and (A.tran_date between '" + cSystemLib.FirstDayOfYear(date).ToShortDateString() + "' and '" + cSystemLib.LastDayOfYear(date).ToShortDateString() + "' )";
+                        _cond = _cond + " and (A.tran_date between '" + cSystemLib.FirstDayOfQuy(date).ToShortDateString() + "' and '" + cSystemLib.LastDayOfQuy(date).ToShortDateString() + "' )";
                         break;
                     }
 
@@ -1336,7 +1336,7 @@ namespace JaldeZa
                     }
                 case 6:
                     {
-                        _cond = _cond + " and (A.tran_date between '" + cSystemLib.FirstDayOfYear(date).ToShortDateString() + "' and '" + cSystemLib.LastDayOfYear(date).ToShortDateString() + "' )";
+                        _cond = _cond + " and (A.tran_date between '" + cSystemLib.FirstDayOfQuy(date).ToShortDateString() + "' and '" + cSystemLib.LastDayOfQuy(date).ToShortDateString() + "' )";
                         break;
                     }
 
@@ -1584,9 +1584,9 @@ namespace JaldeZa
                     }
                 case 6:
                     {
-                        _cond = _cond + " and (A.tran_date between '" + cSystemLib.FirstDayOfYear(date) + "' and '" + cSystemLib.LastDayOfYear(date) + "' )";
-                       MyVariable.m_frdate =cSystemLib.FirstDayOfYear(date);
-                        MyVariable.m_todate = cSystemLib.LastDayOfYear(date);
+                        _cond = _cond + " and (A.tran_date between '" + cSystemLib.FirstDayOfQuy(date) + "' and '" + cSystemLib.LastDayOfQuy(date) + "' )";
+                       MyVariable.m_frdate =cSystemLib.FirstDayOfQuy(date);
+                        MyVariable.m_todate = cSystemLib.LastDayOfQuy(date);
                         break;
                     }
 
