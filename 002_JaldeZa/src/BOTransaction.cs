@@ -31,9 +31,9 @@ namespace JaldeZa
             }
             else
             {
-                sSql = " UPDATE tblTransValue SET   [trans_code]='" + _trcode + "',[imp_id] ='" + _imp_id + "',[exp_id]='" + _exp_id + "',[amount] =" + _amount + "  "
-                     + " ,[cart_id] ='" + _cart_id + "',[tran_date]='" + MyVariable.m_global_cur_date + "',[time]='" + cSystemLib.gettime() + "',[dis_amt]=" + _disamt + ",[dis_percent]=" + _dispercent + ",[vat_amt] =" + _vat_amt + " "
-                       + " ,[disqty_amt]= " + _disqty_amt + ",[discus_amt]= " + _discus_amt + ",[disqty_percent]= " + _disqty_percent + ",[discus_percent] = " + _discus_percent
+                sSql = " UPDATE tblTransValue SET   [trans_code]='" + _trcode + "',[imp_id] ='" + _imp_id + "',[exp_id]='" + _exp_id + "',[amount] =" + _amount.ToString(CultureInfo.InvariantCulture) + "  "
+                     + " ,[cart_id] ='" + _cart_id + "',[tran_date]='" + MyVariable.m_global_cur_date + "',[time]='" + cSystemLib.gettime() + "',[dis_amt]=" + _disamt.ToString(CultureInfo.InvariantCulture) + ",[dis_percent]=" + _dispercent.ToString(CultureInfo.InvariantCulture) + ",[vat_amt] =" + _vat_amt.ToString(CultureInfo.InvariantCulture) + " "
+                       + " ,[disqty_amt]= " + _disqty_amt.ToString(CultureInfo.InvariantCulture) + ",[discus_amt]= " + _discus_amt.ToString(CultureInfo.InvariantCulture) + ",[disqty_percent]= " + _disqty_percent.ToString(CultureInfo.InvariantCulture) + ",[discus_percent] = " + _discus_percent.ToString(CultureInfo.InvariantCulture)
                      + " ,[cus_id] ='" + _cs_id + "',[emp_id]='" + _emp_id + "',[user_id]=" + MyVariable.m_global_userID + ",[station_id] =" + MyVariable.m_global_stationID + ",[status] =" + _status + ",[tax_code] ='" + _tax_code + "',remark ='" + _remark + "',[branch_id]=N'" + _branch_id + "'   WHERE trans_num='" + _trnum + "' ";
             }
             return DataAccess.MyExecuteNonQuery(sSql);
