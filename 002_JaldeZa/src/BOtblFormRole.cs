@@ -159,6 +159,7 @@ namespace JaldeZa
             }
             catch (Exception ex)
             {
+                btn_add.Enabled = btn_edit.Enabled = btn_del.Enabled = false;
             }
         }
 
@@ -188,6 +189,7 @@ namespace JaldeZa
             }
             catch (Exception ex)
             {
+                btn_add.Enabled = btn_edit.Enabled = btn_del.Enabled = false;
             }
         }
 
@@ -211,6 +213,7 @@ namespace JaldeZa
             }
             catch (Exception ex)
             {
+                btn_add.Enabled = btn_edit.Enabled = btn_del.Enabled = false;
             }
         }
 
@@ -240,6 +243,9 @@ namespace JaldeZa
             }
             catch (Exception ex)
             {
+                btn_add.Enabled = btn_del.Enabled = false;
+                grvDel.OptionsBehavior.ReadOnly = true;
+                grvDel.OptionsBehavior.Editable = false;
             }
         }
 
@@ -269,6 +275,7 @@ namespace JaldeZa
             }
             catch (Exception ex)
             {
+                btn_add.Enabled = btn_addExcel.Enabled = btn_edit.Enabled = btn_del.Enabled = false;
             }
         }
 
@@ -290,6 +297,7 @@ namespace JaldeZa
             }
             catch (Exception ex)
             {
+                btn_edit.Enabled = btn_del.Enabled = false;
             }
         }
 
@@ -320,6 +328,7 @@ namespace JaldeZa
             }
             catch (Exception ex)
             {
+                btn_add.Enabled = btn_edit.Enabled = btn_del.Enabled = false;
             }
         }
     }
