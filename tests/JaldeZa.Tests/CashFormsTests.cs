@@ -172,6 +172,16 @@ namespace JaldeZa.Tests
             Assert.Equal(new DateTime(2026, 12, 20), MyVariable.m_frdate);
             Assert.Equal(new DateTime(2026, 12, 31), MyVariable.m_todate);
         }
+
+        [Fact]
+        public void QuarterPeriodFiltersTheDatesItShows()
+        {
+            MyVariable.m_global_cur_date = new DateTime(2026, 11, 16);
+            var frm = new FrmCashSupp();
+            frm.cmb_report.SelectedIndex = 6; // "Quý này"
+            string cond = BOObject.GetKyReport(frm.cmb_report, "", null, "corracc_id", frm.Txt_FrDate, frm.Txt_ToDate);
+            Assert.Contains("between '" + frm.Txt_FrDate.EditValue + "' and '" + frm.Txt_ToDate.EditValue + "'", cond);
+        }
         static object Field(object form, string name)
         {
             for (Type t = form.GetType(); t != null; t = t.BaseType)
