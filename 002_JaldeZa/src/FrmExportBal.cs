@@ -398,8 +398,8 @@ namespace JaldeZa
                         else
                         {
                             // Discount after VAT: discount and VAT are both first taken on the
-                            // gross amount. When VAT is not included, the discount is then taken
-                            // again on the adjusted total.
+                            // gross amount. When VAT is not included, the discount is put back and
+                            // taken on the total with VAT instead.
                             if (!Chk_includedisc.Checked)
                             {
                                 if (ckamt > 0 || vatamt1 > 0)
@@ -413,6 +413,7 @@ namespace JaldeZa
 
                                 if (vatamt1 > 0)
                                 {
+                                    if (!Chk_includedisc.Checked) LineTotal += ckamt;
                                     ckamt = discount_percent * LineTotal;
                                     LineTotal -= ckamt;
                                     ExpPrice -= ckamt;
