@@ -637,8 +637,9 @@ namespace JaldeZa
                     else
                     {
                         // With ck_ckafterVat checked, discount and VAT are both first taken on the
-                        // gross amount. If VAT is not included, the discount is then recomputed on
-                        // that result and subtracted, and dis_amt stores the recomputed value.
+                        // gross amount. If VAT is not included, the discount is put back, then
+                        // recomputed on the total with VAT and subtracted, and dis_amt stores the
+                        // recomputed value.
                         if (!Chk_includedisc.Checked)
                         {
                             if (_dis_amt > 0 || _vat_amt > 0)
@@ -652,6 +653,7 @@ namespace JaldeZa
                         {
                             if (_vat_amt > 0)
                             {
+                                if (!Chk_includedisc.Checked) tran_amt = tran_amt + _dis_amt;
                                 _dis_amt = nTyle_ck * tran_amt;
                                 tran_amt = tran_amt - _dis_amt;
                                 impprice = impprice - _dis_amt;
