@@ -381,8 +381,8 @@ namespace JaldeZa
                         {
                             // The other branch adds VAT and subtracts the discount together, both
                             // taken on the gross amount. When the price is not VAT-inclusive, the
-                            // second step below then takes a further discount on that
-                            // VAT-inclusive total.
+                            // second step below puts that discount back and takes it on the
+                            // VAT-inclusive total instead.
                             if (!Chk_includedisc.Checked)
                             {
                                 if (_dis_amt_h > 0 || _vat_amt>0)
@@ -395,6 +395,7 @@ namespace JaldeZa
                             {
                                 if (_vat_amt > 0)
                                  { 
+                                    if (!Chk_includedisc.Checked) _amt = _amt + _dis_amt_h;
                                     _dis_amt_h = _disc_pc * (_amt);
                                     _amt = _amt - _dis_amt_h ;
                                     _expprice = _expprice - _dis_amt_h;
