@@ -252,7 +252,7 @@ namespace JaldeZa{
                               if(_dis_amt>0 || _vat_amt>0){_amount = __expprice * potal_qty - _dis_amt+_vat_amt;
                               __expprice=__expprice-_dis_amt+_vat_amt;}
                           }
-                          if(!chk_inclVat.Checked){if(_vat_amt>0){_dis_amt  = dis_percent*_amount; _amount = _amount - _dis_amt;__expprice = __expprice-_dis_amt;}}
+                          if(!chk_inclVat.Checked){if(_vat_amt>0){if(!Chk_includedisc.Checked)_amount = _amount +_dis_amt;_dis_amt  = dis_percent*_amount; _amount = _amount - _dis_amt;__expprice = __expprice-_dis_amt;}}
                       }
 
                       row["dis_amt"] = _dis_amt; row["vat_amt"] = _vat_amt;
