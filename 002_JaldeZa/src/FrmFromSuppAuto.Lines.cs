@@ -611,7 +611,7 @@ namespace JaldeZa
                     // and is not caught here.
                     oTblTransaction.Imppricech = oTblTransaction.Pay_amt / qtych;
                   
-                    bool OK = BOtblTransaction.Insert(oTblTransaction);
+                    if (!BOtblTransaction.Insert(oTblTransaction)) throw new Exception("Không lưu được phiếu cho mã: " + oTblTransaction.Goods_id);
                     // Doubles single quotes so a goods id containing an apostrophe does not end
                     // the SQL string literal in the two updates below.
                     string _safe_goods_id = (oTblTransaction.Goods_id ?? "").Replace("'", "''");
