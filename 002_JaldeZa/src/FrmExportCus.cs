@@ -131,11 +131,11 @@ namespace JaldeZa
                 string _sizes = BOObject.GetRowCellValueString(TransDetail, "sizes");
                 double _qty = BOObject.GetRowCellValueDouble(TransDetail, "qty");
 
-                // A non-positive quantity only shows a warning. The value stays in the row and the
-                // totals are not recalculated.
+                // A non-positive quantity is refused, and the row's quantity is set back to 1.
                 if (_qty <= 0)
                 {
                     XtraMessageBox.Show("Số lượng phải > 0");
+                    TransDetail.SetRowCellValue(e.RowHandle, "qty", 1);
                     return;
                 }
                 string _unit = BOObject.GetRowCellValueString(TransDetail, "piceunit");
