@@ -107,7 +107,7 @@ namespace JaldeZa{
               string sizes = BOObject.GetRowCellValueString(TransDetail, "sizes");
               double qty = BOObject.GetRowCellValueDouble(TransDetail, "qty");
               if(qty <= 0){
-                  DevExpress.XtraEditors.XtraMessageBox.Show("Số lượng phải > 0");return;
+                  DevExpress.XtraEditors.XtraMessageBox.Show("Số lượng phải > 0");TransDetail.SetRowCellValue(e.RowHandle, "qty", 1);return;
               }
               string _unit = BOObject.GetRowCellValueString(TransDetail, "piceunit");
               CalDiscount1();
