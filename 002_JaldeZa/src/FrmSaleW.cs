@@ -691,6 +691,7 @@ namespace JaldeZa
                 if (qty <= 0)
                 {
                     XtraMessageBox.Show("Số lượng phải > 0");
+                    TransDetail.SetRowCellValue(e.RowHandle, "qty", 1);
                     return;
                 }
 
