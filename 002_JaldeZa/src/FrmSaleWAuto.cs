@@ -703,6 +703,7 @@ namespace JaldeZa
                 if (_qty <= 0)
                 {
                     XtraMessageBox.Show("Số lượng phải > 0");
+                    TransDetail.SetRowCellValue(e.RowHandle, "qty", 1);
                     return;
                 }
                 //check ton
