@@ -651,6 +651,7 @@ namespace JaldeZa
                 if (rate_qty <= 0)
                 {
                     XtraMessageBox.Show("Số lượng phải > 0");
+                    TransDetail.SetRowCellValue(e.RowHandle, "qty", 1);
                     return;
                 }
                 string unit = BOObject.GetRowCellValueString(TransDetail, "piceunit");
