@@ -690,11 +690,11 @@ namespace JaldeZa.Pos
                 string goods_id = BOObject.GetRowCellValueString(TransDetail, "goods_id");
                 string sizes = BOObject.GetRowCellValueString(TransDetail, "sizes");
                 double qty = BOObject.GetRowCellValueDouble(TransDetail, "qty");
-                // A quantity of zero or less stops here, before the totals are recalculated, so
-                // totals keep their previous values.
+                // A quantity of zero or less is refused, and the row's quantity is set back to 1.
                 if (qty <= 0)
                 {
                     XtraMessageBox.Show("Số lượng phải > 0");
+                    TransDetail.SetRowCellValue(e.RowHandle, "qty", 1);
                     return;
                 }
                 string unit = BOObject.GetRowCellValueString(TransDetail, "piceunit");
