@@ -48,11 +48,12 @@ namespace JaldeZa.Pos
                 string goods_id = BOObject.GetRowCellValueString(TransDetail, "goods_id");
                 string sizes = BOObject.GetRowCellValueString(TransDetail, "sizes");
                 double qty = BOObject.GetRowCellValueDouble(TransDetail, "qty");
-                // A zero or negative quantity stops here with a message. The stock check and the
-                // totals are not recalculated.
+                // A zero or negative quantity is refused with a message, and the row's quantity
+                // is set back to 1.
                 if (qty <= 0)
                 {
                     XtraMessageBox.Show("Số lượng phải > 0");
+                    TransDetail.SetRowCellValue(e.RowHandle, "qty", 1);
                     return;
                 }
                 else
