@@ -111,6 +111,29 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void PurchaseDiscountAfterVatIsTakenOnceOnTheTotalWithVat()
+        {
+            using (var main = new Form { IsMdiContainer = true })
+            using (var frm = new FrmFromSupp("", false, main))
+            {
+                Call(frm, "FrmFromSupp_Load");
+                Field<TextEdit>(frm, "txt_cs_id").Text = NewSupplier("Công ty Sữa");
+                Field<TextEdit>(frm, "Txt_GoodsId").Text = "000001";
+                Assert.True((bool)frm.GetType().GetMethod("BindGoods", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, null));
+                Field<TextEdit>(frm, "txt_lastimpprice").EditValue = 100;
+                Field<TextEdit>(frm, "Txt_Qty").Text = "2";
+                Call(frm, "btnAdd_Click");
+                Field<CheckEdit>(frm, "ck_ckafterVat").Checked = true;
+                Field<TextEdit>(frm, "Txt_DiscPc").EditValue = 0.1;
+                Field<TextEdit>(frm, "txt_vat_pc").EditValue = 0.1;
+                frm.CalDiscount1();
+                // 200 plus VAT 20 is 220, less the discount of 22 taken on it.
+                Assert.Equal(198, MyConvert.CVDouble(Field<TextEdit>(frm, "Txt_TotalAmt").EditValue), 6);
+                Assert.Equal(22, MyConvert.CVDouble(Field<TextEdit>(frm, "Txt_DiscAmt").EditValue), 6);
+            }
+        }
+
+        [Fact]
         public void ReturnToTheSupplierTakesTheStockOutAndLowersTheDebt()
         {
             MyVariable.m_posws_stock = true;
