@@ -186,7 +186,11 @@ where [trans_code] in (01,11,13,23,73,83,63)
  group by  corracc_id";
                 dtThu = DataAccess.MyExecuteDataTable(sSql); //gan gia tri tra ve
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message + "  Load danh sách hàng ");
+                return;
+            }
             //
             DataTable dtChi = null;
             try
@@ -196,7 +200,11 @@ where [trans_code] in (10,21,61,71,81)
  and status = 1  group by corracc_id";
                 dtChi = DataAccess.MyExecuteDataTable(sSql); //gan gia tri tra ve
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message + "  Load danh sách hàng ");
+                return;
+            }
             double _amount = 0;
             string _id = "";
             // Ton Xuat (Trả lai nhap tồn)
