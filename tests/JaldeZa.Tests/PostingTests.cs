@@ -249,6 +249,20 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void DiscountPercentTypedInTheGoodsEditorIsSaved()
+        {
+            using (var editor = new FrmGoods("000001", true))
+            {
+                editor.Show();
+                ((SpinEdit)Field(editor, "txt_disamt")).EditValue = 5000m;
+                ((SpinEdit)Field(editor, "txt_dispercent")).EditValue = 10m;
+                Answering(() => Call(editor, "btn_Save_Click"));
+            }
+            Assert.Equal(10, Number("select dis_percent from tblGoods where goods_id = '000001'"));
+            Assert.Equal(0, Number("select dis_amt from tblGoods where goods_id = '000001'"));
+        }
+
+        [Fact]
         public void WebOrderRowsCarryTheCustomerInTheCustomerColumns()
         {
             string[] result = new off_order_ws().addWsOrder("S00001[/]K00001[/]Quán Hoa[/]0909000111[/]12 Lê Lợi[/]260000[/]0[/]"
