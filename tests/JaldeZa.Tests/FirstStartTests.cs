@@ -106,6 +106,19 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void SerialTrackingTickedForTheBusinessLineIsSaved()
+        {
+            var software = new FrmSoftware();
+            software.Show();
+            var lines = (ComboBoxEdit)Field(software, "cmb_ncc");
+            lines.SelectedIndex = lines.Properties.Items.Cast<object>().ToList().FindIndex(i => i.ToString().StartsWith("01 |"));
+            ((CheckEdit)Field(software, "ck_dinhluong")).Checked = false;
+            ((CheckEdit)Field(software, "ck_isseri")).Checked = true;
+            Answering(() => Call(software, "btn_Save_Click"), f => f.Close());
+            Assert.True(MyConvert.CVBoolean(cSystemLib.ExecuteScalar("select isSeri from tblSoftware where id = '01'")));
+        }
+
+        [Fact]
         public void WholesaleSaleIsReturnedFromItsListWithItsRefund()
         {
             cSystemLib.ExecuteScalar("INSERT INTO tblGoods(goods_id, full_name, piceunit, piceunit_name, rtprice, wsprice, status) VALUES('CF001', N'Cà phê', 'LY', N'Ly', 25000, 20000, 1)");
