@@ -311,7 +311,7 @@ namespace JaldeZa
             string _iskit = ck_iskit.Text;
             string _store_id = cControlUI.getcomboboxid(cmb_store);
             double _expprice = MyConvert.CVDouble(BOtblGoods.GetWsprice(goods.Wsprice.ToString(),
-                               search_cs_id.EditValue.ToString(), _goodsid, _piceunit));
+                               txt_cs_id.Text.Trim(), _goodsid, _piceunit));
 
             double _impprice = BOtblStockInfo.averimppr(_store_id, _goodsid);
             double _vat_per = 0;
