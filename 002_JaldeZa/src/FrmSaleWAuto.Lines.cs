@@ -149,14 +149,14 @@ namespace JaldeZa
                 {
                     txt_unit.Text = MyConvert.CVString(dataRow["packunit"]);
                     lbl_piceunitname.Text = MyConvert.CVString(dataRow["packunit_name"]);
-                    txt_expprice.EditValue = MyConvert.CVDouble(BOtblGoods.GetWsprice(MyConvert.CVString(dataRow["packwsprice"]), search_cs_id.EditValue.ToString(), Barcode, txt_unit.Text));
+                    txt_expprice.EditValue = MyConvert.CVDouble(BOtblGoods.GetWsprice(MyConvert.CVString(dataRow["packwsprice"]), txt_cs_id.Text.Trim(), Barcode, txt_unit.Text));
                 }
                 else
                 {
                     // A customer-specific price is looked up only once a customer is entered.
                     // Otherwise the list wholesale price is used.
                     if (!String.IsNullOrEmpty(txt_cs_id.Text))
-                        txt_expprice.EditValue = MyConvert.CVDouble(BOtblGoods.GetWsprice(MyConvert.CVString(dataRow["wsprice"]), search_cs_id.EditValue.ToString(), Barcode, txt_unit.Text));
+                        txt_expprice.EditValue = MyConvert.CVDouble(BOtblGoods.GetWsprice(MyConvert.CVString(dataRow["wsprice"]), txt_cs_id.Text.Trim(), Barcode, txt_unit.Text));
                     else txt_expprice.EditValue = MyConvert.CVString(dataRow["wsprice"]);
                 }
                 string store_id = cControlUI.getcomboboxid(cmb_store);
