@@ -529,9 +529,8 @@ namespace JaldeZa.Pos
                 }
                 else
                 {
-                    // The price depends on the selected customer, so search_cs_id must hold a
-                    // value. Otherwise ToString throws and nothing is added.
-                    price = MyConvert.CVDouble(BOtblGoods.Getrtprice(mygoods.Rtprice.ToString(), search_cs_id.EditValue.ToString(), mGoods_id, strUnit));
+                    // The price depends on the customer in txt_cs_id.
+                    price = MyConvert.CVDouble(BOtblGoods.Getrtprice(mygoods.Rtprice.ToString(), txt_cs_id.Text.Trim(), mGoods_id, strUnit));
                 }
                 double impbyprice = mygoods.Averimppr;
                 double vat_percent = 0;
