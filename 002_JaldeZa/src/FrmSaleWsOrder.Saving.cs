@@ -218,7 +218,8 @@ namespace JaldeZa
                     // pay_amt 120, impprice 10, converted quantity 10 gives 120 - 10 * 10 = 20.
                     // This overwrites the 0 set above.
                     rs.Surplus = rs.Pay_amt - rs.Impprice * qtyChange;
-                    BOtblTransactionDelay.Insert(rs);
+                    if (!BOtblTransactionDelay.Insert(rs))
+                        throw new Exception("Không lưu được phiếu hoãn cho mã: " + rs.Goods_id);
 
                 }
             }
