@@ -351,10 +351,8 @@ namespace JaldeZa
                     double qtyc = BOObject.QtyChange(cls.Goods_id, cls.Piceunit, cls.Qty);
                     cls.Qtych = qtyc;
                     cls.Surplus = cls.Pay_amt - (cls.Impprice * qtyc);
-                    bool ok = BOtblTransactionDelay.Insert(cls);
-                    if (ok)
-                    {
-                    }
+                    if (!BOtblTransactionDelay.Insert(cls))
+                        throw new Exception("Không lưu được phiếu hoãn cho mã: " + cls.Goods_id);
                 }
             }
             catch (Exception ex)
