@@ -550,15 +550,19 @@ namespace JaldeZa
 
         /// <summary>
         /// Unchecking adds tax to the total shown: the total becomes total times (1 plus the
-        /// value). With 1000 and 0.1 that gives 1100.
+        /// value). With 1000 and 0.1 that gives 1100. Checking takes it off again.
         /// </summary>
         private void chk_inclVat_CheckedChanged(object sender, EventArgs e)
         {
+            double _amt = MyConvert.CVDouble(Txt_TotalPay.EditValue);
+            double _tax_pc = MyConvert.CVDouble(txt_vat_pc.EditValue);
             if (!chk_inclVat.Checked)
             {
-                double _amt = MyConvert.CVDouble(Txt_TotalPay.EditValue);
-                double _tax_pc = MyConvert.CVDouble(txt_vat_pc.EditValue);
                 Txt_TotalPay.EditValue = _amt + _amt * _tax_pc;
+            }
+            else
+            {
+                Txt_TotalPay.EditValue = _amt / (1 + _tax_pc);
             }
         }
 
