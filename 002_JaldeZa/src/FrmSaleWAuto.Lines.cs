@@ -749,19 +749,19 @@ namespace JaldeZa
             {
                 if (!BOObject.CheckNullTextBox(Txt_Remark, "Bạn chưa nhập lý do sửa"))
                     return;
-                // Stock quantities are restored first, and the edit stops if that fails. The
-                // deletes below run only after a successful rollback.
-                if (!BOtblTransaction.RollBackSaleQty(transNum))  // hồi sổ số lượng
-                    return;   
-                BOtblTransaction.DeleteOldStkTran(transNum);  // xóa các giao dịch
-                BOtblAccTrans.RollbackStockExpSaleWs(transNum);
-                cAccount.DeleteOldStkTran(transNum); // xóa các giao dịch   xuất bán
                 #region
                 // Hiển thị màn hinh thanh toán tiền mặt
                 FrmPayCus viewForm = new FrmPayCus(cus_id, cus_name, tranAmt, isEdit, transNum);
                 viewForm.ShowDialog();
                 if (!viewForm.OK)
                     return;
+                // Once the payment is confirmed, stock quantities are restored, and the edit stops
+                // if that fails. The deletes below run only after a successful rollback.
+                if (!BOtblTransaction.RollBackSaleQty(transNum))  // hồi sổ số lượng
+                    return;   
+                BOtblTransaction.DeleteOldStkTran(transNum);  // xóa các giao dịch
+                BOtblAccTrans.RollbackStockExpSaleWs(transNum);
+                cAccount.DeleteOldStkTran(transNum); // xóa các giao dịch   xuất bán
                 // Begin cập nhật lại Số dư
                 creditAmt = MyConvert.CVDouble(viewForm.txt_PayCusAmt.EditValue);
                 // The balance is re-read after the rollback, so it no longer includes the old
