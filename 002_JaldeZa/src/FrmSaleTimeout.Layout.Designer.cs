@@ -1649,6 +1649,7 @@ namespace JaldeZa
             // gridColumn14
             // 
             this.gridColumn14.Caption = "Mã hàng";
+            this.gridColumn14.FieldName = "goods_id";
             this.gridColumn14.FieldNameSortGroup = "goods_id";
             this.gridColumn14.Name = "gridColumn14";
             this.gridColumn14.Visible = true;
@@ -1975,6 +1976,7 @@ namespace JaldeZa
             // gridColumn15
             // 
             this.gridColumn15.Caption = "Mã vạch";
+            this.gridColumn15.FieldName = "barcode";
             this.gridColumn15.FieldNameSortGroup = "barcode";
             this.gridColumn15.Name = "gridColumn15";
             this.gridColumn15.Visible = true;
@@ -1993,6 +1995,7 @@ namespace JaldeZa
             // gridColumn16
             // 
             this.gridColumn16.Caption = "Tên hàng";
+            this.gridColumn16.FieldName = "full_name";
             this.gridColumn16.FieldNameSortGroup = "full_name";
             this.gridColumn16.Name = "gridColumn16";
             this.gridColumn16.Visible = true;
@@ -2017,6 +2020,7 @@ namespace JaldeZa
             // gridColumn17
             // 
             this.gridColumn17.Caption = "Giá bán";
+            this.gridColumn17.FieldName = "rtprice";
             this.gridColumn17.FieldNameSortGroup = "rtprice";
             this.gridColumn17.Name = "gridColumn17";
             this.gridColumn17.Visible = true;
