@@ -1547,6 +1547,7 @@ namespace JaldeZa
             // gridColumn14
             // 
             this.gridColumn14.Caption = "Mã hàng";
+            this.gridColumn14.FieldName = "goods_id";
             this.gridColumn14.FieldNameSortGroup = "goods_id";
             this.gridColumn14.Name = "gridColumn14";
             this.gridColumn14.Visible = true;
@@ -1555,6 +1556,7 @@ namespace JaldeZa
             // gridColumn15
             // 
             this.gridColumn15.Caption = "Mã vạch";
+            this.gridColumn15.FieldName = "barcode";
             this.gridColumn15.FieldNameSortGroup = "barcode";
             this.gridColumn15.Name = "gridColumn15";
             this.gridColumn15.Visible = true;
@@ -1563,6 +1565,7 @@ namespace JaldeZa
             // gridColumn16
             // 
             this.gridColumn16.Caption = "Tên hàng";
+            this.gridColumn16.FieldName = "full_name";
             this.gridColumn16.FieldNameSortGroup = "full_name";
             this.gridColumn16.Name = "gridColumn16";
             this.gridColumn16.Visible = true;
@@ -1571,6 +1574,7 @@ namespace JaldeZa
             // gridColumn17
             // 
             this.gridColumn17.Caption = "Giá bán";
+            this.gridColumn17.FieldName = "rtprice";
             this.gridColumn17.FieldNameSortGroup = "rtprice";
             this.gridColumn17.Name = "gridColumn17";
             this.gridColumn17.Visible = true;
