@@ -250,6 +250,7 @@ namespace JaldeZa {
                     lbl_point.Text = "";
                     lbl_cs_type.Text = "";
                     lbl_cs_name.Text = "";
+                    CalDiscount1();
                     txt_cs_id.Focus();
                     return;
 
