@@ -640,6 +640,7 @@ namespace JaldeZa
                     txt_phone.Text = "";
                     lbl_cs_type.Text = "";
                     lbl_cs_name.Text = "";
+                    CalDiscount1();
                     txt_cs_id.Focus();
                     return;
                 }
