@@ -547,6 +547,7 @@ namespace JaldeZa
                     // recalculation applies no member discount.
                     txt_cs_id.Text = ""; txt_cusDisPer.Text = ""; txt_cus_disAmt.Text = ""; txt_phone.Text = "";
                     lbl_cs_type.Text = ""; lbl_cs_name.Text = "";
+                    CalDiscount1();
                     txt_cs_id.Focus();
                     return;
                 }
