@@ -600,12 +600,13 @@ namespace JaldeZa
                 if (tblcustomer == null || tblcustomer.Rows.Count == 0)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("Khách hàng không tồn tại", "Bạn chọn lại thông tin khách hàng");
-                    // The customer discount fields are cleared, but the grid keeps its current
-                    // discounts until the next CalDiscount1 call.
+                    // The customer discount fields are cleared and the lines recalculated without
+                    // them.
                     txt_cs_id.Text = ""; txt_cusDisPer.Text = "";
                     txt_cus_disAmt.Text = ""; txt_phone.Text = "";
                     lbl_cs_type.Text = "";
                     lbl_cs_name.Text = "";
+                    CalDiscount1();
                     txt_cs_id.Focus();
                     return;
                 }
