@@ -339,8 +339,8 @@ namespace JaldeZa
         private void btn_change_unit_Click(object sender, EventArgs e)
         {
             if (!BOObject.CheckGridNull(TransDetail, Txt_GoodsId)) return;
-            string sizes = cmb_sizes.SelectedItem.ToString();
-            string timeout = cmb_timeout.SelectedItem.ToString();
+            string sizes = cmb_sizes.Text;
+            string timeout = cmb_timeout.Text;
             string goodsid = Txt_GoodsId.Text.Trim();
             BOtblGoods.ChangeUnit(dataSet1, goodsid, cmb_unit, txt_rtprice, sizes, timeout, "00", false);
             string unit = cControlUI.getcomboboxid(cmb_unit);
