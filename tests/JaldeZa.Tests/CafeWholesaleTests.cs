@@ -65,11 +65,11 @@ namespace JaldeZa.Tests
         }
 
         /// <summary>
-        /// Runs the action while a timer accepts each message box, presses Save on each payment
-        /// dialog it opens, paying the given amount or the whole bill, and closes receipt previews;
-        /// returns how many plain (database error) boxes it closed.
+        /// Runs the action while a timer accepts each message box, presses Save (with cancel, Exit)
+        /// on each payment dialog it opens, paying the given amount or the whole bill, and closes
+        /// receipt previews; returns how many plain (database error) boxes it closed.
         /// </summary>
-        static int Answering(Action action, double? paid = null)
+        static int Answering(Action action, double? paid = null, bool cancel = false)
         {
             int errors = 0;
             var timer = new Timer { Interval = 100 };
@@ -80,7 +80,7 @@ namespace JaldeZa.Tests
                     else if (open is FrmPayCus pay)
                     {
                         if (paid != null) pay.txt_PayCusAmt.EditValue = paid;
-                        Call(pay, "btn_Save_Click");
+                        Call(pay, cancel ? "btn_thoat_Click" : "btn_Save_Click");
                     }
                     else if (open.GetType().Name == "MessageBoxForm") { errors++; open.Close(); }
                     else if (open.GetType().Name == "DocumentPreviewForm") open.Close();
@@ -149,6 +149,28 @@ namespace JaldeZa.Tests
             }, 20000));
             Assert.Equal(3, Number("select sum(qty) from tblTransaction where trans_code = '12' and imp_id = 'K00001'"));
             Assert.Equal(40000, cAccount.EndAmountTracc("K00001"));
+        }
+
+        [Fact]
+        public void CancellingThePaymentOfAnEditedWholesaleSlipKeepsTheSlip()
+        {
+            Exec("INSERT INTO tblStore(id, types, fullname, branch_id, status) VALUES('K00001', '08', N'Quán Hoa', 'S00001', 1)");
+            Exec("INSERT INTO tblStockInfo(id, goods_id, sizes, timeout, begin_qty, imp_qty, exp_qty, sale_qty, resale_qty, status) VALUES('S00001', 'CF001', '', '', 0, 10, 0, 3, 0, 1)");
+            Exec("INSERT INTO tblTransaction(trans_num, trans_code, imp_id, exp_id, goods_id, sizes, timeout, piceunit, qty, qtych, pay_amt, tran_date, tran_time, status) VALUES('W0000001', '12', 'K00001', 'S00001', 'CF001', '', '', 'LY', 3, 3, 60000, @p0, '08:00', 1)", DateTime.Today);
+            Answering(() =>
+            {
+                var frm = new FrmSaleWAuto("W0000001", true, null);
+                frm.Show();
+                var customer = (SearchLookUpEdit)Field(frm, "search_cs_id");
+                customer.Focus();
+                customer.EditValue = "K00001";
+                ((Control)Field(frm, "Txt_GoodsId")).Text = "CF001";
+                Call(frm, "Txt_GoodsId_KeyDown", null, new KeyEventArgs(Keys.Return));
+                ((TextEdit)Field(frm, "Txt_Remark")).Text = "Sửa";
+                Call(frm, "btn_SaveNoprint_Click");
+                frm.Close();
+            }, cancel: true);
+            Assert.Equal(3, Number("select sum(qty) from tblTransaction where trans_num = 'W0000001' and status = 1"));
         }
     
         [Fact]
@@ -220,6 +242,21 @@ namespace JaldeZa.Tests
                 Call(frm, "BindGoods");
                 Assert.Equal(expected.Item2, MyConvert.CVDouble(price.EditValue));
             }
+            frm.Close();
+        }
+
+        [Fact]
+        public void WithOldPricesAWholesaleCustomerTypedByIdIsOfferedTheLastPriceHePaid()
+        {
+            MyBranch.m_old_wsprice = true;
+            Exec("INSERT INTO tblStore(id, types, fullname, branch_id, status) VALUES('K00001', '08', N'Quán Hoa', 'S00001', 1)");
+            Exec("INSERT INTO tblTransaction(trans_num, trans_code, imp_id, goods_id, piceunit, expprice, tran_date, tran_time, status) VALUES('W0000001', '12', 'K00001', 'CF001', 'LY', 18000, @p0, '08:00', 1)", DateTime.Today.AddDays(-1));
+            var frm = new FrmSaleW("", false);
+            frm.Show();
+            Enter(frm, "txt_cs_id", "K00001");
+            ((TextEdit)Field(frm, "Txt_GoodsId")).Text = "CF001";
+            Call(frm, "BindGoods");
+            Assert.Equal(18000, MyConvert.CVDouble(((TextEdit)Field(frm, "txt_expprice")).EditValue));
             frm.Close();
         }
     }
