@@ -952,6 +952,7 @@ namespace JaldeZa
             using (MemoryStream stream = new MemoryStream(myByteArray, 0, myByteArray.Length))
             {
                 stream.Write(myByteArray, 0, myByteArray.Length);
+                stream.Position = 0;
                 try
                 {
                     return Image.FromStream(stream, true);
