@@ -23,7 +23,7 @@ namespace JaldeZa
                     string code = rs[0].ToString();
                     string fullname = rs[1].ToString();
 
-                    strHTML += "<li><a id='btnBranch_" + code + "' href=\"javascript:changeBranch('" + code + "')\">" + fullname + "</a></li>";
+                    strHTML += "<li><a id='btnBranch_" + code + "' href=\"javascript:changeBranch('" + code + "')\">" + System.Net.WebUtility.HtmlEncode(fullname) + "</a></li>";
                 }
             }
             catch (Exception exx)
@@ -246,7 +246,7 @@ namespace JaldeZa
 
                 foreach (DataRow rs in tblTran.Rows)
                 {
-                    string name = rs["full_name"].ToString();
+                    string name = System.Net.WebUtility.HtmlEncode(rs["full_name"].ToString());
                     string gia = MyConvert.convertMoney(rs["expprice"].ToString());
                     string sl = MyConvert.convertQty(rs["qty"].ToString());
                     string ck = MyConvert.convertMoney(rs["dis_amt"].ToString());
