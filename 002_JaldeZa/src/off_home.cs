@@ -101,8 +101,8 @@ namespace JaldeZa
 
                 string sSql = @"SELECT  COUNT(trans_num) tran_num, SUM(pay_amt) as amount, 
                                         SUM(qty) + SUM(reqty) allQty, SUM(surplus) as surplus
-                                FROM tblTransaction
-                                WHERE trans_code = '{0}' " + sCondi;
+                                FROM (SELECT trans_num, SUM(pay_amt) pay_amt, SUM(qty) qty, SUM(reqty) reqty, SUM(surplus) surplus FROM tblTransaction
+                                WHERE trans_code = '{0}' " + sCondi + " GROUP BY trans_num) a";
                 sSql = string.Format(sSql, "00");
                 DataTable tblTran = DataAccess.MyExecuteDataTable(sSql);
                 DataRow row = tblTran.Rows[0];
@@ -116,8 +116,8 @@ namespace JaldeZa
                 if (isWs == "True")
                 {
                     sSql = @"SELECT COUNT(trans_num) tran_num, SUM(pay_amt) as amount, SUM(surplus) as surplus
-                            FROM tblTransaction
-                            WHERE trans_code = '{0}' " + sCondi;
+                            FROM (SELECT trans_num, SUM(pay_amt) pay_amt, SUM(surplus) surplus FROM tblTransaction
+                            WHERE trans_code = '{0}' " + sCondi + " GROUP BY trans_num) a";
                     sSql = string.Format(sSql, "12");
                     tblTran = DataAccess.MyExecuteDataTable(sSql);
                     row = tblTran.Rows[0];
