@@ -271,6 +271,31 @@ namespace JaldeZa.Tests
             Assert.Contains("<Data ss:Type=\"Number\">2</Data>", sheet);
         }
 
+        [Fact]
+        public void RebuildingTheStockUnderTheShopsDecimalCommaKeepsAFractionalSale()
+        {
+            Sale("B0005", "00", 1.5);
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("vi-VN");
+            using (var stock = new FrmTonByTransaction(null))
+            using (new OnDialog<Form>(box => box.Close()))
+            {
+                Call(stock, "FrmTonByDatetime_Load");
+                Call(stock, "simpleButton1_Click");     // Cập nhật tồn
+            }
+            Assert.Equal(1.5, MyConvert.CVDouble(DataAccess.MyExecuteScalar("select sale_qty from tblStockInfo where id = 'S00001' and goods_id = '000001'")));
+        }
+
+        [Fact]
+        public void WebDashboardsCountAReceiptOfTwoLinesOnceAndValueTheStockByItsSales()
+        {
+            Sale("B0006", "00", 1);
+            Sale("B0006", "00", 1);
+            string home = new off_home().getGeneralData("False[/]_all[/]today")[1];
+            Assert.Contains("1 <span class='unit'>(Giao dịch)</span>", home);
+            Assert.Contains("[/]66,000 (VNĐ)", home);       // 90,000 bought less 24,000 sold
+            Assert.Equal("1", new off_sales().getGeneralData("00[/]_all[/]today")[1].Split(new[] { "[/]" }, StringSplitOptions.None)[2]);
+        }
+
         static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)
         {
             foreach (Control x in c.Controls)
