@@ -346,7 +346,7 @@ namespace JaldeZa
                         // Adds what was just billed to the paid quantity and reprices the row on
                         // what is still unpaid, e.g. qty 5, qtypay 2, billing 3 gives qtypay 5 and
                         // amount 0.
-                        DataAccess.MyExecuteNonQuery("update tblTableInfo set qtypay = qtypay + " + po.Qty + ", amount = rtprice * (qty-qtypay)  where id ='" + SqlText(po.Table_id) + "' and goods_id ='" + SqlText(po.Goods_id) + "'");
+                        DataAccess.MyExecuteNonQuery("update tblTableInfo set qtypay = qtypay + " + po.Qty + ", amount = rtprice * (qty-qtypay-" + po.Qty + ")  where id ='" + SqlText(po.Table_id) + "' and goods_id ='" + SqlText(po.Goods_id) + "'");
                         // A row is marked paid only once nothing is left unpaid; part-paid rows
                         // stay open.
                         DataAccess.MyExecuteNonQuery("update tblTableInfo set IsPay = 1 where id ='" + SqlText(po.Table_id) + "' and goods_id ='" + SqlText(po.Goods_id) + "' and qty - qtypay = 0");
