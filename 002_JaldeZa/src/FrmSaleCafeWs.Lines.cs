@@ -911,7 +911,7 @@ namespace JaldeZa
 
            
             dr[0]["qtytmp"] = Qty;
-            dr[0]["qty"] = MyConvert.CVDouble(dr[0]["qtytmp"]) + Qty - MyConvert.CVDouble(dr[0]["qtypay"]);
+            dr[0]["qty"] = Qty - MyConvert.CVDouble(dr[0]["qtypay"]);
             CalDiscount();
         }
 
