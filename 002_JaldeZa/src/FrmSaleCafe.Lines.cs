@@ -930,6 +930,7 @@ namespace JaldeZa
             DataAccess.MyExecuteNonQuery("update tblTableInfo set qty =  " + qty + " , amount = rtprice * " + qty + " where id ='" + table_id.Replace("'", "''") + "' and goods_id ='" + goods_id.Replace("'", "''") + "'");
 
             DataRow[] dr = dataSet_table.Tables["Table1"].Select("goods_id = '" + goods_id + "' and table_id ='" + table_id + "'");
+            if (dr.Length == 0) return;
             // The local row is found by the same goods and table ids as the database update above.
             dr[0]["qtytmp"] = qty;
             dr[0]["qty"] = qty - MyConvert.CVDouble(dr[0]["qtypay"]);
