@@ -299,10 +299,15 @@ namespace JaldeZa
 
             btn_thanhtoan.Enabled = false;
 
-            // The table is freed only after the sale is saved and printed. Its tblTableInfo rows,
-            // the grid and the button style are then reset.
+            // Fully paid rows are removed; while unpaid rows remain the table stays open and is
+            // reloaded. Otherwise the table is freed and the grid and the button style are reset.
+            DataAccess.MyExecuteNonQuery("delete from tblTableInfo  where id ='" + SqlText(this.lbl_table_id.Text.Trim()) + "' and (IsPay = 1 or qty - qtypay <= 0)");
+            if (BOtblTableInfo.SelectByID(this.lbl_table_id.Text.Trim(), "").Rows.Count > 0)
+            {
+                LoadGoodsFromtableInfo(this.lbl_table_id.Text.Trim());
+                return;
+            }
             BOFloorTable.UpdateStatusTableCheckOut(this.lbl_table_id.Text.Trim(), "");
-            DataAccess.MyExecuteNonQuery("delete from tblTableInfo  where id ='" + SqlText(this.lbl_table_id.Text.Trim()) + "'");
             dataSet_table.Tables["Table1"].Clear();
             this.txt_timein.Text = System.DateTime.Now.ToString("MM/dd/yyyy HH:mm");
             this.buttomArray[btn_index].Appearance.Font = new System.Drawing.Font("Arial", 10.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
