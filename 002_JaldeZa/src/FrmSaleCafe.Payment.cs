@@ -193,8 +193,13 @@ namespace JaldeZa
            
             this.btn_thanhtoan.Enabled = false;
 
+            DataAccess.MyExecuteNonQuery("delete from tblTableInfo  where id ='" + this.lbl_table_id.Text.Trim().Replace("'", "''") + "' and (IsPay = 1 or qty - qtypay <= 0)");
+            if (BOtblTableInfo.SelectByID(this.lbl_table_id.Text.Trim(), "").Rows.Count > 0)
+            {
+                this.LoadGoodsFromtableInfo(this.lbl_table_id.Text.Trim());
+                return;
+            }
             BOFloorTable.UpdateStatusTableCheckOut(this.lbl_table_id.Text.Trim(), "");
-            DataAccess.MyExecuteNonQuery("delete from tblTableInfo  where id ='" + this.lbl_table_id.Text.Trim().Replace("'", "''") + "'");
             this.dataSet_table.Tables["Table1"].Clear();
             this.txt_timein.Text = DateTime.Now.ToString("MM/dd/yyyy HH:mm");
 
