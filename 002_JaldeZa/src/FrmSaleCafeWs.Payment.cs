@@ -172,11 +172,15 @@ namespace JaldeZa
 
             btn_thanhtoan.Enabled = false;
 
-            // The table is freed only after the sale has been recorded.
+            // Fully paid items are deleted; while unpaid items remain the table stays open and is
+            // reloaded. Otherwise the table is freed.
+            DataAccess.MyExecuteNonQuery("delete from tblTableInfo  where id ='" + SqlQuote(lbl_table_id.Text.Trim()) + "' and (IsPay = 1 or qty - qtypay <= 0)");
+            if (BOtblTableInfo.SelectByID(lbl_table_id.Text.Trim(), "").Rows.Count > 0)
+            {
+                LoadGoodsFromtableInfo(lbl_table_id.Text.Trim());
+                return;
+            }
             BOFloorTable.UpdateStatusTableCheckOut(lbl_table_id.Text.Trim(), "");
-
-            // Deletes the stored items so the next reload of this table starts empty.
-            DataAccess.MyExecuteNonQuery("delete from tblTableInfo  where id ='" + SqlQuote(lbl_table_id.Text.Trim()) + "'");
 
             dataSet_table.Tables["Table1"].Clear();
             txt_timein.Text = DateTime.Now.ToString("MM/dd/yyyy HH:mm");
