@@ -541,8 +541,12 @@ namespace JaldeZa
             {
                 DataTable dt_goods = BOtblGoods.SelectAll(" " + _condgrp ?? "");
                 DataTable dtGroup = BOtblGoodsGrp.SelectAll(_cond_grp);
-                // The panel is rebuilt from scratch on each call, so old group labels and buttons
-                // never pile up.
+                // The panel is rebuilt from scratch on each call; the old group labels and buttons
+                // are disposed.
+                for (int k = panelControl1.Controls.Count - 1; k >= 0; k--)
+                {
+                    panelControl1.Controls[k].Dispose();
+                }
                 panelControl1.Controls.Clear();
                 int icount = dtGroup.Rows.Count;
                 if (icount == 0) return;
