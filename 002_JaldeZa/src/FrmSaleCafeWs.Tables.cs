@@ -358,9 +358,9 @@ namespace JaldeZa
                     else
                     {
                         XtraMessageBox.Show("Lỗi ,không tạo được Phiếu cho mã hàng : " + po.Goods_id, "Phiếu tự động hủy Bạn hãy nhập lại");
-                        // Sale quantities are rolled back here only for non-kit goods, and stock
-                        // entries are deleted only when that rollback succeeds.
-                        if (!po.Iskit) if (BOtblTransaction.RollBackSaleQty(_trnum)) BOtblTransaction.DeleteOldStkTran(_trnum);
+                        // Sale quantities are rolled back for any goods, as in the catch below, and
+                        // stock entries are deleted only when that rollback succeeds.
+                        if (BOtblTransaction.RollBackSaleQty(_trnum)) BOtblTransaction.DeleteOldStkTran(_trnum);
                         wdl.Close();
                         return false;
                     }
