@@ -146,11 +146,10 @@ namespace JaldeZa
                         XtraMessageBox.Show("Lỗi ,không tạo được Phiếu cho mã hàng : " + cls.Goods_id
                            , "Phiếu tự động hủy Bạn hãy nhập lại");
                         // A failed insert rolls back sale quantities for the whole transaction
-                        // number, but only when the failing row is not a kit. Old stock
-                        // transactions are deleted only if that rollback reports success.
-                        if (!cls.Iskit)
-                            if (BOtblTransaction.RollBackSaleQty(_trnum))
-                                BOtblTransaction.DeleteOldStkTran(_trnum);
+                        // number, kit or not. Old stock transactions are deleted only if that
+                        // rollback reports success.
+                        if (BOtblTransaction.RollBackSaleQty(_trnum))
+                            BOtblTransaction.DeleteOldStkTran(_trnum);
                         _fWait.Close();
                         return false;
                     }
