@@ -122,6 +122,38 @@ namespace JaldeZa.Tests
             Assert.Equal(0, Number("select count(*) from tblTableInfo"));
             Assert.False(MyConvert.CVBoolean(cSystemLib.ExecuteScalar("select isbusy from tblTable where id = '" + tableId + "'")));
         }
+
+        [Fact]
+        public void PayingTheTickedItemsKeepsTheUntickedOnTheTable()
+        {
+            Exec("INSERT INTO tblGoods(goods_id, full_name, grp_id, piceunit, piceunit_name, rtprice, wsprice, image, status) VALUES('CF002', N'Trà đá', '0001', 'LY', N'Ly', 5000, 5000, @p0, 1)", new byte[] { 1 });
+            var floor = new FrmFloors("", false);
+            ((TextEdit)Field(floor, "Txt_Description")).Text = "Tầng trệt";
+            Call(floor, "btn_Save_Click");
+            var table = new FrmTables("", false);
+            ((TextEdit)Field(table, "Txt_Description")).Text = "Bàn 1";
+            ((ComboBoxEdit)Field(table, "cmb_floor")).SelectedIndex = 0;
+            Call(table, "btn_Save_Click");
+            string tableId = ((TextEdit)Field(table, "Txt_Id")).Text.Trim();
+
+            Assert.Equal(0, Answering(() =>
+            {
+                var frm = new FrmSaleCafe();
+                frm.Show();
+                Control tables = ((DevExpress.XtraTab.XtraTabControl)Field(frm, "xtraTabControl1")).TabPages[0];
+                Call(frm, "btnAddTable_Click", tables.Controls.OfType<SimpleButton>().Single(b => b.Text == tableId));
+                foreach (string id in new[] { "CF001", "CF002" })
+                    Call(frm, "btnAddGoods_Click", ((Control)Field(frm, "panel2")).Controls.OfType<SimpleButton>().Single(b => (string)b.Tag == id));
+                DataTable lines = ((DataSet)Field(frm, "dataSet_table")).Tables["Table1"];
+                lines.Rows.Cast<DataRow>().Single(r => MyConvert.CVString(r["goods_id"]).Trim() == "CF002")["ok"] = false;
+
+                Call(frm, "btn_thanhtoan_Click");
+                frm.Close();
+            }));
+            Assert.Equal(25000, Number("select sum(pay_amt) from tblTransaction where trans_code = '00'"));
+            Assert.Equal("CF002", MyConvert.CVString(cSystemLib.ExecuteScalar("select goods_id from tblTableInfo where id = '" + tableId + "'")).Trim());
+            Assert.True(MyConvert.CVBoolean(cSystemLib.ExecuteScalar("select isbusy from tblTable where id = '" + tableId + "'")));
+        }
     
         static void Enter(Form form, string box, string text)
         {
