@@ -622,7 +622,7 @@ namespace JaldeZa
             // same three values overwrites the amount instead of adding a second row.
             if (cSystemLib.isExists("tblAccTrans", "corracc_id", imp_id, " and stk_trannum ='" + SqlText(stk_trannum) + "' and trans_code ='" + SqlText(trans_code) + "'"))
             {
-                sqlIns = "UPDATE tblAccTrans SET amount =  " + amount + " where stk_trannum ='" + SqlText(stk_trannum) + "' and corracc_id = '" + SqlText(imp_id) + "' and trans_code ='" + SqlText(trans_code) + "' ";
+                sqlIns = "UPDATE tblAccTrans SET amount =  " + amount.ToString(CultureInfo.InvariantCulture) + " where stk_trannum ='" + SqlText(stk_trannum) + "' and corracc_id = '" + SqlText(imp_id) + "' and trans_code ='" + SqlText(trans_code) + "' ";
             }
             else
             {
