@@ -41,7 +41,7 @@ namespace JaldeZa
         public static bool UpdateTimein(string _id, DateTime _timein)
         {
             return DataAccess.MyExecuteNonQuery
-                                  ("update tblTable set check_in = '" + _timein + "' where id = '" + SqlText(_id) + "'");
+                                  ("update tblTable set check_in = '" + _timein.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' where id = '" + SqlText(_id) + "'");
         }
         public static bool UpdateTimeinBusyExit(string _id, DateTime _timein, int _busy)
         {
@@ -54,7 +54,7 @@ namespace JaldeZa
                 if (dt.Rows.Count <= 0)
                 {
                     return DataAccess.MyExecuteNonQuery
-                 ("update tblTable set check_in = '" + _timein + "' , isbusy =" + _busy + " where id = '" + SqlText(_id) + "'");
+                 ("update tblTable set check_in = '" + _timein.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' , isbusy =" + _busy + " where id = '" + SqlText(_id) + "'");
                 }
 
                 return false;
@@ -77,7 +77,7 @@ namespace JaldeZa
                 if (dt.Rows.Count <= 0)
                 {
                     return DataAccess.MyExecuteNonQuery
-                 ("update tblTable set check_in = '" + _timein + "' , isbusy =" + _busy + " where id = '" + SqlText(_id) + "'");
+                 ("update tblTable set check_in = '" + _timein.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' , isbusy =" + _busy + " where id = '" + SqlText(_id) + "'");
                 }
 
                 return false;
@@ -91,7 +91,7 @@ namespace JaldeZa
         public static bool UpdateTimeinout(string _id, DateTime _timein, DateTime _timeout)
         {
             return DataAccess.MyExecuteNonQuery
-                               ("update tblTable set check_in = '" + _timein + "',check_out = '" + _timeout + "' where id = '" + SqlText(_id) + "'");
+                               ("update tblTable set check_in = '" + _timein.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "',check_out = '" + _timeout.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' where id = '" + SqlText(_id) + "'");
         }
 
         public static DataTable SelectAll(string _cond)
