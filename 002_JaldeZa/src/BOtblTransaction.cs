@@ -20,7 +20,7 @@ namespace JaldeZa
         {
              string sql = "SELECT A.checkin as check_in,A.checkout as check_out, A.httt, A.tran_date,   A.tran_time, A.goods_id, A.trans_num, A.piceunit, A.trans_code, A.voucher, A.invoice, A.exp_id, A.imp_id, A.kit_qty, A.kit_id, A.qty, A.qtych, A.packqty,   A.reqty, A.packunit, A.packunit_name, A.impprice, A.imppricech, A.expprice, A.exppricech, A.amount,A.pay_amt, A.dis_percent, A.dis_amt, A.disqty_amt, A.discus_amt,   A.disqty_percent, A.discus_percent, A.vat_amt, A.vat_percent, A.tax_code, A.surplus, A.ref, A.remark, A.Status,  A.online,A.user_id, A.user_name, A.station_id, A.station_name,   A.recnum, A.incus_amt, A.outcus_amt, A.debit_amt, A.credit_amt, A.end_amt, A.begin_amt, A.free as point, A.branch_id, A.table_id, A.sizes,A.timeout, B.full_name,   B.supp_name,B.grp_name, B.barcode,B.packunit_name , A.piceunit_name , A.imp_name,A.exp_name, A.phone,A.incl_vat,A.incl_dis,A.iskit,A.ck_afvat, A.imp_name, A.exp_name, B.supp_id,B.grp_id, B.rtprice, B.wsprice  "
                                  + "FROM tblTransaction AS A INNER JOIN  tblGoods AS B ON A.goods_id = B.goods_id "
-                                + " WHERE (A.tran_date between '"+ _frmDate + "' and '" + _todate + "')  and A.trans_code ='" + SqlLiteral(_trcode) + "' " + _cond +"";
+                                + " WHERE (A.tran_date between '"+ _frmDate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' and '" + _todate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "')  and A.trans_code ='" + SqlLiteral(_trcode) + "' " + _cond +"";
             try
             {
                 return DataAccess.MyExecuteDataset(sql, _table);
@@ -84,7 +84,7 @@ namespace JaldeZa
         }
         public static DataTable GetCongNoTrongNgay(DateTime _frmDate, DateTime _todate)
         {            
-            string sql = "select Sum(pay_amt) as pay_amt,A.imp_id,A.imp_name  FROM tblTransaction AS A WHERE A.trans_code = '12' and  A.status = 1 And (A.tran_date between '" + _frmDate + "' and '" + _todate + "')  group by A.imp_id,A.imp_name order by A.imp_name";
+            string sql = "select Sum(pay_amt) as pay_amt,A.imp_id,A.imp_name  FROM tblTransaction AS A WHERE A.trans_code = '12' and  A.status = 1 And (A.tran_date between '" + _frmDate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' and '" + _todate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "')  group by A.imp_id,A.imp_name order by A.imp_name";
 
             try
             {
@@ -236,7 +236,7 @@ namespace JaldeZa
                 +"  sum(A.qty) as qty,sum(A.pay_amt) as pay_amt,sum( A.dis_amt) as dis_amt "
 
                                  + "FROM tblTransaction AS A INNER JOIN  tblGoods AS B ON A.goods_id = B.goods_id "
-                                 + " WHERE A.tran_date ='" + _tran_date + "' and A.status  = 1  GROUP BY A.table_id, A.trans_num, "
+                                 + " WHERE A.tran_date ='" + _tran_date.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' and A.status  = 1  GROUP BY A.table_id, A.trans_num, "
                                  + "A.tran_time,  A.imp_id,  A.user_name, A.imp_name "
                                  + " order by A.trans_num";
           try
@@ -1460,7 +1460,7 @@ namespace JaldeZa
                 + " SUM(case when A.trans_code = '12' then A.dis_amt else 0 end ) - SUM(case when A.trans_code ='14' then A.dis_amt else 0 end ) AS dis_amt,"
                 + " SUM(case when A.trans_code ='14' then A.dis_amt else 0 end ) AS redis_amt "
                              + "FROM (tblTransaction AS A INNER JOIN tblgoods AS B ON A.goods_id = B.goods_id) " +
-                             " WHERE (A.status =1) And (A.tran_date = '" + _todate + "') GROUP BY B.goods_id,B.full_name,B.piceunit Order by  B.goods_id ";
+                             " WHERE (A.status =1) And (A.tran_date = '" + _todate.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "') GROUP BY B.goods_id,B.full_name,B.piceunit Order by  B.goods_id ";
 
             return DataAccess.MyExecuteDataset(sSql, "Table1");
         }
