@@ -52,7 +52,7 @@ namespace JaldeZa
 
             DataTable to_items = BOtblTableInfo.SelectByID(to_table, "");
             // Checks in the target table when it is free; a busy table keeps its check-in time.
-            BOtblTable.UpdateTimeinBusyExit(to_table, DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy HH:mm")), 1);
+            BOtblTable.UpdateTimeinBusyExit(to_table, DateTime.Parse(DateTime.Now.ToString("MM/dd/yyyy HH:mm", System.Globalization.CultureInfo.InvariantCulture), System.Globalization.CultureInfo.InvariantCulture), 1);
             foreach (DataRow dr in dataSet_table.Tables["Table1"].Rows)
             {
                 string goods_id = dr["goods_id"].ToString().Trim();
