@@ -867,7 +867,7 @@ namespace JaldeZa
                          + " ,[voucher] ,[invoice] ,[exp_id], [exp_name],[imp_id],[imp_name] ,[kit_qty] ,[kit_id] ,[qty] ,[piceunit_name] ,[qtych] ,[packqty] ,[reqty] "
                          + " ,[packunit] ,[packunit_name] ,[impprice],[imppricech] ,[expprice] ,[exppricech] ,[amount],[pay_amt] ,[dis_percent] ,[dis_amt] "
                          + " ,[disqty_amt] ,[discus_amt],[disqty_percent] ,[discus_percent],[vat_amt] ,[vat_percent],[tax_code] ,[surplus] ,[ref] "
-                         + " ,[remark],[Status] ,  A.online,[user_id],[user_name],[station_id] ,[station_name] ,[fullname] ,[phone],[recnum] "
+                         + " ,[remark],[Status] ,  [online],[user_id],[user_name],[station_id] ,[station_name] ,[fullname] ,[phone],[recnum] "
                          + " ,[incus_amt] ,[outcus_amt] ,[debit_amt] ,[credit_amt],[end_amt] ,[begin_amt],[free] ,[branch_id],[timeout] ,[table_id],[incl_vat],[incl_dis],[iskit],[ck_afvat],[httt]) "
                          + "VALUES("
                          + " @tran_date,@tran_time,@trans_num,@goods_id,@sizes ,@piceunit ,@trans_code "
