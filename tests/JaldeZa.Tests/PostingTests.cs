@@ -289,5 +289,20 @@ namespace JaldeZa.Tests
             Assert.Equal(0, Number("select debit_amt from tblStore where id = 'K00001'"));
             Assert.Equal(10000, Number("select credit_amt from tblStore where id = 'K00001'"));
         }
+
+        [Fact]
+        public void KitSaleTakesEachComponentAtItsCostOnceAndTheReportKeepsTheProfit()
+        {
+            cSystemLib.ExecuteCommand("insert into tblKit(goodskit_id,goods_id,full_name,piceunit,qty,rtprice,status) values('KIT001','000001',N'Nước suối','CHA',2,10000,1)", "");
+            Assert.Equal(10000, BOtblTransaction.UpdateSaleQtyKit("B0001", "S00001", "Cửa hàng chính", "KIT001", "", "", 1, true));
+            Assert.Equal(10000, Number("select sale_amt from tblStockInfo where id = 'S00001' and goods_id = '000001'"));
+
+            cSystemLib.ExecuteCommand("insert into tblTransaction(trans_num,trans_code,goods_id,user_id,user_name,qtych,amount,pay_amt,surplus,status) values('B0001','00','000001',1,'ADMIN',2,20000,20000,10000,1)", "");
+            MyVariable.m_cond_report_sale = "'00','12'";
+            MyVariable.m_cond_report_resale = "'01','14'";
+            MyVariable.m_cond_report = "";
+            DataRow row = BOtblTransaction.SumGroupGoodsBy("A.user_id,B.grp_id", "A.user_name,B.grp_name", " ").Tables["Table1"].Rows[0];
+            Assert.Equal(10000, MyConvert.CVDouble(row["surplus"]));
+        }
     }
 }
