@@ -817,9 +817,10 @@ namespace JaldeZa.Pos
         {
             double dis_amt = 0;
             double dis_pc = 0;
-            // The table is cleared on every key, so any earlier point discount is removed until
-            // Enter is pressed again.
+            // The table is cleared on every key and the totals follow, so any earlier point
+            // discount is removed until Enter is pressed again.
             dataSet1.Tables["Table5"].Clear();
+            CalDiscount1();
             if (e.KeyCode == Keys.Return)
             {
                 // The discount is the points used times the amount per point. For example, 50 ×
