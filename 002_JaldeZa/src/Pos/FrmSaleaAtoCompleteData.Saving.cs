@@ -785,9 +785,14 @@ namespace JaldeZa.Pos
             {
                 double toPay = MyConvert.CVDouble(Txt_TotalPay.EditValue);
                 double pc = MyConvert.CVDouble(txt_vat_pc.EditValue);
-                // pc is used as a fraction: 100,000 with 0.1 gives 110,000. This runs on every
-                // uncheck and builds on the current total.
+                // pc is used as a fraction: 100,000 with 0.1 gives 110,000.
                 Txt_TotalPay.EditValue = toPay + toPay * pc;
+            }
+            else
+            {
+                double toPay = MyConvert.CVDouble(Txt_TotalPay.EditValue);
+                double pc = MyConvert.CVDouble(txt_vat_pc.EditValue);
+                Txt_TotalPay.EditValue = toPay / (1 + pc);
             }
         }
 
