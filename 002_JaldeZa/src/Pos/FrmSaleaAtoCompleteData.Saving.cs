@@ -14,6 +14,8 @@ namespace JaldeZa.Pos
     public partial class FrmSaleaAtoCompleteData : XtraForm
     {
         #region Đã dọn dẹp dữ liệu
+        private DataRow cusDisRow;
+
         void BindCustomer()
         {
             try
@@ -23,6 +25,9 @@ namespace JaldeZa.Pos
                 if (string.IsNullOrEmpty(idKH)) return;
 
                 DataTable dt = BOtblStore.GetCusByID(idKH, "09");
+                if (cusDisRow != null && cusDisRow.RowState != DataRowState.Detached && cusDisRow.RowState != DataRowState.Deleted)
+                    dataSet1.Tables["Table5"].Rows.Remove(cusDisRow);
+                cusDisRow = null;
                 if (dt == null || dt.Rows.Count == 0)
                 {
                     XtraMessageBox.Show("Khách hàng không tồn tại", "Bạn chọn lại thông tin khách hàng");
@@ -33,6 +38,7 @@ namespace JaldeZa.Pos
                     lbl_cs_type.Text = "";
                     lbl_cs_name.Text = "";
                     lbl_point.Text = "";
+                    CalDiscount1();
                     txt_cs_id.Focus();
                     return;
                 }
@@ -56,8 +62,8 @@ namespace JaldeZa.Pos
                 try
                 {
                     // A Table5 discount row, with the customer's percent and a zero amount, is
-                    // added only when the total exceeds m_ck. Each successful bind adds another
-                    // row. Table5 is emptied only by btn_New_Click.
+                    // added only when the total exceeds m_ck. Each bind first removes the row
+                    // added by the previous bind.
                     if (MyConvert.CVDouble(Txt_TotalAmt.Text) > MyVariable.m_ck)
                     {
                         if (!string.IsNullOrEmpty(txt_cs_id.Text))
@@ -67,6 +73,7 @@ namespace JaldeZa.Pos
                             MyNewRow["dis_amt"] = 0;
                             MyNewRow["dis_percent"] = per_thuong;
                             dataSet1.Tables["Table5"].Rows.Add(MyNewRow);
+                            cusDisRow = MyNewRow;
                         }
                     }
 
