@@ -131,9 +131,13 @@ namespace JaldeZa.Pos
                 // Points times value per point, e.g. 50 points × 1000 = 50000. The percent stays
                 // 0.
                 disAmt = MyConvert.CVDouble(txt_usespoint.Text) * MyConvert.CVDouble(txt_cus_disAmt.Text);
-                // Using more points than the balance adds no row, so Table5 stays empty.
+                // Using more points than the balance adds no row, so Table5 stays empty, and the
+                // points box is emptied so that the sale records none.
                 if (MyConvert.CVDouble(txt_usespoint.Text) > MyConvert.CVDouble(lbl_point.Text))
+                {
                     XtraMessageBox.Show("Số điểm ck lớn hơn số điểm đang có, đề nghị bạn kiểm tra lại");
+                    txt_usespoint.Text = "";
+                }
                 else
                 {
                     DataRow drn = dataSet1.Tables["Table5"].NewRow();
