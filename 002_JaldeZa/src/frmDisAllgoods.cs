@@ -35,6 +35,9 @@ namespace JaldeZa
         public frmDisAllgoods(System.Data.DataTable tb, string _title)
         {
             this.InitializeComponent();
+            m_editing = txt_disper;
+            txt_disper.Enter += delegate { m_editing = txt_disper; };
+            txt_disamt.Enter += delegate { m_editing = txt_disamt; };
             Text = _title;
             _tb = tb;
             cControlUI.FocusedControl(this);
@@ -42,6 +45,7 @@ namespace JaldeZa
             txt_disper.SelectAll();
         }
         private System.Data.DataTable _tb = null;
+        private TextEdit m_editing = null;
         private void frmDisAllgoods_Load(object sender, EventArgs e)
         {
             double _disPercent = 0;
@@ -60,6 +64,7 @@ namespace JaldeZa
             {
                 txt_disamt.TabIndex = 0;
                 txt_disper.TabIndex = 1;
+                m_editing = txt_disamt;
             }
 
         }
@@ -116,19 +121,17 @@ namespace JaldeZa
         }
 
         /// <summary>
-        /// The keypad appends the digit to whichever box the test selects; the percent box is
-        /// checked by Focused and the amount box by IsNeedFocus, so both can receive the same
-        /// digit.
+        /// The keypad appends the digit to the box last entered.
         /// </summary>
         private void bindText(string _text)
         {
-            if (txt_disper.Focused)
+            if (m_editing == txt_disper && txt_disper.Focus())
             {
                 txt_disper.Text = txt_disper.EditValue + _text;
                 txt_disper.Focus();
             }
 
-            if (txt_disamt.IsNeedFocus)
+            if (m_editing == txt_disamt && txt_disamt.Focus())
             {
                 txt_disamt.Text = txt_disamt.Text + _text;
                 txt_disamt.Focus();
@@ -209,9 +212,8 @@ namespace JaldeZa
         {
             try
             {
-                // Focus() returns true when the control can take focus, so both branches can run
-                // in turn on a single click, each removing one character.
-                if (txt_disper.Focus())
+                // Only the box last entered loses a character.
+                if (m_editing == txt_disper && txt_disper.Focus())
                 {
                     string temp = txt_disper.Text;
                     // Substring on empty text throws; the empty catch below swallows that, so Back
@@ -219,7 +221,7 @@ namespace JaldeZa
                     txt_disper.Text = temp.Substring(0, temp.Length - 1);
                     txt_disper.Focus();
                 }
-                if (txt_disamt.Focus())
+                if (m_editing == txt_disamt && txt_disamt.Focus())
                 {
                     string temp = txt_disamt.Text;
                     txt_disamt.Text = temp.Substring(0, temp.Length - 1);
