@@ -78,10 +78,6 @@ namespace JaldeZa
         }
         private void Exists()
         {
-            // The table is emptied before validation, so if a limit check returns early or the
-            // save throws, the caller gets no rows back; an empty table means no discount was
-            // accepted.
-            _tb.Rows.Clear();
             double value = MyConvert.CVDouble(txt_disamt.EditValue);
             double per = MyConvert.CVDouble(txt_disper.EditValue);
             try
@@ -100,6 +96,9 @@ namespace JaldeZa
                     DevExpress.XtraEditors.XtraMessageBox.Show("Mức cho phép chiết khấu tối đa số tiền " + _disamoutn);
                     return;
                 }
+                // The table is emptied only once the limits pass, so a refused value keeps the
+                // discount that was there.
+                _tb.Rows.Clear();
                 DataRow row = _tb.NewRow();
                 row["dis_amt"] = value;
                 row["dis_percent"] = per;
@@ -108,7 +107,7 @@ namespace JaldeZa
             catch (Exception)
             { }
             // Close runs after the catch as well, so an exception while reading limits or adding
-            // the row still closes the dialog with the table left empty.
+            // the row still closes the dialog.
             this.Close();
         }
 
