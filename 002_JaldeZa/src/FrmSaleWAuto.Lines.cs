@@ -743,7 +743,17 @@ namespace JaldeZa
                 bool execSucceed = InsTransaction(transNum, tran_code, tran_date, timespan,
                 cus_id, store_id, cus_name, store_name, tranAmt, creditAmt, BeginAmt, EndAmt, remark, UID, username, srid);
                 // Ghi vào SA_CASHFLOW
-                InsTblAcctrans(transNum, tran_code, tran_date, timespan, cus_id, store_id, tranAmt, creditAmt, remark, UID, username, srid, srname);
+                if (!InsTblAcctrans(transNum, tran_code, tran_date, timespan, cus_id, store_id, tranAmt, creditAmt, remark, UID, username, srid, srname))
+                {
+                    // A failed entry undoes the sale and whatever part of the entry was posted,
+                    // and the lines stay on screen to be saved again.
+                    BOtblTransaction.RollBackSaleQty(transNum);
+                    BOtblTransaction.DeleteOldStkTran(transNum);
+                    BOtblAccTrans.RollbackStockExpSaleWs(transNum);
+                    cAccount.DeleteOldStkTran(transNum);
+                    XtraMessageBox.Show("Không thể lưu phiếu được, đề nghị bạn kiểm tra đường truyền mạng");
+                    return;
+                }
                 #endregion
             }
             else if (modify1 == modify)
