@@ -316,6 +316,67 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void LineDiscountAboveTheLimitKeepsTheDiscountGivenBefore()
+        {
+            var given = new DataTable();
+            foreach (string column in new[] { "goods_id", "dis_amt", "dis_percent", "piceunit", "sizes", "timeout" })
+                given.Columns.Add(column);
+            given.Rows.Add("000002", "5000", "0", "CHA", "", "");
+            using (var d = new frmDisgoods(given, "", "000002", "", "CHA"))
+            {
+                d.Show();
+                ((TextEdit)Field(d, "txt_disamt")).Text = "200000000";
+                Answering<Form>(f => { }, () => Call(d, "Exists"));
+            }
+            Assert.Equal(5000.0, MyConvert.CVDouble(given.Rows[0]["dis_amt"]));
+        }
+
+        void Customer(string id, string grp, double disPercent, double amountPerPoint, double points)
+        {
+            Exec("INSERT INTO tblCusGrp(id, fullname, dis_percent, amount, status) VALUES(@p0, @p0, @p1, @p2, 1)", grp, disPercent, amountPerPoint);
+            Exec("INSERT INTO tblStore(id, types, fullname, grp, point, accnum, bank_place, branch_id, status) VALUES(@p0, '09', @p0, @p1, @p2, '0', '0', 'S00001', 1)", id, grp, points);
+        }
+
+        static void BindCustomer(Form sale, string id)
+        {
+            ((TextEdit)Field(sale, "txt_cs_id")).Text = id;
+            Call(sale, "txt_cs_id_KeyDown", sale, new KeyEventArgs(Keys.Return));
+        }
+
+        [Fact]
+        public void ChangingTheCustomerTakesTheNewCustomersDiscount()
+        {
+            Customer("K00001", "G1", 10, 0, 0);
+            Customer("K00002", "G2", 5, 0, 0);
+            using (var sale = new Pos.FrmSale())
+            {
+                sale.Show();
+                Scan(sale, "000001");
+                BindCustomer(sale, "K00001");
+                BindCustomer(sale, "K00002");
+                Call(sale, "CalDiscount1");
+                Assert.Equal(9500.0, Money(sale, "Txt_TotalPay"));
+            }
+        }
+
+        [Fact]
+        public void PointsRefusedAsMoreThanHeldAreNotRecordedAsUsed()
+        {
+            MyVariable.m_pos_only_stock = false;
+            Customer("K00001", "G1", 0, 1000, 10);
+            using (var sale = new Pos.FrmSale())
+            {
+                sale.Show();
+                Scan(sale, "000001");
+                BindCustomer(sale, "K00001");
+                ((TextEdit)Field(sale, "txt_usespoint")).Text = "50";
+                Answering<Form>(f => { }, () => Call(sale, "txt_usespoint_KeyDown", sale, new KeyEventArgs(Keys.Return)));
+                Answering<Form>(f => { }, () => Call(sale, "btn_SaveNoprint_Click"));
+            }
+            Assert.Equal(0.0, MyConvert.CVDouble(Query("SELECT bank_place FROM tblStore WHERE id = 'K00001'").Rows[0]["bank_place"]));
+        }
+
+        [Fact]
         public void UnknownBarcodeOnTheSaleScreenRegistersTheGoodsUnderThatBarcode()
         {
             // Only an administrator is offered the registration.
