@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 using DevExpress.Utils;
 
@@ -126,9 +127,10 @@ namespace JaldeZa
                             BOtblTransaction.UpdateStockinfo(_exp_id, _exp_name, _goods_id, _sizes, _timeout, "sale_qty", "sale_amt", _qty,  _impprice * _qty, "Cập nhật số lượng bán");
                             updTransImp(_goods_id, _piceunit, _trnum, _impprice, _qty, _sizes, _timeout, _expricegoods);
                         break;
-                        // Unlike the all-items pass, a listing ("12") here skips correctQtych, so
-                        // the raw qty is used.
+                        // A listing ("12") corrects the quantity before posting, as in the
+                        // all-items pass.
                         case "12" : //Bảng kê
+                            _qty = correctQtych(_trnum, _trancode, _goods_id, _piceunit, _packunitgoods, _metunitogoods, _qty, _qtysale, _packqtygoods, _metqtygoods, _pay_amt, _dis_amt);
                               BOtblTransaction.UpdateStockinfo(_exp_id, _exp_name, _goods_id, _sizes, _timeout, "sale_qty", "sale_amt", _qty, _impprice * _qty, "Cập nhật số lượng bán");
                             updTransImp(_goods_id, _piceunit, _trnum, _impprice, _qty, _sizes, _timeout, _expricegoods);
                         break;
@@ -137,8 +139,9 @@ namespace JaldeZa
                               BOtblTransaction.UpdateStockinfo(_exp_id, _exp_name, _goods_id, _sizes, _timeout, "resale_qty", "resale_amt", _qty, _impprice * _qty, "Cập nhật số lượng trả lại");
                               updTransImp(_goods_id, _piceunit, _trnum, _impprice, _qty, _sizes, _timeout,_expricegoods);
                         break;
-                        // Unlike code "01", a return with code "14" skips correctQtych here.
+                        // Like code "01", a return with code "14" corrects the quantity first.
                         case "14": //Trả hàng
+                            _qty = correctQtych(_trnum, _trancode, _goods_id, _piceunit, _packunitgoods, _metunitogoods, _qty, _qtysale, _packqtygoods, _metqtygoods, _pay_amt, _dis_amt);
                               BOtblTransaction.UpdateStockinfo(_exp_id, _exp_name, _goods_id, _sizes, _timeout, "resale_qty", "resale_amt", _qty, _impprice * _qty, "Cập nhật số lượng trả lại");
                               updTransImp(_goods_id, _piceunit, _trnum, _impprice, _qty, _sizes, _timeout, _expricegoods);
                         break;
@@ -209,6 +212,15 @@ namespace JaldeZa
                         _packqtygoods = MyConvert.CVDouble(_dr_goods["packqty"]);
                         _metqtygoods = MyConvert.CVDouble(_dr_goods["medqty"]);
                         _expricegoods = MyConvert.CVDouble(_dr_goods["rtprice"]);
+                    }
+                    else
+                    {
+                        _piceunitgoods = string.Empty;
+                        _packunitgoods = string.Empty;
+                        _metunitogoods = string.Empty;
+                        _packqtygoods = 0;
+                        _metqtygoods = 0;
+                        _expricegoods = 0;
                     }
                      _sizes = _dr["sizes"].ToString().Trim();
                      _timeout = _dr["timeout"].ToString().Trim();
@@ -326,7 +338,7 @@ namespace JaldeZa
                _qty = MyConvert.CVDouble(_dr["qtych"]);
                _qtysale = MyConvert.CVDouble(_dr["qtysale"]);
                 // Master data is only reread when goods_id changes, which assumes rows arrive
-                // grouped by item. When a lookup fails, the previous item's values remain.
+                // grouped by item. When a lookup fails, the unit values are cleared.
                 if (_goodsidold != _goods_id)
                 {
                     _goodsidold = _goods_id;
@@ -343,6 +355,11 @@ namespace JaldeZa
                         _packpricegoods = MyConvert.CVDouble(_dr_goods["packrtprice"]);
                         _medpricegoods = MyConvert.CVDouble(_dr_goods["medrtprice"]);
                         _expricegoods = MyConvert.CVDouble(_dr_goods["rtprice"]);
+                    }
+                    else
+                    {
+                        _piceunitgoods = _packunitgoods = _medunitgoods = string.Empty;
+                        _packqtygoods = _medqtygoods = 0;
                     }
                 }
 
@@ -397,9 +414,9 @@ namespace JaldeZa
             try
             {
                 // surplus = pay_amt − avg × qty. For example, 300 − 10 × 24 gives 60. Numbers are
-                // formatted with the current culture, so a comma decimal separator would break the
-                // SQL. Errors are swallowed.
-                string _ssql = "update tblTransaction set impprice = " + _avg + ", surplus = pay_amt - (" + _avg * _qty + ") where trans_num ='" + SqlText(_trnum) + "' and goods_id ='" + SqlText(_goods_id) + "' ";
+                // formatted with the invariant culture so the SQL always uses a dot decimal
+                // separator. Errors are swallowed.
+                string _ssql = "update tblTransaction set impprice = " + _avg.ToString(CultureInfo.InvariantCulture) + ", surplus = pay_amt - (" + (_avg * _qty).ToString(CultureInfo.InvariantCulture) + ") where trans_num ='" + SqlText(_trnum) + "' and goods_id ='" + SqlText(_goods_id) + "' ";
                 DataAccess.MyExecuteNonQuery(_ssql);
             }
             catch { }
@@ -420,7 +437,7 @@ namespace JaldeZa
                     double _avgpay = MyConvert.CVDouble(_dr["pay_amt"].ToString()) / MyConvert.CVDouble(_dr["qty"].ToString()) * _qty;
                     double _avgdis = MyConvert.CVDouble(_dr["dis_amt"].ToString()) / MyConvert.CVDouble(_dr["qty"].ToString()) * _qty;
                     double _avgSurplus = MyConvert.CVDouble(_dr["surplus"].ToString()) / MyConvert.CVDouble(_dr["qty"].ToString()) * _qty;
-                    _ssql = "update tblTransaction set pay_amt = " + _avgpay + ", dis_amt = " + _avgdis + ", expprice =" + _dr["expprice"] + ",surplus ="+_avgSurplus+" where trans_num ='" + SqlText(_trnum) + "' and goods_id ='" + SqlText(_goods_id) + "' ";
+                    _ssql = "update tblTransaction set pay_amt = " + _avgpay.ToString(CultureInfo.InvariantCulture) + ", dis_amt = " + _avgdis.ToString(CultureInfo.InvariantCulture) + ", expprice =" + Convert.ToString(_dr["expprice"], CultureInfo.InvariantCulture) + ",surplus ="+_avgSurplus.ToString(CultureInfo.InvariantCulture)+" where trans_num ='" + SqlText(_trnum) + "' and goods_id ='" + SqlText(_goods_id) + "' ";
                     DataAccess.MyExecuteNonQuery(_ssql);
                 }
             }
@@ -434,7 +451,7 @@ namespace JaldeZa
             {
                 // Issues are valued at average cost: amount = qtych × avg, and pay_amt subtracts
                 // dis_amt and adds vat_amt.
-                string _ssql = "update tblTransaction set  impprice = " + _avg + ",expprice = " + _avg + ", amount = qtych * " + _avg + ",pay_amt = qtych * " + _avg + " - dis_amt + vat_amt where trans_num ='" + SqlText(_trnum) + "' and goods_id ='" + SqlText(_goods_id) + "' and piceunit= '" + SqlText(_piceunit) + "'";
+                string _ssql = "update tblTransaction set  impprice = " + _avg.ToString(CultureInfo.InvariantCulture) + ",expprice = " + _avg.ToString(CultureInfo.InvariantCulture) + ", amount = qtych * " + _avg.ToString(CultureInfo.InvariantCulture) + ",pay_amt = qtych * " + _avg.ToString(CultureInfo.InvariantCulture) + " - dis_amt + vat_amt where trans_num ='" + SqlText(_trnum) + "' and goods_id ='" + SqlText(_goods_id) + "' and piceunit= '" + SqlText(_piceunit) + "'";
                 DataAccess.MyExecuteNonQuery(_ssql);
             }
             catch { }
@@ -500,11 +517,11 @@ namespace JaldeZa
                 if (_trcode != "13")
                 {
                     _surplus = _pay_amt - _dis_amt - (_result * _qtych);
-                    _ssql = "UPDATE tblTransaction SET qtych = " + _qtych + ", exppricech = " + _exppricech +" , surplus = " + _surplus +" WHERE trans_num = '" + SqlText(_trnum) + "' AND goods_id='" + SqlText(_goods_id) + "' AND piceunit='" + SqlText(_piceunit) + "'";
+                    _ssql = "UPDATE tblTransaction SET qtych = " + _qtych.ToString(CultureInfo.InvariantCulture) + ", exppricech = " + _exppricech.ToString(CultureInfo.InvariantCulture) +" , surplus = " + _surplus.ToString(CultureInfo.InvariantCulture) +" WHERE trans_num = '" + SqlText(_trnum) + "' AND goods_id='" + SqlText(_goods_id) + "' AND piceunit='" + SqlText(_piceunit) + "'";
                 }
                 else
                 {
-                    _ssql = "UPDATE tblTransaction SET qtych = " + _qtych + ", imppricech = " + _exppricech+ ", surplus = 0 WHERE trans_num = '" + SqlText(_trnum) + "' AND goods_id='" + SqlText(_goods_id) + "' AND piceunit='" + SqlText(_piceunit) + "'";
+                    _ssql = "UPDATE tblTransaction SET qtych = " + _qtych.ToString(CultureInfo.InvariantCulture) + ", imppricech = " + _exppricech.ToString(CultureInfo.InvariantCulture)+ ", surplus = 0 WHERE trans_num = '" + SqlText(_trnum) + "' AND goods_id='" + SqlText(_goods_id) + "' AND piceunit='" + SqlText(_piceunit) + "'";
                 }
                 if (DataAccess.MyExecuteNonQuery(_ssql))
                 {

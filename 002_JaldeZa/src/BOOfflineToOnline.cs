@@ -809,9 +809,8 @@ namespace JaldeZa
                         cmd.Parameters.Add("@supplierid", SqlDbType.VarChar, 50).Value = supplierid;
                         cmd.Parameters.Add("@card_id", SqlDbType.VarChar, 50).Value = card_id;
                         cmd.Parameters.Add("@card_name", SqlDbType.VarChar, 50).Value = card_name;
-                        // On the server remark is bound with a size of 20, while the Compact side
-                        // uses 250.
-                        cmd.Parameters.Add("@remark", SqlDbType.NVarChar, 20).Value = remark;
+                        // On the server remark is bound with a size of 250, as on the Compact side.
+                        cmd.Parameters.Add("@remark", SqlDbType.NVarChar, 250).Value = remark;
                         cmd.Parameters.Add("@sex", SqlDbType.Bit).Value = sex;
                         cmd.Parameters.Add("@birthday", SqlDbType.DateTime).Value = birthday;
                         cmd.Parameters.Add("@identity_card", SqlDbType.VarChar, 50).Value = identity_card;
@@ -868,7 +867,7 @@ namespace JaldeZa
                          + " ,[voucher] ,[invoice] ,[exp_id], [exp_name],[imp_id],[imp_name] ,[kit_qty] ,[kit_id] ,[qty] ,[piceunit_name] ,[qtych] ,[packqty] ,[reqty] "
                          + " ,[packunit] ,[packunit_name] ,[impprice],[imppricech] ,[expprice] ,[exppricech] ,[amount],[pay_amt] ,[dis_percent] ,[dis_amt] "
                          + " ,[disqty_amt] ,[discus_amt],[disqty_percent] ,[discus_percent],[vat_amt] ,[vat_percent],[tax_code] ,[surplus] ,[ref] "
-                         + " ,[remark],[Status] ,  A.online,[user_id],[user_name],[station_id] ,[station_name] ,[fullname] ,[phone],[recnum] "
+                         + " ,[remark],[Status] ,  [online],[user_id],[user_name],[station_id] ,[station_name] ,[fullname] ,[phone],[recnum] "
                          + " ,[incus_amt] ,[outcus_amt] ,[debit_amt] ,[credit_amt],[end_amt] ,[begin_amt],[free] ,[branch_id],[timeout] ,[table_id],[incl_vat],[incl_dis],[iskit],[ck_afvat],[httt]) "
                          + "VALUES("
                          + " @tran_date,@tran_time,@trans_num,@goods_id,@sizes ,@piceunit ,@trans_code "
@@ -1100,10 +1099,9 @@ namespace JaldeZa
                     _tblAcctrans.User_name = MyConvert.CVString(dr["user_name"]);
                     // Paycus_amt is filled from amount but is not part of the insert.
                     _tblAcctrans.Paycus_amt = MyConvert.CVDouble(dr["amount"]);
-                    // branch_id is filled from the source's khoan_id column, so the target
-                    // branch_id gets the khoan code. It is then bound with a size of 3, while
-                    // khoan_id is bound with a size of 4.
-                    _tblAcctrans.Branch_id = MyConvert.CVString(dr["khoan_id"]);
+                    // branch_id is filled from the source's branch_id column. It is then bound
+                    // with a size of 3, while khoan_id is bound with a size of 4.
+                    _tblAcctrans.Branch_id = MyConvert.CVString(dr["branch_id"]);
                     _tblAcctrans.Khoan_id = MyConvert.CVString(dr["khoan_id"]);
                     _tblAcctrans.Khoan_name = MyConvert.CVString(dr["khoan_name"]);
                     _tblAcctrans.Status = MyConvert.CVBoolean(dr["status"]);

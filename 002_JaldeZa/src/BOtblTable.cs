@@ -35,13 +35,13 @@ namespace JaldeZa
         public static bool UpdateTimeout(string _id, DateTime _timeout)
         {
             return DataAccess.MyExecuteNonQuery
-                                  ("update tblTable set check_out = '" + _timeout + "' where id = '" + SqlText(_id) + "'");
+                                  ("update tblTable set check_out = '" + _timeout.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' where id = '" + SqlText(_id) + "'");
         }
 
         public static bool UpdateTimein(string _id, DateTime _timein)
         {
             return DataAccess.MyExecuteNonQuery
-                                  ("update tblTable set check_in = '" + _timein + "' where id = '" + SqlText(_id) + "'");
+                                  ("update tblTable set check_in = '" + _timein.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' where id = '" + SqlText(_id) + "'");
         }
         public static bool UpdateTimeinBusyExit(string _id, DateTime _timein, int _busy)
         {
@@ -54,7 +54,7 @@ namespace JaldeZa
                 if (dt.Rows.Count <= 0)
                 {
                     return DataAccess.MyExecuteNonQuery
-                 ("update tblTable set check_in = '" + _timein + "' , isbusy =" + _busy + " where id = '" + SqlText(_id) + "'");
+                 ("update tblTable set check_in = '" + _timein.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' , isbusy =" + _busy + " where id = '" + SqlText(_id) + "'");
                 }
 
                 return false;
@@ -70,14 +70,14 @@ namespace JaldeZa
         {
             try
             {
-                string sql1 = "select count(id) as id from tblTableinfo where qty =1 and id ='" + SqlText(_id) + "'";
+                string sql1 = "select id from tblTableinfo where qty =1 and id ='" + SqlText(_id) + "'";
                 DataTable dt = DataAccess.MyExecuteDataTable(sql1);
                 int dt_count = dt.Rows.Count;
 
                 if (dt.Rows.Count <= 0)
                 {
                     return DataAccess.MyExecuteNonQuery
-                 ("update tblTable set check_in = '" + _timein + "' , isbusy =" + _busy + " where id = '" + SqlText(_id) + "'");
+                 ("update tblTable set check_in = '" + _timein.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' , isbusy =" + _busy + " where id = '" + SqlText(_id) + "'");
                 }
 
                 return false;
@@ -91,7 +91,7 @@ namespace JaldeZa
         public static bool UpdateTimeinout(string _id, DateTime _timein, DateTime _timeout)
         {
             return DataAccess.MyExecuteNonQuery
-                               ("update tblTable set check_in = '" + _timein + "',check_out = '" + _timeout + "' where id = '" + SqlText(_id) + "'");
+                               ("update tblTable set check_in = '" + _timein.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "',check_out = '" + _timeout.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' where id = '" + SqlText(_id) + "'");
         }
 
         public static DataTable SelectAll(string _cond)

@@ -126,7 +126,7 @@ namespace JaldeZa
 
   from tblAccTrans as A 
 where A.corracc_id ='" + txt_impid.Text.Trim().Replace("'", "''") + @"'
-and  A.status = 1 and A.tran_date between '" + _fromdate + "' and '" + _todate + @"'
+and  A.status = 1 and A.tran_date between '" + _fromdate.ToString("yyyy-MM-dd'T'HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' and '" + _todate.ToString("yyyy-MM-dd'T'HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + @"'
 and trans_code in('80','70','73','83','23','21','81','71')
  GROUP BY  A.tran_date";// Giao dich là tiền";
                     // dataTable3 has no primary key, so Merge appends rows instead of matching
@@ -186,7 +186,11 @@ where [trans_code] in (01,11,13,23,73,83,63)
  group by  corracc_id";
                 dtThu = DataAccess.MyExecuteDataTable(sSql); //gan gia tri tra ve
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message + "  Load danh sách hàng ");
+                return;
+            }
             //
             DataTable dtChi = null;
             try
@@ -196,7 +200,11 @@ where [trans_code] in (10,21,61,71,81)
  and status = 1  group by corracc_id";
                 dtChi = DataAccess.MyExecuteDataTable(sSql); //gan gia tri tra ve
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message + "  Load danh sách hàng ");
+                return;
+            }
             double _amount = 0;
             string _id = "";
             // Ton Xuat (Trả lai nhap tồn)

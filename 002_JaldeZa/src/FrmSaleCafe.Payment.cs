@@ -181,7 +181,7 @@ namespace JaldeZa
                     if (MyConvert.CVDouble(this.lbl_diemdat.Text) > 0)
                     {
                         _num_points = MyConvert.CVDouble(this.Lbl_TotalPay.Text) / MyConvert.CVDouble(this.lbl_diemdat.Text);
-                        string _sql = "Update tblStore set point = point + " + _num_points + ",bank_place = (CAST(bank_place AS DECIMAL(10,2)) + " + _usepoint.ToString() + ") where id = '" + cs_id.Replace("'", "''") + "'";
+                        string _sql = "Update tblStore set point = point + " + _num_points.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",bank_place = (CAST(bank_place AS DECIMAL(10,2)) + " + _usepoint.ToString(System.Globalization.CultureInfo.InvariantCulture) + ") where id = '" + cs_id.Replace("'", "''") + "'";
                         DataAccess.MyExecuteNonQuery(_sql);
                     }
                 }
@@ -193,8 +193,13 @@ namespace JaldeZa
            
             this.btn_thanhtoan.Enabled = false;
 
+            DataAccess.MyExecuteNonQuery("delete from tblTableInfo  where id ='" + this.lbl_table_id.Text.Trim().Replace("'", "''") + "' and (IsPay = 1 or qty - qtypay <= 0)");
+            if (BOtblTableInfo.SelectByID(this.lbl_table_id.Text.Trim(), "").Rows.Count > 0)
+            {
+                this.LoadGoodsFromtableInfo(this.lbl_table_id.Text.Trim());
+                return;
+            }
             BOFloorTable.UpdateStatusTableCheckOut(this.lbl_table_id.Text.Trim(), "");
-            DataAccess.MyExecuteNonQuery("delete from tblTableInfo  where id ='" + this.lbl_table_id.Text.Trim().Replace("'", "''") + "'");
             this.dataSet_table.Tables["Table1"].Clear();
             this.txt_timein.Text = DateTime.Now.ToString("MM/dd/yyyy HH:mm");
 

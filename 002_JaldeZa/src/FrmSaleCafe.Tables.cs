@@ -299,10 +299,15 @@ namespace JaldeZa
 
             btn_thanhtoan.Enabled = false;
 
-            // The table is freed only after the sale is saved and printed. Its tblTableInfo rows,
-            // the grid and the button style are then reset.
+            // Fully paid rows are removed; while unpaid rows remain the table stays open and is
+            // reloaded. Otherwise the table is freed and the grid and the button style are reset.
+            DataAccess.MyExecuteNonQuery("delete from tblTableInfo  where id ='" + SqlText(this.lbl_table_id.Text.Trim()) + "' and (IsPay = 1 or qty - qtypay <= 0)");
+            if (BOtblTableInfo.SelectByID(this.lbl_table_id.Text.Trim(), "").Rows.Count > 0)
+            {
+                LoadGoodsFromtableInfo(this.lbl_table_id.Text.Trim());
+                return;
+            }
             BOFloorTable.UpdateStatusTableCheckOut(this.lbl_table_id.Text.Trim(), "");
-            DataAccess.MyExecuteNonQuery("delete from tblTableInfo  where id ='" + SqlText(this.lbl_table_id.Text.Trim()) + "'");
             dataSet_table.Tables["Table1"].Clear();
             this.txt_timein.Text = System.DateTime.Now.ToString("MM/dd/yyyy HH:mm");
             this.buttomArray[btn_index].Appearance.Font = new System.Drawing.Font("Arial", 10.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -435,7 +440,7 @@ namespace JaldeZa
                         // qtypay grows by the quantity sold, and amount becomes the price of what
                         // is still unpaid. For example, with qty 3 and 2 paid, amount equals
                         // rtprice × 1.
-                        DataAccess.MyExecuteNonQuery("update tblTableInfo set qtypay = qtypay + " + sd.Qty + ", amount = rtprice * (qty-qtypay)  where id ='" + SqlText(sd.Table_id) + "' and goods_id ='" + SqlText(sd.Goods_id) + "'");
+                        DataAccess.MyExecuteNonQuery("update tblTableInfo set qtypay = qtypay + " + sd.Qty + ", amount = rtprice * (qty-qtypay-" + sd.Qty + ")  where id ='" + SqlText(sd.Table_id) + "' and goods_id ='" + SqlText(sd.Goods_id) + "'");
                         // IsPay is set only once the whole ordered quantity has been paid.
                         DataAccess.MyExecuteNonQuery("update tblTableInfo set IsPay = 1 where id ='" + SqlText(sd.Table_id) + "' and goods_id ='" + SqlText(sd.Goods_id) + "' and qty - qtypay = 0");
                         if (sd.Iskit == true)
@@ -446,11 +451,9 @@ namespace JaldeZa
                     else
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show("Lỗi ,không tạo được Phiếu cho mã hàng : " + sd.Goods_id, "Phiếu tự động hủy Bạn hãy nhập lại");
-                        // In this branch only non-kit items are rolled back. The catch below tries
-                        // the rollback for any item.
-                        if (sd.Iskit == false)
-                            if (BOtblTransaction.RollBackSaleQty(_trnum))
-                                BOtblTransaction.DeleteOldStkTran(_trnum);
+                        // In this branch the rollback runs for any item, as in the catch below.
+                        if (BOtblTransaction.RollBackSaleQty(_trnum))
+                            BOtblTransaction.DeleteOldStkTran(_trnum);
 
                         dlgWait.Close();
                         return false;

@@ -205,12 +205,17 @@ namespace JaldeZa
                 if (MyBranch.m_pos_Print_lien) BOPrint.PrintPos(false, MyBranch.m_pos_view, MyBranch.m_pos_Print, MyBranch.m_pos_print_name, MyBranch.m_pos_design);
                 LoadTrans(_trnum);
             }
-            // From here the table is freed: status set to checked out, all of its order rows
-            // removed, the grid cleared, the button set back to regular black and the busy flag
-            // cleared.
+            // Fully paid order rows are removed; if unpaid rows remain the table stays open and is
+            // reloaded. Otherwise the table is freed: status set to checked out, the grid cleared,
+            // the button set back to regular black and the busy flag cleared.
             btn_thanhtoan.Enabled = false;
+            DataAccess.MyExecuteNonQuery("delete from tblTableInfo  where id ='" + SqlText(lbl_table_id.Text.Trim()) + "' and (IsPay = 1 or qty - qtypay <= 0)");
+            if (BOtblTableInfo.SelectByID(lbl_table_id.Text.Trim(), "").Rows.Count > 0)
+            {
+                LoadGoodsFromtableInfo(lbl_table_id.Text.Trim());
+                return;
+            }
             BOFloorTable.UpdateStatusTableCheckOut(lbl_table_id.Text.Trim(), "");
-            DataAccess.MyExecuteNonQuery("delete from tblTableInfo  where id ='" + SqlText(lbl_table_id.Text.Trim()) + "'");
             dataSet_table.Tables["Table1"].Clear();
             txt_timein.Text = DateTime.Now.ToString("MM/dd/yyyy HH:mm");
             buttomArray[btn_index].Appearance.Font = new Font("Arial", (float)10.25, FontStyle.Regular);
@@ -341,7 +346,7 @@ namespace JaldeZa
                         // Adds what was just billed to the paid quantity and reprices the row on
                         // what is still unpaid, e.g. qty 5, qtypay 2, billing 3 gives qtypay 5 and
                         // amount 0.
-                        DataAccess.MyExecuteNonQuery("update tblTableInfo set qtypay = qtypay + " + po.Qty + ", amount = rtprice * (qty-qtypay)  where id ='" + SqlText(po.Table_id) + "' and goods_id ='" + SqlText(po.Goods_id) + "'");
+                        DataAccess.MyExecuteNonQuery("update tblTableInfo set qtypay = qtypay + " + po.Qty + ", amount = rtprice * (qty-qtypay-" + po.Qty + ")  where id ='" + SqlText(po.Table_id) + "' and goods_id ='" + SqlText(po.Goods_id) + "'");
                         // A row is marked paid only once nothing is left unpaid; part-paid rows
                         // stay open.
                         DataAccess.MyExecuteNonQuery("update tblTableInfo set IsPay = 1 where id ='" + SqlText(po.Table_id) + "' and goods_id ='" + SqlText(po.Goods_id) + "' and qty - qtypay = 0");
@@ -353,9 +358,9 @@ namespace JaldeZa
                     else
                     {
                         XtraMessageBox.Show("Lỗi ,không tạo được Phiếu cho mã hàng : " + po.Goods_id, "Phiếu tự động hủy Bạn hãy nhập lại");
-                        // Sale quantities are rolled back here only for non-kit goods, and stock
-                        // entries are deleted only when that rollback succeeds.
-                        if (!po.Iskit) if (BOtblTransaction.RollBackSaleQty(_trnum)) BOtblTransaction.DeleteOldStkTran(_trnum);
+                        // Sale quantities are rolled back for any goods, as in the catch below, and
+                        // stock entries are deleted only when that rollback succeeds.
+                        if (BOtblTransaction.RollBackSaleQty(_trnum)) BOtblTransaction.DeleteOldStkTran(_trnum);
                         wdl.Close();
                         return false;
                     }

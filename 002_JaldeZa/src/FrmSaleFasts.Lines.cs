@@ -284,6 +284,7 @@ namespace JaldeZa
                     lbl_cs_type.Text = "";
                     lbl_cs_name.Text = "";
                     txt_cs_id.Focus();
+                    CalDiscount1();
                     return;
                 }
                 DataRow dr = dt.Rows[0];
@@ -366,11 +367,11 @@ namespace JaldeZa
         private void LoadTrans(string trans_num)
         {
             string cond = "";
-            if (string.IsNullOrEmpty(trans_num))
+            if (!string.IsNullOrEmpty(trans_num))
             {
                 cond = " and trans_num = '" + trans_num + "'";
             }
-            System.Data.DataTable dt = BOtblTransaction.GetSumTransInfo(MyVariable.m_global_cur_date, "");
+            System.Data.DataTable dt = BOtblTransaction.GetSumTransInfo(MyVariable.m_global_cur_date, cond);
             if (dt.Rows.Count > 0)
             {
                 dataSet_trans.Merge(dt);
@@ -498,9 +499,9 @@ namespace JaldeZa
                         xStack = xStack;
                         y_img = columns * 115;
                     }
-                    if (15 <= i && i < 30)
+                    if (15 <= i)
                     {
-                        xStack = 40 + xStack;
+                        xStack = 40 * (i / 15) + xStack;
                         y_img = columns * 115;
                     }
                     columns++;
@@ -540,8 +541,12 @@ namespace JaldeZa
             {
                 DataTable dt_goods = BOtblGoods.SelectAll(" " + _condgrp ?? "");
                 DataTable dtGroup = BOtblGoodsGrp.SelectAll(_cond_grp);
-                // The panel is rebuilt from scratch on each call, so old group labels and buttons
-                // never pile up.
+                // The panel is rebuilt from scratch on each call; the old group labels and buttons
+                // are disposed.
+                for (int k = panelControl1.Controls.Count - 1; k >= 0; k--)
+                {
+                    panelControl1.Controls[k].Dispose();
+                }
                 panelControl1.Controls.Clear();
                 int icount = dtGroup.Rows.Count;
                 if (icount == 0) return;
@@ -665,9 +670,9 @@ namespace JaldeZa
                         yCaptionStack = 370 + yCaptionStack;
                         yStack = columns * 116;
                         }
-                        if (50 <= i && i <= 55)
+                        if (50 <= i)
                         {
-                        yCaptionStack = 410 + yCaptionStack;
+                        yCaptionStack = 410 + 40 * (i / 5 - 10) + yCaptionStack;
                         yStack = columns * 116;
                         }
                         columns++;

@@ -149,14 +149,14 @@ namespace JaldeZa
                 {
                     txt_unit.Text = MyConvert.CVString(dataRow["packunit"]);
                     lbl_piceunitname.Text = MyConvert.CVString(dataRow["packunit_name"]);
-                    txt_expprice.EditValue = MyConvert.CVDouble(BOtblGoods.GetWsprice(MyConvert.CVString(dataRow["packwsprice"]), search_cs_id.EditValue.ToString(), Barcode, txt_unit.Text));
+                    txt_expprice.EditValue = MyConvert.CVDouble(BOtblGoods.GetWsprice(MyConvert.CVString(dataRow["packwsprice"]), txt_cs_id.Text.Trim(), Barcode, txt_unit.Text));
                 }
                 else
                 {
                     // A customer-specific price is looked up only once a customer is entered.
                     // Otherwise the list wholesale price is used.
                     if (!String.IsNullOrEmpty(txt_cs_id.Text))
-                        txt_expprice.EditValue = MyConvert.CVDouble(BOtblGoods.GetWsprice(MyConvert.CVString(dataRow["wsprice"]), search_cs_id.EditValue.ToString(), Barcode, txt_unit.Text));
+                        txt_expprice.EditValue = MyConvert.CVDouble(BOtblGoods.GetWsprice(MyConvert.CVString(dataRow["wsprice"]), txt_cs_id.Text.Trim(), Barcode, txt_unit.Text));
                     else txt_expprice.EditValue = MyConvert.CVString(dataRow["wsprice"]);
                 }
                 string store_id = cControlUI.getcomboboxid(cmb_store);
@@ -600,12 +600,13 @@ namespace JaldeZa
                 if (tblcustomer == null || tblcustomer.Rows.Count == 0)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("Khách hàng không tồn tại", "Bạn chọn lại thông tin khách hàng");
-                    // The customer discount fields are cleared, but the grid keeps its current
-                    // discounts until the next CalDiscount1 call.
+                    // The customer discount fields are cleared and the lines recalculated without
+                    // them.
                     txt_cs_id.Text = ""; txt_cusDisPer.Text = "";
                     txt_cus_disAmt.Text = ""; txt_phone.Text = "";
                     lbl_cs_type.Text = "";
                     lbl_cs_name.Text = "";
+                    CalDiscount1();
                     txt_cs_id.Focus();
                     return;
                 }
@@ -742,26 +743,36 @@ namespace JaldeZa
                 bool execSucceed = InsTransaction(transNum, tran_code, tran_date, timespan,
                 cus_id, store_id, cus_name, store_name, tranAmt, creditAmt, BeginAmt, EndAmt, remark, UID, username, srid);
                 // Ghi vào SA_CASHFLOW
-                InsTblAcctrans(transNum, tran_code, tran_date, timespan, cus_id, store_id, tranAmt, creditAmt, remark, UID, username, srid, srname);
+                if (!InsTblAcctrans(transNum, tran_code, tran_date, timespan, cus_id, store_id, tranAmt, creditAmt, remark, UID, username, srid, srname))
+                {
+                    // A failed entry undoes the sale and whatever part of the entry was posted,
+                    // and the lines stay on screen to be saved again.
+                    BOtblTransaction.RollBackSaleQty(transNum);
+                    BOtblTransaction.DeleteOldStkTran(transNum);
+                    BOtblAccTrans.RollbackStockExpSaleWs(transNum);
+                    cAccount.DeleteOldStkTran(transNum);
+                    XtraMessageBox.Show("Không thể lưu phiếu được, đề nghị bạn kiểm tra đường truyền mạng");
+                    return;
+                }
                 #endregion
             }
             else if (modify1 == modify)
             {
                 if (!BOObject.CheckNullTextBox(Txt_Remark, "Bạn chưa nhập lý do sửa"))
                     return;
-                // Stock quantities are restored first, and the edit stops if that fails. The
-                // deletes below run only after a successful rollback.
-                if (!BOtblTransaction.RollBackSaleQty(transNum))  // hồi sổ số lượng
-                    return;   
-                BOtblTransaction.DeleteOldStkTran(transNum);  // xóa các giao dịch
-                BOtblAccTrans.RollbackStockExpSaleWs(transNum);
-                cAccount.DeleteOldStkTran(transNum); // xóa các giao dịch   xuất bán
                 #region
                 // Hiển thị màn hinh thanh toán tiền mặt
                 FrmPayCus viewForm = new FrmPayCus(cus_id, cus_name, tranAmt, isEdit, transNum);
                 viewForm.ShowDialog();
                 if (!viewForm.OK)
                     return;
+                // Once the payment is confirmed, stock quantities are restored, and the edit stops
+                // if that fails. The deletes below run only after a successful rollback.
+                if (!BOtblTransaction.RollBackSaleQty(transNum))  // hồi sổ số lượng
+                    return;   
+                BOtblTransaction.DeleteOldStkTran(transNum);  // xóa các giao dịch
+                BOtblAccTrans.RollbackStockExpSaleWs(transNum);
+                cAccount.DeleteOldStkTran(transNum); // xóa các giao dịch   xuất bán
                 // Begin cập nhật lại Số dư
                 creditAmt = MyConvert.CVDouble(viewForm.txt_PayCusAmt.EditValue);
                 // The balance is re-read after the rollback, so it no longer includes the old

@@ -146,11 +146,10 @@ namespace JaldeZa
                         XtraMessageBox.Show("Lỗi ,không tạo được Phiếu cho mã hàng : " + cls.Goods_id
                            , "Phiếu tự động hủy Bạn hãy nhập lại");
                         // A failed insert rolls back sale quantities for the whole transaction
-                        // number, but only when the failing row is not a kit. Old stock
-                        // transactions are deleted only if that rollback reports success.
-                        if (!cls.Iskit)
-                            if (BOtblTransaction.RollBackSaleQty(_trnum))
-                                BOtblTransaction.DeleteOldStkTran(_trnum);
+                        // number, kit or not. Old stock transactions are deleted only if that
+                        // rollback reports success.
+                        if (BOtblTransaction.RollBackSaleQty(_trnum))
+                            BOtblTransaction.DeleteOldStkTran(_trnum);
                         _fWait.Close();
                         return false;
                     }
@@ -351,10 +350,8 @@ namespace JaldeZa
                     double qtyc = BOObject.QtyChange(cls.Goods_id, cls.Piceunit, cls.Qty);
                     cls.Qtych = qtyc;
                     cls.Surplus = cls.Pay_amt - (cls.Impprice * qtyc);
-                    bool ok = BOtblTransactionDelay.Insert(cls);
-                    if (ok)
-                    {
-                    }
+                    if (!BOtblTransactionDelay.Insert(cls))
+                        throw new Exception("Không lưu được phiếu hoãn cho mã: " + cls.Goods_id);
                 }
             }
             catch (Exception ex)
@@ -552,15 +549,19 @@ namespace JaldeZa
 
         /// <summary>
         /// Unchecking adds tax to the total shown: the total becomes total times (1 plus the
-        /// value). With 1000 and 0.1 that gives 1100.
+        /// value). With 1000 and 0.1 that gives 1100. Checking takes it off again.
         /// </summary>
         private void chk_inclVat_CheckedChanged(object sender, EventArgs e)
         {
+            double _amt = MyConvert.CVDouble(Txt_TotalPay.EditValue);
+            double _tax_pc = MyConvert.CVDouble(txt_vat_pc.EditValue);
             if (!chk_inclVat.Checked)
             {
-                double _amt = MyConvert.CVDouble(Txt_TotalPay.EditValue);
-                double _tax_pc = MyConvert.CVDouble(txt_vat_pc.EditValue);
                 Txt_TotalPay.EditValue = _amt + _amt * _tax_pc;
+            }
+            else
+            {
+                Txt_TotalPay.EditValue = _amt / (1 + _tax_pc);
             }
         }
 

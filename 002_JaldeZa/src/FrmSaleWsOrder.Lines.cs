@@ -311,7 +311,7 @@ namespace JaldeZa
             string _iskit = ck_iskit.Text;
             string _store_id = cControlUI.getcomboboxid(cmb_store);
             double _expprice = MyConvert.CVDouble(BOtblGoods.GetWsprice(goods.Wsprice.ToString(),
-                               search_cs_id.EditValue.ToString(), _goodsid, _piceunit));
+                               txt_cs_id.Text.Trim(), _goodsid, _piceunit));
 
             double _impprice = BOtblStockInfo.averimppr(_store_id, _goodsid);
             double _vat_per = 0;
@@ -547,6 +547,7 @@ namespace JaldeZa
                     // recalculation applies no member discount.
                     txt_cs_id.Text = ""; txt_cusDisPer.Text = ""; txt_cus_disAmt.Text = ""; txt_phone.Text = "";
                     lbl_cs_type.Text = ""; lbl_cs_name.Text = "";
+                    CalDiscount1();
                     txt_cs_id.Focus();
                     return;
                 }
@@ -637,7 +638,7 @@ namespace JaldeZa
                 // are inserted.
                 _trnum = cStockLib.Gen_TransNum("D");
                 cStockLib.UpdTransNum("D");
-                InsTransaction(_trnum, _trcode, _tran_date, _tran_time, _cs_id, _store_id, _cs_name, _store_name, _TotalAmt, _pay_cus_amt, _begin_amt, _end_amt, _remark, _userid, _user_name, _branch_id);
+                if (!InsTransaction(_trnum, _trcode, _tran_date, _tran_time, _cs_id, _store_id, _cs_name, _store_name, _TotalAmt, _pay_cus_amt, _begin_amt, _end_amt, _remark, _userid, _user_name, _branch_id)) return;
             }
             else if (_edited == true)
             {

@@ -218,7 +218,8 @@ namespace JaldeZa
                     // pay_amt 120, impprice 10, converted quantity 10 gives 120 - 10 * 10 = 20.
                     // This overwrites the 0 set above.
                     rs.Surplus = rs.Pay_amt - rs.Impprice * qtyChange;
-                    BOtblTransactionDelay.Insert(rs);
+                    if (!BOtblTransactionDelay.Insert(rs))
+                        throw new Exception("Không lưu được phiếu hoãn cho mã: " + rs.Goods_id);
 
                 }
             }
@@ -411,17 +412,21 @@ namespace JaldeZa
         }
 
         /// <summary>
-        /// Runs only when the box becomes unchecked. The percent is used as a fraction: 0.1 on a
-        /// total of 1000 gives 1100.
+        /// Unchecking adds VAT to the total and checking removes it again. The percent is used as
+        /// a fraction: 0.1 on a total of 1000 gives 1100.
         /// </summary>
         private void chk_inclVat_CheckedChanged(object sender, EventArgs e)
         {
+            double _TotalAmt = MyConvert.CVDouble(Txt_TotalPay.EditValue);
+            double _vat_percent = MyConvert.CVDouble(txt_vat_pc.EditValue);
             if (!chk_inclVat.Checked)
             {
-                double _TotalAmt = MyConvert.CVDouble(Txt_TotalPay.EditValue);
-                double _vat_percent = MyConvert.CVDouble(txt_vat_pc.EditValue);
                 Txt_TotalPay.EditValue = _TotalAmt + _TotalAmt * _vat_percent;
 
+            }
+            else
+            {
+                Txt_TotalPay.EditValue = _TotalAmt / (1 + _vat_percent);
             }
         }
 

@@ -35,6 +35,9 @@ namespace JaldeZa
         public frmDisAllgoods(System.Data.DataTable tb, string _title)
         {
             this.InitializeComponent();
+            m_editing = txt_disper;
+            txt_disper.Enter += delegate { m_editing = txt_disper; };
+            txt_disamt.Enter += delegate { m_editing = txt_disamt; };
             Text = _title;
             _tb = tb;
             cControlUI.FocusedControl(this);
@@ -42,6 +45,7 @@ namespace JaldeZa
             txt_disper.SelectAll();
         }
         private System.Data.DataTable _tb = null;
+        private TextEdit m_editing = null;
         private void frmDisAllgoods_Load(object sender, EventArgs e)
         {
             double _disPercent = 0;
@@ -60,6 +64,7 @@ namespace JaldeZa
             {
                 txt_disamt.TabIndex = 0;
                 txt_disper.TabIndex = 1;
+                m_editing = txt_disamt;
             }
 
         }
@@ -73,10 +78,6 @@ namespace JaldeZa
         }
         private void Exists()
         {
-            // The table is emptied before validation, so if a limit check returns early or the
-            // save throws, the caller gets no rows back; an empty table means no discount was
-            // accepted.
-            _tb.Rows.Clear();
             double value = MyConvert.CVDouble(txt_disamt.EditValue);
             double per = MyConvert.CVDouble(txt_disper.EditValue);
             try
@@ -95,6 +96,9 @@ namespace JaldeZa
                     DevExpress.XtraEditors.XtraMessageBox.Show("Mức cho phép chiết khấu tối đa số tiền " + _disamoutn);
                     return;
                 }
+                // The table is emptied only once the limits pass, so a refused value keeps the
+                // discount that was there.
+                _tb.Rows.Clear();
                 DataRow row = _tb.NewRow();
                 row["dis_amt"] = value;
                 row["dis_percent"] = per;
@@ -103,7 +107,7 @@ namespace JaldeZa
             catch (Exception)
             { }
             // Close runs after the catch as well, so an exception while reading limits or adding
-            // the row still closes the dialog with the table left empty.
+            // the row still closes the dialog.
             this.Close();
         }
 
@@ -116,19 +120,17 @@ namespace JaldeZa
         }
 
         /// <summary>
-        /// The keypad appends the digit to whichever box the test selects; the percent box is
-        /// checked by Focused and the amount box by IsNeedFocus, so both can receive the same
-        /// digit.
+        /// The keypad appends the digit to the box last entered.
         /// </summary>
         private void bindText(string _text)
         {
-            if (txt_disper.Focused)
+            if (m_editing == txt_disper && txt_disper.Focus())
             {
                 txt_disper.Text = txt_disper.EditValue + _text;
                 txt_disper.Focus();
             }
 
-            if (txt_disamt.IsNeedFocus)
+            if (m_editing == txt_disamt && txt_disamt.Focus())
             {
                 txt_disamt.Text = txt_disamt.Text + _text;
                 txt_disamt.Focus();
@@ -209,9 +211,8 @@ namespace JaldeZa
         {
             try
             {
-                // Focus() returns true when the control can take focus, so both branches can run
-                // in turn on a single click, each removing one character.
-                if (txt_disper.Focus())
+                // Only the box last entered loses a character.
+                if (m_editing == txt_disper && txt_disper.Focus())
                 {
                     string temp = txt_disper.Text;
                     // Substring on empty text throws; the empty catch below swallows that, so Back
@@ -219,7 +220,7 @@ namespace JaldeZa
                     txt_disper.Text = temp.Substring(0, temp.Length - 1);
                     txt_disper.Focus();
                 }
-                if (txt_disamt.Focus())
+                if (m_editing == txt_disamt && txt_disamt.Focus())
                 {
                     string temp = txt_disamt.Text;
                     txt_disamt.Text = temp.Substring(0, temp.Length - 1);

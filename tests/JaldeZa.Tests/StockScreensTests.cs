@@ -111,6 +111,29 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void PurchaseDiscountAfterVatIsTakenOnceOnTheTotalWithVat()
+        {
+            using (var main = new Form { IsMdiContainer = true })
+            using (var frm = new FrmFromSupp("", false, main))
+            {
+                Call(frm, "FrmFromSupp_Load");
+                Field<TextEdit>(frm, "txt_cs_id").Text = NewSupplier("Công ty Sữa");
+                Field<TextEdit>(frm, "Txt_GoodsId").Text = "000001";
+                Assert.True((bool)frm.GetType().GetMethod("BindGoods", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, null));
+                Field<TextEdit>(frm, "txt_lastimpprice").EditValue = 100;
+                Field<TextEdit>(frm, "Txt_Qty").Text = "2";
+                Call(frm, "btnAdd_Click");
+                Field<CheckEdit>(frm, "ck_ckafterVat").Checked = true;
+                Field<TextEdit>(frm, "Txt_DiscPc").EditValue = 0.1;
+                Field<TextEdit>(frm, "txt_vat_pc").EditValue = 0.1;
+                frm.CalDiscount1();
+                // 200 plus VAT 20 is 220, less the discount of 22 taken on it.
+                Assert.Equal(198, MyConvert.CVDouble(Field<TextEdit>(frm, "Txt_TotalAmt").EditValue), 6);
+                Assert.Equal(22, MyConvert.CVDouble(Field<TextEdit>(frm, "Txt_DiscAmt").EditValue), 6);
+            }
+        }
+
+        [Fact]
         public void ReturnToTheSupplierTakesTheStockOutAndLowersTheDebt()
         {
             MyVariable.m_posws_stock = true;
@@ -246,6 +269,31 @@ namespace JaldeZa.Tests
             Assert.Contains("<Data ss:Type=\"String\">Tên hàng</Data></Cell><Cell><Data ss:Type=\"String\">Đ. Vị</Data>", sheet);
             Assert.Contains("<Data ss:Type=\"String\">Sữa tươi</Data></Cell><Cell><Data ss:Type=\"String\">CHA</Data>", sheet);
             Assert.Contains("<Data ss:Type=\"Number\">2</Data>", sheet);
+        }
+
+        [Fact]
+        public void RebuildingTheStockUnderTheShopsDecimalCommaKeepsAFractionalSale()
+        {
+            Sale("B0005", "00", 1.5);
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("vi-VN");
+            using (var stock = new FrmTonByTransaction(null))
+            using (new OnDialog<Form>(box => box.Close()))
+            {
+                Call(stock, "FrmTonByDatetime_Load");
+                Call(stock, "simpleButton1_Click");     // Cập nhật tồn
+            }
+            Assert.Equal(1.5, MyConvert.CVDouble(DataAccess.MyExecuteScalar("select sale_qty from tblStockInfo where id = 'S00001' and goods_id = '000001'")));
+        }
+
+        [Fact]
+        public void WebDashboardsCountAReceiptOfTwoLinesOnceAndValueTheStockByItsSales()
+        {
+            Sale("B0006", "00", 1);
+            Sale("B0006", "00", 1);
+            string home = new off_home().getGeneralData("False[/]_all[/]today")[1];
+            Assert.Contains("1 <span class='unit'>(Giao dịch)</span>", home);
+            Assert.Contains("[/]66,000 (VNĐ)", home);       // 90,000 bought less 24,000 sold
+            Assert.Equal("1", new off_sales().getGeneralData("00[/]_all[/]today")[1].Split(new[] { "[/]" }, StringSplitOptions.None)[2]);
         }
 
         static System.Collections.Generic.IEnumerable<Control> Descendants(Control c)

@@ -21,7 +21,7 @@ namespace JaldeZa.Pos
         {
             // Quotes are doubled so that a code containing an apostrophe still forms a valid
             // filter. This sums pay_amt over every row with that goods_id.
-            var currentTotal = MyConvert.CVDouble(dataSet1.Tables["Table1"].Compute("sum(pay_amt)", " goods_id ='" + Txt_GoodsId.Text.Trim().Replace("'", "''") + "'"));
+            var currentTotal = MyConvert.CVDouble(dataSet1.Tables["Table1"].Compute("sum(pay_amt)", " goods_id ='" + (BOObject.GetRowCellValueString(TransDetail, "goods_id") ?? "").Trim().Replace("'", "''") + "'"));
             // The per-item discount is refused below the m_per_dis_amt_one threshold, before any
             // grid row is checked.
             if (currentTotal < MyVariable.m_per_dis_amt_one)
@@ -125,14 +125,19 @@ namespace JaldeZa.Pos
             // Table5 holds at most one loyalty discount row. It is emptied on any key press, not
             // only on Enter.
             dataSet1.Tables["Table5"].Clear();
+            CalDiscount1();
             if (e.KeyCode == Keys.Enter)
             {
                 // Points times value per point, e.g. 50 points × 1000 = 50000. The percent stays
                 // 0.
                 disAmt = MyConvert.CVDouble(txt_usespoint.Text) * MyConvert.CVDouble(txt_cus_disAmt.Text);
-                // Using more points than the balance adds no row, so Table5 stays empty.
+                // Using more points than the balance adds no row, so Table5 stays empty, and the
+                // points box is emptied so that the sale records none.
                 if (MyConvert.CVDouble(txt_usespoint.Text) > MyConvert.CVDouble(lbl_point.Text))
+                {
                     XtraMessageBox.Show("Số điểm ck lớn hơn số điểm đang có, đề nghị bạn kiểm tra lại");
+                    txt_usespoint.Text = "";
+                }
                 else
                 {
                     DataRow drn = dataSet1.Tables["Table5"].NewRow();

@@ -48,11 +48,12 @@ namespace JaldeZa.Pos
                 string goods_id = BOObject.GetRowCellValueString(TransDetail, "goods_id");
                 string sizes = BOObject.GetRowCellValueString(TransDetail, "sizes");
                 double qty = BOObject.GetRowCellValueDouble(TransDetail, "qty");
-                // A zero or negative quantity stops here with a message. The stock check and the
-                // totals are not recalculated.
+                // A zero or negative quantity is refused with a message, and the row's quantity
+                // is set back to 1.
                 if (qty <= 0)
                 {
                     XtraMessageBox.Show("Số lượng phải > 0");
+                    TransDetail.SetRowCellValue(e.RowHandle, "qty", 1);
                     return;
                 }
                 else
@@ -528,9 +529,8 @@ namespace JaldeZa.Pos
                 }
                 else
                 {
-                    // The price depends on the selected customer, so search_cs_id must hold a
-                    // value. Otherwise ToString throws and nothing is added.
-                    price = MyConvert.CVDouble(BOtblGoods.Getrtprice(mygoods.Rtprice.ToString(), search_cs_id.EditValue.ToString(), mGoods_id, strUnit));
+                    // The price depends on the customer in txt_cs_id.
+                    price = MyConvert.CVDouble(BOtblGoods.Getrtprice(mygoods.Rtprice.ToString(), txt_cs_id.Text.Trim(), mGoods_id, strUnit));
                 }
                 double impbyprice = mygoods.Averimppr;
                 double vat_percent = 0;

@@ -14,6 +14,8 @@ namespace JaldeZa.Pos
     public partial class FrmSaleaAtoCompleteData : XtraForm
     {
         #region Đã dọn dẹp dữ liệu
+        private DataRow cusDisRow;
+
         void BindCustomer()
         {
             try
@@ -23,6 +25,9 @@ namespace JaldeZa.Pos
                 if (string.IsNullOrEmpty(idKH)) return;
 
                 DataTable dt = BOtblStore.GetCusByID(idKH, "09");
+                if (cusDisRow != null && cusDisRow.RowState != DataRowState.Detached && cusDisRow.RowState != DataRowState.Deleted)
+                    dataSet1.Tables["Table5"].Rows.Remove(cusDisRow);
+                cusDisRow = null;
                 if (dt == null || dt.Rows.Count == 0)
                 {
                     XtraMessageBox.Show("Khách hàng không tồn tại", "Bạn chọn lại thông tin khách hàng");
@@ -33,6 +38,7 @@ namespace JaldeZa.Pos
                     lbl_cs_type.Text = "";
                     lbl_cs_name.Text = "";
                     lbl_point.Text = "";
+                    CalDiscount1();
                     txt_cs_id.Focus();
                     return;
                 }
@@ -56,8 +62,8 @@ namespace JaldeZa.Pos
                 try
                 {
                     // A Table5 discount row, with the customer's percent and a zero amount, is
-                    // added only when the total exceeds m_ck. Each successful bind adds another
-                    // row. Table5 is emptied only by btn_New_Click.
+                    // added only when the total exceeds m_ck. Each bind first removes the row
+                    // added by the previous bind.
                     if (MyConvert.CVDouble(Txt_TotalAmt.Text) > MyVariable.m_ck)
                     {
                         if (!string.IsNullOrEmpty(txt_cs_id.Text))
@@ -67,6 +73,7 @@ namespace JaldeZa.Pos
                             MyNewRow["dis_amt"] = 0;
                             MyNewRow["dis_percent"] = per_thuong;
                             dataSet1.Tables["Table5"].Rows.Add(MyNewRow);
+                            cusDisRow = MyNewRow;
                         }
                     }
 
@@ -147,7 +154,10 @@ namespace JaldeZa.Pos
             {
                 SaveDatabase(true);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         void btn_SaveNoprint_Click(object sender, EventArgs e)
@@ -228,8 +238,18 @@ namespace JaldeZa.Pos
                 {
                     // The debt entry is written only after all sale lines were stored. It receives
                     // the customer id, the store id, and the store id and name as the branch.
-                    InsTblAcctrans(_trnum, "00", _tran_date, _tran_time, cs_id, _cus_id, _totalAmt,
-                                   _pay_cus_amt, _remark, _user_id1, _user_name1, _impid, _impname);
+                    if (!InsTblAcctrans(_trnum, "00", _tran_date, _tran_time, cs_id, _cus_id, _totalAmt,
+                                   _pay_cus_amt, _remark, _user_id1, _user_name1, _impid, _impname))
+                    {
+                        // A failed entry undoes the sale and whatever part of the entry was
+                        // posted, and the grid keeps its lines so the sale can be saved again.
+                        BOtblTransaction.RollBackSaleQty(_trnum);
+                        BOtblTransaction.DeleteOldStkTran(_trnum);
+                        BOtblAccTrans.RollbackStockExpSale(_trnum);
+                        cAccount.DeleteOldStkTran(_trnum);
+                        XtraMessageBox.Show("Không thể lưu phiếu được, đề nghị bạn kiểm tra đường truyền mạng");
+                        return;
+                    }
                 }
 
                 //Tich diem
@@ -243,8 +263,8 @@ namespace JaldeZa.Pos
                     // This adds the new points to point and adds the points used on this sale to
                     // bank_place, which is cast to DECIMAL(10,2) first. Single quotes in the
                     // customer id are doubled so it stays one SQL literal.
-                    string sqlUpdate = "Update tblStore set point = point + " + so_diem +
-                                       ",bank_place = (CAST(bank_place AS DECIMAL(10,2)) + " + _usepoint + ") where id = '" + cs_id.Replace("'", "''") + "'";
+                    string sqlUpdate = "Update tblStore set point = point + " + so_diem.ToString(System.Globalization.CultureInfo.InvariantCulture) +
+                                       ",bank_place = (CAST(bank_place AS DECIMAL(10,2)) + " + _usepoint.ToString(System.Globalization.CultureInfo.InvariantCulture) + ") where id = '" + cs_id.Replace("'", "''") + "'";
                     DataAccess.MyExecuteNonQuery(sqlUpdate);
                 }
 
@@ -772,9 +792,14 @@ namespace JaldeZa.Pos
             {
                 double toPay = MyConvert.CVDouble(Txt_TotalPay.EditValue);
                 double pc = MyConvert.CVDouble(txt_vat_pc.EditValue);
-                // pc is used as a fraction: 100,000 with 0.1 gives 110,000. This runs on every
-                // uncheck and builds on the current total.
+                // pc is used as a fraction: 100,000 with 0.1 gives 110,000.
                 Txt_TotalPay.EditValue = toPay + toPay * pc;
+            }
+            else
+            {
+                double toPay = MyConvert.CVDouble(Txt_TotalPay.EditValue);
+                double pc = MyConvert.CVDouble(txt_vat_pc.EditValue);
+                Txt_TotalPay.EditValue = toPay / (1 + pc);
             }
         }
 
