@@ -403,9 +403,8 @@ namespace JaldeZa.Pos
                 if (MyVariable.m_lorvevik_timeout) timeout = BOtblStockInfo.GetTimeOut(cControlUI.getcomboboxid(cmb_store), goodsId, ref invoice);
                 string comboboxid = cControlUI.getcomboboxid(cmb_store);
                 double expprice = 0.0;
-                // The selling price comes from Getrtprice with the selected customer. A null
-                // search_cs_id.EditValue throws here, and the outer catch drops the add.
-                expprice = MyConvert.CVDouble(BOtblGoods.Getrtprice(tblGoods.Rtprice.ToString(), search_cs_id.EditValue.ToString(), goodsId, piceunit));
+                // The selling price comes from Getrtprice with the customer in txt_cs_id.
+                expprice = MyConvert.CVDouble(BOtblGoods.Getrtprice(tblGoods.Rtprice.ToString(), txt_cs_id.Text.Trim(), goodsId, piceunit));
                 double averimppr = tblGoods.Averimppr;
                 double vat_percent;
                 // New lines always start with VAT 0.

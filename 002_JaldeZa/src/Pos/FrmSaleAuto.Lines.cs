@@ -544,7 +544,7 @@ namespace JaldeZa.Pos
             if (!ck_iskit.Checked)
             {
                 // Kit items keep a price of zero.
-                expPrice = MyConvert.CVDouble(BOtblGoods.Getrtprice(tbl.Rtprice.ToString(), search_cs_id.EditValue.ToString(), goodsId, piceUnit));
+                expPrice = MyConvert.CVDouble(BOtblGoods.Getrtprice(tbl.Rtprice.ToString(), txt_cs_id.Text.Trim(), goodsId, piceUnit));
             }
             double impPrice = BOtblStockInfo.averimppr(storeId, goodsId);
             double impVat, expVat;
