@@ -434,7 +434,8 @@ namespace JaldeZa.Pos
                     double qtych = BOObject.QtyChange(_newrow.Goods_id, _newrow.Piceunit, _newrow.Qty);
                     _newrow.Qtych = qtych;
                     _newrow.Surplus = _newrow.Pay_amt - _newrow.Impprice * qtych;
-                    BOtblTransactionDelay.Insert(_newrow);
+                    if (!BOtblTransactionDelay.Insert(_newrow))
+                        throw new Exception("Không lưu được phiếu hoãn cho mã: " + _newrow.Goods_id);
                 }
             }
             catch (Exception ex)

@@ -435,7 +435,8 @@ namespace JaldeZa.Pos
                     double _qtych = BOObject.QtyChange(tran.Goods_id, tran.Piceunit, tran.Qty);
                     tran.Qtych = _qtych;
                     tran.Surplus = tran.Pay_amt - ((tran.Impprice) * _qtych);
-                    BOtblTransactionDelay.Insert(tran);
+                    if (!BOtblTransactionDelay.Insert(tran))
+                        throw new Exception("Không lưu được phiếu hoãn cho mã: " + tran.Goods_id);
                 }
             }
             catch (Exception ex)

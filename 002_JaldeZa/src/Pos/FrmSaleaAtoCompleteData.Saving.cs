@@ -606,7 +606,8 @@ namespace JaldeZa.Pos
                     double qty = BOObject.QtyChange(_tr.Goods_id, _tr.Piceunit, _tr.Qty);
                     _tr.Qtych = qty;
                     _tr.Surplus = _tr.Pay_amt - _tr.Impprice * qty;
-                    BOtblTransactionDelay.Insert(_tr);
+                    if (!BOtblTransactionDelay.Insert(_tr))
+                        throw new Exception("Không lưu được phiếu hoãn cho mã: " + _tr.Goods_id);
                 }
             }
             catch (Exception ex)
