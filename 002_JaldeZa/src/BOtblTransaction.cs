@@ -1182,6 +1182,21 @@ namespace JaldeZa
             catch (Exception ex) { DevExpress.XtraEditors.XtraMessageBox.Show("Lỗi rollback lại giao dich  " + ex.Message); return false; }
             return true;
         }             
+        /// <summary>
+        /// Undoes a sale whose account entry failed: its stock, its lines, and whatever part of the
+        /// entry was posted (retail or wholesale codes).
+        /// </summary>
+        public static void UndoSale(string _trnum, bool _ws)
+        {
+            RollBackSaleQty(_trnum);
+            DeleteOldStkTran(_trnum);
+            if (_ws)
+                BOtblAccTrans.RollbackStockExpSaleWs(_trnum);
+            else
+                BOtblAccTrans.RollbackStockExpSale(_trnum);
+            cAccount.DeleteOldStkTran(_trnum);
+        }
+
         public static bool DeleteOldStkTran(string _trnum)
         {
             sSql = "Update tblTransaction set status = 0 WHERE trans_num = @trans_num ";

@@ -747,10 +747,7 @@ namespace JaldeZa
                 {
                     // A failed entry undoes the sale and whatever part of the entry was posted,
                     // and the lines stay on screen to be saved again.
-                    BOtblTransaction.RollBackSaleQty(transNum);
-                    BOtblTransaction.DeleteOldStkTran(transNum);
-                    BOtblAccTrans.RollbackStockExpSaleWs(transNum);
-                    cAccount.DeleteOldStkTran(transNum);
+                    BOtblTransaction.UndoSale(transNum, true);
                     XtraMessageBox.Show("Không thể lưu phiếu được, đề nghị bạn kiểm tra đường truyền mạng");
                     return;
                 }

@@ -68,10 +68,7 @@ namespace JaldeZa.Pos
                     {
                         // A failed entry undoes the sale and whatever part of the entry was
                         // posted, and the cart stays on screen to be saved again.
-                        BOtblTransaction.RollBackSaleQty(_trnum);
-                        BOtblTransaction.DeleteOldStkTran(_trnum);
-                        BOtblAccTrans.RollbackStockExpSale(_trnum);
-                        cAccount.DeleteOldStkTran(_trnum);
+                        BOtblTransaction.UndoSale(_trnum, false);
                         XtraMessageBox.Show("Không thể lưu phiếu được, đề nghị bạn kiểm tra đường truyền mạng");
                         return;
                     }

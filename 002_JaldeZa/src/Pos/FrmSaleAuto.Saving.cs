@@ -82,10 +82,7 @@ namespace JaldeZa.Pos
                     {
                         // A failed entry undoes the sale and whatever part of the entry was
                         // posted, and the cart stays on screen to be saved again.
-                        BOtblTransaction.RollBackSaleQty(Trans_num);
-                        BOtblTransaction.DeleteOldStkTran(Trans_num);
-                        BOtblAccTrans.RollbackStockExpSale(Trans_num);
-                        cAccount.DeleteOldStkTran(Trans_num);
+                        BOtblTransaction.UndoSale(Trans_num, false);
                         XtraMessageBox.Show("Không thể lưu phiếu được, đề nghị bạn kiểm tra đường truyền mạng");
                         return;
                     }

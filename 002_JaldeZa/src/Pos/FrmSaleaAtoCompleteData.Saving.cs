@@ -243,10 +243,7 @@ namespace JaldeZa.Pos
                     {
                         // A failed entry undoes the sale and whatever part of the entry was
                         // posted, and the grid keeps its lines so the sale can be saved again.
-                        BOtblTransaction.RollBackSaleQty(_trnum);
-                        BOtblTransaction.DeleteOldStkTran(_trnum);
-                        BOtblAccTrans.RollbackStockExpSale(_trnum);
-                        cAccount.DeleteOldStkTran(_trnum);
+                        BOtblTransaction.UndoSale(_trnum, false);
                         XtraMessageBox.Show("Không thể lưu phiếu được, đề nghị bạn kiểm tra đường truyền mạng");
                         return;
                     }
