@@ -93,15 +93,7 @@ namespace JaldeZa.Tests
         [Fact]
         public void CafeBillOnATableIsPaidAndTheTableIsFreedAgain()
         {
-            var floor = new FrmFloors("", false);
-            ((TextEdit)Field(floor, "Txt_Description")).Text = "Tầng trệt";
-            Call(floor, "btn_Save_Click");
-            var table = new FrmTables("", false);
-            ((TextEdit)Field(table, "Txt_Description")).Text = "Bàn 1";
-            ((ComboBoxEdit)Field(table, "cmb_floor")).SelectedIndex = 0;
-            Call(table, "btn_Save_Click");
-            Assert.True(floor._isOk && table._isOk);
-            string tableId = ((TextEdit)Field(table, "Txt_Id")).Text.Trim();
+            string tableId = NewTable();
 
             Assert.Equal(0, Answering(() =>
             {
@@ -123,10 +115,9 @@ namespace JaldeZa.Tests
             Assert.False(MyConvert.CVBoolean(cSystemLib.ExecuteScalar("select isbusy from tblTable where id = '" + tableId + "'")));
         }
 
-        [Fact]
-        public void PayingTheTickedItemsKeepsTheUntickedOnTheTable()
+        /// <summary>Saves floor "Tầng trệt" and table "Bàn 1" on it through their forms; returns the table id.</summary>
+        private static string NewTable()
         {
-            Exec("INSERT INTO tblGoods(goods_id, full_name, grp_id, piceunit, piceunit_name, rtprice, wsprice, image, status) VALUES('CF002', N'Trà đá', '0001', 'LY', N'Ly', 5000, 5000, @p0, 1)", new byte[] { 1 });
             var floor = new FrmFloors("", false);
             ((TextEdit)Field(floor, "Txt_Description")).Text = "Tầng trệt";
             Call(floor, "btn_Save_Click");
@@ -134,7 +125,15 @@ namespace JaldeZa.Tests
             ((TextEdit)Field(table, "Txt_Description")).Text = "Bàn 1";
             ((ComboBoxEdit)Field(table, "cmb_floor")).SelectedIndex = 0;
             Call(table, "btn_Save_Click");
-            string tableId = ((TextEdit)Field(table, "Txt_Id")).Text.Trim();
+            Assert.True(floor._isOk && table._isOk);
+            return ((TextEdit)Field(table, "Txt_Id")).Text.Trim();
+        }
+
+        [Fact]
+        public void PayingTheTickedItemsKeepsTheUntickedOnTheTable()
+        {
+            Exec("INSERT INTO tblGoods(goods_id, full_name, grp_id, piceunit, piceunit_name, rtprice, wsprice, image, status) VALUES('CF002', N'Trà đá', '0001', 'LY', N'Ly', 5000, 5000, @p0, 1)", new byte[] { 1 });
+            string tableId = NewTable();
 
             Assert.Equal(0, Answering(() =>
             {
