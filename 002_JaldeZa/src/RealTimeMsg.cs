@@ -12,6 +12,17 @@ namespace JaldeZa
         private string api_key = "";
         private string app_channel = "app_channel_";
         private string web_channel = "web_channel_";
+        // The class and method pairs that the web pages call on web_channel; no other is run.
+        private static readonly string[] webMethods = {
+            "off_cash.getGeneralData", "off_cash.getDataList",
+            "off_home.getListBranch", "off_home.getGeneralData", "off_home.getCashData",
+            "off_order.appUserLogin",
+            "off_order_cf.getListTable", "off_order_cf.getListGroup", "off_order_cf.getTableInfo", "off_order_cf.getGoodsSearchData",
+            "off_order_cf.getGoodsDataToSales", "off_order_cf.addCFOrder", "off_order_cf.clearTable",
+            "off_order_ws.getGoodsDataToSales", "off_order_ws.getCustomerSearchData", "off_order_ws.getGoodsSearchData", "off_order_ws.addWsOrder",
+            "off_pos00.getListBranch", "off_pos00.getGoodsDataToSales", "off_pos00.getCustomerSearchData", "off_pos00.getGoodsSearchData",
+            "off_sales.getListBranch", "off_sales.getGeneralData", "off_sales.getListDataSales", "off_sales.getDetailTrans",
+            "off_stock_inf.getDataList", "off_stock_inf.getStockInfoData", "off_stock_inf.getStockGoods" };
 
         public RealTimeMsg(string uid, string api_key)
         {
@@ -195,6 +206,11 @@ namespace JaldeZa
                 string className = p[1];
                 string methodName = p[2];
                 string param = p[3];
+                if (Array.IndexOf(webMethods, className + "." + methodName) < 0)
+                {
+                    Log("The method is not found. Please check again.");
+                    return;
+                }
 
                 Type type = GetType().Assembly.GetType("JaldeZa." + className);
                 var obj = Activator.CreateInstance(type);
