@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Net;
 using System.Threading;
+using Newtonsoft.Json;
 
 namespace JaldeZa
 {
@@ -119,8 +120,8 @@ namespace JaldeZa
             string strJSON = @"{
                ""generalInvoiceInfo"": {
                   ""invoiceType"": ""2"",
-                  ""templateCode"": """ + _temp + @""",
-                  ""invoiceSeries"": """ + _loai + @""",
+                  ""templateCode"": " + JsonConvert.ToString(_temp) + @",
+                  ""invoiceSeries"": " + JsonConvert.ToString(_loai) + @",
                   ""currencyCode"": ""VND"",                 
                   ""adjustmentType"": ""1"",
                   ""paymentStatus"": true,
@@ -133,20 +134,20 @@ namespace JaldeZa
                },
                ""buyerInfo"": {
                   ""buyerCode"": """",
-                  ""buyerName"": """ + cuscust + @""",
+                  ""buyerName"": " + JsonConvert.ToString(cuscust) + @",
                   ""buyerLegalName"": """",
                   ""buyerTaxCode"": """",
-                  ""buyerAddressLine"": """ + _KH + @""",
+                  ""buyerAddressLine"": " + JsonConvert.ToString(_KH) + @",
                   ""buyerPostalCode"": """",
                   ""buyerDistrictName"": """",
                   ""buyerCityName"": """",
                   ""buyerCountryCode"": """",
-                  ""buyerPhoneNumber"": """ + cuspone + @""",
+                  ""buyerPhoneNumber"": " + JsonConvert.ToString(cuspone) + @",
                   ""buyerFaxNumber"": """",
                   ""buyerEmail"": """",
                   ""buyerBankName"": """",
                   ""buyerBankAccount"": """",
-                  ""buyerIdNo"": """ + _cccd + @""",
+                  ""buyerIdNo"": " + JsonConvert.ToString(_cccd) + @",
                   ""buyerIdType"": """ + _kt + @""",                  
                   ""buyerBirthDay"": """",
                   ""buyerNotGetInvoice"": ""1""
@@ -175,7 +176,7 @@ namespace JaldeZa
             foreach (DataRow dr in _hdds.Rows)
             {
                 j++;
-                strJSON += @"{""lineNumber"" :" + j + ",\"itemCode\" :\"" + MyConvert.CVString(dr["goods_id"]) + "\",\"itemName\" :\"" + MyConvert.CVString(dr["full_name"]) + "" + MyConvert.CVString(dr["goods_id"]) + "\",\"unitName\" :\"" + MyConvert.CVString(dr["piceunit_name"]) + "\",\"unitPrice\":" + Math.Round(MyConvert.CVDouble(dr["expprice"])).ToString() + " ,\"quantity\":" + MyConvert.CVString(dr["qty"]) + ",\"itemTotalAmountWithoutTax\":" + Math.Round(MyConvert.CVDouble(dr["amount"])).ToString() + ",\"itemTotalAmountWithTax\": " + 0 + ",\"itemTotalAmountAfterDiscount\":" + Math.Round(MyConvert.CVDouble(dr["pay_amt"])).ToString() + ",\"taxPercentage\": " + -2 + ",\"taxAmount\": " + 0 + ",\"discount\": " + Math.Round(MyConvert.CVDouble(dr["dis_percent"])).ToString() + ",\"itemDiscount\": " + Math.Round(MyConvert.CVDouble(dr["dis_amt"])).ToString() + ",\"itemNote\": " + 0 + ",\"batchNo\": " + 0 + ",\"expDate\": " + 0 + "" + _sua + "";
+                strJSON += @"{""lineNumber"" :" + j + ",\"itemCode\" :" + JsonConvert.ToString(MyConvert.CVString(dr["goods_id"])) + ",\"itemName\" :" + JsonConvert.ToString(MyConvert.CVString(dr["full_name"]) + "" + MyConvert.CVString(dr["goods_id"])) + ",\"unitName\" :" + JsonConvert.ToString(MyConvert.CVString(dr["piceunit_name"])) + ",\"unitPrice\":" + Math.Round(MyConvert.CVDouble(dr["expprice"])).ToString() + " ,\"quantity\":" + MyConvert.CVString(dr["qty"]) + ",\"itemTotalAmountWithoutTax\":" + Math.Round(MyConvert.CVDouble(dr["amount"])).ToString() + ",\"itemTotalAmountWithTax\": " + 0 + ",\"itemTotalAmountAfterDiscount\":" + Math.Round(MyConvert.CVDouble(dr["pay_amt"])).ToString() + ",\"taxPercentage\": " + -2 + ",\"taxAmount\": " + 0 + ",\"discount\": " + Math.Round(MyConvert.CVDouble(dr["dis_percent"])).ToString() + ",\"itemDiscount\": " + Math.Round(MyConvert.CVDouble(dr["dis_amt"])).ToString() + ",\"itemNote\": " + 0 + ",\"batchNo\": " + 0 + ",\"expDate\": " + 0 + "" + _sua + "";
             }
             strJSON = strJSON.Substring(0, strJSON.Length - 1);
             strJSON = strJSON + "],";

@@ -149,5 +149,32 @@ namespace JaldeZa.Tests
             Assert.Equal(64200, (double)invoice["summarizeInfo"]["totalAmountWithTax"]);
             Assert.Equal(1800, (double)invoice["summarizeInfo"]["discountAmount"]);
         }
+
+        [Fact]
+        public void EInvoiceDraftKeepsQuotesInTheBuyerAndGoodsNames()
+        {
+            int port = FreePort();
+            Start("EInvoice", "einvoice.exe", port + " \"" + drafts + "\"");
+            WriteIni(ini, "EINVOICESERVER=http://127.0.0.1:" + port);
+            var sale = new DataSet();
+            DataTable lines = sale.Tables.Add("Table1");
+            foreach (string column in new[] { "goods_id", "full_name", "piceunit_name" })
+                lines.Columns.Add(column, typeof(string));
+            foreach (string column in new[] { "expprice", "qty", "amount", "pay_amt", "dis_percent", "dis_amt" })
+                lines.Columns.Add(column, typeof(double));
+            lines.Rows.Add("000003", "Tivi 32\"", "Cái", 5000000, 1, 5000000, 5000000, 0, 0);
+            // A refused draft is reported in a message box: close it so that the case ends.
+            var close = new System.Windows.Forms.Timer { Interval = 200 };
+            close.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close(); };
+            close.Start();
+            MyConnectAPI.SendThue(sale, "KH01", "Công ty \"Hoa Mai\"", "0901234567", "12 Lê Lợi", "", "shop01", "secret", "1/001", "C26TAA");
+            close.Dispose();
+
+            string[] stored = Directory.GetFiles(drafts, "*.json");
+            Assert.Single(stored);
+            JObject invoice = JObject.Parse(File.ReadAllText(stored[0]));
+            Assert.Equal("Công ty \"Hoa Mai\"", (string)invoice["buyerInfo"]["buyerName"]);
+            Assert.Equal("Tivi 32\"000003", (string)invoice["itemInfo"][0]["itemName"]);
+        }
     }
 }
