@@ -139,6 +139,14 @@ namespace JaldeZa
             AddTextParam(cmdSel, "@PMname", _PMname);
             AddTextParam(cmdSel, "@type", _type);
             DataSet dsUpd = MyExecuteDataset(cmdSel, "Table1");
+            if (dsUpd == null)
+            {
+                if (!string.IsNullOrEmpty(_msg_false))
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show(_msg_false);
+                }
+                return;
+            }
             if (dsUpd.Tables[0].Rows.Count != 0)
             {
                 // Rows are found by account, payment name and type, but the update filters on

@@ -118,6 +118,20 @@ namespace JaldeZa.Tests
             Assert.StartsWith("Lỗi Invalid object name 'tblNoSuchTable'.", texts[1]);
             Assert.False(MyVariable.m_globle_offline);
         }
+
+        [Fact]
+        public void CustomerSaveOnTheVendorServerReportsAFailedLookup()
+        {
+            // The vendor's database here has no tblCustomer, so the lookup before the save fails.
+            string vendor = csSQL.strSQLconn;
+            csSQL.strSQLconn = "Data Source=127.0.0.1," + port + ";Initial Catalog=SampleCompanyDb;User ID=sa;Password=shop";
+            try
+            {
+                List<string> texts = Messages(() => csSQL.InUpdCustomer("1", "Cửa hàng Hoa", "12 Lê Lợi", "0901234567", "VCB", "", "", "0011", "", "2026-12-14", "Đã lưu", "Không lưu được"));
+                Assert.Equal(new[] { "Không lưu được" }, texts);
+            }
+            finally { csSQL.strSQLconn = vendor; }
+        }
     
         static object Field(object form, string name)
         {
