@@ -195,16 +195,15 @@ namespace JaldeZa
         {
             string ssql = "";
             DataAccess.MyExecuteNonQuery("delete from tblGoodsUtil where imp_id = '" + Esc(_tblutil.Imp_id) + "' and goods_id = '" + Esc(_tblutil.Goods_id) + "' and barcode = '" + Esc(_tblutil.Barcode) + "' and sizes = '" + Esc(_tblutil.Sizes) + "'");
-            // The offline insert writes neither prices nor timeout. Lines saved while offline lose
-            // impprice, expprice and timeout.
             if (MyVariable.m_globle_offline)
             {
 
-                ssql = "INSERT INTO tblGoodsUtil(qty,goods_id, barcode, timeinput,full_name,imp_id,imp_name,sizes,end_qty,piceunit) ";
-                // Quantities are written with the invariant culture, so the decimal separator is
-                // always a point and the VALUES list stays intact.
+                ssql = "INSERT INTO tblGoodsUtil(qty,goods_id, barcode, timeinput,full_name,imp_id,imp_name,sizes,end_qty,piceunit,timeout,impprice,expprice) ";
+                // Quantities and prices are written with the invariant culture, so the decimal
+                // separator is always a point and the VALUES list stays intact.
                 ssql += "VALUES(" + _tblutil.Qty.ToString(CultureInfo.InvariantCulture) + ", '" + Esc(_tblutil.Goods_id) + "','" + Esc(_tblutil.Barcode) + "', '" + Esc(_tblutil.Timeinput) + "',N'" + Esc(_tblutil.Full_name) + "','" + Esc(_tblutil.Imp_id) + "',N'" + Esc(_tblutil.Imp_name) + "'"
-                        + ",'" + Esc(_tblutil.Sizes) + "'," + _tblutil.End_qty.ToString(CultureInfo.InvariantCulture) + ",'" + Esc(_tblutil.Piceunit) + "') ";
+                        + ",'" + Esc(_tblutil.Sizes) + "'," + _tblutil.End_qty.ToString(CultureInfo.InvariantCulture) + ",'" + Esc(_tblutil.Piceunit) + "'"
+                        + ",'" + Esc(_tblutil.Timeout) + "'," + _tblutil.Impprice.ToString(CultureInfo.InvariantCulture) + "," + _tblutil.Expprice.ToString(CultureInfo.InvariantCulture) + ") ";
                 return DataAccess.MyExecuteNonQuery(ssql);
             }
             else

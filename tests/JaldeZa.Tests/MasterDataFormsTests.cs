@@ -189,6 +189,14 @@ namespace JaldeZa.Tests
             Assert.Equal(5, MyConvert.CVDouble(counts.Rows[0]["thuathieu"]));
             frm.Close();
         }
+
+        [Fact]
+        public void StockTakeLineSavedOfflineKeepsItsPricesAndTimeout()
+        {
+            Assert.True(BOGoodsUtil.inupdGoodsUtil("S00001", "Cửa hàng chính", "8930001", "Sữa tươi", "000001", "CHA", "12/2026", "", "", 2, 1, 9000, 12000));
+            DataRow line = BOGoodsUtil.GetGroup("S00001").Rows[0];
+            Assert.Equal(new object[] { 9000.0, 12000.0, "12/2026" }, new object[] { MyConvert.CVDouble(line["impprice"]), MyConvert.CVDouble(line["expprice"]), MyConvert.CVString(line["timeout"]).Trim() });
+        }
         [Fact]
         public void UnitListShowsActiveUnitsAndDeleteSetsOneInactive()
         {
