@@ -813,7 +813,7 @@ namespace JaldeZa
 
         public static bool UpdateImppriceOldStkTran(string _trnum,string goods_id, string _sizes, string _timeout, double _impprice)
         {
-            return DataAccess.MyExecuteNonQuery("UPDATE tblTransactionOrder SET impprice =" + _impprice + ",imppricech =" + _impprice + @"/qtych ,amount = qty * " + _impprice + ",pay_amt = qty * " + _impprice + @"  WHERE trans_num = '" + SqlText(_trnum) + "' and goods_id ='" + SqlText(goods_id) + "' and sizes ='" + SqlText(_sizes) + "' and timeout ='" + SqlText(_timeout) + "' ");
+            return DataAccess.MyExecuteNonQuery("UPDATE tblTransactionOrder SET impprice =" + _impprice.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",imppricech =" + _impprice.ToString(System.Globalization.CultureInfo.InvariantCulture) + @"/qtych ,amount = qty * " + _impprice.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",pay_amt = qty * " + _impprice.ToString(System.Globalization.CultureInfo.InvariantCulture) + @"  WHERE trans_num = '" + SqlText(_trnum) + "' and goods_id ='" + SqlText(goods_id) + "' and sizes ='" + SqlText(_sizes) + "' and timeout ='" + SqlText(_timeout) + "' ");
         }
        
         public static void BindBarcodeReport(DataSet dataSet1, XRTableCell _goods_id)

@@ -127,6 +127,16 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void PurchaseOrderPriceUpdatedUnderTheShopsDecimalCommaKeepsItsFraction()
+        {
+            DataAccess.MyExecuteNonQuery("INSERT INTO tblTransactionOrder (trans_num, trans_code, goods_id, qty, qtych, sizes, timeout, status) VALUES ('H000001', '90', '000001', 2, 2, '', '', 1)");
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("vi-VN");
+            using (new OnDialog<Form>(box => box.Close()))
+                Assert.True(BOtblTransactionOrder.UpdateImppriceOldStkTran("H000001", "000001", "", "", 9000.5));
+            Assert.Equal(18001, MyConvert.CVDouble(cSystemLib.ExecuteScalar("select amount from tblTransactionOrder where trans_num = 'H000001'")));
+        }
+
+        [Fact]
         public void PurchaseOrderPriceTypedInTheGridMakesTheTotal()
         {
             using (var frm = new FrmFromSuppOrder("", false))
