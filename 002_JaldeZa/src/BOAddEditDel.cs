@@ -248,8 +248,8 @@ namespace JaldeZa
 
         /// <summary>
         /// Shows a message and returns false when the stored line quantity minus the new quantity
-        /// is below the current end stock. For example, stored 10, new 4 and end stock 7 give 6
-        /// &lt; 7. Any exception, including no matching line, returns true.
+        /// is more than the current end stock. For example, stored 10, new 4 and end stock 5 give 6
+        /// &gt; 5. Any exception, including no matching line, returns true.
         /// </summary>
         public static bool CheckEditExists(string _trnum, string _imp_id, string _goods_id, string _unit, string _sizes, string _timeout, double _qty)
         {
@@ -261,7 +261,7 @@ namespace JaldeZa
                 _qty = BOObject.QtyChange(_goods_id, _unit, _qty);
                 // The filter values are concatenated into the SQL text, so each one goes through
                 // SqlText first.
-                DataTable dt = BOtblTransaction.GetTransInfo(_trnum, " and goods_id ='" + SqlText(_goods_id) + "' and sizes = '" + SqlText(_sizes) + "' and timeout = '" + SqlText(_timeout) + "'");
+                DataTable dt = BOtblTransaction.GetTransInfo(_trnum, " and A.goods_id ='" + SqlText(_goods_id) + "' and A.sizes = '" + SqlText(_sizes) + "' and A.timeout = '" + SqlText(_timeout) + "'");
 
                 // Only the first matching line is used. An empty result throws and falls to the
                 // catch.
@@ -269,7 +269,7 @@ namespace JaldeZa
 
 
                 double _qty_end = BOtblStockInfo.endqty(_goods_id, _imp_id, _sizes, _timeout);
-                if (_qtych - _qty < _qty_end)
+                if (_qty_end < _qtych - _qty)
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("Mã hàng " + _goods_id + " không đủ số tồn để sửa");
                     return false;

@@ -138,6 +138,25 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void PurchaseLineLoweredWithinTheStockLeftMayBeEditedAndBeyondItNot()
+        {
+            Assert.True(BOtblTransaction.Insert(new tblTransaction
+            {
+                Tran_date = MyConvert.CVDateString(DateTime.Today), Tran_time = "09:00:00", Trans_num = "K0001", Trans_code = "13",
+                Goods_id = "000001", Fullname = "Sữa tươi", Sizes = "", Timeout = "", Piceunit = "CHA", Piceunit_name = "Chai",
+                Qty = 10, Qtych = 10, Impprice = 9000, Amount = 90000, Pay_amt = 90000, Imp_id = "S00001", Imp_name = "Cửa hàng chính",
+                Exp_id = "", Exp_name = "", Voucher = "", Invoice = "", Ref = "", Kit_id = "", Tax_code = "", Phone = "", Table_id = "",
+                Packunit = "", Packunit_name = "", Httt = "", Remark = "", Status = true, User_name = "ADMIN", Station_name = "", Recnum = "1", Branch_id = "S00001"
+            }));
+            Sale("B0001", "00", 3);
+            using (new Answer(DialogResult.OK))
+            {
+                Assert.True(BOAddEditDel.CheckEditExists("K0001", "S00001", "000001", "CHA", "", "", 4));   // 6 taken out of 7 left
+                Assert.False(BOAddEditDel.CheckEditExists("K0001", "S00001", "000001", "CHA", "", "", 2));  // 8 of 7
+            }
+        }
+
+        [Fact]
         public void TransferMovesStockAndDeletingItFromTheListMovesItBack()
         {
             DataAccess.MyExecuteNonQuery("INSERT INTO tblBranch(id,branch_id,fullname,sname,cha,address,phone,fax,status,iscash) VALUES(N'S00002',N'S00002',N'Kho phụ',N'KP',N'S',N'',N'',N'',1,1)");
