@@ -5,6 +5,7 @@ namespace JaldeZa
     using System.Data;
     using System.Data.SqlClient;
     using System.Data.SqlServerCe;
+    using System.Globalization;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
 
@@ -684,7 +685,7 @@ namespace JaldeZa
                     double num2 = num - _qty;
                     if (num2 != 0.0)
                     {
-                        str2 = "(averimppr * " + num + " - averimppr * " + _qty + ") / " + num2;
+                        str2 = "(averimppr * " + num.ToString(CultureInfo.InvariantCulture) + " - " + _amount.ToString(CultureInfo.InvariantCulture) + ") / " + num2.ToString(CultureInfo.InvariantCulture);
                     }
                     else
                     {
@@ -888,7 +889,7 @@ namespace JaldeZa
                     {
                         string str = MyConvert.CVString(row["goods_id"]);
                         double num = MyConvert.CVDouble(row["lastimpprice"]);
-                        string sql = "UPDATE  tblStockInfo SET averimppr =" + num + " WHERE  goods_id = '" + str + "'";
+                        string sql = "UPDATE  tblStockInfo SET averimppr =" + num.ToString(CultureInfo.InvariantCulture) + " WHERE  goods_id = '" + str + "'";
                         DataAccess.MyExecuteNonQuery(sql);
                     }
                 }

@@ -1114,8 +1114,8 @@ namespace JaldeZa
                 string imp_id = MyConvert.CVString(_table.Rows[0]["imp_id"]);
                     double qty = MyConvert.CVDouble(_table.Rows[0]["qty"]);
                     double pay_amt = MyConvert.CVDouble(_table.Rows[0]["pay_amt"]);
-                    RollbackStockinfo(imp_id, _goods_id, _sizes, _timeout, "imp_qty", "imp_amt", qty, pay_amt, "Rollbackimp");
                     BOtblStockInfo.RolBack_Imp_calc_avrimppr(_goods_id, qty, pay_amt);
+                    RollbackStockinfo(imp_id, _goods_id, _sizes, _timeout, "imp_qty", "imp_amt", qty, pay_amt, "Rollbackimp");
             }
             catch (Exception ex) { DevExpress.XtraEditors.XtraMessageBox.Show("Lỗi rollback lại giao dich  " + ex.Message); return false; }
             return true;

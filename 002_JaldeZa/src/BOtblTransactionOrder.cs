@@ -431,9 +431,9 @@ namespace JaldeZa
                     string timeout = MyConvert.CVString(row["timeout"]);
                     double qty = MyConvert.CVDouble(row["qty"]);
                     double amount = MyConvert.CVDouble(row["pay_amt"]);
-                    RollBackImportQty(imp_id, goods_id, sizes, timeout, qty, amount);
                     // tinh lai gia binh quan
                     BOtblStockInfo.RolBack_Imp_calc_avrimppr(goods_id, qty, amount);
+                    RollBackImportQty(imp_id, goods_id, sizes, timeout, qty, amount);
                 }
             }
             catch (Exception ex)

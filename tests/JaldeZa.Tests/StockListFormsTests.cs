@@ -211,6 +211,29 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void BalancingStockInSavedAgainUnchangedKeepsTheAverageCost()
+        {
+            DataAccess.MyExecuteNonQuery("update tblStockInfo set averimppr = 9000");
+            string trnum;
+            using (var frm = new FrmFromBal("", false, null))
+            {
+                trnum = Field<TextEdit>(frm, "Txt_TransNum").Text;
+                Field<TextEdit>(frm, "Txt_GoodsId").Text = "000001";
+                Field<TextEdit>(frm, "Txt_Qty").Text = "5";
+                Call(frm, "btnAdd_Click");
+                frm.dataSet1.Tables["Table1"].Rows[0]["impprice"] = 12000.0;
+                Assert.True(frm.save());
+            }
+            Assert.Equal(10000, BOtblStockInfo.averimppr("S00001", "000001"));
+            using (var frm = new FrmFromBal(trnum, true, null))
+            {
+                Field<TextEdit>(frm, "Txt_Remark").Text = "Đếm lại";
+                Assert.True(frm.save());
+            }
+            Assert.Equal(10000, BOtblStockInfo.averimppr("S00001", "000001"));
+        }
+
+        [Fact]
         public void GoodsPickedFromTheListAreTheOnesWithAQuantity()
         {
             using (var frm = new FrmListGoodImpSupp())
