@@ -522,7 +522,7 @@ namespace JaldeZa
                 sSql = "select id from tblStockinfo where id =@id and goods_id =@goods_id and sizes = @sizes and timeout = @timeout ";
                 if (!MyVariable.m_globle_offline)
                 {
-                    SqlConnection connection = new SqlConnection(cSystemLib.strSQLCeconn);
+                    SqlConnection connection = new SqlConnection(cSystemLib.strSQLconn);
                     try
                     {
                         SqlCommand command = new SqlCommand(sSql);
@@ -598,7 +598,7 @@ namespace JaldeZa
                 sSql = "select id from tblStockinfo where id =@id and goods_id =@goods_id and sizes = @sizes";
                 if (!MyVariable.m_globle_offline)
                 {
-                    SqlConnection connection = new SqlConnection(cSystemLib.strSQLCeconn);
+                    SqlConnection connection = new SqlConnection(cSystemLib.strSQLconn);
                     try
                     {
                         SqlCommand command = new SqlCommand(sSql);
@@ -1025,7 +1025,7 @@ namespace JaldeZa
                 }
                 return table;
             }
-            SqlConnection connection2 = new SqlConnection(cSystemLib.strSQLCeconn);
+            SqlConnection connection2 = new SqlConnection(cSystemLib.strSQLconn);
             try
             {
                 SqlCommand command2 = new SqlCommand(sql);

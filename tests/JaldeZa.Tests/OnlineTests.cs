@@ -108,6 +108,15 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void StockOnHandIsReadFromTheShopServer()
+        {
+            Assert.True(DataAccess.MyExecuteNonQuery("INSERT INTO tblStockInfo(id, goods_id, sizes, timeout, imp_qty, resale_qty, exp_qty, sale_qty) VALUES('S00001', '000001', '', '', 5, 0, 0, 2)"));
+            double end = 0;
+            Assert.Empty(Messages(() => end = BOtblStockInfo.endqty("000001", "S00001", "")));
+            Assert.Equal(3, end);
+        }
+
+        [Fact]
         public void ServerErrorIsShownThroughNotConnectAndKeepsOnlineMode()
         {
             bool result = true;
