@@ -175,6 +175,36 @@ namespace JaldeZa
 			
 			BOOfflineToOnline.Syn_tblFlor(_OfflineToOn, _connFrm, _connTo);
 			BOOfflineToOnline.Syn_tblTable(_OfflineToOn, _connFrm, _connTo);
+			foreach (string table in new[] { "tblTransactionDelay", "tblStockInfo", "tblCsAccount", "tblKit", "tblSynGoods", "tblCusGrp", "tblKhoan", "tblTableInfo", "tblMadein", "tblStations" })
+				Syn_Table(_OfflineToOn, _connTo, table);
+		}
+		/// <summary>
+		/// Copies every row and column of a table emptied above that has no copy method of its own in
+		/// BOOfflineToOnline, reading and writing as those methods do.
+		/// </summary>
+		private static void Syn_Table(bool _OffToOn, string _connTo, string table)
+		{
+			DataSet ds = DataAccess.MyExecuteDataset("select * from " + table, "Table1");
+			if (ds == null) return;
+			DataTable dt = ds.Tables["Table1"];
+			string cols = "", pars = "";
+			foreach (DataColumn c in dt.Columns) { cols += (cols == "" ? "[" : ",[") + c.ColumnName + "]"; pars += (pars == "" ? "@" : ",@") + c.ColumnName; }
+			string ssql = "INSERT INTO " + table + "(" + cols + ") VALUES(" + pars + ")";
+			foreach (DataRow dr in dt.Rows)
+			{
+				if (!_OffToOn)
+				{
+					System.Data.SqlServerCe.SqlCeCommand cetcs = new System.Data.SqlServerCe.SqlCeCommand(ssql);
+					foreach (DataColumn c in dt.Columns) cetcs.Parameters.AddWithValue("@" + c.ColumnName, dr[c]);
+					DataAccess.MyExcuteCommand_Ce(cetcs, "insert " + table, _connTo);
+				}
+				else
+				{
+					System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand(ssql);
+					foreach (DataColumn c in dt.Columns) cmd.Parameters.AddWithValue("@" + c.ColumnName, dr[c]);
+					DataAccess.MyExcuteCommand(cmd, "insert " + table, _connTo);
+				}
+			}
 		}
 
         /// <summary>

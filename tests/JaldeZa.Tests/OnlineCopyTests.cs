@@ -107,6 +107,16 @@ namespace JaldeZa.Tests
                 Field<TextEdit>(customer, "Txt_FullName").Text = "Trần Văn An";
                 Messages(() => Call(customer, "btn_Save_Click"));
             }
+            List<string> texts = CopyToServer();
+            Assert.True(texts.Count == 2, string.Join(" | ", texts));
+            Assert.Equal(new[] { "Bánh mì", "Sữa tươi" }, DataAccess.MyExecuteDataset("SELECT full_name FROM tblGoods ORDER BY full_name", "T").Tables[0].Rows.Cast<DataRow>().Select(r => (string)r[0]));
+            Assert.Equal(new[] { "Công ty Sữa", "Nhà cung cấp chung", "Trần Văn An" }, DataAccess.MyExecuteDataset("SELECT fullname FROM tblStore ORDER BY fullname", "T").Tables[0].Rows.Cast<DataRow>().Select(r => (string)r[0]));
+        }
+
+        /// <summary>Moves the local database to a new database on the SQL Server stand-in through FrmOfflineToOnline,
+        /// answering Yes, and then reads the server as the program does online; gives the messages shown.</summary>
+        List<string> CopyToServer()
+        {
             string line = Start("SqlServer/bin/Debug/net48/SqlServerStandIn.exe", "--port 0 --stdin --data \"" + data + "\"");
             string server = "127.0.0.1," + line.Substring(line.LastIndexOf(':') + 1);
             string backup = Path.Combine(Application.StartupPath, "backup");
@@ -128,11 +138,19 @@ namespace JaldeZa.Tests
                 form.Close();
                 if (!hadBackup && Directory.Exists(backup)) Directory.Delete(backup, true);
             }
-            Assert.True(texts.Count == 2, string.Join(" | ", texts));
             cSystemLib.strSQLconn = "Data Source=" + server + ";Initial Catalog=ShopOnline;User ID=sa;Password=shop";
             MyVariable.m_globle_offline = false;
-            Assert.Equal(new[] { "Bánh mì", "Sữa tươi" }, DataAccess.MyExecuteDataset("SELECT full_name FROM tblGoods ORDER BY full_name", "T").Tables[0].Rows.Cast<DataRow>().Select(r => (string)r[0]));
-            Assert.Equal(new[] { "Công ty Sữa", "Nhà cung cấp chung", "Trần Văn An" }, DataAccess.MyExecuteDataset("SELECT fullname FROM tblStore ORDER BY fullname", "T").Tables[0].Rows.Cast<DataRow>().Select(r => (string)r[0]));
+            return texts;
+        }
+
+        [Fact]
+        public void TablesWithoutAMethodOfTheirOwnAreCopiedToTheServerToo()
+        {
+            DataAccess.MyExecuteNonQuery("insert into tblMadein(id, description, status) values ('VN', N'Việt Nam', 1)");
+            DataAccess.MyExecuteNonQuery("insert into tblStations(id, name) values (1, 'QUAY1')");
+            Assert.Equal(2, CopyToServer().Count);
+            Assert.Equal("Việt Nam", DataAccess.MyExecuteDataset("SELECT description FROM tblMadein", "T").Tables[0].Rows.Cast<DataRow>().Single()[0]);
+            Assert.Equal("QUAY1", DataAccess.MyExecuteDataset("SELECT name FROM tblStations", "T").Tables[0].Rows.Cast<DataRow>().Single()[0]);
         }
 
         [Fact]
