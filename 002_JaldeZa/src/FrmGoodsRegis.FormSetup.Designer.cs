@@ -72,8 +72,7 @@ namespace JaldeZa
 			this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 16F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.CancelButton = this.btn_Exit;
-			this.ClientSize = new System.Drawing.Size(666, 476);
-			this.AutoSize = true;
+			this.ClientSize = new System.Drawing.Size(1311, 518);
 			this.Controls.Add(this.btn_ncc_edit);
 			this.Controls.Add(this.btn_edit_Grp);
 			this.Controls.Add(this.xtraTabControl1);		

@@ -67,5 +67,18 @@ namespace JaldeZa.Tests
                 Assert.Empty(missing);
             }
         }
+
+        [Fact]
+        public void GoodsRegistrationShowsItsNotesOriginAndButtonsInsideTheWindowUncovered()
+        {
+            MyVariable.m_global_branchID = "S00001";
+            using (var frm = new FrmGoodsRegis("", false))
+            {
+                frm.Show();
+                var shown = new[] { "txt_des", "cmb_madein", "btn_addmadein", "btn_Save", "btn_Exit" }.Select(n => (Control)typeof(FrmGoodsRegis).GetField(n, All).GetValue(frm)).ToList();
+                Assert.All(shown, c => Assert.True(frm.ClientRectangle.Contains(c.Bounds), c.Name + " " + c.Bounds + " " + frm.ClientSize));
+                Assert.All(shown.Skip(3), c => Assert.False(c.Bounds.IntersectsWith(shown[0].Bounds), c.Name + " " + c.Bounds));
+            }
+        }
     }
 }
