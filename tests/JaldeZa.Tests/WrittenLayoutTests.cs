@@ -80,5 +80,19 @@ namespace JaldeZa.Tests
                 Assert.All(shown.Skip(3), c => Assert.False(c.Bounds.IntersectsWith(shown[0].Bounds), c.Name + " " + c.Bounds));
             }
         }
+
+        [Fact]
+        public void DeletingABarcodeWithNoneSelectedLeavesTheList()
+        {
+            MyVariable.m_global_branchID = "S00001";
+            using (var frm = new FrmGoodsRegis("8930000000012", false))
+            {
+                frm.Show();
+                var list = (ListBox)typeof(FrmGoodsRegis).GetField("list_barcode", All).GetValue(frm);
+                list.SelectedIndex = -1;
+                ((Button)typeof(FrmGoodsRegis).GetField("txt_delbarcode", All).GetValue(frm)).PerformClick();
+                Assert.Equal(new object[] { "8930000000012" }, list.Items.Cast<object>());
+            }
+        }
     }
 }
