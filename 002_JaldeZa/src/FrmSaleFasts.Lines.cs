@@ -811,7 +811,7 @@ namespace JaldeZa
             #endregion
             if (print)
                 BOPrint.PrintPos(false, MyBranch.m_pos_view, MyBranch.m_pos_Print, MyBranch.m_pos_print_name, MyBranch.m_pos_design);
-            if (MyBranch.m_pos_Print_lien)
+            if (print && MyBranch.m_pos_Print_lien)
                 BOPrint.PrintPos(false, MyBranch.m_pos_view, MyBranch.m_pos_Print, MyBranch.m_pos_print_name, MyBranch.m_pos_design);
             // A failure in PrintTem is ignored, so the form is still reset for the next sale.
             try

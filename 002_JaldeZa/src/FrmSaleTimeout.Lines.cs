@@ -651,8 +651,8 @@ namespace JaldeZa
 
             if (print)
                 BOPrint.PrintPos(false, MyBranch.m_pos_view, MyBranch.m_pos_Print, MyBranch.m_pos_print_name, MyBranch.m_pos_design);
-            // This extra copy prints even when print is false.
-            if (MyBranch.m_pos_Print_lien)
+            // The second copy, when set, prints only with the first.
+            if (print && MyBranch.m_pos_Print_lien)
                 BOPrint.PrintPos(false, MyBranch.m_pos_view, MyBranch.m_pos_Print, MyBranch.m_pos_print_name, MyBranch.m_pos_design);
 
             btn_Save.Enabled = false;

@@ -11,7 +11,7 @@ using Xunit;
 namespace JaldeZa.Tests
 {
     /// <summary>
-    /// The retail sale screens (Pos.FrmSale, FrmSaleOff), their keypad dialogs and the goods editor, on a
+    /// The retail sale screens (Pos.FrmSale, FrmSaleOff, FrmSaleFasts, FrmSaleTimeout), their keypad dialogs and the goods editor, on a
     /// temporary local database made from Data/schema.sql and Data/seed.sql.
     /// </summary>
     public partial class SaleTests : LocalDbTest
@@ -167,6 +167,34 @@ namespace JaldeZa.Tests
                 // Each line records the stock left after the sale in invoice.
                 Assert.Equal(48.0, MyConvert.CVDouble(Query("SELECT invoice FROM tblTransaction WHERE goods_id = '000002'").Rows[0]["invoice"]));
                 Assert.Empty(Lines(sale).Rows);
+            }
+        }
+
+        [Fact]
+        public void SavingWithoutPrintingPrintsNoCopyWhenTwoCopiesAreSet()
+        {
+            MyBranch.m_pos_Print_lien = true;
+            MyBranch.m_pos_view = "0";
+            MyBranch.m_pos_Print = "HoaDon80";
+            try
+            {
+                foreach (Func<Form> open in new Func<Form>[] { () => new FrmSaleFasts(), () => new FrmSaleTimeout() })
+                    using (Form sale = open())
+                    {
+                        sale.Show();
+                        Scan(sale, "000001");
+                        int previews = 0;
+                        Answering<Form>(f => { if (f.GetType().Name == "DocumentPreviewForm") { previews++; f.Close(); } },
+                            () => Call(sale, "btn_SaveNoprint_Click"));
+                        Assert.Equal(0, previews);
+                        Assert.Empty(Lines(sale).Rows);
+                    }
+                Assert.Equal(2, Query("SELECT DISTINCT trans_num FROM tblTransaction").Rows.Count);
+            }
+            finally
+            {
+                MyBranch.m_pos_view = string.Empty;
+                MyBranch.m_pos_Print = string.Empty;
             }
         }
 
