@@ -742,6 +742,9 @@ namespace JaldeZa
                 EndAmt = BeginAmt + (tranAmt - creditAmt);
                 bool execSucceed = InsTransaction(transNum, tran_code, tran_date, timespan,
                 cus_id, store_id, cus_name, store_name, tranAmt, creditAmt, BeginAmt, EndAmt, remark, UID, username, srid);
+                // A failed line insert has undone the lines, so no entry is written for them.
+                if (!execSucceed)
+                    return;
                 // Ghi vào SA_CASHFLOW
                 if (!InsTblAcctrans(transNum, tran_code, tran_date, timespan, cus_id, store_id, tranAmt, creditAmt, remark, UID, username, srid, srname))
                 {
@@ -778,6 +781,9 @@ namespace JaldeZa
                 EndAmt = BeginAmt + (tranAmt - creditAmt);
                 bool execSucceed = InsTransaction(transNum, tran_code, tran_date, timespan,
                 cus_id, store_id, cus_name, store_name, tranAmt, creditAmt, BeginAmt, EndAmt, remark, UID, username, srid);
+                // A failed line insert has undone the lines, so no entry is written for them.
+                if (!execSucceed)
+                    return;
                 // Ghi vào SA_CASHFLOW
                 InsTblAcctrans(transNum, tran_code, tran_date, timespan, cus_id, store_id, tranAmt, creditAmt, reason, UID, username, srid, srname);
                 BOtblHis.InsUpd("03", "Sửa xuất bán sỉ", "Số phiếu"+transNum+ " / Đã thanh toán "+ creditAmt);
