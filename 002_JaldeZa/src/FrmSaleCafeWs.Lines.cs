@@ -900,6 +900,8 @@ namespace JaldeZa
             }
             string _goodid = this.txt_goodid.Text.Trim();
             string _table_id = this.lbl_table_id.Text.Trim();
+            // Before a table is chosen the lines table has no table_id column to select on.
+            if (string.IsNullOrEmpty(_table_id)) return;
             double Qty = MyConvert.CVDouble(data);
             // Writes the weight to the database as qty and prices the line as rtprice * weight,
             // for the goods id currently in txt_goodid.

@@ -154,6 +154,26 @@ namespace JaldeZa.Tests
             Assert.True(MyConvert.CVBoolean(cSystemLib.ExecuteScalar("select isbusy from tblTable where id = '" + tableId + "'")));
         }
     
+        [Fact]
+        public void CafeWholesaleScaleReadingWithNoLineForItIsIgnored()
+        {
+            string tableId = NewTable();
+            Answering(() =>
+            {
+                var frm = new FrmSaleCafeWs();
+                frm.Show();
+                MethodInfo weigh = frm.GetType().GetMethod("si_DataReceived", BindingFlags.NonPublic | BindingFlags.Instance);
+                weigh.Invoke(frm, new object[] { "ST,GS:   1.250kg\r" });
+                Control tables = ((DevExpress.XtraTab.XtraTabControl)Field(frm, "xtraTabControl1")).TabPages[0];
+                Call(frm, "btnAddTable_Click", tables.Controls.OfType<SimpleButton>().Single(b => b.Text == tableId));
+                Call(frm, "btnAddGoods_Click", ((Control)Field(frm, "panel2")).Controls.OfType<SimpleButton>().Single(b => (string)b.Tag == "CF001"));
+                ((TextEdit)Field(frm, "txt_goodid")).Text = "";
+                weigh.Invoke(frm, new object[] { "ST,GS:   1.250kg\r" });
+                frm.Close();
+            });
+            Assert.Equal(1, Number("select qty from tblTableInfo where id = '" + tableId + "'"));
+        }
+
         static void Enter(Form form, string box, string text)
         {
             var edit = (TextEdit)Field(form, box);
