@@ -123,7 +123,7 @@ namespace JaldeZa.Tests
 
         static void Scan(Form sale, string code)
         {
-            ((TextEdit)Field(sale, "Txt_GoodsId")).Text = code;
+            ((Control)Field(sale, "Txt_GoodsId")).Text = code;
             Call(sale, "Txt_GoodsId_KeyDown", sale, new KeyEventArgs(Keys.Return));
         }
 
@@ -383,6 +383,21 @@ namespace JaldeZa.Tests
                 BindCustomer(sale, "K00001");
                 BindCustomer(sale, "K00002");
                 Call(sale, "CalDiscount1");
+                Assert.Equal(9500.0, Money(sale, "Txt_TotalPay"));
+            }
+        }
+
+        [Fact]
+        public void ChangingTheCustomerOnTheAutoSaleScreenTakesTheNewCustomersDiscount()
+        {
+            Customer("K00001", "G1", 10, 0, 0);
+            Customer("K00002", "G2", 5, 0, 0);
+            using (var sale = new Pos.FrmSaleAuto())
+            {
+                sale.Show();
+                Scan(sale, "000001");
+                BindCustomer(sale, "K00001");
+                BindCustomer(sale, "K00002");
                 Assert.Equal(9500.0, Money(sale, "Txt_TotalPay"));
             }
         }
