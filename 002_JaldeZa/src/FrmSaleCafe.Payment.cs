@@ -332,21 +332,23 @@ namespace JaldeZa
         {
             double _amt = 0;
             double _percent = 0;
-            this.dataSet1.Tables["Table5"].Clear();
+            this.dataSet_table.Tables["Table5"].Clear();
+            this.CalDiscount();
             if (e.KeyCode == Keys.Return)
             {
                 _amt = MyConvert.CVDouble(this.txt_usespoint.Text) * MyConvert.CVDouble(this.txt_cus_disAmt.Text);
                 if (MyConvert.CVDouble(this.txt_usespoint.Text) > MyConvert.CVDouble(this.lbl_point.Text))
                 {
                     XtraMessageBox.Show("Số điểm ck lớn hơn số điểm đang có, đề nghị bạn kiểm tra lại");
+                    this.txt_usespoint.Text = "";
                     return;
                 }
                 else
                 {
-                    DataRow newrow4 = this.dataSet1.Tables["Table5"].NewRow();
+                    DataRow newrow4 = this.dataSet_table.Tables["Table5"].NewRow();
                     newrow4["dis_amt"] = _amt;
                     newrow4["dis_percent"] = _percent;
-                    this.dataSet1.Tables["Table5"].Rows.Add(newrow4);
+                    this.dataSet_table.Tables["Table5"].Rows.Add(newrow4);
                     this.CalDiscount();
                 }
             }

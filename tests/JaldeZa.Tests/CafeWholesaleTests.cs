@@ -155,6 +155,32 @@ namespace JaldeZa.Tests
         }
     
         [Fact]
+        public void PointsUsedOnACafeBillComeOffThePayableAndRefusedPointsAreEmptied()
+        {
+            Exec("INSERT INTO tblCusGrp(id, fullname, dis_percent, dis_amt, amount, status) VALUES('G1', 'G1', 0, 1000, 0, 1)");
+            Exec("INSERT INTO tblStore(id, types, fullname, grp, point, accnum, bank_place, branch_id, status) VALUES('K00001', '09', 'K00001', 'G1', 10, '0', '0', 'S00001', 1)");
+            string tableId = NewTable();
+            Answering(() =>
+            {
+                var frm = new FrmSaleCafe();
+                frm.Show();
+                Control tables = ((DevExpress.XtraTab.XtraTabControl)Field(frm, "xtraTabControl1")).TabPages[0];
+                Call(frm, "btnAddTable_Click", tables.Controls.OfType<SimpleButton>().Single(b => b.Text == tableId));
+                Call(frm, "btnAddGoods_Click", ((Control)Field(frm, "panel2")).Controls.OfType<SimpleButton>().Single(b => (string)b.Tag == "CF001"));
+                var customer = (TextEdit)Field(frm, "txt_cs_id");
+                customer.Text = "K00001";
+                Call(frm, "lbl_cs_id_KeyDown", customer, new KeyEventArgs(Keys.Return));
+                // 25,000 less the customer's 1,000 and 5 points at 1,000 each.
+                Enter(frm, "txt_usespoint", "5");
+                Assert.Equal(19000, MyConvert.CVDouble(((TextEdit)Field(frm, "Lbl_TotalPay")).Text));
+                Enter(frm, "txt_usespoint", "50");
+                Assert.Equal(0, MyConvert.CVDouble(((TextEdit)Field(frm, "txt_usespoint")).Text));
+                Assert.Equal(24000, MyConvert.CVDouble(((TextEdit)Field(frm, "Lbl_TotalPay")).Text));
+                frm.Close();
+            });
+        }
+
+        [Fact]
         public void CafeWholesaleScaleReadingWithNoLineForItIsIgnored()
         {
             string tableId = NewTable();
