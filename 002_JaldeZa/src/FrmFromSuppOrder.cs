@@ -636,15 +636,16 @@ namespace JaldeZa
                     }
                     else
                     {
-                        // With ck_ckafterVat checked, discount and VAT are both first taken on the
-                        // gross amount. If VAT is not included, the discount is put back, then
-                        // recomputed on the total with VAT and subtracted, and dis_amt stores the
-                        // recomputed value.
+                        // With ck_ckafterVat checked, the discount is first taken on the gross
+                        // amount and VAT added unless the price includes it. If VAT is not
+                        // included, the discount is put back, then recomputed on the total with
+                        // VAT and subtracted, and dis_amt stores the recomputed value; a price that
+                        // includes the discount only has VAT added.
                         if (!Chk_includedisc.Checked)
                         {
                             if (_dis_amt > 0 || _vat_amt > 0)
                             {
-                                tran_amt = impprice * nSoluongdd - _dis_amt + _vat_amt;
+                                tran_amt = impprice * nSoluongdd - _dis_amt + (chk_inclVat.Checked ? 0 : _vat_amt);
                                 impprice = impprice - _dis_amt + _vat_amt;
 
                             }
@@ -653,10 +654,14 @@ namespace JaldeZa
                         {
                             if (_vat_amt > 0)
                             {
-                                if (!Chk_includedisc.Checked) tran_amt = tran_amt + _dis_amt;
-                                _dis_amt = nTyle_ck * tran_amt;
-                                tran_amt = tran_amt - _dis_amt;
-                                impprice = impprice - _dis_amt;
+                                if (Chk_includedisc.Checked) tran_amt = tran_amt + _vat_amt;
+                                else
+                                {
+                                    tran_amt = tran_amt + _dis_amt;
+                                    _dis_amt = nTyle_ck * tran_amt;
+                                    tran_amt = tran_amt - _dis_amt;
+                                    impprice = impprice - _dis_amt;
+                                }
                             }
                         }
                     }

@@ -153,5 +153,26 @@ namespace JaldeZa.Tests
                 Assert.Equal(33000, MyConvert.CVDouble(Field<TextEdit>(frm, "Txt_TotalAmt").Text));
             }
         }
+
+        /// <summary>A purchase order of 3 × 000001 at 10,000, 0.1 discount and 0.1 VAT, saved with the given boxes.</summary>
+        static void SavedOrder(string trnum, int inclDis, int inclVat, int afterVat)
+        {
+            cSystemLib.ExecuteCommand("INSERT INTO tblTransactionOrder(trans_num,trans_code,tran_date,goods_id,piceunit,qty,packqty,impprice,amount,pay_amt,dis_percent,vat_percent,"
+                + "recnum,status,imp_id,exp_id,incl_dis,incl_vat,ck_afvat) VALUES(@n,'13',@d,'000001','CHA',3,0,10000,30000,30000,0.1,0.1,'1',1,'S00001','N00001',@dis,@vat,@af)", "",
+                "@n", trnum, "@d", DateTime.Today, "@dis", inclDis, "@vat", inclVat, "@af", afterVat);
+        }
+
+        [Fact]
+        public void PurchaseOrderWithTheDiscountAfterVatAddsTheVatOnceAndTakesNoIncludedDiscount()
+        {
+            SavedOrder("H0001", 1, 0, 1);
+            SavedOrder("H0002", 0, 1, 1);
+            // The price includes the discount: 30,000 and 3,000 VAT.
+            using (var frm = new FrmFromSuppOrder("H0001", true))
+                Assert.Equal(33000, MyConvert.CVDouble(frm.Txt_TotalAmt.Text));
+            // The price includes the VAT: 30,000 less the 3,000 discount.
+            using (var frm = new FrmFromSuppOrder("H0002", true))
+                Assert.Equal(27000, MyConvert.CVDouble(frm.Txt_TotalAmt.Text));
+        }
     }
 }
