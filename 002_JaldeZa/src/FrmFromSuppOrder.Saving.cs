@@ -110,14 +110,21 @@ namespace JaldeZa
                     // end_amt of 0.
                     begin_amt = 0;
                     end_amt = begin_amt + (pay_amt - pay_cus_amt);
-                    // Old rows for this trans_num are deleted before the new rows go in, so an
-                    // edit replaces the order's lines instead of adding a second copy of them.
-                    // This delete must run before InsTransaction.
-                    BOtblTransactionOrder.DeleteOldStkTran(trans_num);
+                    // Old rows for this trans_num are set aside under a held number before the
+                    // new rows go in, so an edit replaces the order's lines instead of adding a
+                    // second copy of them. They are deleted once every new line is in, and put
+                    // back if one fails.
+                    string held = trans_num + "~";
+                    cSystemLib.ExecuteCommand("UPDATE tblTransactionOrder SET trans_num = @held WHERE trans_num = @trans_num", "Lỗi cập nhật giao dịch", "@held", held, "@trans_num", trans_num);
                     ret = InsTransaction(trans_num, trans_code, tran_date, tran_time, imp_id, cus_id,
                                          pay_amt, pay_cus_amt, begin_amt, end_amt, remark,
                                          user_id, user_name, branch_id, true);
-                    if (ret == false) return;
+                    if (ret == false)
+                    {
+                        cSystemLib.ExecuteCommand("UPDATE tblTransactionOrder SET trans_num = @trans_num WHERE trans_num = @held", "Lỗi cập nhật giao dịch", "@trans_num", trans_num, "@held", held);
+                        return;
+                    }
+                    BOtblTransactionOrder.DeleteOldStkTran(held);
                 }
             }
             // isOK is set before Close so the calling form can see that the save succeeded.
@@ -136,7 +143,8 @@ namespace JaldeZa
 
         /// <summary>
         /// Inserts one tblTransactionOrder per row of Table1. Returns false after showing the error
-        /// if any row throws or is not inserted. Rows inserted before the failure are not removed here.
+        /// if any row throws or is not inserted; the rows inserted before the failure are then
+        /// deleted, as FrmSaleOrder does.
         /// </summary>
         private bool InsTransaction(string _trnum, string _trcode, string _tran_date, string _tran_time, string _impid, string _expid,
                                   double _TotalAmt, double _pay_cus_amt, double _begin_amt, double _end_amt,
@@ -233,6 +241,7 @@ namespace JaldeZa
                     if (!ret)
                     {
                         XtraMessageBox.Show("Lỗi Cập nhật giao dịch " + nTran.Goods_id);
+                        BOtblTransactionOrder.DeleteOldStkTran(_trnum);
                         loadingFrm.Close();
                         return false;
                     }
@@ -242,6 +251,7 @@ namespace JaldeZa
             catch (Exception ex)
             {
                 XtraMessageBox.Show("Lỗi Cập nhật giao dịch "+ex.Message);
+                BOtblTransactionOrder.DeleteOldStkTran(_trnum);
                 // The wait dialog is closed on both the failure and success paths.
                 loadingFrm.Close();
                 return false;

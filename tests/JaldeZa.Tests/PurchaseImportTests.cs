@@ -174,5 +174,23 @@ namespace JaldeZa.Tests
             using (var frm = new FrmFromSuppOrder("H0002", true))
                 Assert.Equal(27000, MyConvert.CVDouble(frm.Txt_TotalAmt.Text));
         }
+
+        [Fact]
+        public void PurchaseOrderEditWhoseLineIsRefusedKeepsTheOldLines()
+        {
+            SavedOrder("H0001", 0, 0, 0);
+            // The database refuses the edited line.
+            cSystemLib.ExecuteCommand("CREATE TRIGGER refuse BEFORE INSERT ON tblTransactionOrder WHEN NEW.qty = 5 BEGIN SELECT RAISE(ABORT, 'refused'); END", "");
+            using (var frm = new FrmFromSuppOrder("H0001", true))
+            using (var answer = new Answer(DialogResult.Yes))
+            {
+                frm.Show();
+                frm.dataSet1.Tables["Table1"].Rows[0]["qty"] = 5;
+                Call(frm, "btn_Save_Click");
+                Assert.False(frm.isOK, answer.Text);
+            }
+            Assert.Equal(3, MyConvert.CVDouble(cSystemLib.ExecuteScalar("select sum(qty) from tblTransactionOrder where trans_num like 'H0001%'")));
+            Assert.Equal(1, MyConvert.CVDouble(cSystemLib.ExecuteScalar("select count(*) from tblTransactionOrder where trans_num = 'H0001'")));
+        }
     }
 }
