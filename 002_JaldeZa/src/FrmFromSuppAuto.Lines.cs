@@ -184,11 +184,14 @@ namespace JaldeZa
                         }
                         else
                         {
+                            // Discount after VAT: a price that includes VAT gets none added. Without
+                            // VAT in the price, the discount is taken on the total with VAT, or not
+                            // at all when the price includes it.
                             if (!Chk_includedisc.Checked)
                             {
                                 if (_disc_amt > 0 || _vat_amt > 0)
                                 {
-                                    _payamt = (_impprice * _qty) - _disc_amt + _vat_amt;
+                                    _payamt = (_impprice * _qty) - _disc_amt + (chk_inclVat.Checked ? 0 : _vat_amt);
                                     _impprice = _impprice - _disc_amt + _vat_amt;
                                 }
                             }
@@ -196,10 +199,14 @@ namespace JaldeZa
                             {
                                 if (_vat_amt > 0)
                                 {
-                                    if (!Chk_includedisc.Checked) _payamt = _payamt + _disc_amt;
-                                    _disc_amt = _disc_percent * _payamt;
-                                    _payamt = _payamt - _disc_amt;
-                                    _impprice = _impprice - _disc_amt;
+                                    if (Chk_includedisc.Checked) _payamt = _payamt + _vat_amt;
+                                    else
+                                    {
+                                        _payamt = _payamt + _disc_amt;
+                                        _disc_amt = _disc_percent * _payamt;
+                                        _payamt = _payamt - _disc_amt;
+                                        _impprice = _impprice - _disc_amt;
+                                    }
                                 }
                             }
                         }
