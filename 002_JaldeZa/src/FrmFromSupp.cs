@@ -193,9 +193,10 @@ namespace JaldeZa
                                 if (_amt_dis > 0 || _amt_vat > 0)
                                 {
                                     // In this branch both the discount and the VAT are worked out
-                                    // on the undiscounted gross total before they are combined.
-                                    _Total = _price * _qty - _amt_dis + _amt_vat;
-                                    _price = _price - _dis_pc * _price + _vat_pc * _price;
+                                    // on the undiscounted gross total before they are combined;
+                                    // a price that includes VAT gets none added.
+                                    _Total = _price * _qty - _amt_dis + (chk_inclVat.Checked ? 0 : _amt_vat);
+                                    _price = _price - _dis_pc * _price + (chk_inclVat.Checked ? 0 : _vat_pc * _price);
                                 }
                             }
                             if (!chk_inclVat.Checked)
@@ -203,15 +204,21 @@ namespace JaldeZa
                                 if (_amt_vat > 0)
                                 {
                                     // The discount taken above on the gross total is put back;
-                                    // it is taken on the total with VAT.
-                                    if (!Chk_includedisc.Checked)
+                                    // it is taken on the total with VAT. A price that includes
+                                    // the discount only has VAT added.
+                                    if (Chk_includedisc.Checked)
+                                    {
+                                        _Total = _Total + _amt_vat;
+                                        _price = _price + _vat_pc * _price;
+                                    }
+                                    else
                                     {
                                         _Total = _Total + _amt_dis;
                                         _price = _price + _dis_pc * MyConvert.CVDouble(dr["impprice"]);
+                                        _amt_dis = _dis_pc * _Total;
+                                        _Total = _Total - _amt_dis;
+                                        _price = _price - _dis_pc * _price;
                                     }
-                                    _amt_dis = _dis_pc * _Total;
-                                    _Total = _Total - _amt_dis;
-                                    _price = _price - _dis_pc * _price;
                                 }
                             }
                         }
