@@ -178,7 +178,7 @@ namespace JaldeZa.Tests
             MyBranch.m_pos_Print = "HoaDon80";
             try
             {
-                foreach (Func<Form> open in new Func<Form>[] { () => new FrmSaleFasts(), () => new FrmSaleTimeout() })
+                foreach (Func<Form> open in new Func<Form>[] { () => new FrmSaleFasts(), () => new FrmSaleTimeout(), () => new Pos.FrmSale(), () => new Pos.FrmSaleAuto() })
                     using (Form sale = open())
                     {
                         sale.Show();
@@ -189,10 +189,11 @@ namespace JaldeZa.Tests
                         Assert.Equal(0, previews);
                         Assert.Empty(Lines(sale).Rows);
                     }
-                Assert.Equal(2, Query("SELECT DISTINCT trans_num FROM tblTransaction").Rows.Count);
+                Assert.Equal(4, Query("SELECT DISTINCT trans_num FROM tblTransaction").Rows.Count);
             }
             finally
             {
+                MyBranch.m_pos_Print_lien = false;
                 MyBranch.m_pos_view = string.Empty;
                 MyBranch.m_pos_Print = string.Empty;
             }

@@ -99,10 +99,9 @@ namespace JaldeZa.Pos
                     {
                     }
                 }
-                // This prints a further copy when the copies option is on, so with print also
-                // requested two receipts come out. Print errors are swallowed so a printer fault
-                // does not undo a sale that is already saved.
-                if (MyBranch.m_pos_Print_lien)
+                // The second copy, when set, prints only with the first. Print errors are
+                // swallowed so a printer fault does not undo a sale that is already saved.
+                if (print && MyBranch.m_pos_Print_lien)
                 {
                     try
                     {

@@ -111,9 +111,8 @@ namespace JaldeZa.Pos
                     }
                     catch { }
                 }
-                // This copy prints whenever the flag is set, even when print is false. With both
-                // set, the receipt prints twice.
-                if (MyBranch.m_pos_Print_lien)
+                // The second copy, when set, prints only with the first.
+                if (print && MyBranch.m_pos_Print_lien)
                 {
                     try
                     {

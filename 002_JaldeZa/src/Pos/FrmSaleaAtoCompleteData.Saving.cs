@@ -274,9 +274,8 @@ namespace JaldeZa.Pos
                     catch { }
                 }
 
-                // This extra copy depends only on m_pos_Print_lien. It also prints when
-                // SaveDatabase was called with print false.
-                if (MyBranch.m_pos_Print_lien)
+                // The second copy, when set, prints only with the first.
+                if (print && MyBranch.m_pos_Print_lien)
                 {
                     try
                     {
