@@ -285,8 +285,8 @@ namespace JaldeZa
         public static bool RollBackImportQty(string _impid, string _goods_id, double _qty, double _amount)
         {
 
-            string s = "UPDATE  tblStockInfo SET Imp_qty = Imp_qty - " + _qty + " ,";
-            s += "imp_amt = imp_amt - " + _amount + ", last_date ='" + MyVariable.m_global_cur_date + "' ";
+            string s = "UPDATE  tblStockInfo SET Imp_qty = Imp_qty - " + _qty.ToString(CultureInfo.InvariantCulture) + " ,";
+            s += "imp_amt = imp_amt - " + _amount.ToString(CultureInfo.InvariantCulture) + ", last_date ='" + MyVariable.m_global_cur_date + "' ";
             s += " WHERE id = '" + _impid + "' AND goods_id = '" + _goods_id + "' ";
             return DataAccess.MyExecuteNonQuery(s);
 
