@@ -431,9 +431,9 @@ namespace JaldeZa
                     string timeout = MyConvert.CVString(row["timeout"]);
                     double qty = MyConvert.CVDouble(row["qty"]);
                     double amount = MyConvert.CVDouble(row["pay_amt"]);
-                    RollBackImportQty(imp_id, goods_id, sizes, timeout, qty, amount);
                     // tinh lai gia binh quan
                     BOtblStockInfo.RolBack_Imp_calc_avrimppr(goods_id, qty, amount);
+                    RollBackImportQty(imp_id, goods_id, sizes, timeout, qty, amount);
                 }
             }
             catch (Exception ex)
@@ -813,7 +813,7 @@ namespace JaldeZa
 
         public static bool UpdateImppriceOldStkTran(string _trnum,string goods_id, string _sizes, string _timeout, double _impprice)
         {
-            return DataAccess.MyExecuteNonQuery("UPDATE tblTransactionOrder SET impprice =" + _impprice + ",imppricech =" + _impprice + @"/qtych ,amount = qty * " + _impprice + ",pay_amt = qty * " + _impprice + @"  WHERE trans_num = '" + SqlText(_trnum) + "' and goods_id ='" + SqlText(goods_id) + "' and sizes ='" + SqlText(_sizes) + "' and timeout ='" + SqlText(_timeout) + "' ");
+            return DataAccess.MyExecuteNonQuery("UPDATE tblTransactionOrder SET impprice =" + _impprice.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",imppricech =" + _impprice.ToString(System.Globalization.CultureInfo.InvariantCulture) + @"/qtych ,amount = qty * " + _impprice.ToString(System.Globalization.CultureInfo.InvariantCulture) + ",pay_amt = qty * " + _impprice.ToString(System.Globalization.CultureInfo.InvariantCulture) + @"  WHERE trans_num = '" + SqlText(_trnum) + "' and goods_id ='" + SqlText(goods_id) + "' and sizes ='" + SqlText(_sizes) + "' and timeout ='" + SqlText(_timeout) + "' ");
         }
        
         public static void BindBarcodeReport(DataSet dataSet1, XRTableCell _goods_id)

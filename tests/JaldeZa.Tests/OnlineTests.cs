@@ -108,6 +108,15 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void StockOnHandIsReadFromTheShopServer()
+        {
+            Assert.True(DataAccess.MyExecuteNonQuery("INSERT INTO tblStockInfo(id, goods_id, sizes, timeout, imp_qty, resale_qty, exp_qty, sale_qty) VALUES('S00001', '000001', '', '', 5, 0, 0, 2)"));
+            double end = 0;
+            Assert.Empty(Messages(() => end = BOtblStockInfo.endqty("000001", "S00001", "")));
+            Assert.Equal(3, end);
+        }
+
+        [Fact]
         public void ServerErrorIsShownThroughNotConnectAndKeepsOnlineMode()
         {
             bool result = true;
@@ -117,6 +126,20 @@ namespace JaldeZa.Tests
             Assert.StartsWith("LỗiInvalid object name 'tblNoSuchTable'.", texts[0]);
             Assert.StartsWith("Lỗi Invalid object name 'tblNoSuchTable'.", texts[1]);
             Assert.False(MyVariable.m_globle_offline);
+        }
+
+        [Fact]
+        public void CustomerSaveOnTheVendorServerReportsAFailedLookup()
+        {
+            // The vendor's database here has no tblCustomer, so the lookup before the save fails.
+            string vendor = csSQL.strSQLconn;
+            csSQL.strSQLconn = "Data Source=127.0.0.1," + port + ";Initial Catalog=SampleCompanyDb;User ID=sa;Password=shop";
+            try
+            {
+                List<string> texts = Messages(() => csSQL.InUpdCustomer("1", "Cửa hàng Hoa", "12 Lê Lợi", "0901234567", "VCB", "", "", "0011", "", "2026-12-14", "Đã lưu", "Không lưu được"));
+                Assert.Equal(new[] { "Không lưu được" }, texts);
+            }
+            finally { csSQL.strSQLconn = vendor; }
         }
     
         static object Field(object form, string name)

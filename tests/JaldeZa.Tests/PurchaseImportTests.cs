@@ -127,6 +127,16 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void PurchaseOrderPriceUpdatedUnderTheShopsDecimalCommaKeepsItsFraction()
+        {
+            DataAccess.MyExecuteNonQuery("INSERT INTO tblTransactionOrder (trans_num, trans_code, goods_id, qty, qtych, sizes, timeout, status) VALUES ('H000001', '90', '000001', 2, 2, '', '', 1)");
+            System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("vi-VN");
+            using (new OnDialog<Form>(box => box.Close()))
+                Assert.True(BOtblTransactionOrder.UpdateImppriceOldStkTran("H000001", "000001", "", "", 9000.5));
+            Assert.Equal(18001, MyConvert.CVDouble(cSystemLib.ExecuteScalar("select amount from tblTransactionOrder where trans_num = 'H000001'")));
+        }
+
+        [Fact]
         public void PurchaseOrderPriceTypedInTheGridMakesTheTotal()
         {
             using (var frm = new FrmFromSuppOrder("", false))
@@ -142,6 +152,45 @@ namespace JaldeZa.Tests
                     .Invoke(view, new object[] { 0, Field<DevExpress.XtraGrid.Columns.GridColumn>(frm, "collastimpprice"), 11000.0 });
                 Assert.Equal(33000, MyConvert.CVDouble(Field<TextEdit>(frm, "Txt_TotalAmt").Text));
             }
+        }
+
+        /// <summary>A purchase order of 3 × 000001 at 10,000, 0.1 discount and 0.1 VAT, saved with the given boxes.</summary>
+        static void SavedOrder(string trnum, int inclDis, int inclVat, int afterVat)
+        {
+            cSystemLib.ExecuteCommand("INSERT INTO tblTransactionOrder(trans_num,trans_code,tran_date,goods_id,piceunit,qty,packqty,impprice,amount,pay_amt,dis_percent,vat_percent,"
+                + "recnum,status,imp_id,exp_id,incl_dis,incl_vat,ck_afvat) VALUES(@n,'13',@d,'000001','CHA',3,0,10000,30000,30000,0.1,0.1,'1',1,'S00001','N00001',@dis,@vat,@af)", "",
+                "@n", trnum, "@d", DateTime.Today, "@dis", inclDis, "@vat", inclVat, "@af", afterVat);
+        }
+
+        [Fact]
+        public void PurchaseOrderWithTheDiscountAfterVatAddsTheVatOnceAndTakesNoIncludedDiscount()
+        {
+            SavedOrder("H0001", 1, 0, 1);
+            SavedOrder("H0002", 0, 1, 1);
+            // The price includes the discount: 30,000 and 3,000 VAT.
+            using (var frm = new FrmFromSuppOrder("H0001", true))
+                Assert.Equal(33000, MyConvert.CVDouble(frm.Txt_TotalAmt.Text));
+            // The price includes the VAT: 30,000 less the 3,000 discount.
+            using (var frm = new FrmFromSuppOrder("H0002", true))
+                Assert.Equal(27000, MyConvert.CVDouble(frm.Txt_TotalAmt.Text));
+        }
+
+        [Fact]
+        public void PurchaseOrderEditWhoseLineIsRefusedKeepsTheOldLines()
+        {
+            SavedOrder("H0001", 0, 0, 0);
+            // The database refuses the edited line.
+            cSystemLib.ExecuteCommand("CREATE TRIGGER refuse BEFORE INSERT ON tblTransactionOrder WHEN NEW.qty = 5 BEGIN SELECT RAISE(ABORT, 'refused'); END", "");
+            using (var frm = new FrmFromSuppOrder("H0001", true))
+            using (var answer = new Answer(DialogResult.Yes))
+            {
+                frm.Show();
+                frm.dataSet1.Tables["Table1"].Rows[0]["qty"] = 5;
+                Call(frm, "btn_Save_Click");
+                Assert.False(frm.isOK, answer.Text);
+            }
+            Assert.Equal(3, MyConvert.CVDouble(cSystemLib.ExecuteScalar("select sum(qty) from tblTransactionOrder where trans_num like 'H0001%'")));
+            Assert.Equal(1, MyConvert.CVDouble(cSystemLib.ExecuteScalar("select count(*) from tblTransactionOrder where trans_num = 'H0001'")));
         }
     }
 }
