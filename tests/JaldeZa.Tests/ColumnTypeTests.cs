@@ -76,6 +76,7 @@ namespace JaldeZa.Tests
         [Fact]
         public void CashFundWithAVoucherLoadsItsPeriodSums()
         {
+            MyVariable.m_global_cur_date = DateTime.Today;
             DataAccess.MyExecuteNonQuery("INSERT INTO tblAccTrans (trans_num, trans_code, trans_name, corracc_id, id, amount, tran_date, status) VALUES ('A80', '80', N'Thu tiền bán hàng', 'S00001', '', 50000, '"
                 + DateTime.Today.ToString("MM/dd/yyyy") + "', 1)");
             using (var frm = new FrmCashStatus())
