@@ -115,20 +115,26 @@ namespace JaldeZa.Tests
             Assert.Contains("changeBranch('S00001')\">Cửa hàng chính</a>", WebUtility.HtmlDecode(reply));
         }
 
-        [Fact]
-        public void EInvoiceDraftHoldsTheSaleLinesAndTotals()
+        /// <summary>Starts the e-invoice server stand-in and returns an empty line table as the sale screens hold it (dataSet1's Table1).</summary>
+        DataSet EInvoiceSale()
         {
             int port = FreePort();
             Start("EInvoice", "einvoice.exe", port + " \"" + drafts + "\"");
             WriteIni(ini, "EINVOICESERVER=http://127.0.0.1:" + port);
-
-            // The sale screens' line table (dataSet1's Table1).
             var sale = new DataSet();
             DataTable lines = sale.Tables.Add("Table1");
             foreach (string column in new[] { "goods_id", "full_name", "piceunit_name" })
                 lines.Columns.Add(column, typeof(string));
             foreach (string column in new[] { "expprice", "qty", "amount", "pay_amt", "dis_percent", "dis_amt" })
                 lines.Columns.Add(column, typeof(double));
+            return sale;
+        }
+
+        [Fact]
+        public void EInvoiceDraftHoldsTheSaleLinesAndTotals()
+        {
+            DataSet sale = EInvoiceSale();
+            DataTable lines = sale.Tables["Table1"];
             lines.Rows.Add("000001", "Sữa tươi", "Chai", 12000, 3, 36000, 34200, 5, 1800);
             lines.Rows.Add("000002", "Bánh mì", "Cái", 15000, 2, 30000, 30000, 0, 0);
 
@@ -153,15 +159,8 @@ namespace JaldeZa.Tests
         [Fact]
         public void EInvoiceDraftKeepsQuotesInTheBuyerAndGoodsNames()
         {
-            int port = FreePort();
-            Start("EInvoice", "einvoice.exe", port + " \"" + drafts + "\"");
-            WriteIni(ini, "EINVOICESERVER=http://127.0.0.1:" + port);
-            var sale = new DataSet();
-            DataTable lines = sale.Tables.Add("Table1");
-            foreach (string column in new[] { "goods_id", "full_name", "piceunit_name" })
-                lines.Columns.Add(column, typeof(string));
-            foreach (string column in new[] { "expprice", "qty", "amount", "pay_amt", "dis_percent", "dis_amt" })
-                lines.Columns.Add(column, typeof(double));
+            DataSet sale = EInvoiceSale();
+            DataTable lines = sale.Tables["Table1"];
             lines.Rows.Add("000003", "Tivi 32\"", "Cái", 5000000, 1, 5000000, 5000000, 0, 0);
             // A refused draft is reported in a message box: close it so that the case ends.
             var close = new System.Windows.Forms.Timer { Interval = 200 };

@@ -72,6 +72,19 @@ namespace JaldeZa.Tests
             public void Dispose() { t.Stop(); t.Dispose(); }
         }
 
+        /// <summary>Purchase K0001: 10 of 000001 into S00001 at 9000.</summary>
+        private static void Purchase()
+        {
+            Assert.True(BOtblTransaction.Insert(new tblTransaction
+            {
+                Tran_date = MyConvert.CVDateString(DateTime.Today), Tran_time = "09:00:00", Trans_num = "K0001", Trans_code = "13",
+                Goods_id = "000001", Fullname = "Sữa tươi", Sizes = "", Timeout = "", Piceunit = "CHA", Piceunit_name = "Chai",
+                Qty = 10, Qtych = 10, Impprice = 9000, Amount = 90000, Pay_amt = 90000, Imp_id = "S00001", Imp_name = "Cửa hàng chính",
+                Exp_id = "", Exp_name = "", Voucher = "", Invoice = "", Ref = "", Kit_id = "", Tax_code = "", Phone = "", Table_id = "",
+                Packunit = "", Packunit_name = "", Httt = "", Remark = "", Status = true, User_name = "ADMIN", Station_name = "", Recnum = "1", Branch_id = "S00001"
+            }));
+        }
+
         private static void Sale(string trnum, string code, double qty)
         {
             Assert.True(BOtblTransaction.Insert(new tblTransaction
@@ -119,14 +132,7 @@ namespace JaldeZa.Tests
         [Fact]
         public void DeletingAPurchaseFromItsListTakesItsStockOut()
         {
-            Assert.True(BOtblTransaction.Insert(new tblTransaction
-            {
-                Tran_date = MyConvert.CVDateString(DateTime.Today), Tran_time = "09:00:00", Trans_num = "K0001", Trans_code = "13",
-                Goods_id = "000001", Fullname = "Sữa tươi", Sizes = "", Timeout = "", Piceunit = "CHA", Piceunit_name = "Chai",
-                Qty = 10, Qtych = 10, Impprice = 9000, Amount = 90000, Pay_amt = 90000, Imp_id = "S00001", Imp_name = "Cửa hàng chính",
-                Exp_id = "", Exp_name = "", Voucher = "", Invoice = "", Ref = "", Kit_id = "", Tax_code = "", Phone = "", Table_id = "",
-                Packunit = "", Packunit_name = "", Httt = "", Remark = "", Status = true, User_name = "ADMIN", Station_name = "", Recnum = "1", Branch_id = "S00001"
-            }));
+            Purchase();
             using (var list = new FrmListFromSupps(null))
             using (new Answer(DialogResult.OK))
             {
@@ -140,14 +146,7 @@ namespace JaldeZa.Tests
         [Fact]
         public void PurchaseLineLoweredWithinTheStockLeftMayBeEditedAndBeyondItNot()
         {
-            Assert.True(BOtblTransaction.Insert(new tblTransaction
-            {
-                Tran_date = MyConvert.CVDateString(DateTime.Today), Tran_time = "09:00:00", Trans_num = "K0001", Trans_code = "13",
-                Goods_id = "000001", Fullname = "Sữa tươi", Sizes = "", Timeout = "", Piceunit = "CHA", Piceunit_name = "Chai",
-                Qty = 10, Qtych = 10, Impprice = 9000, Amount = 90000, Pay_amt = 90000, Imp_id = "S00001", Imp_name = "Cửa hàng chính",
-                Exp_id = "", Exp_name = "", Voucher = "", Invoice = "", Ref = "", Kit_id = "", Tax_code = "", Phone = "", Table_id = "",
-                Packunit = "", Packunit_name = "", Httt = "", Remark = "", Status = true, User_name = "ADMIN", Station_name = "", Recnum = "1", Branch_id = "S00001"
-            }));
+            Purchase();
             Sale("B0001", "00", 3);
             using (new Answer(DialogResult.OK))
             {
