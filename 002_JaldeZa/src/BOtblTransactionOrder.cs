@@ -64,12 +64,12 @@ namespace JaldeZa
             bool bl = false;
             try
             {
-                sSql = @" if EXISTS( select id FROM tblStockInfo WHERE id =@id AND goods_id = @goods_id AND sizes = @sizes  AND timeout =@timeout) " +
-                                        " UPDATE  tblStockInfo SET Imp_qty = imp_qty + @qty , imp_amt = imp_amt +  @amount WHERE id =@id AND goods_id =  @goods_id  AND sizes = @sizes  AND timeout =@timeout";
-                sSql += " ELSE INSERT INTO tblStockInfo(id,id_name,goods_id,sizes,timeout, imp_qty,averimppr,imp_amt) VALUES (@id,@id_name, @goods_id, @sizes,@timeout, @qty, @avg ,@amount)";
+                string sUpd = " UPDATE  tblStockInfo SET Imp_qty = imp_qty + @qty , imp_amt = imp_amt +  @amount WHERE id =@id AND goods_id =  @goods_id  AND sizes = @sizes  AND timeout =@timeout";
+                string sIns = " INSERT INTO tblStockInfo(id,id_name,goods_id,sizes,timeout, imp_qty,averimppr,imp_amt) VALUES (@id,@id_name, @goods_id, @sizes,@timeout, @qty, @avg ,@amount)";
+                sSql = @" if EXISTS( select id FROM tblStockInfo WHERE id =@id AND goods_id = @goods_id AND sizes = @sizes  AND timeout =@timeout) " + sUpd + " ELSE" + sIns;
                 if (MyVariable.m_globle_offline)
                 {
-                    SqlCeCommand Cmd = new SqlCeCommand(sSql);
+                    SqlCeCommand Cmd = new SqlCeCommand(BOtblStockInfo.isExistsStockInfo(_impid, _goods_id, sizes, _timeout) ? sUpd : sIns);
                     Cmd.Parameters.Add("@id", SqlDbType.Char, 6).Value = _impid;
                     Cmd.Parameters.Add("@id_name", SqlDbType.NVarChar, 100).Value = _imp_name;
                     Cmd.Parameters.Add("@sizes", SqlDbType.NVarChar, 100).Value = sizes;
@@ -105,12 +105,12 @@ namespace JaldeZa
             bool bl = false;
             try
             {
-                sSql = @" if EXISTS( select id FROM tblStockInfo WHERE id =@id AND goods_id = @goods_id AND sizes = @sizes  AND timeout =@timeout) " +
-                                        " UPDATE  tblStockInfo SET resale_qty = resale_qty + @qty , resale_amt = resale_amt +  @amount WHERE id =@id AND goods_id =  @goods_id  AND sizes = @sizes  AND timeout =@timeout";
-                sSql += " ELSE INSERT INTO tblStockInfo(id,id_name,goods_id,sizes,timeout, resale_qty,averimppr,resale_amt) VALUES (@id,@id_name, @goods_id, @sizes,@timeout, @qty, @avg ,@amount)";
+                string sUpd = " UPDATE  tblStockInfo SET resale_qty = resale_qty + @qty , resale_amt = resale_amt +  @amount WHERE id =@id AND goods_id =  @goods_id  AND sizes = @sizes  AND timeout =@timeout";
+                string sIns = " INSERT INTO tblStockInfo(id,id_name,goods_id,sizes,timeout, resale_qty,averimppr,resale_amt) VALUES (@id,@id_name, @goods_id, @sizes,@timeout, @qty, @avg ,@amount)";
+                sSql = @" if EXISTS( select id FROM tblStockInfo WHERE id =@id AND goods_id = @goods_id AND sizes = @sizes  AND timeout =@timeout) " + sUpd + " ELSE" + sIns;
                 if (MyVariable.m_globle_offline)
                 {
-                    SqlCeCommand Cmd = new SqlCeCommand(sSql);
+                    SqlCeCommand Cmd = new SqlCeCommand(BOtblStockInfo.isExistsStockInfo(_impid, _goods_id, sizes, _timeout) ? sUpd : sIns);
                     Cmd.Parameters.Add("@id", SqlDbType.Char, 6).Value = _impid;
                     Cmd.Parameters.Add("@id_name", SqlDbType.NVarChar, 100).Value = _imp_name;
                     Cmd.Parameters.Add("@sizes", SqlDbType.NVarChar, 100).Value = sizes;
@@ -146,12 +146,12 @@ namespace JaldeZa
              bool bl = false;
             try
             {
-                sSql = @" if EXISTS( select id FROM tblStockInfo WHERE id =@id AND goods_id = @goods_id AND sizes = @sizes AND timeout =@timeout) " +
-                                        " UPDATE  tblStockInfo SET exp_qty = exp_qty + @qty , exp_amt = exp_amt +  @amount WHERE id =@id AND goods_id =  @goods_id  AND sizes = @sizes AND  timeout =@timeout";
-                sSql += " ELSE INSERT INTO tblStockInfo(id,id_name,goods_id,sizes,timeout, exp_qty,exp_amt) VALUES (@id,@id_name, @goods_id, @sizes,@timeout, @qty,@amount)";
+                string sUpd = " UPDATE  tblStockInfo SET exp_qty = exp_qty + @qty , exp_amt = exp_amt +  @amount WHERE id =@id AND goods_id =  @goods_id  AND sizes = @sizes AND  timeout =@timeout";
+                string sIns = " INSERT INTO tblStockInfo(id,id_name,goods_id,sizes,timeout, exp_qty,exp_amt) VALUES (@id,@id_name, @goods_id, @sizes,@timeout, @qty,@amount)";
+                sSql = @" if EXISTS( select id FROM tblStockInfo WHERE id =@id AND goods_id = @goods_id AND sizes = @sizes AND timeout =@timeout) " + sUpd + " ELSE" + sIns;
                 if (MyVariable.m_globle_offline)
                 {
-                    SqlCeCommand Cmd = new SqlCeCommand(sSql);
+                    SqlCeCommand Cmd = new SqlCeCommand(BOtblStockInfo.isExistsStockInfo(_impid, _goods_id, _sizes, _timeout) ? sUpd : sIns);
                     Cmd.Parameters.Add("@id", SqlDbType.Char, 6).Value = _impid;
                     Cmd.Parameters.Add("@sizes", SqlDbType.NVarChar, 100).Value = _sizes;
                     Cmd.Parameters.Add("@id_name", SqlDbType.NVarChar, 100).Value = _imp_name;
@@ -185,12 +185,12 @@ namespace JaldeZa
              bool bl = false;
             try
             {
-                sSql = @" if EXISTS( select id FROM tblStockInfo WHERE id =@id AND goods_id = @goods_id AND sizes = @sizes AND timeout =@timeout) " +
-                                        " UPDATE  tblStockInfo SET sale_qty = sale_qty + @qty , sale_amt = sale_amt +  @amount WHERE id =@id AND goods_id =  @goods_id  AND sizes = @sizes AND  timeout =@timeout";
-                sSql += " ELSE INSERT INTO tblStockInfo(id,id_name,goods_id,sizes,timeout,sale_qty,sale_amt) VALUES (@id,@id_name, @goods_id, @sizes,@timeout, @qty,@amount)";
+                string sUpd = " UPDATE  tblStockInfo SET sale_qty = sale_qty + @qty , sale_amt = sale_amt +  @amount WHERE id =@id AND goods_id =  @goods_id  AND sizes = @sizes AND  timeout =@timeout";
+                string sIns = " INSERT INTO tblStockInfo(id,id_name,goods_id,sizes,timeout,sale_qty,sale_amt) VALUES (@id,@id_name, @goods_id, @sizes,@timeout, @qty,@amount)";
+                sSql = @" if EXISTS( select id FROM tblStockInfo WHERE id =@id AND goods_id = @goods_id AND sizes = @sizes AND timeout =@timeout) " + sUpd + " ELSE" + sIns;
                 if (MyVariable.m_globle_offline)
                 {
-                    SqlCeCommand Cmd = new SqlCeCommand(sSql);
+                    SqlCeCommand Cmd = new SqlCeCommand(BOtblStockInfo.isExistsStockInfo(_impid, _goods_id, _sizes, _timeout) ? sUpd : sIns);
                     Cmd.Parameters.Add("@id", SqlDbType.Char, 6).Value = _impid;
                     Cmd.Parameters.Add("@sizes", SqlDbType.VarChar, 100).Value = _sizes;
                     Cmd.Parameters.Add("@id_name", SqlDbType.NVarChar, 100).Value = _imp_name;
