@@ -718,7 +718,7 @@ namespace JaldeZa
         {
             try
             {
-                DataTable table = ExecuteStockQuery("SELECT sum( imp_qty + resale_qty - exp_qty - sale_qty) AS end_qty FROM tblStockInfo where id = @id and goods_id = @goods_id and sizes = @sizes", "@id", _stkid, "@goods_id", _goodsid, "@sizes", size);
+                DataTable table = ExecuteStockQuery("SELECT sum( imp_qty + resale_qty - exp_qty - sale_qty) AS end_qty FROM tblStockInfo where id = @id and goods_id = @goods_id and sizes = @sizes" + (string.IsNullOrEmpty(timeout) ? "" : " and timeout = @timeout"), "@id", _stkid, "@goods_id", _goodsid, "@sizes", size, "@timeout", timeout);
                 if (table.Rows.Count != 0)
                 {
                     return MyConvert.CVDouble(table.Rows[0][0].ToString());

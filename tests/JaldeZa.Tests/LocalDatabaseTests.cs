@@ -60,6 +60,16 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void StockOfOneExpiryBatchLeavesOutTheOtherBatches()
+        {
+            Assert.True(BOtblTransaction.UpdateStockinfo("S00001", "Cửa hàng chính", "000001", "", "12/2026", "imp_qty", "imp_amt", 10, 90000, ""));
+            Assert.True(BOtblTransaction.UpdateStockinfo("S00001", "Cửa hàng chính", "000001", "", "06/2027", "imp_qty", "imp_amt", 4, 36000, ""));
+            Assert.Equal(4, BOtblStockInfo.endqty("000001", "S00001", "", "06/2027"));
+            // No batch named: the stock of all batches, as the sale screens ask it.
+            Assert.Equal(14, BOtblStockInfo.endqty("000001", "S00001", "", ""));
+        }
+
+        [Fact]
         public void DayFirstDateTextTakesTheDateFormatErrorPath()
         {
             Assert.True(BOtblGoods.InsertOrUpdate(Milk(12000), false));
