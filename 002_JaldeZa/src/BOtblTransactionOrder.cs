@@ -634,7 +634,7 @@ namespace JaldeZa
         #region Xu ly tang hang
         public static void GetHaveBonus(DataTable _tb, string _exp_id, string _goodsid)
         {
-            string sSql = "SELECT goods_id_km ,piceunit, qty_buy,qty_km from tblGoods where goods_id = '" + SqlText(_goodsid) + "' and goods_id_km <> ''  AND '" + MyVariable.m_global_cur_date + "' BETWEEN dis_frmdate AND dis_todate";
+            string sSql = "SELECT goods_id_km ,piceunit, qty_buy,qty_km from tblGoods where goods_id = '" + SqlText(_goodsid) + "' and goods_id_km <> ''  AND '" + MyVariable.m_global_cur_date.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' BETWEEN dis_frmdate AND dis_todate";
             DataSet dataset = DataAccess.MyExecuteDataset(sSql, "Table1");
             if (dataset.Tables["Table1"].Rows.Count == 0) return;
             DataRow row = dataset.Tables["Table1"].Rows[0];
@@ -671,8 +671,8 @@ namespace JaldeZa
                     try
                     {
                         qty_bonus = qty_grid / qty_buy;
-                        int _k = qty_bonus.ToString().IndexOf('.');
-                        temp = qty_bonus.ToString().Substring(0, _k);
+                        int _k = qty_bonus.ToString(System.Globalization.CultureInfo.InvariantCulture).IndexOf('.');
+                        temp = qty_bonus.ToString(System.Globalization.CultureInfo.InvariantCulture).Substring(0, _k);
                         qty_bonus = Convert.ToDouble(temp) * qty_km;
                     }
                     catch

@@ -1,3 +1,6 @@
+using System;
+using System.Data;
+using System.Globalization;
 using JaldeZa;
 using Xunit;
 
@@ -26,6 +29,25 @@ namespace JaldeZa.Tests
             }
             Assert.Equal(20000, Number("select debit_amt - credit_amt from tblStore where id = 'K00001'"));
             Assert.Equal(20000, cAccount.EndAmountTracc("K00001"));
+        }
+
+        /// <summary>
+        /// An order line of 5 bottles of goods sold "buy 2, get 1 cup free" gets a line of 2 free cups, also
+        /// under the shop's culture (decimal comma, day first).
+        /// </summary>
+        [Fact]
+        public void OrderBonusGivesWholeFreeGoodsUnderTheShopsDecimalComma()
+        {
+            cSystemLib.ExecuteCommand("insert into tblGoods(goods_id, full_name, piceunit, status) values('000002', N'Ly', 'CAI', 1)", "");
+            cSystemLib.ExecuteCommand("update tblGoods set goods_id_km = '000002', qty_buy = 2, qty_km = 1, dis_frmdate = @frm, dis_todate = @to where goods_id = '000001'", "",
+                "@frm", DateTime.Today.AddDays(-1), "@to", DateTime.Today.AddDays(1));
+            CultureInfo.CurrentCulture = new CultureInfo("vi-VN");
+            var lines = new DataTable();
+            foreach (string c in "goods_id full_name piceunit sizes timeout barcode timespan".Split(' ')) lines.Columns.Add(c);
+            foreach (string c in "qty impprice expprice rtprice dis_percent amount pay_amt vat_percent".Split(' ')) lines.Columns.Add(c, typeof(double));
+            lines.Rows.Add("000001", "Nước suối", "CHA", "", "", "", "", 5, 0, 10000, 10000, 0, 50000, 50000, 0);
+            BOtblTransactionOrder.GetHaveBonus(lines, "S00001", "000001");
+            Assert.Equal(2, MyConvert.CVDouble(lines.Select("goods_id = '000002'")[0]["qty"]));
         }
     }
 }
