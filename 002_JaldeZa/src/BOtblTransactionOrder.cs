@@ -688,7 +688,7 @@ namespace JaldeZa
                 {
                     try
                     {
-                        DataRow[] rowArr = BOObject.AddGridCheck(_tb, _goodsid, piceunit, "", "");
+                        DataRow[] rowArr = BOObject.AddGridCheck(_tb, goods_id_km, piceunit_km, "", "");
                         rowArr[0].Delete();
                         _tb.AcceptChanges();
                     }
@@ -702,7 +702,7 @@ namespace JaldeZa
                         _row["full_name"] = full_name_km;
                         _row["impprice"] = 0;
                         _row["expprice"] = 0;
-                        _row["piceunit"] = piceunit;
+                        _row["piceunit"] = piceunit_km;
                         _row["dis_percent"] = 0;
                         _row["amount"] = 0;
                         _row["pay_amt"] = 0;
@@ -725,7 +725,7 @@ namespace JaldeZa
                
                 try
                 {
-                    DataRow[] rowArr = BOObject.AddGridCheck(_tb, _goodsid, piceunit, "", "");
+                    DataRow[] rowArr = BOObject.AddGridCheck(_tb, goods_id_km, piceunit_km, "", "");
                     rowArr[0].Delete();
                     _tb.AcceptChanges();
                 }

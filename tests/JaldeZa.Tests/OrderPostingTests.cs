@@ -32,8 +32,8 @@ namespace JaldeZa.Tests
         }
 
         /// <summary>
-        /// An order line of 5 bottles of goods sold "buy 2, get 1 cup free" gets a line of 2 free cups, also
-        /// under the shop's culture (decimal comma, day first).
+        /// An order line of 5 bottles of goods sold "buy 2, get 1 cup free" gets a line of 2 free cups beside it,
+        /// also under the shop's culture (decimal comma, day first).
         /// </summary>
         [Fact]
         public void OrderBonusGivesWholeFreeGoodsUnderTheShopsDecimalComma()
@@ -48,6 +48,11 @@ namespace JaldeZa.Tests
             lines.Rows.Add("000001", "Nước suối", "CHA", "", "", "", "", 5, 0, 10000, 10000, 0, 50000, 50000, 0);
             BOtblTransactionOrder.GetHaveBonus(lines, "S00001", "000001");
             Assert.Equal(2, MyConvert.CVDouble(lines.Select("goods_id = '000002'")[0]["qty"]));
+            // Down to 1 bottle, under the 2 to buy: the free cups go and the bottle stays.
+            lines.Select("goods_id = '000001'")[0]["qty"] = 1;
+            BOtblTransactionOrder.GetHaveBonus(lines, "S00001", "000001");
+            Assert.Empty(lines.Select("goods_id = '000002'"));
+            Assert.Single(lines.Select("goods_id = '000001'"));
         }
     }
 }
