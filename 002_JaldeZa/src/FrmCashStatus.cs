@@ -457,12 +457,14 @@ where [trans_code] in (10,21,61,71,81)
         }
         private string _trnum = string.Empty;
         private string _trcode = string.Empty;
+        private DateTime _trdate;
         private void GrdTransList_Click(object sender, EventArgs e)
         {
             try
             {
                 _trnum = BOObject.GetRowCellValueString(TransView, "trans_num");
                 _trcode = BOObject.GetRowCellValueString(TransView, "trans_code");
+                _trdate = BOObject.GetRowCellValueDatetime(TransView, "tran_date");
                 btn_printTrans.Enabled = true;
                 btn_delSodu.Visible = false;
                 // Code 11 is the opening balance that btn_start creates. For it, voucher printing
@@ -583,8 +585,8 @@ where [trans_code] in (10,21,61,71,81)
             else
             {
                 if (cSystemLib.NewMsgBox("Bạn chắc chắn xóa giao dịch *  " + _trnum + "  * không ?", 2) != 1) return;
-                // The same-day check uses the global current date.
-                if (!BOObject.IsCkDateEdit(MyVariable.m_global_cur_date))
+                // Only a voucher dated on the current working day can be cancelled.
+                if (!BOObject.IsCkDateEdit(_trdate))
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("Giao dịch qua ngày ,không thể  xóa được");
                     return;

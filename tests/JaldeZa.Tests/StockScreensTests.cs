@@ -247,6 +247,30 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void OpeningFundBalanceOfAnEarlierDayIsNotCancelled()
+        {
+            MyVariable.m_global_cur_date = DateTime.Today.AddDays(-1);
+            var start = new FrmInStartCash("S00001", "11", "Số dư đầu kỳ");
+            start.txt_amount.EditValue = 2000000;
+            typeof(FrmInOutCashNCC).GetMethod("btn_Save_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(start, new object[] { start, EventArgs.Empty });
+            MyVariable.m_global_cur_date = DateTime.Today;
+            using (var frm = new FrmCashStatus())
+            using (var answer = new Answer(DialogResult.OK))
+            using (new OnDialog<FrmLyDo>(f => { f.txt_remark.Text = "nhầm"; Call(f, "btn_Save_Click"); }))
+            {
+                Call(frm, "FrmStrList_Load");
+                Field<TextEdit>(frm, "txt_impid").Text = "S00001";
+                Field<ComboBoxEdit>(frm, "cmb_report").SelectedIndex = 1;   // "Hôm qua"
+                Call(frm, "btn_OK_Click");
+                Call(frm, "GrdTransList_Click");
+                Call(frm, "simpleButton1_Click");
+                Assert.Equal("Giao dịch qua ngày ,không thể  xóa được", answer.Text);
+            }
+            Assert.Equal(1, MyConvert.CVDouble(DataAccess.MyExecuteScalar("select count(*) from tblAccTrans where trans_code = '11' and status = 1")));
+            Assert.Equal(2000000, MyConvert.CVDouble(DataAccess.MyExecuteScalar("select credit_amt from tblBranch where id = 'S00001'")));
+        }
+
+        [Fact]
         public void StockOnHandExportedToExcelHoldsItsRows()
         {
             string xls = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "jaldeza-" + Guid.NewGuid().ToString("N") + ".xls");
