@@ -621,9 +621,9 @@ namespace JaldeZa
         }
         /// <summary>
         /// Saves the slip in one of two ways. A new slip takes the next number and inserts every
-        /// grid row. An edited slip first puts back the stock it took out, deletes its old rows,
-        /// then inserts the grid again under the same number. Any step that fails returns with the
-        /// form still open.
+        /// grid row. An edited slip first puts back the stock it took out, sets its old rows aside,
+        /// then inserts the grid again under the same number and cancels the old rows. Any step
+        /// that fails returns with the form still open.
         /// </summary>
         private void save(bool print)
         {
@@ -673,9 +673,12 @@ namespace JaldeZa
                     if (!BOObject.CheckNullTextBox(Txt_Remark, "Bạn chưa nhập lý do sửa")) return;
                     // Stock reduced by the old slip must be restored before its rows are deleted
                     // and rewritten. Otherwise the reinsert would take the same goods out a second
-                    // time.
+                    // time. The old rows are set aside under a held number meanwhile, so neither a
+                    // failed line's clean-up nor a later edit's rollback of this number takes them
+                    // back again; if a line fails they come back and take their stock out again.
                     if (!BOtblTransaction.RollBackExpQty(trnum)) return;
-                    BOtblTransaction.DeleteOldStkTran(trnum);
+                    string held = trnum + "~";
+                    cSystemLib.ExecuteCommand("UPDATE tblTransaction SET trans_num = @held WHERE trans_num = @trans_num", "Lỗi cập nhật giao dịch", "@held", held, "@trans_num", trnum);
                     tEnd = 0; tStart = 0;
                     isInsert = InsTransaction(trnum, trancode, trandate, trantime,
                     imp_id, exp_id, TotalAmount, Cash,
@@ -684,9 +687,18 @@ namespace JaldeZa
                     
                     if (isInsert)
                     {
+                        BOtblTransaction.DeleteOldStkTran(held);
                         BOtblHis.InsUpd("02", "Sửa xuất cân đối", "Số phiếu" + trnum + " / Đã thanh toán " + Cash);
                     }
-                    else return;
+                    else
+                    {
+                        // The old rows, still active, come back; the new ones, cancelled, stay held.
+                        cSystemLib.ExecuteCommand("UPDATE tblTransaction SET trans_num = CASE WHEN status = 1 THEN @trans_num ELSE @held END WHERE trans_num IN (@trans_num, @held)", "Lỗi cập nhật giao dịch", "@trans_num", trnum, "@held", held);
+                        foreach (DataRow dr in BOtblTransaction.GetTransInfo(trnum, "").Rows)
+                            BOtblTransaction.UpdateStockinfo(MyConvert.CVString(dr["exp_id"]).Trim(), MyConvert.CVString(dr["exp_name"]), MyConvert.CVString(dr["goods_id"]).Trim(), MyConvert.CVString(dr["sizes"]), MyConvert.CVString(dr["timeout"]), MyConvert.CVString(dr["invoice"]),
+                                "exp_qty", "exp_amt", MyConvert.CVDouble(dr["qtych"]), MyConvert.CVDouble(dr["pay_amt"]), "update stockinfo exp");
+                        return;
+                    }
                 }
             }
             // The form closes before printing and before the label dialog, so those steps read

@@ -96,6 +96,55 @@ namespace JaldeZa.Tests
             }
         }
 
+        /// <summary>
+        /// Saves a balancing stock-out slip through FrmExportBal: a new one of the given quantity of
+        /// 000001 for an empty number, else the stored one opened for editing with its line set to
+        /// that quantity. Returns whether the form saved.
+        /// </summary>
+        private static bool SaveBalancingOut(string trnum, double qty)
+        {
+            using (var main = new Form { IsMdiContainer = true })
+            {
+                bool ok;
+                using (var frm = new FrmExportBal(trnum, trnum != "", main))
+                using (new Answer(DialogResult.Yes))
+                {
+                    Field<TextEdit>(frm, "Txt_Remark").Text = "Đếm lại";
+                    if (trnum == "")
+                    {
+                        Field<TextEdit>(frm, "Txt_GoodsId").Text = "000001";
+                        Assert.True((bool)frm.GetType().GetMethod("BindGoods", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, null));
+                        Field<TextEdit>(frm, "Txt_Qty").Text = qty.ToString();
+                        Call(frm, "btnAdd_Click");
+                    }
+                    else frm.dataSet1.Tables["Table1"].Rows[0]["qty"] = qty;
+                    Call(frm, "btn_SaveNoprint_Click");
+                    ok = frm.isOK;
+                }
+                foreach (Form child in main.MdiChildren) child.Dispose();
+                return ok;
+            }
+        }
+
+        [Fact]
+        public void BalancingStockOutEditedKeepsItsSlipWhenALineIsRefusedAndTakesTheStockOnce()
+        {
+            Assert.True(SaveBalancingOut("", 3));
+            string trnum = MyConvert.CVString(DataAccess.MyExecuteScalar("select trans_num from tblTransaction where trans_code = '51'"));
+            Assert.Equal(7, BOtblStockInfo.endqty("000001", "S00001", ""));
+
+            // The database refuses the edited line: the slip and its stock stay as they were.
+            cSystemLib.ExecuteCommand("CREATE TRIGGER refuse BEFORE INSERT ON tblTransaction WHEN NEW.qty = 5 BEGIN SELECT RAISE(ABORT, 'refused'); END", "");
+            Assert.False(SaveBalancingOut(trnum, 5));
+            Assert.Equal(3, MyConvert.CVDouble(DataAccess.MyExecuteScalar("select sum(qty) from tblTransaction where trans_num = '" + trnum + "' and status = 1")));
+            Assert.Equal(7, BOtblStockInfo.endqty("000001", "S00001", ""));
+
+            // Edited twice, it takes out only what it holds.
+            Assert.True(SaveBalancingOut(trnum, 2));
+            Assert.True(SaveBalancingOut(trnum, 4));
+            Assert.Equal(6, BOtblStockInfo.endqty("000001", "S00001", ""));
+        }
+
         [Fact]
         public void PurchaseRaisesTheStockAndLeavesTheUnpaidPartAsSupplierDebt()
         {
