@@ -443,10 +443,13 @@ namespace JaldeZa{
               if (_t) {InsTblAcctrans(_trnum, _trcode, _tran_date, _tran_time, _impid, _expid, _TotalAmt, _pay_cus_amt,_remarkStock, _user_id, _user_name, _expid1, _expName);} else return;
           } else if (isEdit == true) {
               // An edit needs a reason in the remark field. The rollback must succeed before
-              // anything old is deleted, so a failed rollback leaves the old slip as it was.
+              // anything old is deleted, so a failed rollback leaves the old slip as it was. The old
+              // lines are set aside under a held number meanwhile, so neither a failed line's
+              // clean-up nor a later edit's rollback of this number takes them back again.
               if(!BOObject.CheckNullTextBox(Txt_Remark,"Bạn chưa nhập lý do sửa")) return;
               if (!BOtblTransaction.RollBackExpQty(_trnum)) return;
-              BOtblTransaction.DeleteOldStkTran(_trnum);
+              string _held = _trnum + "~";
+              cSystemLib.ExecuteCommand("UPDATE tblTransaction SET trans_num = @held WHERE trans_num = @trans_num", "Lỗi cập nhật giao dịch", "@held", _held, "@trans_num", _trnum);
               BOtblAccTrans.RollbackStockExpNcc(_trnum);
               cAccount.DeleteOldStkTran(_trnum);
               // On edit the opening balance is read again after the old entry is removed, so the
@@ -455,9 +458,18 @@ namespace JaldeZa{
               _begin_amt = cAccount.EndAmountTraccNCC(_impid);
               _end_amt = _begin_amt - _TotalAmt + _pay_cus_amt;
               _t = InsTransaction(_trnum, _trcode, _tran_date, _tran_time, _impid, _expid, _TotalAmt, _pay_cus_amt, _begin_amt, _end_amt, _remark, _user_id, _user_name, _expid1, true);
-              if (_t) {InsTblAcctrans(_trnum, _trcode, _tran_date, _tran_time, _impid, _expid, _TotalAmt,_pay_cus_amt, _remarkStock, _user_id, _user_name, _expid1, _expName);
+              if (_t) {BOtblTransaction.DeleteOldStkTran(_held); InsTblAcctrans(_trnum, _trcode, _tran_date, _tran_time, _impid, _expid, _TotalAmt,_pay_cus_amt, _remarkStock, _user_id, _user_name, _expid1, _expName);
               BOtblHis.InsUpd("02", "Sửa xuất trả", "Số phiếu" + _trnum + " / Đã thanh toán " + _pay_cus_amt);
-              } else return;
+              } else {
+                  // A line failed: the old lines, still active, come back (the new ones, cancelled,
+                  // stay held), take their stock out again and write their supplier entry again.
+                  cSystemLib.ExecuteCommand("UPDATE tblTransaction SET trans_num = CASE WHEN status = 1 THEN @trans_num ELSE @held END WHERE trans_num IN (@trans_num, @held)", "Lỗi cập nhật giao dịch", "@trans_num", _trnum, "@held", _held);
+                  DataTable _old = BOtblTransaction.GetTransInfo(_trnum, "");
+                  foreach (DataRow row in _old.Rows) BOtblTransaction.UpdateStockinfo(MyConvert.CVString(row["exp_id"]).Trim(), MyConvert.CVString(row["exp_name"]), MyConvert.CVString(row["goods_id"]).Trim(), MyConvert.CVString(row["sizes"]), MyConvert.CVString(row["timeout"]), MyConvert.CVString(row["invoice"]), "exp_qty", "exp_amt", MyConvert.CVDouble(row["qtych"]), MyConvert.CVDouble(row["pay_amt"]), "update stockinfo exp");
+                  DataRow _o = _old.Rows[0];
+                  InsTblAcctrans(_trnum, _trcode, MyConvert.CVDateString(_o["tran_date"]), MyConvert.CVString(_o["tran_time"]), MyConvert.CVString(_o["imp_id"]).Trim(), MyConvert.CVString(_o["exp_id"]).Trim(), MyConvert.CVDouble(_o["debit_amt"]), MyConvert.CVDouble(_o["credit_amt"]), _remarkStock, _user_id, _user_name, MyConvert.CVString(_o["exp_id"]).Trim(), MyConvert.CVString(_o["exp_name"]));
+                  return;
+              }
           }
           // isOK is set before closing so the caller can see that the save went through. Printing
           // and opening the list happen after Close, so they run even though this form is gone.

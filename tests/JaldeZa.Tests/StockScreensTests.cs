@@ -78,9 +78,9 @@ namespace JaldeZa.Tests
 
         /// <summary>
         /// Saves a return slip through FrmExportSupp (a new one for an empty number, else the stored one opened
-        /// for editing), the supplier paying back 1000 in FrmRePayNCC.
+        /// for editing), the supplier paying back 1000 in FrmRePayNCC; with saved false, the save is to fail.
         /// </summary>
-        private static void SaveReturn(string trnum, Action<FrmExportSupp> fill)
+        private static void SaveReturn(string trnum, Action<FrmExportSupp> fill, bool saved = true)
         {
             using (var main = new Form { IsMdiContainer = true })
             {
@@ -90,7 +90,7 @@ namespace JaldeZa.Tests
                 {
                     fill(frm);
                     Call(frm, "btn_SaveNoprint_Click");
-                    Assert.True(frm.isOK, answer.Text);
+                    Assert.True(frm.isOK == saved, answer.Text);
                 }
                 foreach (Form child in main.MdiChildren) child.Dispose();
             }
@@ -211,6 +211,18 @@ namespace JaldeZa.Tests
                 Assert.Equal("S00001", MyConvert.CVString(saved["exp_id"]).Trim());
                 Assert.Equal(supplier, MyConvert.CVString(saved["imp_id"]).Trim());
                 Assert.Equal(-27000 + 1000, MyConvert.CVDouble(saved["end_amt"]) - MyConvert.CVDouble(saved["begin_amt"]));
+                Assert.Equal(12, BOtblStockInfo.endqty("000001", "S00001", ""));
+                Assert.Equal(-27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
+
+                // An edit whose line the database refuses leaves the slip, its stock and the debt as they were.
+                cSystemLib.ExecuteCommand("CREATE TRIGGER refuse BEFORE INSERT ON tblTransaction WHEN NEW.remark = 'lỗi' BEGIN SELECT RAISE(ABORT, 'refused'); END", "");
+                SaveReturn(trnum, frm => Field<TextEdit>(frm, "Txt_Remark").Text = "lỗi", false);
+                Assert.Equal(3, MyConvert.CVDouble(DataAccess.MyExecuteScalar("select sum(qty) from tblTransaction where trans_num = '" + trnum + "' and status = 1")));
+                Assert.Equal(12, BOtblStockInfo.endqty("000001", "S00001", ""));
+                Assert.Equal(-27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
+
+                // Edited a second time, it takes out only what it holds.
+                SaveReturn(trnum, frm => Field<TextEdit>(frm, "Txt_Remark").Text = "sửa");
                 Assert.Equal(12, BOtblStockInfo.endqty("000001", "S00001", ""));
                 Assert.Equal(-27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
             }
