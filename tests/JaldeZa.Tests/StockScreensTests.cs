@@ -189,7 +189,7 @@ namespace JaldeZa.Tests
             try
             {
                 string supplier = NewSupplier("Công ty Sữa");
-                Purchase(supplier, 5, 10000, 50000);
+                Purchase(supplier, 5, 10000, 40000);
                 double total = 0;
                 SaveReturn("", frm =>
                 {
@@ -202,7 +202,7 @@ namespace JaldeZa.Tests
                 });
                 Assert.Equal(27000, total);
                 Assert.Equal(12, BOtblStockInfo.endqty("000001", "S00001", ""));
-                Assert.Equal(-27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
+                Assert.Equal(10000 - 27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
 
                 // Saved again from the edit screen, the slip keeps its store and supplier and its figures.
                 string trnum = MyConvert.CVString(DataAccess.MyExecuteScalar("select trans_num from tblTransaction where trans_code = '11'"));
@@ -211,20 +211,21 @@ namespace JaldeZa.Tests
                 Assert.Equal("S00001", MyConvert.CVString(saved["exp_id"]).Trim());
                 Assert.Equal(supplier, MyConvert.CVString(saved["imp_id"]).Trim());
                 Assert.Equal(-27000 + 1000, MyConvert.CVDouble(saved["end_amt"]) - MyConvert.CVDouble(saved["begin_amt"]));
+                Assert.Equal(10000, MyConvert.CVDouble(saved["begin_amt"]));
                 Assert.Equal(12, BOtblStockInfo.endqty("000001", "S00001", ""));
-                Assert.Equal(-27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
+                Assert.Equal(10000 - 27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
 
                 // An edit whose line the database refuses leaves the slip, its stock and the debt as they were.
                 cSystemLib.ExecuteCommand("CREATE TRIGGER refuse BEFORE INSERT ON tblTransaction WHEN NEW.remark = 'lỗi' BEGIN SELECT RAISE(ABORT, 'refused'); END", "");
                 SaveReturn(trnum, frm => Field<TextEdit>(frm, "Txt_Remark").Text = "lỗi", false);
                 Assert.Equal(3, MyConvert.CVDouble(DataAccess.MyExecuteScalar("select sum(qty) from tblTransaction where trans_num = '" + trnum + "' and status = 1")));
                 Assert.Equal(12, BOtblStockInfo.endqty("000001", "S00001", ""));
-                Assert.Equal(-27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
+                Assert.Equal(10000 - 27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
 
                 // Edited a second time, it takes out only what it holds.
                 SaveReturn(trnum, frm => Field<TextEdit>(frm, "Txt_Remark").Text = "sửa");
                 Assert.Equal(12, BOtblStockInfo.endqty("000001", "S00001", ""));
-                Assert.Equal(-27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
+                Assert.Equal(10000 - 27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
             }
             finally { MyVariable.m_posws_stock = false; }
         }
