@@ -652,8 +652,10 @@ namespace JaldeZa
             bool isInsert = false;
             if (!isEdit)
             {
-                // The "K" number counter is advanced before the rows are inserted, so a failed
-                // insert still uses up that number.
+                // The number is taken at save time, not the one shown since the form opened, which
+                // another slip may have used meanwhile. The "K" number counter is advanced before
+                // the rows are inserted, so a failed insert still uses up that number.
+                trnum = cStockLib.Gen_TransNum("K");
                 cStockLib.UpdTransNum("K");
                 isInsert = InsTransaction(trnum, trancode, trandate, trantime,
                                         imp_id, exp_id, TotalAmount, Cash,

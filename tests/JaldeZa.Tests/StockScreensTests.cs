@@ -99,9 +99,10 @@ namespace JaldeZa.Tests
         /// <summary>
         /// Saves a balancing stock-out slip through FrmExportBal: a new one of the given quantity of
         /// 000001 for an empty number, else the stored one opened for editing with its line set to
-        /// that quantity. Returns whether the form saved.
+        /// that quantity. Whatever is given as meanwhile runs while the form is open. Returns whether
+        /// the form saved.
         /// </summary>
-        private static bool SaveBalancingOut(string trnum, double qty)
+        private static bool SaveBalancingOut(string trnum, double qty, Action meanwhile = null)
         {
             using (var main = new Form { IsMdiContainer = true })
             {
@@ -118,6 +119,7 @@ namespace JaldeZa.Tests
                         Call(frm, "btnAdd_Click");
                     }
                     else frm.dataSet1.Tables["Table1"].Rows[0]["qty"] = qty;
+                    if (meanwhile != null) meanwhile();
                     Call(frm, "btn_SaveNoprint_Click");
                     ok = frm.isOK;
                 }
@@ -143,6 +145,13 @@ namespace JaldeZa.Tests
             Assert.True(SaveBalancingOut(trnum, 2));
             Assert.True(SaveBalancingOut(trnum, 4));
             Assert.Equal(6, BOtblStockInfo.endqty("000001", "S00001", ""));
+        }
+
+        [Fact]
+        public void BalancingStockOutOpenedBeforeAnotherSlipIsSavedTakesANumberOfItsOwn()
+        {
+            Assert.True(SaveBalancingOut("", 3, () => Assert.True(SaveBalancingOut("", 1))));
+            Assert.Equal(2, MyConvert.CVDouble(DataAccess.MyExecuteScalar("select count(distinct trans_num) from tblTransaction where trans_code = '51'")));
         }
 
         [Fact]
