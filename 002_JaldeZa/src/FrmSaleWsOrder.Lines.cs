@@ -642,23 +642,33 @@ namespace JaldeZa
             }
             else if (_edited == true)
             {
-                 // An edit needs a reason; its old stock and account entries are removed first and
-                 // the lines are reinserted under the same number.
+                 // An edit needs a reason; its old stock and account entries are set aside under a
+                 // held number and the lines are reinserted under the same number. The old entries
+                 // are deleted once every line is in, and put back if one fails.
                  if (!BOObject.CheckNullTextBox(Txt_Remark, "Bạn chưa nhập lý do sửa")) return;
                     //xu ly sua
-                    BOtblTransaction.DeleteOldStkTranBG(_trnum);
-                    cAccount.DeleteOldStkTranBG(_trnum);
+                    string _held = _trnum + "~";
+                    cSystemLib.ExecuteCommand("UPDATE tblTransaction SET trans_num = @held WHERE trans_num = @trans_num", "Lỗi cập nhật giao dịch", "@held", _held, "@trans_num", _trnum);
+                    cSystemLib.ExecuteCommand("UPDATE tblAccTrans SET stk_trannum = @held WHERE stk_trannum = @trans_num", "Lỗi cập nhật giao dịch", "@held", _held, "@trans_num", _trnum);
 
-                    // The opening balance for an edit is read after the old entries are deleted.
+                    // The opening balance for an edit is read after the old entries are set aside.
                     _begin_amt = cAccount.EndAmountNcc(_cs_id);
                     _end_amt = _begin_amt + (_TotalAmt - _pay_cus_amt);
 
                     if (InsTransaction(_trnum, _trcode, _tran_date, _tran_time, _cs_id, _store_id, _cs_name, _store_name, _TotalAmt, _pay_cus_amt, _begin_amt, _end_amt, _remark, _userid, _user_name, _branch_id))
                     {
+                        BOtblTransaction.DeleteOldStkTranBG(_held);
+                        cAccount.DeleteOldStkTranBG(_held);
                         // The edit is logged only when every line was inserted.
                         BOtblHis.InsUpd("03", "Sửa đơn đặt hàng", "Số phiếu" + _trnum + " / Đã thanh toán " + _pay_cus_amt);
                     }
-                    else return;
+                    else
+                    {
+                        BOtblTransaction.DeleteOldStkTranBG(_trnum);
+                        cSystemLib.ExecuteCommand("UPDATE tblTransaction SET trans_num = @trans_num WHERE trans_num = @held", "Lỗi cập nhật giao dịch", "@trans_num", _trnum, "@held", _held);
+                        cSystemLib.ExecuteCommand("UPDATE tblAccTrans SET stk_trannum = @trans_num WHERE stk_trannum = @held", "Lỗi cập nhật giao dịch", "@trans_num", _trnum, "@held", _held);
+                        return;
+                    }
             }
             // Printing happens only after the save succeeded.
             if (print) BOPrint.PrintPos(false, MyBranch.m_pos_ws_view, MyBranch.m_pos_ws_PrintOrder, MyBranch.m_pos_ws_print_name, MyBranch.m_pos_ws_design);

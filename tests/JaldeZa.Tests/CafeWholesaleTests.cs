@@ -301,6 +301,28 @@ namespace JaldeZa.Tests
         }
     
         [Fact]
+        public void WholesaleOrderEditWhoseLineIsRefusedKeepsTheOldLines()
+        {
+            Exec("INSERT INTO tblStore(id, types, fullname, branch_id, status) VALUES('K00001', '08', N'Quán Hoa', 'S00001', 1)");
+            Exec("INSERT INTO tblTransaction(trans_num, trans_code, imp_id, exp_id, goods_id, piceunit, qty, expprice, amount, pay_amt, tran_date, tran_time, status) VALUES('D0001', '90', 'K00001', 'S00001', 'CF001', 'LY', 1, 20000, 20000, 20000, @p0, '08:00', 1)", DateTime.Today);
+            // The database refuses a line of 5.
+            Exec("CREATE TRIGGER refuse BEFORE INSERT ON tblTransaction WHEN NEW.qty = 5 BEGIN SELECT RAISE(ABORT, 'refused'); END");
+            foreach (int qty in new[] { 2, 5 })
+                Answering(() =>
+                {
+                    var frm = new FrmSaleWsOrder("D0001", true, null);
+                    frm.Show();
+                    frm.dataSet1.Tables["Table1"].Rows[0]["qty"] = qty;
+                    ((TextEdit)Field(frm, "Txt_Remark")).Text = "Sửa";
+                    Call(frm, "btn_SaveNoprint_Click");
+                    frm.Close();
+                });
+            // The refused edit leaves the order as the first edit saved it.
+            Assert.Equal(2, Number("select sum(qty) from tblTransaction where trans_num like 'D0001%'"));
+            Assert.Equal(1, Number("select count(*) from tblTransaction where trans_num = 'D0001'"));
+        }
+
+        [Fact]
         public void WithOldPricesAWholesaleCustomerIsOfferedTheLastPriceHePaid()
         {
             MyBranch.m_old_wsprice = true;
