@@ -379,15 +379,16 @@ namespace JaldeZa
                         }
                         else
                         {
-                            // The other branch adds VAT and subtracts the discount together, both
-                            // taken on the gross amount. When the price is not VAT-inclusive, the
-                            // second step below puts that discount back and takes it on the
-                            // VAT-inclusive total instead.
+                            // The other branch adds VAT, unless the price includes it, and
+                            // subtracts the discount together, both taken on the gross amount.
+                            // When the price is not VAT-inclusive, the second step below puts that
+                            // discount back and takes it on the VAT-inclusive total instead; a
+                            // price that includes the discount only has VAT added.
                             if (!Chk_includedisc.Checked)
                             {
                                 if (_dis_amt_h > 0 || _vat_amt>0)
                                 {
-                                    _amt = (_expprice * _qty) - _dis_amt_h + (_vat_amt);
+                                    _amt = (_expprice * _qty) - _dis_amt_h + (chk_inclVat.Checked ? 0 : _vat_amt);
                                     _expprice = _expprice - _dis_amt_h + (_vat_amt);
                                 }
                             }
@@ -395,10 +396,14 @@ namespace JaldeZa
                             {
                                 if (_vat_amt > 0)
                                  { 
-                                    if (!Chk_includedisc.Checked) _amt = _amt + _dis_amt_h;
-                                    _dis_amt_h = _disc_pc * (_amt);
-                                    _amt = _amt - _dis_amt_h ;
-                                    _expprice = _expprice - _dis_amt_h;
+                                    if (Chk_includedisc.Checked) _amt = _amt + _vat_amt;
+                                    else
+                                    {
+                                        _amt = _amt + _dis_amt_h;
+                                        _dis_amt_h = _disc_pc * (_amt);
+                                        _amt = _amt - _dis_amt_h ;
+                                        _expprice = _expprice - _dis_amt_h;
+                                    }
                                 }
                             }
                         }

@@ -175,6 +175,34 @@ namespace JaldeZa.Tests
                 Assert.Equal(27000, MyConvert.CVDouble(frm.Txt_TotalAmt.Text));
         }
 
+        /// <summary>Total of one line of 3 × 000001 at 10,000, 0.1 discount and 0.1 VAT, worked out with the discount after VAT and the given boxes.</summary>
+        static double AfterVatTotal(Form frm, bool inclDis, bool inclVat)
+        {
+            DataTable lines = ((DataSet)frm.GetType().GetField("dataSet1").GetValue(frm)).Tables["Table1"];
+            DataRow line = lines.NewRow();
+            line["goods_id"] = "000001"; line["qty"] = 3; line["impprice"] = line["expprice"] = 10000; line["dis_percent"] = line["vat_percent"] = 0.1;
+            lines.Rows.Add(line);
+            Field<CheckEdit>(frm, "ck_ckafterVat").Checked = true;
+            Field<CheckEdit>(frm, "Chk_includedisc").Checked = inclDis;
+            Field<CheckEdit>(frm, "chk_inclVat").Checked = inclVat;
+            frm.GetType().GetMethod("CalDiscount1").Invoke(frm, null);
+            return Math.Round(MyConvert.CVDouble(Field<TextEdit>(frm, "Txt_TotalAmt").EditValue));
+        }
+
+        [Fact]
+        public void ReturnAndAutoReceiptTakeTheDiscountAfterVatOnceAndNoneThatThePriceIncludes()
+        {
+            // Neither included: the discount is taken once, on 33,000. The price includes the
+            // discount: 30,000 and 3,000 VAT. The price includes VAT: 30,000 less the 3,000 discount.
+            foreach (var c in new[] { Tuple.Create(false, false, 29700.0), Tuple.Create(true, false, 33000.0), Tuple.Create(false, true, 27000.0) })
+            {
+                using (var frm = new FrmExportCus(""))
+                    Assert.Equal(c.Item3, AfterVatTotal(frm, c.Item1, c.Item2));
+                using (var frm = new FrmFromSuppAuto("", false, null))
+                    Assert.Equal(c.Item3, AfterVatTotal(frm, c.Item1, c.Item2));
+            }
+        }
+
         [Fact]
         public void PurchaseOrderEditWhoseLineIsRefusedKeepsTheOldLines()
         {
