@@ -520,9 +520,9 @@ namespace JaldeZa
             // Only an OK answer, which the dialog returns as 1, continues. Any other result leaves
             // the data unchanged.
             if (cSystemLib.NewMsgBox("Bạn chắc chắn xóa giao dịch *  " + _trnum + "  * không ?", DevMessage.typeMessageBox.messageBoxOkCancel) != 1) return;
-            // Cancellation is allowed only when BOObject.IsCkDateEdit accepts the current global
-            // date.
-            if (!BOObject.IsCkDateEdit(MyVariable.m_global_cur_date)) { XtraMessageBox.Show("Giao dịch qua ngày ,không thể  xóa được"); return; }
+            // Cancellation is allowed only when BOObject.IsCkDateEdit accepts the focused
+            // transaction's date.
+            if (!BOObject.IsCkDateEdit(BOObject.GetRowCellValueDatetime(TransView, "tran_date"))) { XtraMessageBox.Show("Giao dịch qua ngày ,không thể  xóa được"); return; }
             string _lydo = BOObject.LyDo();
             // The amount, fund, code and linked stock number are reread from the database by
             // trans_num rather than taken from the grid row. An empty result stops the

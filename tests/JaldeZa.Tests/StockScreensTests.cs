@@ -318,7 +318,7 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
-        public void OpeningFundBalanceOfAnEarlierDayIsNotCancelled()
+        public void CashVouchersOfAnEarlierDayAreNotCancelled()
         {
             MyVariable.m_global_cur_date = DateTime.Today.AddDays(-1);
             var start = new FrmInStartCash("S00001", "11", "Số dư đầu kỳ");
@@ -339,6 +339,31 @@ namespace JaldeZa.Tests
             }
             Assert.Equal(1, MyConvert.CVDouble(DataAccess.MyExecuteScalar("select count(*) from tblAccTrans where trans_code = '11' and status = 1")));
             Assert.Equal(2000000, MyConvert.CVDouble(DataAccess.MyExecuteScalar("select credit_amt from tblBranch where id = 'S00001'")));
+
+            // A payment to a supplier made on an earlier day is not cancelled from the supplier ledger either.
+            string supplier = NewSupplier("NCC cũ");
+            MyVariable.m_global_cur_date = DateTime.Today.AddDays(-1);
+            var pay = new FrmInOutCashNCC(MyConstant.CSACCOUNT.CHI_TIEN_NCC, MyConstant.CSACCOUNT.CHI_TIEN_NCC_TEXT);
+            pay.Txt_ImpID.Text = supplier;
+            pay.cmb_fund.SelectedItem = cControlUI.setcomboboxid(pay.cmb_fund, "S00001");
+            pay.txt_amount.EditValue = 30000;
+            Call(pay, "btn_Save_Click");
+            Assert.True(pay._isOK);
+            MyVariable.m_global_cur_date = DateTime.Today;
+            using (var frm = new FrmCashSupp())
+            using (var answer = new Answer(DialogResult.OK))
+            using (new OnDialog<FrmLyDo>(f => { f.txt_remark.Text = "nhầm"; Call(f, "btn_Save_Click"); }))
+            {
+                Call(frm, "FrmStrList_Load");
+                frm.Cmb_cash.SelectedItem = cControlUI.setcomboboxid(frm.Cmb_cash, MyConstant.STORE.NCC);
+                Field<TextEdit>(frm, "txt_impid").Text = supplier;
+                frm.cmb_report.SelectedIndex = 1;   // "Hôm qua"
+                Call(frm, "btn_OK_Click");
+                Call(frm, "GrdTransList_Click");
+                Call(frm, "btn_Delete_Click");
+                Assert.Equal("Giao dịch qua ngày ,không thể  xóa được", answer.Text);
+            }
+            Assert.Equal(1, MyConvert.CVDouble(DataAccess.MyExecuteScalar("select count(*) from tblAccTrans where trans_code = '61' and status = 1")));
         }
 
         [Fact]
