@@ -1376,8 +1376,8 @@ namespace JaldeZa
                         try
                         {
                             _quamtity_exchange = _total_qty_shopping / _qty_buy;
-                            int index = _quamtity_exchange.ToString().IndexOf('.');
-                            qty_ex = _quamtity_exchange.ToString().Substring(0, index);
+                            int index = _quamtity_exchange.ToString(System.Globalization.CultureInfo.InvariantCulture).IndexOf('.');
+                            qty_ex = _quamtity_exchange.ToString(System.Globalization.CultureInfo.InvariantCulture).Substring(0, index);
                             _quamtity_exchange = Convert.ToDouble(qty_ex) * _qty_km;
                         }
                         catch { _quamtity_exchange = (_total_qty_shopping / _qty_buy) * _qty_km; }

@@ -53,6 +53,16 @@ namespace JaldeZa.Tests
             BOtblTransactionOrder.GetHaveBonus(lines, "S00001", "000001");
             Assert.Empty(lines.Select("goods_id = '000002'"));
             Assert.Single(lines.Select("goods_id = '000001'"));
+
+            // The sale screens' lines (BOtblTransaction) get the same whole number of free cups.
+            var sale = new DataSet();
+            DataTable saleLines = sale.Tables.Add("Table1"), goods = sale.Tables.Add("Table3");
+            saleLines.Merge(lines);
+            saleLines.Rows[0]["qty"] = 5;
+            foreach (string c in "goods_id goods_id_km piceunit qty_buy qty_km".Split(' ')) goods.Columns.Add(c);
+            goods.Rows.Add("000001", "000002", "CHA", 2, 1);
+            BOtblTransaction.GetHaveBonus(sale, "S00001", "000001");
+            Assert.Equal(2, MyConvert.CVDouble(saleLines.Select("goods_id = '000002'")[0]["qty"]));
         }
     }
 }
