@@ -305,12 +305,9 @@ namespace JaldeZa
 
         private void cmb_store_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Shared by all three filter combos. It reloads from the server unless the supplier or
-            // group editor is active while the store editor is not.
-            if (((!this.cmb_ncc.IsEditorActive && !this.cmb_grp.IsEditorActive) || this.cmb_store.IsEditorActive))
-            {
-                this.LoadGrid(true);
-            }
+            // Shared by all three filter combos, which LoadGrid reads, so a pick in any of them
+            // reloads from the server.
+            this.LoadGrid(true);
         }
 
         private void rdio_group_SelectedIndexChanged(object sender, EventArgs e)

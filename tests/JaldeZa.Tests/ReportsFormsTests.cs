@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.SqlServerCe;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
@@ -146,6 +147,25 @@ namespace JaldeZa.Tests
 
             Assert.Matches(@"\([^)]*: 300,000\)", text);
             Assert.Matches(@"\([^)]*: 350,000\)", text);
+        }
+
+        [Fact]
+        public void StockCostListKeepsOnlyTheSupplierPickedInItsFilter()
+        {
+            Execute("INSERT INTO tblStore (id, cha, types, fullname, branch_id, status) VALUES ('N00002', 'N', '05', 'ACME SUPPLY', 'S00001', 1)");
+            foreach (string goods in new[] { "'000001', '8930001', 'Coffee', 'N00001'", "'000002', '8930002', 'Tea', 'N00002'" })
+                Execute("INSERT INTO tblGoods (goods_id, barcode, full_name, supp_id, status) VALUES (" + goods + ", 1)");
+            foreach (string goods in new[] { "000001", "000002" })
+                Execute("INSERT INTO tblStockInfo (id, goods_id, imp_qty) VALUES ('S00001', '" + goods + "', 5)");
+            using (var frm = new FrmStoreAvg())
+            {
+                frm.Show();
+                var ncc = (DevExpress.XtraEditors.ComboBoxEdit)typeof(FrmStoreAvg).GetField("cmb_ncc", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+                ncc.Focus();
+                ncc.SelectedItem = "N00002 | ACME SUPPLY";
+                DataTable shown = ((DataSet)typeof(FrmStoreAvg).GetField("dataSet1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm)).Tables["Table1"];
+                Assert.Equal(new[] { "000002" }, shown.Rows.Cast<DataRow>().Select(r => r["goods_id"].ToString().Trim()));
+            }
         }
 
         [Fact]
