@@ -149,12 +149,12 @@ namespace JaldeZa
             }
             if (dsUpd.Tables[0].Rows.Count != 0)
             {
-                // Rows are found by account, payment name and type, but the update filters on
-                // accnum alone and leaves Type and Status unchanged.
+                // Rows are found by account, payment name and type, and the update filters on the
+                // same three; it leaves Type and Status unchanged.
                 sSql = "UPDATE tblCustomer SET  sName =@sname, fullname =@sname, ";
                 sSql = sSql + "address =@address, phone =@phone, fax =@phone, bankname =@PMname, ";
                 sSql = sSql + " Vatnum =@key, contactps =@conps, remark =@rmark,tran_time =@tran_time,open_date = @opendate ";
-                sSql = sSql + " WHERE accnum = @hdd ";
+                sSql = sSql + " WHERE accnum = @hdd and bankname =@PMname and type =@type ";
             }
             else
             {
@@ -181,7 +181,8 @@ namespace JaldeZa
             try
             {
                 // Success means exactly one affected row, so an update that changes several rows
-                // sharing this accnum also reports failure and shows _msg_false.
+                // sharing this accnum, payment name and type also reports failure and shows
+                // _msg_false.
                 if (MyExecuteNonQuery(cmd) == true)
                 {
                     if (!string.IsNullOrEmpty(_msg_true))

@@ -141,6 +141,27 @@ namespace JaldeZa.Tests
             }
             finally { csSQL.strSQLconn = vendor; }
         }
+
+        [Fact]
+        public void CustomerSaveOnTheVendorServerChangesOnlyTheRowOfItsTypeAndPaymentName()
+        {
+            string vendor = csSQL.strSQLconn;
+            csSQL.strSQLconn = "Data Source=127.0.0.1," + port + ";Initial Catalog=SampleCompanyDb;User ID=sa;Password=shop";
+            try
+            {
+                using (var c = new SqlConnection(csSQL.strSQLconn))
+                {
+                    c.Open();
+                    new SqlCommand("CREATE TABLE tblCustomer(type nvarchar(10), sName nvarchar(100), fullname nvarchar(100), address nvarchar(100), phone nvarchar(20), fax nvarchar(20), bankname nvarchar(50), "
+                        + "accnum nvarchar(50), Vatnum nvarchar(50), contactps nvarchar(100), remark nvarchar(100), open_date datetime, Status bit, tran_time nvarchar(10))", c).ExecuteNonQuery();
+                    new SqlCommand("INSERT INTO tblCustomer(type, sName, bankname, accnum, Status) VALUES('1', N'Cửa hàng Hoa', 'VCB', '0011', 1), ('2', N'Cửa hàng Lan', 'VCB', '0011', 1)", c).ExecuteNonQuery();
+                }
+                List<string> texts = Messages(() => csSQL.InUpdCustomer("1", "Cửa hàng Hoa Mới", "12 Lê Lợi", "0901234567", "VCB", "", "", "0011", "", "2026-12-14", "Đã lưu", "Không lưu được"));
+                Assert.Equal(new[] { "Đã lưu" }, texts);
+                Assert.Equal("Cửa hàng Lan", csSQL.MyExecuteDataset("SELECT sName FROM tblCustomer WHERE type = '2'", "Table1").Tables[0].Rows[0][0]);
+            }
+            finally { csSQL.strSQLconn = vendor; }
+        }
     
         static object Field(object form, string name)
         {
