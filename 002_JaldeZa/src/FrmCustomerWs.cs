@@ -164,8 +164,8 @@ namespace JaldeZa
 			val.Point = 0.0;
 			val.Amt = 0.0;
 			// The card-number check runs only on insert and only for a non-empty card. An edit can
-			// keep its own card number. Duplicates are looked for only among rows with types 'K'.
-			if (!this.isEdit && !string.IsNullOrEmpty(val.Card_id) && cSystemLib.isExists("tblStore", "card_id", val.Card_id, " and  types ='K'"))
+			// keep its own card number. Duplicates are looked for only among wholesale customers.
+			if (!this.isEdit && !string.IsNullOrEmpty(val.Card_id) && cSystemLib.isExists("tblStore", "card_id", val.Card_id, " and  types ='" + MyConstant.STORE.CUS_WS + "'"))
 			{
 				XtraMessageBox.Show("Mã số thẻ này đã được sử dụng");
 				return;

@@ -123,6 +123,21 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void WholesaleCustomerRefusesACardThatAnotherWholesaleCustomerHolds()
+        {
+            Assert.True(cSystemLib.ExecuteCommand("INSERT INTO tblCusGrp(id, types, fullname, status) VALUES('0001', '08', @name, 1)", "", "@name", "Đại lý"));
+            Assert.True(cSystemLib.ExecuteCommand("INSERT INTO tblStore(id, cha, types, fullname, card_id, branch_id, status) VALUES('K00001', 'K', '08', @name, 'TH001', 'S00001', 1)", "", "@name", "Quán Hoa"));
+            var frm = new FrmCustomerWs("", false, "");
+            frm.Show();
+            frm.Txt_FullName.Text = "Quán Lan";
+            frm.txt_cardid.Text = "TH001";
+            Assert.Equal(new[] { "Mã số thẻ này đã được sử dụng" }, Press(frm, "btn_Save"));
+            Assert.False(frm.isOK);
+            Assert.Equal(1, DataAccess.MyExecuteDataTable("select id from tblStore where card_id = 'TH001'").Rows.Count);
+            frm.Close();
+        }
+
+        [Fact]
         public void WholesaleGroupRefusesADiscountAbove100()
         {
             var frm = new FrmCusWsGrp("", false);
