@@ -293,6 +293,32 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void GoodsEditorDeletesNoBarcodeSizeOrColourWhenNoneIsSelected()
+        {
+            MyVariable.m_lorvevik_size = true;
+            var frm = new FrmGoods("", false);
+            try
+            {
+                frm.Show();
+                foreach (var set in new[] { new[] { "tab_chung", "list_barcode", "txt_delbarcode" }, new[] { "tab_size", "list_sizes", "btn_delSize" }, new[] { "tab_size", "list_color", "btn_delColor" } })
+                {
+                    Field<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(frm, set[0]);
+                    var list = Field<ListBox>(frm, set[1]);
+                    list.Items.Add("XL");
+                    list.SelectedIndex = -1;
+                    List<object> before = list.Items.Cast<object>().ToList();
+                    Field<Button>(frm, set[2]).PerformClick();
+                    Assert.Equal(before, list.Items.Cast<object>());
+                }
+            }
+            finally
+            {
+                frm.Close();
+                MyVariable.m_lorvevik_size = false;
+            }
+        }
+
+        [Fact]
         public void GoodsListDeletesTheItem()
         {
             Assert.True(BOtblGoods.InsertOrUpdate(Milk("0001"), false));

@@ -82,17 +82,31 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
-        public void DeletingABarcodeWithNoneSelectedLeavesTheList()
+        public void DeletingABarcodeSizeOrColourWithNoneSelectedLeavesTheList()
         {
             MyVariable.m_global_branchID = "S00001";
-            using (var frm = new FrmGoodsRegis("8930000000012", false))
+            MyVariable.m_lorvevik_size = true;
+            try
             {
-                frm.Show();
-                var list = (ListBox)typeof(FrmGoodsRegis).GetField("list_barcode", All).GetValue(frm);
-                list.SelectedIndex = -1;
-                ((Button)typeof(FrmGoodsRegis).GetField("txt_delbarcode", All).GetValue(frm)).PerformClick();
-                Assert.Equal(new object[] { "8930000000012" }, list.Items.Cast<object>());
+                using (var frm = new FrmGoodsRegis("8930000000012", false))
+                {
+                    frm.Show();
+                    var list = (ListBox)typeof(FrmGoodsRegis).GetField("list_barcode", All).GetValue(frm);
+                    list.SelectedIndex = -1;
+                    ((Button)typeof(FrmGoodsRegis).GetField("txt_delbarcode", All).GetValue(frm)).PerformClick();
+                    Assert.Equal(new object[] { "8930000000012" }, list.Items.Cast<object>());
+                    ((DevExpress.XtraTab.XtraTabControl)typeof(FrmGoodsRegis).GetField("xtraTabControl1", All).GetValue(frm)).SelectedTabPageIndex = 4;
+                    foreach (var pair in new[] { new[] { "list_sizes", "btn_delSize" }, new[] { "list_color", "btn_delColor" } })
+                    {
+                        list = (ListBox)typeof(FrmGoodsRegis).GetField(pair[0], All).GetValue(frm);
+                        list.Items.Add("XL");
+                        list.SelectedIndex = -1;
+                        ((Button)typeof(FrmGoodsRegis).GetField(pair[1], All).GetValue(frm)).PerformClick();
+                        Assert.Equal(new object[] { "XL" }, list.Items.Cast<object>());
+                    }
+                }
             }
+            finally { MyVariable.m_lorvevik_size = false; }
         }
     }
 }
