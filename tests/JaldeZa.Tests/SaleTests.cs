@@ -421,6 +421,18 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void ClosingTheAutoCompleteSaleScreenRightAfterTypingAGoodsNameRaisesNothing()
+        {
+            var sale = new Pos.FrmSaleaAtoCompleteData();
+            sale.Show();
+            ((Control)Field(sale, "Txt_GoodsId")).Text = "suối";
+            sale.Close();
+            // The suggestion search waits 300 ms after the last key.
+            for (DateTime end = DateTime.Now.AddMilliseconds(600); DateTime.Now < end; )
+                Application.DoEvents();
+        }
+
+        [Fact]
         public void UnknownBarcodeOnTheSaleScreenRegistersTheGoodsUnderThatBarcode()
         {
             // Only an administrator is offered the registration.

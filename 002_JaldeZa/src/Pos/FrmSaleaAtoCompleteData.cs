@@ -281,7 +281,7 @@ namespace JaldeZa.Pos
             t.SetApartmentState(ApartmentState.STA);
             t.Start();
             // Khởi tạo Timer
-            inputTimer = new System.Windows.Forms.Timer();
+            inputTimer = new System.Windows.Forms.Timer(components);
             inputTimer.Interval = 300; // 300ms
             inputTimer.Tick += InputTimer_Tick;
         }
