@@ -11,7 +11,7 @@ using Xunit;
 namespace JaldeZa.Tests
 {
     /// <summary>
-    /// The retail sale screens (Pos.FrmSale, FrmSaleOff, FrmSaleFasts, FrmSaleTimeout), their keypad dialogs and the goods editor, on a
+    /// The sale screens (Pos.FrmSale, Pos.FrmSaleAuto, Pos.FrmSaleaAtoCompleteData, FrmSaleOff, FrmSaleFasts, FrmSaleTimeout, FrmSaleW), their keypad dialogs and the goods editor, on a
     /// temporary local database made from Data/schema.sql and Data/seed.sql.
     /// </summary>
     public partial class SaleTests : LocalDbTest
@@ -418,6 +418,66 @@ namespace JaldeZa.Tests
                 Answering<Form>(f => { }, () => Call(sale, "btn_SaveNoprint_Click"));
             }
             Assert.Equal(0.0, MyConvert.CVDouble(Query("SELECT bank_place FROM tblStore WHERE id = 'K00001'").Rows[0]["bank_place"]));
+        }
+
+        [Fact]
+        public void AnUnknownCustomerIdTakesTheEarlierCustomersDiscountOffTheTotal()
+        {
+            Customer("K00001", "G1", 10, 0, 0);
+            foreach (Func<Form> open in new Func<Form>[] { () => new FrmSaleFasts(), () => new Pos.FrmSaleAuto(), () => new Pos.FrmSaleaAtoCompleteData() })
+                using (Form sale = open())
+                {
+                    sale.Show();
+                    Scan(sale, "000001");
+                    BindCustomer(sale, "K00001");
+                    Assert.Equal(9000.0, Money(sale, "Txt_TotalPay"));
+                    Answering<Form>(f => { }, () => BindCustomer(sale, "K99999"));
+                    Assert.Equal(10000.0, Money(sale, "Txt_TotalPay"));
+                }
+        }
+
+        [Fact]
+        public void PointsDiscountIsTakenOffTheTotalWhenThePointsAreTypedAgain()
+        {
+            Customer("K00001", "G1", 0, 1000, 10);
+            Exec("UPDATE tblCusGrp SET dis_amt = 1000");
+            foreach (Func<Form> open in new Func<Form>[] { () => new Pos.FrmSaleAuto(), () => new Pos.FrmSaleaAtoCompleteData() })
+                using (Form sale = open())
+                {
+                    sale.Show();
+                    Scan(sale, "000001");
+                    BindCustomer(sale, "K00001");
+                    double before = Money(sale, "Txt_TotalPay");
+                    ((TextEdit)Field(sale, "txt_usespoint")).Text = "5";
+                    Call(sale, "txt_usespoint_KeyDown", sale, new KeyEventArgs(Keys.Return));
+                    Assert.Equal(before - 5000, Money(sale, "Txt_TotalPay"));
+                    Call(sale, "txt_usespoint_KeyDown", sale, new KeyEventArgs(Keys.D1));
+                    Assert.Equal(before, Money(sale, "Txt_TotalPay"));
+                }
+        }
+
+        [Fact]
+        public void TickingTheVatBoxAgainTakesTheVatBackOffTheTotal()
+        {
+            Exec("UPDATE tblGoods SET packwsprice = rtprice");
+            Customer("K00001", "G1", 0, 0, 0);
+            // The wholesale screen sells only to a wholesale customer.
+            Exec("INSERT INTO tblStore(id, types, fullname, branch_id, status) VALUES('K00008', '08', 'K00008', 'S00001', 1)");
+            foreach (var open in new[] { Tuple.Create<Func<Form>, string>(() => new FrmSaleW("", false), "K00008"),
+                Tuple.Create<Func<Form>, string>(() => new Pos.FrmSaleAuto(), "K00001"), Tuple.Create<Func<Form>, string>(() => new Pos.FrmSaleaAtoCompleteData(), "K00001") })
+                using (Form sale = open.Item1())
+                {
+                    sale.Show();
+                    BindCustomer(sale, open.Item2);
+                    Scan(sale, "000001");
+                    ((TextEdit)Field(sale, "txt_vat_pc")).EditValue = 0.1;
+                    Assert.Equal(11000.0, Money(sale, "Txt_TotalPay"), 6);
+                    var included = (CheckEdit)Field(sale, "chk_inclVat");
+                    included.Checked = true;
+                    Assert.Equal(10000.0, Money(sale, "Txt_TotalPay"), 6);
+                    included.Checked = false;
+                    Assert.Equal(11000.0, Money(sale, "Txt_TotalPay"), 6);
+                }
         }
 
         [Fact]
