@@ -64,12 +64,12 @@ namespace JaldeZa
             bool bl = false;
             try
             {
-                sSql = @" if EXISTS( select id FROM tblStockInfo WHERE id =@id AND goods_id = @goods_id AND sizes = @sizes  AND timeout =@timeout) " +
-                                        " UPDATE  tblStockInfo SET Imp_qty = imp_qty + @qty , imp_amt = imp_amt +  @amount WHERE id =@id AND goods_id =  @goods_id  AND sizes = @sizes  AND timeout =@timeout";
-                sSql += " ELSE INSERT INTO tblStockInfo(id,id_name,goods_id,sizes,timeout, imp_qty,averimppr,imp_amt) VALUES (@id,@id_name, @goods_id, @sizes,@timeout, @qty, @avg ,@amount)";
+                string sUpd = " UPDATE  tblStockInfo SET Imp_qty = imp_qty + @qty , imp_amt = imp_amt +  @amount WHERE id =@id AND goods_id =  @goods_id  AND sizes = @sizes  AND timeout =@timeout";
+                string sIns = " INSERT INTO tblStockInfo(id,id_name,goods_id,sizes,timeout, imp_qty,averimppr,imp_amt) VALUES (@id,@id_name, @goods_id, @sizes,@timeout, @qty, @avg ,@amount)";
+                sSql = @" if EXISTS( select id FROM tblStockInfo WHERE id =@id AND goods_id = @goods_id AND sizes = @sizes  AND timeout =@timeout) " + sUpd + " ELSE" + sIns;
                 if (MyVariable.m_globle_offline)
                 {
-                    SqlCeCommand Cmd = new SqlCeCommand(sSql);
+                    SqlCeCommand Cmd = new SqlCeCommand(BOtblStockInfo.isExistsStockInfo(_impid, _goods_id, sizes, _timeout) ? sUpd : sIns);
                     Cmd.Parameters.Add("@id", SqlDbType.Char, 6).Value = _impid;
                     Cmd.Parameters.Add("@id_name", SqlDbType.NVarChar, 100).Value = _imp_name;
                     Cmd.Parameters.Add("@sizes", SqlDbType.NVarChar, 100).Value = sizes;
@@ -105,12 +105,12 @@ namespace JaldeZa
             bool bl = false;
             try
             {
-                sSql = @" if EXISTS( select id FROM tblStockInfo WHERE id =@id AND goods_id = @goods_id AND sizes = @sizes  AND timeout =@timeout) " +
-                                        " UPDATE  tblStockInfo SET resale_qty = resale_qty + @qty , resale_amt = resale_amt +  @amount WHERE id =@id AND goods_id =  @goods_id  AND sizes = @sizes  AND timeout =@timeout";
-                sSql += " ELSE INSERT INTO tblStockInfo(id,id_name,goods_id,sizes,timeout, resale_qty,averimppr,resale_amt) VALUES (@id,@id_name, @goods_id, @sizes,@timeout, @qty, @avg ,@amount)";
+                string sUpd = " UPDATE  tblStockInfo SET resale_qty = resale_qty + @qty , resale_amt = resale_amt +  @amount WHERE id =@id AND goods_id =  @goods_id  AND sizes = @sizes  AND timeout =@timeout";
+                string sIns = " INSERT INTO tblStockInfo(id,id_name,goods_id,sizes,timeout, resale_qty,averimppr,resale_amt) VALUES (@id,@id_name, @goods_id, @sizes,@timeout, @qty, @avg ,@amount)";
+                sSql = @" if EXISTS( select id FROM tblStockInfo WHERE id =@id AND goods_id = @goods_id AND sizes = @sizes  AND timeout =@timeout) " + sUpd + " ELSE" + sIns;
                 if (MyVariable.m_globle_offline)
                 {
-                    SqlCeCommand Cmd = new SqlCeCommand(sSql);
+                    SqlCeCommand Cmd = new SqlCeCommand(BOtblStockInfo.isExistsStockInfo(_impid, _goods_id, sizes, _timeout) ? sUpd : sIns);
                     Cmd.Parameters.Add("@id", SqlDbType.Char, 6).Value = _impid;
                     Cmd.Parameters.Add("@id_name", SqlDbType.NVarChar, 100).Value = _imp_name;
                     Cmd.Parameters.Add("@sizes", SqlDbType.NVarChar, 100).Value = sizes;
@@ -146,12 +146,12 @@ namespace JaldeZa
              bool bl = false;
             try
             {
-                sSql = @" if EXISTS( select id FROM tblStockInfo WHERE id =@id AND goods_id = @goods_id AND sizes = @sizes AND timeout =@timeout) " +
-                                        " UPDATE  tblStockInfo SET exp_qty = exp_qty + @qty , exp_amt = exp_amt +  @amount WHERE id =@id AND goods_id =  @goods_id  AND sizes = @sizes AND  timeout =@timeout";
-                sSql += " ELSE INSERT INTO tblStockInfo(id,id_name,goods_id,sizes,timeout, exp_qty,exp_amt) VALUES (@id,@id_name, @goods_id, @sizes,@timeout, @qty,@amount)";
+                string sUpd = " UPDATE  tblStockInfo SET exp_qty = exp_qty + @qty , exp_amt = exp_amt +  @amount WHERE id =@id AND goods_id =  @goods_id  AND sizes = @sizes AND  timeout =@timeout";
+                string sIns = " INSERT INTO tblStockInfo(id,id_name,goods_id,sizes,timeout, exp_qty,exp_amt) VALUES (@id,@id_name, @goods_id, @sizes,@timeout, @qty,@amount)";
+                sSql = @" if EXISTS( select id FROM tblStockInfo WHERE id =@id AND goods_id = @goods_id AND sizes = @sizes AND timeout =@timeout) " + sUpd + " ELSE" + sIns;
                 if (MyVariable.m_globle_offline)
                 {
-                    SqlCeCommand Cmd = new SqlCeCommand(sSql);
+                    SqlCeCommand Cmd = new SqlCeCommand(BOtblStockInfo.isExistsStockInfo(_impid, _goods_id, _sizes, _timeout) ? sUpd : sIns);
                     Cmd.Parameters.Add("@id", SqlDbType.Char, 6).Value = _impid;
                     Cmd.Parameters.Add("@sizes", SqlDbType.NVarChar, 100).Value = _sizes;
                     Cmd.Parameters.Add("@id_name", SqlDbType.NVarChar, 100).Value = _imp_name;
@@ -185,12 +185,12 @@ namespace JaldeZa
              bool bl = false;
             try
             {
-                sSql = @" if EXISTS( select id FROM tblStockInfo WHERE id =@id AND goods_id = @goods_id AND sizes = @sizes AND timeout =@timeout) " +
-                                        " UPDATE  tblStockInfo SET sale_qty = sale_qty + @qty , sale_amt = sale_amt +  @amount WHERE id =@id AND goods_id =  @goods_id  AND sizes = @sizes AND  timeout =@timeout";
-                sSql += " ELSE INSERT INTO tblStockInfo(id,id_name,goods_id,sizes,timeout,sale_qty,sale_amt) VALUES (@id,@id_name, @goods_id, @sizes,@timeout, @qty,@amount)";
+                string sUpd = " UPDATE  tblStockInfo SET sale_qty = sale_qty + @qty , sale_amt = sale_amt +  @amount WHERE id =@id AND goods_id =  @goods_id  AND sizes = @sizes AND  timeout =@timeout";
+                string sIns = " INSERT INTO tblStockInfo(id,id_name,goods_id,sizes,timeout,sale_qty,sale_amt) VALUES (@id,@id_name, @goods_id, @sizes,@timeout, @qty,@amount)";
+                sSql = @" if EXISTS( select id FROM tblStockInfo WHERE id =@id AND goods_id = @goods_id AND sizes = @sizes AND timeout =@timeout) " + sUpd + " ELSE" + sIns;
                 if (MyVariable.m_globle_offline)
                 {
-                    SqlCeCommand Cmd = new SqlCeCommand(sSql);
+                    SqlCeCommand Cmd = new SqlCeCommand(BOtblStockInfo.isExistsStockInfo(_impid, _goods_id, _sizes, _timeout) ? sUpd : sIns);
                     Cmd.Parameters.Add("@id", SqlDbType.Char, 6).Value = _impid;
                     Cmd.Parameters.Add("@sizes", SqlDbType.VarChar, 100).Value = _sizes;
                     Cmd.Parameters.Add("@id_name", SqlDbType.NVarChar, 100).Value = _imp_name;
@@ -634,7 +634,7 @@ namespace JaldeZa
         #region Xu ly tang hang
         public static void GetHaveBonus(DataTable _tb, string _exp_id, string _goodsid)
         {
-            string sSql = "SELECT goods_id_km ,piceunit, qty_buy,qty_km from tblGoods where goods_id = '" + SqlText(_goodsid) + "' and goods_id_km <> ''  AND '" + MyVariable.m_global_cur_date + "' BETWEEN dis_frmdate AND dis_todate";
+            string sSql = "SELECT goods_id_km ,piceunit, qty_buy,qty_km from tblGoods where goods_id = '" + SqlText(_goodsid) + "' and goods_id_km <> ''  AND '" + MyVariable.m_global_cur_date.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "' BETWEEN dis_frmdate AND dis_todate";
             DataSet dataset = DataAccess.MyExecuteDataset(sSql, "Table1");
             if (dataset.Tables["Table1"].Rows.Count == 0) return;
             DataRow row = dataset.Tables["Table1"].Rows[0];
@@ -671,8 +671,8 @@ namespace JaldeZa
                     try
                     {
                         qty_bonus = qty_grid / qty_buy;
-                        int _k = qty_bonus.ToString().IndexOf('.');
-                        temp = qty_bonus.ToString().Substring(0, _k);
+                        int _k = qty_bonus.ToString(System.Globalization.CultureInfo.InvariantCulture).IndexOf('.');
+                        temp = qty_bonus.ToString(System.Globalization.CultureInfo.InvariantCulture).Substring(0, _k);
                         qty_bonus = Convert.ToDouble(temp) * qty_km;
                     }
                     catch
@@ -688,7 +688,7 @@ namespace JaldeZa
                 {
                     try
                     {
-                        DataRow[] rowArr = BOObject.AddGridCheck(_tb, _goodsid, piceunit, "", "");
+                        DataRow[] rowArr = BOObject.AddGridCheck(_tb, goods_id_km, piceunit_km, "", "");
                         rowArr[0].Delete();
                         _tb.AcceptChanges();
                     }
@@ -702,7 +702,7 @@ namespace JaldeZa
                         _row["full_name"] = full_name_km;
                         _row["impprice"] = 0;
                         _row["expprice"] = 0;
-                        _row["piceunit"] = piceunit;
+                        _row["piceunit"] = piceunit_km;
                         _row["dis_percent"] = 0;
                         _row["amount"] = 0;
                         _row["pay_amt"] = 0;
@@ -725,7 +725,7 @@ namespace JaldeZa
                
                 try
                 {
-                    DataRow[] rowArr = BOObject.AddGridCheck(_tb, _goodsid, piceunit, "", "");
+                    DataRow[] rowArr = BOObject.AddGridCheck(_tb, goods_id_km, piceunit_km, "", "");
                     rowArr[0].Delete();
                     _tb.AcceptChanges();
                 }

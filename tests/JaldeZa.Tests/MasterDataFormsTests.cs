@@ -123,6 +123,21 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void WholesaleCustomerRefusesACardThatAnotherWholesaleCustomerHolds()
+        {
+            Assert.True(cSystemLib.ExecuteCommand("INSERT INTO tblCusGrp(id, types, fullname, status) VALUES('0001', '08', @name, 1)", "", "@name", "Đại lý"));
+            Assert.True(cSystemLib.ExecuteCommand("INSERT INTO tblStore(id, cha, types, fullname, card_id, branch_id, status) VALUES('K00001', 'K', '08', @name, 'TH001', 'S00001', 1)", "", "@name", "Quán Hoa"));
+            var frm = new FrmCustomerWs("", false, "");
+            frm.Show();
+            frm.Txt_FullName.Text = "Quán Lan";
+            frm.txt_cardid.Text = "TH001";
+            Assert.Equal(new[] { "Mã số thẻ này đã được sử dụng" }, Press(frm, "btn_Save"));
+            Assert.False(frm.isOK);
+            Assert.Equal(1, DataAccess.MyExecuteDataTable("select id from tblStore where card_id = 'TH001'").Rows.Count);
+            frm.Close();
+        }
+
+        [Fact]
         public void WholesaleGroupRefusesADiscountAbove100()
         {
             var frm = new FrmCusWsGrp("", false);
@@ -275,6 +290,32 @@ namespace JaldeZa.Tests
             Assert.True(cSystemLib.isExists("tblStore", "id", "N00001", " and status = 0"));
             suppliers.Close();
             customers.Close();
+        }
+
+        [Fact]
+        public void GoodsEditorDeletesNoBarcodeSizeOrColourWhenNoneIsSelected()
+        {
+            MyVariable.m_lorvevik_size = true;
+            var frm = new FrmGoods("", false);
+            try
+            {
+                frm.Show();
+                foreach (var set in new[] { new[] { "tab_chung", "list_barcode", "txt_delbarcode" }, new[] { "tab_size", "list_sizes", "btn_delSize" }, new[] { "tab_size", "list_color", "btn_delColor" } })
+                {
+                    Field<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1").SelectedTabPage = Field<DevExpress.XtraTab.XtraTabPage>(frm, set[0]);
+                    var list = Field<ListBox>(frm, set[1]);
+                    list.Items.Add("XL");
+                    list.SelectedIndex = -1;
+                    List<object> before = list.Items.Cast<object>().ToList();
+                    Field<Button>(frm, set[2]).PerformClick();
+                    Assert.Equal(before, list.Items.Cast<object>());
+                }
+            }
+            finally
+            {
+                frm.Close();
+                MyVariable.m_lorvevik_size = false;
+            }
         }
 
         [Fact]

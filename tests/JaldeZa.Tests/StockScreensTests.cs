@@ -78,9 +78,9 @@ namespace JaldeZa.Tests
 
         /// <summary>
         /// Saves a return slip through FrmExportSupp (a new one for an empty number, else the stored one opened
-        /// for editing), the supplier paying back 1000 in FrmRePayNCC.
+        /// for editing), the supplier paying back 1000 in FrmRePayNCC; with saved false, the save is to fail.
         /// </summary>
-        private static void SaveReturn(string trnum, Action<FrmExportSupp> fill)
+        private static void SaveReturn(string trnum, Action<FrmExportSupp> fill, bool saved = true)
         {
             using (var main = new Form { IsMdiContainer = true })
             {
@@ -90,10 +90,68 @@ namespace JaldeZa.Tests
                 {
                     fill(frm);
                     Call(frm, "btn_SaveNoprint_Click");
-                    Assert.True(frm.isOK, answer.Text);
+                    Assert.True(frm.isOK == saved, answer.Text);
                 }
                 foreach (Form child in main.MdiChildren) child.Dispose();
             }
+        }
+
+        /// <summary>
+        /// Saves a balancing stock-out slip through FrmExportBal: a new one of the given quantity of
+        /// 000001 for an empty number, else the stored one opened for editing with its line set to
+        /// that quantity. Whatever is given as meanwhile runs while the form is open. Returns whether
+        /// the form saved.
+        /// </summary>
+        private static bool SaveBalancingOut(string trnum, double qty, Action meanwhile = null)
+        {
+            using (var main = new Form { IsMdiContainer = true })
+            {
+                bool ok;
+                using (var frm = new FrmExportBal(trnum, trnum != "", main))
+                using (new Answer(DialogResult.Yes))
+                {
+                    Field<TextEdit>(frm, "Txt_Remark").Text = "Đếm lại";
+                    if (trnum == "")
+                    {
+                        Field<TextEdit>(frm, "Txt_GoodsId").Text = "000001";
+                        Assert.True((bool)frm.GetType().GetMethod("BindGoods", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, null));
+                        Field<TextEdit>(frm, "Txt_Qty").Text = qty.ToString();
+                        Call(frm, "btnAdd_Click");
+                    }
+                    else frm.dataSet1.Tables["Table1"].Rows[0]["qty"] = qty;
+                    if (meanwhile != null) meanwhile();
+                    Call(frm, "btn_SaveNoprint_Click");
+                    ok = frm.isOK;
+                }
+                foreach (Form child in main.MdiChildren) child.Dispose();
+                return ok;
+            }
+        }
+
+        [Fact]
+        public void BalancingStockOutEditedKeepsItsSlipWhenALineIsRefusedAndTakesTheStockOnce()
+        {
+            Assert.True(SaveBalancingOut("", 3));
+            string trnum = MyConvert.CVString(DataAccess.MyExecuteScalar("select trans_num from tblTransaction where trans_code = '51'"));
+            Assert.Equal(7, BOtblStockInfo.endqty("000001", "S00001", ""));
+
+            // The database refuses the edited line: the slip and its stock stay as they were.
+            cSystemLib.ExecuteCommand("CREATE TRIGGER refuse BEFORE INSERT ON tblTransaction WHEN NEW.qty = 5 BEGIN SELECT RAISE(ABORT, 'refused'); END", "");
+            Assert.False(SaveBalancingOut(trnum, 5));
+            Assert.Equal(3, MyConvert.CVDouble(DataAccess.MyExecuteScalar("select sum(qty) from tblTransaction where trans_num = '" + trnum + "' and status = 1")));
+            Assert.Equal(7, BOtblStockInfo.endqty("000001", "S00001", ""));
+
+            // Edited twice, it takes out only what it holds.
+            Assert.True(SaveBalancingOut(trnum, 2));
+            Assert.True(SaveBalancingOut(trnum, 4));
+            Assert.Equal(6, BOtblStockInfo.endqty("000001", "S00001", ""));
+        }
+
+        [Fact]
+        public void BalancingStockOutOpenedBeforeAnotherSlipIsSavedTakesANumberOfItsOwn()
+        {
+            Assert.True(SaveBalancingOut("", 3, () => Assert.True(SaveBalancingOut("", 1))));
+            Assert.Equal(2, MyConvert.CVDouble(DataAccess.MyExecuteScalar("select count(distinct trans_num) from tblTransaction where trans_code = '51'")));
         }
 
         [Fact]
@@ -140,7 +198,7 @@ namespace JaldeZa.Tests
             try
             {
                 string supplier = NewSupplier("Công ty Sữa");
-                Purchase(supplier, 5, 10000, 50000);
+                Purchase(supplier, 5, 10000, 40000);
                 double total = 0;
                 SaveReturn("", frm =>
                 {
@@ -153,7 +211,7 @@ namespace JaldeZa.Tests
                 });
                 Assert.Equal(27000, total);
                 Assert.Equal(12, BOtblStockInfo.endqty("000001", "S00001", ""));
-                Assert.Equal(-27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
+                Assert.Equal(10000 - 27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
 
                 // Saved again from the edit screen, the slip keeps its store and supplier and its figures.
                 string trnum = MyConvert.CVString(DataAccess.MyExecuteScalar("select trans_num from tblTransaction where trans_code = '11'"));
@@ -162,8 +220,21 @@ namespace JaldeZa.Tests
                 Assert.Equal("S00001", MyConvert.CVString(saved["exp_id"]).Trim());
                 Assert.Equal(supplier, MyConvert.CVString(saved["imp_id"]).Trim());
                 Assert.Equal(-27000 + 1000, MyConvert.CVDouble(saved["end_amt"]) - MyConvert.CVDouble(saved["begin_amt"]));
+                Assert.Equal(10000, MyConvert.CVDouble(saved["begin_amt"]));
                 Assert.Equal(12, BOtblStockInfo.endqty("000001", "S00001", ""));
-                Assert.Equal(-27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
+                Assert.Equal(10000 - 27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
+
+                // An edit whose line the database refuses leaves the slip, its stock and the debt as they were.
+                cSystemLib.ExecuteCommand("CREATE TRIGGER refuse BEFORE INSERT ON tblTransaction WHEN NEW.remark = 'lỗi' BEGIN SELECT RAISE(ABORT, 'refused'); END", "");
+                SaveReturn(trnum, frm => Field<TextEdit>(frm, "Txt_Remark").Text = "lỗi", false);
+                Assert.Equal(3, MyConvert.CVDouble(DataAccess.MyExecuteScalar("select sum(qty) from tblTransaction where trans_num = '" + trnum + "' and status = 1")));
+                Assert.Equal(12, BOtblStockInfo.endqty("000001", "S00001", ""));
+                Assert.Equal(10000 - 27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
+
+                // Edited a second time, it takes out only what it holds.
+                SaveReturn(trnum, frm => Field<TextEdit>(frm, "Txt_Remark").Text = "sửa");
+                Assert.Equal(12, BOtblStockInfo.endqty("000001", "S00001", ""));
+                Assert.Equal(10000 - 27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
             }
             finally { MyVariable.m_posws_stock = false; }
         }
@@ -244,6 +315,55 @@ namespace JaldeZa.Tests
                 Assert.Empty(Field<DataSet>(frm, "dataSet1").Tables["Table1"].Rows);
             }
             Assert.Null(shown);
+        }
+
+        [Fact]
+        public void CashVouchersOfAnEarlierDayAreNotCancelled()
+        {
+            MyVariable.m_global_cur_date = DateTime.Today.AddDays(-1);
+            var start = new FrmInStartCash("S00001", "11", "Số dư đầu kỳ");
+            start.txt_amount.EditValue = 2000000;
+            typeof(FrmInOutCashNCC).GetMethod("btn_Save_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(start, new object[] { start, EventArgs.Empty });
+            MyVariable.m_global_cur_date = DateTime.Today;
+            using (var frm = new FrmCashStatus())
+            using (var answer = new Answer(DialogResult.OK))
+            using (new OnDialog<FrmLyDo>(f => { f.txt_remark.Text = "nhầm"; Call(f, "btn_Save_Click"); }))
+            {
+                Call(frm, "FrmStrList_Load");
+                Field<TextEdit>(frm, "txt_impid").Text = "S00001";
+                Field<ComboBoxEdit>(frm, "cmb_report").SelectedIndex = 1;   // "Hôm qua"
+                Call(frm, "btn_OK_Click");
+                Call(frm, "GrdTransList_Click");
+                Call(frm, "simpleButton1_Click");
+                Assert.Equal("Giao dịch qua ngày ,không thể  xóa được", answer.Text);
+            }
+            Assert.Equal(1, MyConvert.CVDouble(DataAccess.MyExecuteScalar("select count(*) from tblAccTrans where trans_code = '11' and status = 1")));
+            Assert.Equal(2000000, MyConvert.CVDouble(DataAccess.MyExecuteScalar("select credit_amt from tblBranch where id = 'S00001'")));
+
+            // A payment to a supplier made on an earlier day is not cancelled from the supplier ledger either.
+            string supplier = NewSupplier("NCC cũ");
+            MyVariable.m_global_cur_date = DateTime.Today.AddDays(-1);
+            var pay = new FrmInOutCashNCC(MyConstant.CSACCOUNT.CHI_TIEN_NCC, MyConstant.CSACCOUNT.CHI_TIEN_NCC_TEXT);
+            pay.Txt_ImpID.Text = supplier;
+            pay.cmb_fund.SelectedItem = cControlUI.setcomboboxid(pay.cmb_fund, "S00001");
+            pay.txt_amount.EditValue = 30000;
+            Call(pay, "btn_Save_Click");
+            Assert.True(pay._isOK);
+            MyVariable.m_global_cur_date = DateTime.Today;
+            using (var frm = new FrmCashSupp())
+            using (var answer = new Answer(DialogResult.OK))
+            using (new OnDialog<FrmLyDo>(f => { f.txt_remark.Text = "nhầm"; Call(f, "btn_Save_Click"); }))
+            {
+                Call(frm, "FrmStrList_Load");
+                frm.Cmb_cash.SelectedItem = cControlUI.setcomboboxid(frm.Cmb_cash, MyConstant.STORE.NCC);
+                Field<TextEdit>(frm, "txt_impid").Text = supplier;
+                frm.cmb_report.SelectedIndex = 1;   // "Hôm qua"
+                Call(frm, "btn_OK_Click");
+                Call(frm, "GrdTransList_Click");
+                Call(frm, "btn_Delete_Click");
+                Assert.Equal("Giao dịch qua ngày ,không thể  xóa được", answer.Text);
+            }
+            Assert.Equal(1, MyConvert.CVDouble(DataAccess.MyExecuteScalar("select count(*) from tblAccTrans where trans_code = '61' and status = 1")));
         }
 
         [Fact]
