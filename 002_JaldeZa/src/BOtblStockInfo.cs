@@ -154,7 +154,7 @@ namespace JaldeZa
                     qty = MyConvert.CVDouble(row["qty"]);
                     fullName = MyConvert.CVString(row["full_name"]);
                     qty = BOObject.QtyChange(row, MyConvert.CVString(row["piceunit"]), qty);
-                    endQty = MyConvert.CVDouble(table2.Compute("sum(end_qty)", " goods_id = '" + goodsId + "' and sizes = '" + sizes + "' "));
+                    endQty = MyConvert.CVDouble(table2.Compute("sum(end_qty)", " goods_id = '" + SqlLiteral(goodsId) + "' and sizes = '" + SqlLiteral(sizes) + "' "));
                     if (endQty < qty)
                     {
                         XtraMessageBox.Show("Mặt hàng " + fullName + " số tồn: " + endQty + ", không đủ bán số lượng: " + qty);
@@ -162,8 +162,10 @@ namespace JaldeZa
                     }
                 }
             }
-            catch
+            catch (Exception exception)
             {
+                XtraMessageBox.Show(exception.Message, "Không check được tồn");
+                return false;
             }
             return true;
         }

@@ -70,6 +70,31 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void StockCheckBeforeSavingWeighsASizeWithAQuote()
+        {
+            Assert.True(BOtblTransaction.UpdateStockinfo("S00001", "Cửa hàng chính", "000001", "5'6", "", "imp_qty", "imp_amt", 2, 18000, ""));
+            var lines = new System.Data.DataTable();
+            foreach (string c in new[] { "goods_id", "full_name", "sizes", "piceunit" }) lines.Columns.Add(c);
+            lines.Columns.Add("qty", typeof(double));
+            lines.Rows.Add("000001", "Sữa tươi", "5'6", "CHA", 3);
+            var texts = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) { texts.AddRange(f.Controls.OfType<Label>().Select(l => l.Text)); f.Close(); }
+            };
+            timer.Start();
+            bool shortSaved = BOtblStockInfo.CheckExistsSave(lines, "S00001");
+            lines.Rows[0]["qty"] = 2;
+            bool enoughSaved = BOtblStockInfo.CheckExistsSave(lines, "S00001");
+            timer.Stop();
+
+            Assert.False(shortSaved);
+            Assert.True(enoughSaved);
+            Assert.Equal(new[] { "Mặt hàng Sữa tươi số tồn: 2, không đủ bán số lượng: 3" }, texts);
+        }
+
+        [Fact]
         public void DayFirstDateTextTakesTheDateFormatErrorPath()
         {
             Assert.True(BOtblGoods.InsertOrUpdate(Milk(12000), false));
