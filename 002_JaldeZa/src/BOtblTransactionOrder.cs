@@ -649,9 +649,9 @@ namespace JaldeZa
                 string goods_id = MyConvert.CVString(_row["goods_id"]);
                 string _piceunit = MyConvert.CVString(_row["piceunit"]);
                 double qty = MyConvert.CVDouble(_row["qty"]);
-                if (goods_id == _goodsid)
+                if (goods_id == _goodsid && !_piceunit.EndsWith("."))
                 {
-                    qty = BOObject.QtyChange( _goodsid, piceunit, qty);
+                    qty = BOObject.QtyChange( _goodsid, _piceunit, qty);
                     qty_grid += qty;
                     
                 }

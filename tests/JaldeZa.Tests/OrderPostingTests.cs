@@ -64,5 +64,26 @@ namespace JaldeZa.Tests
             BOtblTransaction.GetHaveBonus(sale, "S00001", "000001");
             Assert.Equal(2, MyConvert.CVDouble(saleLines.Select("goods_id = '000002'")[0]["qty"]));
         }
+
+        /// <summary>
+        /// An order line of 1 crate of 12 bottles, under "buy 2 bottles, get 1 free", counts as its 12 bottles: 6 free bottles,
+        /// still 6 when the bonus is worked out again (the free line is not counted as bought).
+        /// </summary>
+        [Fact]
+        public void OrderBonusCountsALineInCratesByItsBottles()
+        {
+            MyVariable.m_lorvevik_mutilUnit = true;
+            cSystemLib.ExecuteCommand("update tblGoods set packunit = 'THU', packqty = 12, goods_id_km = '000001', qty_buy = 2, qty_km = 1, dis_frmdate = @frm, dis_todate = @to where goods_id = '000001'", "",
+                "@frm", DateTime.Today.AddDays(-1), "@to", DateTime.Today.AddDays(1));
+            var lines = new DataTable();
+            foreach (string c in "goods_id full_name piceunit sizes timeout barcode timespan".Split(' ')) lines.Columns.Add(c);
+            foreach (string c in "qty impprice expprice rtprice dis_percent amount pay_amt vat_percent".Split(' ')) lines.Columns.Add(c, typeof(double));
+            lines.Rows.Add("000001", "Nước suối", "THU", "", "", "", "", 1, 0, 120000, 120000, 0, 120000, 120000, 0);
+            for (int i = 0; i < 2; i++)
+            {
+                BOtblTransactionOrder.GetHaveBonus(lines, "S00001", "000001");
+                Assert.Equal(6, MyConvert.CVDouble(lines.Select("piceunit = 'CHA.'")[0]["qty"]));
+            }
+        }
     }
 }

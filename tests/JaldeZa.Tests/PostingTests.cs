@@ -39,6 +39,7 @@ namespace JaldeZa.Tests
             MyVariable.m_pos_only_stock = false;
             MyVariable.m_isAdministrator = false;
             MyVariable.m_posws_stock = false;
+            MyVariable.m_lorvevik_mutilUnit = false;
             base.Dispose();
         }
 
