@@ -1641,12 +1641,12 @@ namespace JaldeZa
         }
         public static DataTable SumThongkeStock(string _trans_code, string re_trans_code, string _tr_name, string _cond)
         {
-            sSql = "SELECT count(trans_num) as trans_num, case when trans_code = '" + _trans_code + "' then N'" + _tr_name + "' else '' end as full_name , "
+            sSql = "SELECT count(trans_num) as trans_num, MAX(case when trans_code = '" + _trans_code + "' then N'" + _tr_name + "' else '' end) as full_name , "
                + "SUM(case when A.trans_code='" + _trans_code + "' then A.amount else 0 end) -  SUM(case when A.trans_code='" + re_trans_code + "' then A.amount else 0 end) AS amount "
                + "FROM tblAcctrans AS A " +
-                " WHERE (A.status =1) AND A.trans_code IN ('" + _trans_code + "') " + _cond + "  " + MyVariable.m_cond_report + "  group by trans_code";
+                " WHERE (A.status =1) AND A.trans_code IN ('" + _trans_code + "', @re_trans_code) " + _cond + "  " + MyVariable.m_cond_report + "  group by A.status";
 
-            return DataAccess.MyExecuteDataTable(sSql);
+            return cSystemLib.ExecuteQuery(sSql, "@re_trans_code", re_trans_code);
         }
         public static DataSet SumTotalGoodsBy(string _groupByid, string _cond)
         {

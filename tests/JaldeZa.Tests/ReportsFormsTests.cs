@@ -134,6 +134,18 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void CashStatisticsTakeTheRefundsOffTheReceipts()
+        {
+            AccTrans("Q01", "", "83", 50000, 0);
+            AccTrans("Q01", "", "81", 20000, 0);
+            MyVariable.m_cond_report = "";
+
+            DataTable sum = BOtblTransaction.SumThongkeStock("83", "81", "Retail receipts", "");
+
+            Assert.Equal(30000, MyConvert.CVDouble(sum.Rows.Cast<DataRow>().Single()["amount"]));
+        }
+
+        [Fact]
         public void SupplierDebtGrowsWithPurchasesAndShrinksWithPayments()
         {
             AccTrans("", "N00001", "14", 300000, -10);
