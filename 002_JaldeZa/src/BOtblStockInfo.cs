@@ -944,9 +944,9 @@ namespace JaldeZa
 
         public static void BindTimeout(DataSet dataSet1, string goods_id, double _qty_imp, double _qty_tot_end, string _timeout)
         {
-            if (MyVariable.m_lorvevik_timeout && (_qty_imp >= _qty_tot_end))
+            if (MyVariable.m_lorvevik_timeout && (_qty_imp > _qty_tot_end))
             {
-                _qty_imp = _qty_tot_end - _qty_imp;
+                _qty_imp = _qty_imp - _qty_tot_end;
                 sSql = "select timeout, imp_qty  + resale_qty - exp_qty - sale_qty as qty FROM tblStockinfo where goods_id = @goods_id and timeout != @timeout and  imp_qty  + resale_qty - exp_qty - sale_qty > 0 ORDER BY convert(datetime,timeout)";
                 DataTable table = ExecuteStockQuery(sSql, "@goods_id", goods_id, "@timeout", _timeout);
                 foreach (DataRow row in table.Rows)
@@ -956,10 +956,11 @@ namespace JaldeZa
                     double _qty = num - _qty_imp;
                     if (_qty >= 0.0)
                     {
-                        adDataset(dataSet1, goods_id, _timeout, _qty, str);
+                        adDataset(dataSet1, goods_id, _timeout, _qty_imp, str);
                         break;
                     }
                     adDataset(dataSet1, goods_id, _timeout, num, str);
+                    _qty_imp -= num;
                 }
             }
         }

@@ -95,6 +95,38 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void IssueBeyondTheChosenBatchTakesTheExcessFromTheNextBatches()
+        {
+            bool timeout = MyVariable.m_lorvevik_timeout;
+            MyVariable.m_lorvevik_timeout = true;
+            try
+            {
+                Assert.True(BOtblTransaction.UpdateStockinfo("S00001", "Cửa hàng chính", "000001", "", "12/31/2026", "imp_qty", "imp_amt", 4, 36000, ""));
+                Assert.True(BOtblTransaction.UpdateStockinfo("S00001", "Cửa hàng chính", "000001", "", "06/30/2027", "imp_qty", "imp_amt", 3, 27000, ""));
+                Assert.True(BOtblTransaction.UpdateStockinfo("S00001", "Cửa hàng chính", "000001", "", "12/31/2027", "imp_qty", "imp_amt", 5, 45000, ""));
+                var set = new System.Data.DataSet();
+                System.Data.DataTable lines = set.Tables.Add("Table1");
+                foreach (string c in new[] { "goods_id", "full_name", "piceunit", "iskit", "invoice", "barcode", "timeout", "timespan", "sizes" }) lines.Columns.Add(c);
+                foreach (string c in new[] { "impprice", "expprice", "dis_percent", "amount", "pay_amt", "vat_percent", "qty", "rtprice" }) lines.Columns.Add(c, typeof(double));
+                lines.Rows.Add("000001", "Sữa tươi", "CHA", "False", "", "8930001", "12/31/2026", "", "", 9000, 12000, 0, 48000, 48000, 0, 4, 12000);
+
+                // 4 issued from the first batch, which holds 4: nothing to split.
+                BOtblStockInfo.BindTimeout(set, "000001", 4, 4, "12/31/2026");
+                Assert.Equal(1, lines.Rows.Count);
+                // 9 issued from the first batch, which holds 4: the other 5 come from the next batches by date.
+                BOtblStockInfo.BindTimeout(set, "000001", 9, 4, "12/31/2026");
+
+                Assert.Equal(new[] { "12/31/2026 4", "06/30/2027 3", "12/31/2027 2" },
+                    lines.Rows.Cast<System.Data.DataRow>().Select(r => r["timeout"] + " " + r["qty"]));
+                Assert.Equal(24000.0, lines.Rows[2]["amount"]);
+            }
+            finally
+            {
+                MyVariable.m_lorvevik_timeout = timeout;
+            }
+        }
+
+        [Fact]
         public void DayFirstDateTextTakesTheDateFormatErrorPath()
         {
             Assert.True(BOtblGoods.InsertOrUpdate(Milk(12000), false));
