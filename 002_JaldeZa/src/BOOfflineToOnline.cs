@@ -1288,6 +1288,8 @@ namespace JaldeZa
                     _tbl.M_pos_ws_print_name = MyConvert.CVString(dr["m_pos_ws_print_name"]);
                     _tbl.M_tem_print_name = MyConvert.CVString(dr["m_tem_print_name"]);
                     _tbl.M_bep_print_name = MyConvert.CVString(dr["m_bep_print_name"]);
+                    _tbl.Credit_amt = MyConvert.CVDouble(dr["credit_amt"]);
+                    _tbl.Debit_amt = MyConvert.CVDouble(dr["debit_amt"]);
                 }
                 catch
                 {
@@ -1336,8 +1338,6 @@ namespace JaldeZa
                         cmd.Parameters.Add("@m_tem_print", SqlDbType.NVarChar, 50).Value = _tbl.M_tem_print;
                         cmd.Parameters.Add("@m_tem_design", SqlDbType.Bit).Value = _tbl.M_tem_design;
                         cmd.Parameters.Add("@m_tem_price_show", SqlDbType.Bit).Value = _tbl.M_tem_price_show;
-                        // Credit_amt and Debit_amt are never read from the row above, so what is
-                        // sent is whatever tblBranch holds for a new object.
                         cmd.Parameters.Add("@credit_amt", SqlDbType.Decimal).Value = _tbl.Credit_amt;
                         cmd.Parameters.Add("@debit_amt", SqlDbType.Decimal).Value = _tbl.Debit_amt;
                         cmd.Parameters.Add("@m_old_rtprice", SqlDbType.Bit).Value = _tbl.M_old_rtprice;

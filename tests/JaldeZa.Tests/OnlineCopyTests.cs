@@ -154,6 +154,15 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void BranchBalancesAreCopiedToTheServer()
+        {
+            DataAccess.MyExecuteNonQuery("update tblBranch set credit_amt = 500000, debit_amt = 200000");
+            Assert.Equal(2, CopyToServer().Count);
+            DataRow row = DataAccess.MyExecuteDataset("SELECT credit_amt, debit_amt FROM tblBranch", "T").Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal(new[] { 500000.0, 200000.0 }, new[] { Convert.ToDouble(row[0]), Convert.ToDouble(row[1]) });
+        }
+
+        [Fact]
         public void PublishServiceStoresTheInvoiceDataAndAnswersImportInv()
         {
             int port = FreePort();
