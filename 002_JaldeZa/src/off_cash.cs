@@ -47,7 +47,7 @@ namespace JaldeZa
             {
                 string sType = getSqlCondition(pType);
                 string sSql = @"SELECT TOP "+ iRecord +@"
-                        fullname as name, credit_amt , debit_amt, (debit_amt - credit_amt) as end_atm
+                        fullname as name, debit_amt , credit_amt, (debit_amt - credit_amt) as end_atm
                             FROM tblStore WHERE status = 1 and types in ({0})";
 
                 sSql = string.Format(sSql, sType);
@@ -120,7 +120,7 @@ namespace JaldeZa
             try
             {
                 string sType = getSqlCondition(pType);
-                string sSql = @"SELECT  SUM(debit_amt) deb, SUM(credit_amt) cre, SUM(debit_amt - credit_amt) as end_atm 
+                string sSql = @"SELECT  SUM(credit_amt) cre, SUM(debit_amt) deb, SUM(debit_amt - credit_amt) as end_atm 
                             FROM tblStore   WHERE status = 1 and types in ({0})";
 
                 sSql = string.Format(sSql, sType);

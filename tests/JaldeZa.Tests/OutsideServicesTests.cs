@@ -115,6 +115,17 @@ namespace JaldeZa.Tests
             Assert.Contains("changeBranch('S00001')\">Cửa hàng chính</a>", WebUtility.HtmlDecode(reply));
         }
 
+        [Fact]
+        public void WebDebtPageShowsTheAmountDueThenTheAmountCollectedThenWhatIsLeft()
+        {
+            // A wholesale customer owes 1,000,000 (debit) and has paid 400,000 of it (credit).
+            Assert.True(DataAccess.MyExecuteNonQuery("INSERT INTO tblStore(id, cha, types, fullname, status, credit_amt, debit_amt) VALUES('K00001', 'K', '08', N'Cửa hàng Hoa', 1, 400000, 1000000)"));
+            string reply = WebUtility.HtmlDecode(AskThroughTheHub("off_cash[.]getDataList[.]cus"));
+            Assert.Equal(new[] { "Cửa hàng Hoa", "1,000,000", "400,000", "600,000" },
+                System.Text.RegularExpressions.Regex.Matches(reply, @"<td>(.*?)</td>").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Groups[1].Value));
+            Assert.Equal("1,000,000[/]400,000[/]600,000", new off_cash().getGeneralData("cus")[1]);
+        }
+
         /// <summary>Starts the e-invoice server stand-in and returns an empty line table as the sale screens hold it (dataSet1's Table1).</summary>
         DataSet EInvoiceSale()
         {
