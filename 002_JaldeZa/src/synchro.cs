@@ -214,6 +214,8 @@ namespace JaldeZa
                 _tblbranch.M_bep_print_name = MyConvert.CVString(rows["m_bep_print_name"]);
                 _tblbranch.M_old_wsprice = MyConvert.CVBoolean(rows["m_old_wsprice"]);
                 _tblbranch.M_old_rtprice = MyConvert.CVBoolean(rows["m_old_rtprice"]);
+                _tblbranch.Credit_amt = MyConvert.CVDouble(rows["credit_amt"]);
+                _tblbranch.Debit_amt = MyConvert.CVDouble(rows["debit_amt"]);
                 // Every branch row written by this synchronization is stored with Cha set to "S".
                 _tblbranch.Cha = "S";
                 BOtblBranch.InsertOrUpdate(_tblbranch, false, true);

@@ -174,6 +174,27 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void BranchSyncBringsTheServerBranchBalancesToTheLocalDatabase()
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("en-US");
+            cSystemLib.strSQLCeconn = "Data Source=" + Path.Combine(data, "MellaVex.sdf");
+            new SqlCeEngine(cSystemLib.strSQLCeconn).CreateDatabase();
+            foreach (string script in new[] { "schema.sql", "seed.sql" })
+                cSystemLib.RunScript(cSystemLib.strSQLCeconn, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", script));
+            MyVariable.m_global_branchID = "S00001";
+            try
+            {
+                Assert.True(DataAccess.MyExecuteNonQuery("UPDATE tblBranch SET credit_amt = 500000, debit_amt = 200000"));
+                synchro.systblBranch();
+                MyVariable.m_globle_offline = true;
+                DataRow row = DataAccess.MyExecuteDataset("SELECT credit_amt, debit_amt FROM tblBranch", "T").Tables[0].Rows.Cast<DataRow>().Single();
+                Assert.Equal(new[] { 500000.0, 200000.0 }, new[] { Convert.ToDouble(row[0]), Convert.ToDouble(row[1]) });
+            }
+            finally { CultureInfo.CurrentCulture = culture; }
+        }
+
+        [Fact]
         public void OfflineDatabaseIsCopiedToTheTestedServer()
         {
             // The local database as the program makes it, with one article of its own.
