@@ -518,6 +518,14 @@ namespace JaldeZa
         {
             try
             {
+                // A price typed into a line becomes its base price, less the toppings that the
+                // recalculation adds back, so the typed price stays.
+                if (e.Column.FieldName == "expprice")
+                {
+                    string goods_id = BOObject.GetRowCellValueString(this.TransDetail, "goods_id");
+                    DataRow[] dr = BOObject.AddGridCheck(this.dataSet1.Tables["Table1"], goods_id, BOObject.GetRowCellValueString(this.TransDetail, "piceunit"), BOObject.GetRowCellValueString(this.TransDetail, "sizes"), "");
+                    dr[0]["rtprice"] = MyConvert.CVDouble(e.Value) - MyConvert.CVDouble(this.dataSet2.Tables["Table1"].Compute("sum(pay_amt)", " goods_id_parent ='" + goods_id + "'"));
+                }
                 // Any cell edit recalculates every line, and errors are ignored so editing can
                 // continue.
                 this.CalDiscount1();
@@ -575,8 +583,8 @@ namespace JaldeZa
                         string timeout = r["timeout"].ToString().Trim();
                         double payAmt = MyConvert.CVDouble(this.dataSet2.Tables["Table1"].Compute("sum(pay_amt)", " goods_id_parent ='" + goods_id + "'"));
                         // The selling price is the base rtprice plus the pay_amt of the combo
-                        // items attached to this goods in dataSet2. Any value typed into expprice
-                        // is replaced on the next recalculation.
+                        // items attached to this goods in dataSet2. A price typed into expprice
+                        // has already been turned into rtprice by TransDetail_CellValueChanged.
                         r["expprice"] = MyConvert.CVDouble(r["rtprice"]) + payAmt;
                         r["amount"] = MyConvert.CVDouble(r["qty"]) * MyConvert.CVDouble(r["expprice"]);
                         r["pay_amt"] = r["amount"];

@@ -481,6 +481,19 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void APriceTypedIntoAFastSaleLineStaysOnTheLine()
+        {
+            using (var sale = new FrmSaleFasts())
+            {
+                sale.Show();
+                Scan(sale, "000001");
+                ((DevExpress.XtraGrid.Views.Grid.GridView)Field(sale, "TransDetail")).SetRowCellValue(0, "expprice", 12000.0);
+                Assert.Equal(12000.0, MyConvert.CVDouble(Lines(sale).Rows[0]["expprice"]));
+                Assert.Equal(12000.0, Money(sale, "Txt_TotalPay"));
+            }
+        }
+
+        [Fact]
         public void ClosingTheAutoCompleteSaleScreenRightAfterTypingAGoodsNameRaisesNothing()
         {
             var sale = new Pos.FrmSaleaAtoCompleteData();
