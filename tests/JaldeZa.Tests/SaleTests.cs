@@ -437,6 +437,22 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void AnUnknownCustomerIdOnTheRetailSaleScreenTakesTheEarlierCustomersDiscountOffTheTotal()
+        {
+            Customer("K00001", "G1", 10, 0, 0);
+            using (var sale = new Pos.FrmSale())
+            {
+                sale.Show();
+                Scan(sale, "000001");
+                BindCustomer(sale, "K00001");
+                Call(sale, "CalDiscount1");
+                Assert.Equal(9000.0, Money(sale, "Txt_TotalPay"));
+                Answering<Form>(f => { }, () => BindCustomer(sale, "K99999"));
+                Assert.Equal(10000.0, Money(sale, "Txt_TotalPay"));
+            }
+        }
+
+        [Fact]
         public void PointsDiscountIsTakenOffTheTotalWhenThePointsAreTypedAgain()
         {
             Customer("K00001", "G1", 0, 1000, 10);

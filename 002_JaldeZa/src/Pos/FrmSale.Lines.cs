@@ -650,8 +650,8 @@ namespace JaldeZa.Pos
                 if (cusByID == null || cusByID.Rows.Count == 0)
                 {
                     XtraMessageBox.Show("Khách hàng không tồn tại", "Bạn chọn lại thông tin khách hàng");
-                    // An unknown customer clears every customer field so no stale discount stays
-                    // on screen.
+                    // An unknown customer clears every customer field and the totals follow, so no
+                    // stale discount stays on screen.
                     txt_cs_id.Text = "";
                     txt_cusDisPer.Text = "";
                     txt_cus_disAmt.Text = "";
@@ -659,6 +659,7 @@ namespace JaldeZa.Pos
                     lbl_cs_type.Text = "";
                     lbl_cs_name.Text = "";
                     lbl_point.Text = "";
+                    CalDiscount1();
                     txt_cs_id.Focus();
                     return;
                 }
