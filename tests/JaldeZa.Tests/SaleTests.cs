@@ -408,23 +408,27 @@ namespace JaldeZa.Tests
         {
             MyVariable.m_pos_only_stock = false;
             Customer("K00001", "G1", 0, 1000, 10);
-            using (var sale = new Pos.FrmSale())
+            foreach (Func<Form> open in new Func<Form>[] { () => new Pos.FrmSale(), () => new Pos.FrmSaleAuto(), () => new Pos.FrmSaleaAtoCompleteData() })
             {
-                sale.Show();
-                Scan(sale, "000001");
-                BindCustomer(sale, "K00001");
-                ((TextEdit)Field(sale, "txt_usespoint")).Text = "50";
-                Answering<Form>(f => { }, () => Call(sale, "txt_usespoint_KeyDown", sale, new KeyEventArgs(Keys.Return)));
-                Answering<Form>(f => { }, () => Call(sale, "btn_SaveNoprint_Click"));
+                using (Form sale = open())
+                {
+                    sale.Show();
+                    Scan(sale, "000001");
+                    BindCustomer(sale, "K00001");
+                    ((TextEdit)Field(sale, "txt_usespoint")).Text = "50";
+                    Answering<Form>(f => { }, () => Call(sale, "txt_usespoint_KeyDown", sale, new KeyEventArgs(Keys.Return)));
+                    Answering<Form>(f => { }, () => Call(sale, "btn_SaveNoprint_Click"));
+                    Assert.Empty(Lines(sale).Rows);
+                }
+                Assert.Equal(0.0, MyConvert.CVDouble(Query("SELECT bank_place FROM tblStore WHERE id = 'K00001'").Rows[0]["bank_place"]));
             }
-            Assert.Equal(0.0, MyConvert.CVDouble(Query("SELECT bank_place FROM tblStore WHERE id = 'K00001'").Rows[0]["bank_place"]));
         }
 
         [Fact]
         public void AnUnknownCustomerIdTakesTheEarlierCustomersDiscountOffTheTotal()
         {
             Customer("K00001", "G1", 10, 0, 0);
-            foreach (Func<Form> open in new Func<Form>[] { () => new FrmSaleFasts(), () => new Pos.FrmSaleAuto(), () => new Pos.FrmSaleaAtoCompleteData() })
+            foreach (Func<Form> open in new Func<Form>[] { () => new FrmSaleFasts(), () => new FrmSaleTimeout(), () => new Pos.FrmSaleAuto(), () => new Pos.FrmSaleaAtoCompleteData() })
                 using (Form sale = open())
                 {
                     sale.Show();
@@ -480,7 +484,8 @@ namespace JaldeZa.Tests
             // The wholesale screen sells only to a wholesale customer.
             Exec("INSERT INTO tblStore(id, types, fullname, branch_id, status) VALUES('K00008', '08', 'K00008', 'S00001', 1)");
             foreach (var open in new[] { Tuple.Create<Func<Form>, string>(() => new FrmSaleW("", false), "K00008"),
-                Tuple.Create<Func<Form>, string>(() => new Pos.FrmSaleAuto(), "K00001"), Tuple.Create<Func<Form>, string>(() => new Pos.FrmSaleaAtoCompleteData(), "K00001") })
+                Tuple.Create<Func<Form>, string>(() => new Pos.FrmSaleAuto(), "K00001"), Tuple.Create<Func<Form>, string>(() => new Pos.FrmSaleaAtoCompleteData(), "K00001"),
+                Tuple.Create<Func<Form>, string>(() => new Pos.FrmSale(), "K00001") })
                 using (Form sale = open.Item1())
                 {
                     sale.Show();
@@ -507,6 +512,22 @@ namespace JaldeZa.Tests
                 Assert.Equal(12000.0, MyConvert.CVDouble(Lines(sale).Rows[0]["expprice"]));
                 Assert.Equal(12000.0, Money(sale, "Txt_TotalPay"));
             }
+        }
+
+        [Fact]
+        public void AGoodsGroupButtonDisposesTheLabelsAndButtonsItTakesOff()
+        {
+            foreach (var open in new[] { Tuple.Create<Func<Form>, string>(() => new FrmSaleFast(), "panel2"), Tuple.Create<Func<Form>, string>(() => new FrmSaleFasts(), "panelControl1") })
+                using (Form sale = open.Item1())
+                {
+                    sale.Show();
+                    var panel = (Control)Field(sale, open.Item2);
+                    var shown = new Control[panel.Controls.Count];
+                    panel.Controls.CopyTo(shown, 0);
+                    Assert.NotEmpty(shown);
+                    Call(sale, "btnAddGoodsGrp_Click", new SimpleButton { Tag = "0001" }, EventArgs.Empty);
+                    Assert.All(shown, c => Assert.True(c.IsDisposed));
+                }
         }
 
         [Fact]
