@@ -240,6 +240,43 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void ReturnToTheSupplierWhoseAccountEntryIsRefusedKeepsTheStockAndTheDebtInStep()
+        {
+            MyVariable.m_posws_stock = true;
+            try
+            {
+                string supplier = NewSupplier("Công ty Sữa");
+                Purchase(supplier, 5, 10000, 40000);
+                Action<FrmExportSupp> three = frm =>
+                {
+                    BOtblStore.SelectedItem(Field<ComboBoxEdit>(frm, "cmb_imp_id"), supplier);
+                    Field<TextEdit>(frm, "Txt_GoodsId").Text = "000001";
+                    Assert.True((bool)frm.GetType().GetMethod("BindGoods", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, null));
+                    Field<TextEdit>(frm, "Txt_Qty").Text = "3";
+                    Call(frm, "btnAdd_Click");
+                };
+                SaveReturn("", three);
+                string trnum = MyConvert.CVString(DataAccess.MyExecuteScalar("select trans_num from tblTransaction where trans_code = '11'"));
+
+                // The database refuses the money the supplier pays back: the new slip is not saved and takes no stock out.
+                cSystemLib.ExecuteCommand("CREATE TRIGGER refuse BEFORE INSERT ON tblAccTrans WHEN NEW.trans_code = '63' BEGIN SELECT RAISE(ABORT, 'refused'); END", "");
+                SaveReturn("", three, false);
+                cSystemLib.ExecuteCommand("DROP TRIGGER refuse", "");
+                Assert.Equal(3, MyConvert.CVDouble(DataAccess.MyExecuteScalar("select sum(qty) from tblTransaction where trans_code = '11' and status = 1")));
+                Assert.Equal(12, BOtblStockInfo.endqty("000001", "S00001", ""));
+                Assert.Equal(10000 - 27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
+
+                // An edit to 2 whose account entry the database refuses leaves the slip, its stock and the debt as they were.
+                cSystemLib.ExecuteCommand("CREATE TRIGGER refuse BEFORE INSERT ON tblAccTrans WHEN NEW.amount = 18000 BEGIN SELECT RAISE(ABORT, 'refused'); END", "");
+                SaveReturn(trnum, frm => { Field<TextEdit>(frm, "Txt_Remark").Text = "sửa"; frm.dataSet1.Tables["Table1"].Rows[0]["qty"] = 2; frm.CalDiscount1(); }, false);
+                Assert.Equal(3, MyConvert.CVDouble(DataAccess.MyExecuteScalar("select sum(qty) from tblTransaction where trans_num = '" + trnum + "' and status = 1")));
+                Assert.Equal(12, BOtblStockInfo.endqty("000001", "S00001", ""));
+                Assert.Equal(10000 - 27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
+            }
+            finally { MyVariable.m_posws_stock = false; }
+        }
+
+        [Fact]
         public void StockOnHandShowsPurchasesLessSalesAndSumsThemInTheFooter()
         {
             string supplier = NewSupplier("Công ty Sữa");
