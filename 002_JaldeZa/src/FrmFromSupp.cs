@@ -507,9 +507,12 @@ namespace JaldeZa
                 #region Lưu Transaction và AccTrans
                 if (InsTransaction(_trnum, _trcode, _tran_date, _tran_time, _impId, _supp_id, _impName, _supp_name, _totalAmt, _payAmt, b_numberAmt, e_numberAmt, _remark, _user_id, _user_name, _impId2, false))
                 {
-                    InsTblAcctrans(_trnum, _trcode, _tran_date, _tran_time, _impId, _supp_id, _totalAmt, _payAmt, _remarkStock, _user_id, _user_name, _impId2, _impName2);
-                    // The grid is cleared only once the stock rows have saved. The account
-                    // record's result is not checked.
+                    // A refused account record takes back what it wrote and the stock rows, and
+                    // the form stays open.
+                    if (!InsTblAcctrans(_trnum, _trcode, _tran_date, _tran_time, _impId, _supp_id, _totalAmt, _payAmt, _remarkStock, _user_id, _user_name, _impId2, _impName2))
+                    { BOtblAccTrans.RollbackStockImpportNcc(_trnum); cAccount.DeleteOldStkTran(_trnum); if (BOtblTransaction.RollBackImportQty(_trnum)) BOtblTransaction.DeleteOldStkTran(_trnum); return; }
+                    // The grid is cleared only once the stock rows and the account record have
+                    // saved.
                     dataSet1.Tables["Table1"].Clear();
                     dataSet1.Tables["Table2"].Clear();
                 }
@@ -548,7 +551,8 @@ namespace JaldeZa
                     updNotOk = InsTransaction(_newTrnum, _trcode, _tran_date, _tran_time, _impId, _supp_id, _impName, _supp_name, _totalAmt, _payAmt, b_numberAmt, e_numberAmt, _remark, _user_id, _user_name, _impId2, true);
                     if (updNotOk == true)
                     {
-                        InsTblAcctrans(_newTrnum, _trcode, _tran_date, _tran_time, _impId, _supp_id, _totalAmt, _payAmt, _remarkStock, _user_id, _user_name, _impId2, _impName2);
+                        if (!InsTblAcctrans(_newTrnum, _trcode, _tran_date, _tran_time, _impId, _supp_id, _totalAmt, _payAmt, _remarkStock, _user_id, _user_name, _impId2, _impName2))
+                        { BOtblAccTrans.RollbackStockImpportNcc(_newTrnum); cAccount.DeleteOldStkTran(_newTrnum); if (BOtblTransaction.RollBackImportQty(_newTrnum)) BOtblTransaction.DeleteOldStkTran(_newTrnum); return; }
                         BOtblHis.InsUpd("02", "Sửa nhập kho", "Số phiếu" + _trnum + " / Đã thanh toán " + _payAmt);
                         dataSet1.Tables["Table1"].Clear();
                         dataSet1.Tables["Table2"].Clear();

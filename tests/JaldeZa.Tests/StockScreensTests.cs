@@ -53,8 +53,8 @@ namespace JaldeZa.Tests
             }
         }
 
-        /// <summary>Buys goods 000001 through FrmFromSupp, paying the given amount in FrmPayNCC when asked.</summary>
-        private static void Purchase(string supplier, double qty, double price, double pay)
+        /// <summary>Buys goods 000001 through FrmFromSupp, paying the given amount in FrmPayNCC when asked; with saved false, the save is to fail.</summary>
+        private static void Purchase(string supplier, double qty, double price, double pay, bool saved = true)
         {
             using (var main = new Form { IsMdiContainer = true })
             {
@@ -70,7 +70,7 @@ namespace JaldeZa.Tests
                     Field<TextEdit>(frm, "Txt_Qty").Text = qty.ToString();
                     Call(frm, "btnAdd_Click");
                     Call(frm, "btn_SaveNoprint_Click");
-                    Assert.True(frm.isOK, answer.Text);
+                    Assert.True(frm.isOK == saved, answer.Text);
                 }
                 foreach (Form child in main.MdiChildren) child.Dispose();
             }
@@ -164,6 +164,22 @@ namespace JaldeZa.Tests
                 Purchase(supplier, 5, 10000, 20000);
                 Assert.Equal(15, BOtblStockInfo.endqty("000001", "S00001", ""));
                 Assert.Equal(30000, cAccount.EndAmountTraccNCC(supplier));
+            }
+            finally { MyVariable.m_posws_stock = false; }
+        }
+
+        [Fact]
+        public void PurchaseWhoseAccountEntryIsRefusedRaisesNoStockAndNoDebt()
+        {
+            MyVariable.m_posws_stock = true;
+            try
+            {
+                string supplier = NewSupplier("Công ty Sữa");
+                // The database refuses the payment to the supplier, written after the receipt's total.
+                cSystemLib.ExecuteCommand("CREATE TRIGGER refuse BEFORE INSERT ON tblAccTrans WHEN NEW.trans_code = '61' BEGIN SELECT RAISE(ABORT, 'refused'); END", "");
+                Purchase(supplier, 5, 10000, 20000, false);
+                Assert.Equal(10, BOtblStockInfo.endqty("000001", "S00001", ""));
+                Assert.Equal(0, cAccount.EndAmountTraccNCC(supplier));
             }
             finally { MyVariable.m_posws_stock = false; }
         }
