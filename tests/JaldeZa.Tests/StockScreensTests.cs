@@ -53,8 +53,8 @@ namespace JaldeZa.Tests
             }
         }
 
-        /// <summary>Buys goods 000001 through FrmFromSupp, paying the given amount in FrmPayNCC when asked.</summary>
-        private static void Purchase(string supplier, double qty, double price, double pay)
+        /// <summary>Buys goods 000001 through FrmFromSupp, paying the given amount in FrmPayNCC when asked; with saved false, the save is to fail.</summary>
+        private static void Purchase(string supplier, double qty, double price, double pay, bool saved = true)
         {
             using (var main = new Form { IsMdiContainer = true })
             {
@@ -70,7 +70,7 @@ namespace JaldeZa.Tests
                     Field<TextEdit>(frm, "Txt_Qty").Text = qty.ToString();
                     Call(frm, "btnAdd_Click");
                     Call(frm, "btn_SaveNoprint_Click");
-                    Assert.True(frm.isOK, answer.Text);
+                    Assert.True(frm.isOK == saved, answer.Text);
                 }
                 foreach (Form child in main.MdiChildren) child.Dispose();
             }
@@ -169,6 +169,22 @@ namespace JaldeZa.Tests
         }
 
         [Fact]
+        public void PurchaseWhoseAccountEntryIsRefusedRaisesNoStockAndNoDebt()
+        {
+            MyVariable.m_posws_stock = true;
+            try
+            {
+                string supplier = NewSupplier("Công ty Sữa");
+                // The database refuses the payment to the supplier, written after the receipt's total.
+                cSystemLib.ExecuteCommand("CREATE TRIGGER refuse BEFORE INSERT ON tblAccTrans WHEN NEW.trans_code = '61' BEGIN SELECT RAISE(ABORT, 'refused'); END", "");
+                Purchase(supplier, 5, 10000, 20000, false);
+                Assert.Equal(10, BOtblStockInfo.endqty("000001", "S00001", ""));
+                Assert.Equal(0, cAccount.EndAmountTraccNCC(supplier));
+            }
+            finally { MyVariable.m_posws_stock = false; }
+        }
+
+        [Fact]
         public void PurchaseDiscountAfterVatIsTakenOnceOnTheTotalWithVat()
         {
             using (var main = new Form { IsMdiContainer = true })
@@ -233,6 +249,43 @@ namespace JaldeZa.Tests
 
                 // Edited a second time, it takes out only what it holds.
                 SaveReturn(trnum, frm => Field<TextEdit>(frm, "Txt_Remark").Text = "sửa");
+                Assert.Equal(12, BOtblStockInfo.endqty("000001", "S00001", ""));
+                Assert.Equal(10000 - 27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
+            }
+            finally { MyVariable.m_posws_stock = false; }
+        }
+
+        [Fact]
+        public void ReturnToTheSupplierWhoseAccountEntryIsRefusedKeepsTheStockAndTheDebtInStep()
+        {
+            MyVariable.m_posws_stock = true;
+            try
+            {
+                string supplier = NewSupplier("Công ty Sữa");
+                Purchase(supplier, 5, 10000, 40000);
+                Action<FrmExportSupp> three = frm =>
+                {
+                    BOtblStore.SelectedItem(Field<ComboBoxEdit>(frm, "cmb_imp_id"), supplier);
+                    Field<TextEdit>(frm, "Txt_GoodsId").Text = "000001";
+                    Assert.True((bool)frm.GetType().GetMethod("BindGoods", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, null));
+                    Field<TextEdit>(frm, "Txt_Qty").Text = "3";
+                    Call(frm, "btnAdd_Click");
+                };
+                SaveReturn("", three);
+                string trnum = MyConvert.CVString(DataAccess.MyExecuteScalar("select trans_num from tblTransaction where trans_code = '11'"));
+
+                // The database refuses the money the supplier pays back: the new slip is not saved and takes no stock out.
+                cSystemLib.ExecuteCommand("CREATE TRIGGER refuse BEFORE INSERT ON tblAccTrans WHEN NEW.trans_code = '63' BEGIN SELECT RAISE(ABORT, 'refused'); END", "");
+                SaveReturn("", three, false);
+                cSystemLib.ExecuteCommand("DROP TRIGGER refuse", "");
+                Assert.Equal(3, MyConvert.CVDouble(DataAccess.MyExecuteScalar("select sum(qty) from tblTransaction where trans_code = '11' and status = 1")));
+                Assert.Equal(12, BOtblStockInfo.endqty("000001", "S00001", ""));
+                Assert.Equal(10000 - 27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
+
+                // An edit to 2 whose account entry the database refuses leaves the slip, its stock and the debt as they were.
+                cSystemLib.ExecuteCommand("CREATE TRIGGER refuse BEFORE INSERT ON tblAccTrans WHEN NEW.amount = 18000 BEGIN SELECT RAISE(ABORT, 'refused'); END", "");
+                SaveReturn(trnum, frm => { Field<TextEdit>(frm, "Txt_Remark").Text = "sửa"; frm.dataSet1.Tables["Table1"].Rows[0]["qty"] = 2; frm.CalDiscount1(); }, false);
+                Assert.Equal(3, MyConvert.CVDouble(DataAccess.MyExecuteScalar("select sum(qty) from tblTransaction where trans_num = '" + trnum + "' and status = 1")));
                 Assert.Equal(12, BOtblStockInfo.endqty("000001", "S00001", ""));
                 Assert.Equal(10000 - 27000 + 1000, cAccount.EndAmountTraccNCC(supplier));
             }
