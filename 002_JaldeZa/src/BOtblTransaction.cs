@@ -1197,6 +1197,33 @@ namespace JaldeZa
             cAccount.DeleteOldStkTran(_trnum);
         }
 
+        /// <summary>
+        /// Undoes a supplier receipt, or a return to the supplier, whose account entry failed:
+        /// whatever part of the entry was posted, then its stock and its lines.
+        /// </summary>
+        public static void UndoSupp(string _trnum, bool _return)
+        {
+            if (_return)
+                BOtblAccTrans.RollbackStockExpNcc(_trnum);
+            else
+                BOtblAccTrans.RollbackStockImpportNcc(_trnum);
+            cAccount.DeleteOldStkTran(_trnum);
+            if (_return ? RollBackExpQty(_trnum) : RollBackImportQty(_trnum)) DeleteOldStkTran(_trnum);
+        }
+
+        /// <summary>
+        /// After a failed edit of a stock-out slip whose old lines were set aside under _held: the
+        /// old lines, still active, come back under _trnum (the new ones, cancelled, stay held) and
+        /// take their stock out again. Returns the old lines.
+        /// </summary>
+        public static DataTable PutBackHeldExp(string _trnum, string _held)
+        {
+            cSystemLib.ExecuteCommand("UPDATE tblTransaction SET trans_num = CASE WHEN status = 1 THEN @trans_num ELSE @held END WHERE trans_num IN (@trans_num, @held)", "Lỗi cập nhật giao dịch", "@trans_num", _trnum, "@held", _held);
+            DataTable _old = GetTransInfo(_trnum, "");
+            foreach (DataRow row in _old.Rows) UpdateStockinfo(MyConvert.CVString(row["exp_id"]).Trim(), MyConvert.CVString(row["exp_name"]), MyConvert.CVString(row["goods_id"]).Trim(), MyConvert.CVString(row["sizes"]), MyConvert.CVString(row["timeout"]), MyConvert.CVString(row["invoice"]), "exp_qty", "exp_amt", MyConvert.CVDouble(row["qtych"]), MyConvert.CVDouble(row["pay_amt"]), "update stockinfo exp");
+            return _old;
+        }
+
         public static bool DeleteOldStkTran(string _trnum)
         {
             sSql = "Update tblTransaction set status = 0 WHERE trans_num = @trans_num ";

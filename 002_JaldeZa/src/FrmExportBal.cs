@@ -694,11 +694,8 @@ namespace JaldeZa
                     }
                     else
                     {
-                        // The old rows, still active, come back; the new ones, cancelled, stay held.
-                        cSystemLib.ExecuteCommand("UPDATE tblTransaction SET trans_num = CASE WHEN status = 1 THEN @trans_num ELSE @held END WHERE trans_num IN (@trans_num, @held)", "Lỗi cập nhật giao dịch", "@trans_num", trnum, "@held", held);
-                        foreach (DataRow dr in BOtblTransaction.GetTransInfo(trnum, "").Rows)
-                            BOtblTransaction.UpdateStockinfo(MyConvert.CVString(dr["exp_id"]).Trim(), MyConvert.CVString(dr["exp_name"]), MyConvert.CVString(dr["goods_id"]).Trim(), MyConvert.CVString(dr["sizes"]), MyConvert.CVString(dr["timeout"]), MyConvert.CVString(dr["invoice"]),
-                                "exp_qty", "exp_amt", MyConvert.CVDouble(dr["qtych"]), MyConvert.CVDouble(dr["pay_amt"]), "update stockinfo exp");
+                        // The old rows come back and take their stock out again.
+                        BOtblTransaction.PutBackHeldExp(trnum, held);
                         return;
                     }
                 }

@@ -441,7 +441,7 @@ namespace JaldeZa{
               // The account entry is written only after every stock line went in. If the lines
               // fail, or the account entry does (what it wrote and the lines are then undone), the
               // method returns before isOK is set, and the form stays open.
-              if (_t && !InsTblAcctrans(_trnum, _trcode, _tran_date, _tran_time, _impid, _expid, _TotalAmt, _pay_cus_amt,_remarkStock, _user_id, _user_name, _expid1, _expName)) {BOtblAccTrans.RollbackStockExpNcc(_trnum); cAccount.DeleteOldStkTran(_trnum); if (BOtblTransaction.RollBackExpQty(_trnum)) BOtblTransaction.DeleteOldStkTran(_trnum); _t = false;}
+              if (_t && !InsTblAcctrans(_trnum, _trcode, _tran_date, _tran_time, _impid, _expid, _TotalAmt, _pay_cus_amt,_remarkStock, _user_id, _user_name, _expid1, _expName)) {BOtblTransaction.UndoSupp(_trnum, true); _t = false;}
               if (!_t) return;
           } else if (isEdit == true) {
               // An edit needs a reason in the remark field. The rollback must succeed before
@@ -460,17 +460,13 @@ namespace JaldeZa{
               _begin_amt = cAccount.EndAmountTraccNCC(_impid);
               _end_amt = _begin_amt - _TotalAmt + _pay_cus_amt;
               _t = InsTransaction(_trnum, _trcode, _tran_date, _tran_time, _impid, _expid, _TotalAmt, _pay_cus_amt, _begin_amt, _end_amt, _remark, _user_id, _user_name, _expid1, true);
-              if (_t && !InsTblAcctrans(_trnum, _trcode, _tran_date, _tran_time, _impid, _expid, _TotalAmt,_pay_cus_amt, _remarkStock, _user_id, _user_name, _expid1, _expName)) {BOtblAccTrans.RollbackStockExpNcc(_trnum); cAccount.DeleteOldStkTran(_trnum); if (BOtblTransaction.RollBackExpQty(_trnum)) BOtblTransaction.DeleteOldStkTran(_trnum); _t = false;}
+              if (_t && !InsTblAcctrans(_trnum, _trcode, _tran_date, _tran_time, _impid, _expid, _TotalAmt,_pay_cus_amt, _remarkStock, _user_id, _user_name, _expid1, _expName)) {BOtblTransaction.UndoSupp(_trnum, true); _t = false;}
               if (_t) {BOtblTransaction.DeleteOldStkTran(_held);
               BOtblHis.InsUpd("02", "Sửa xuất trả", "Số phiếu" + _trnum + " / Đã thanh toán " + _pay_cus_amt);
               } else {
-                  // A line or the account entry failed: the old lines, still active, come back (the
-                  // new ones, cancelled, stay held), take their stock out again and write their
-                  // supplier entry again.
-                  cSystemLib.ExecuteCommand("UPDATE tblTransaction SET trans_num = CASE WHEN status = 1 THEN @trans_num ELSE @held END WHERE trans_num IN (@trans_num, @held)", "Lỗi cập nhật giao dịch", "@trans_num", _trnum, "@held", _held);
-                  DataTable _old = BOtblTransaction.GetTransInfo(_trnum, "");
-                  foreach (DataRow row in _old.Rows) BOtblTransaction.UpdateStockinfo(MyConvert.CVString(row["exp_id"]).Trim(), MyConvert.CVString(row["exp_name"]), MyConvert.CVString(row["goods_id"]).Trim(), MyConvert.CVString(row["sizes"]), MyConvert.CVString(row["timeout"]), MyConvert.CVString(row["invoice"]), "exp_qty", "exp_amt", MyConvert.CVDouble(row["qtych"]), MyConvert.CVDouble(row["pay_amt"]), "update stockinfo exp");
-                  DataRow _o = _old.Rows[0];
+                  // A line or the account entry failed: the old lines come back, take their stock out
+                  // again and write their supplier entry again.
+                  DataRow _o = BOtblTransaction.PutBackHeldExp(_trnum, _held).Rows[0];
                   InsTblAcctrans(_trnum, _trcode, MyConvert.CVDateString(_o["tran_date"]), MyConvert.CVString(_o["tran_time"]), MyConvert.CVString(_o["imp_id"]).Trim(), MyConvert.CVString(_o["exp_id"]).Trim(), MyConvert.CVDouble(_o["debit_amt"]), MyConvert.CVDouble(_o["credit_amt"]), _remarkStock, _user_id, _user_name, MyConvert.CVString(_o["exp_id"]).Trim(), MyConvert.CVString(_o["exp_name"]));
                   return;
               }

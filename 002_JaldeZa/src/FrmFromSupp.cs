@@ -510,7 +510,7 @@ namespace JaldeZa
                     // A refused account record takes back what it wrote and the stock rows, and
                     // the form stays open.
                     if (!InsTblAcctrans(_trnum, _trcode, _tran_date, _tran_time, _impId, _supp_id, _totalAmt, _payAmt, _remarkStock, _user_id, _user_name, _impId2, _impName2))
-                    { BOtblAccTrans.RollbackStockImpportNcc(_trnum); cAccount.DeleteOldStkTran(_trnum); if (BOtblTransaction.RollBackImportQty(_trnum)) BOtblTransaction.DeleteOldStkTran(_trnum); return; }
+                    { BOtblTransaction.UndoSupp(_trnum, false); return; }
                     // The grid is cleared only once the stock rows and the account record have
                     // saved.
                     dataSet1.Tables["Table1"].Clear();
@@ -552,7 +552,7 @@ namespace JaldeZa
                     if (updNotOk == true)
                     {
                         if (!InsTblAcctrans(_newTrnum, _trcode, _tran_date, _tran_time, _impId, _supp_id, _totalAmt, _payAmt, _remarkStock, _user_id, _user_name, _impId2, _impName2))
-                        { BOtblAccTrans.RollbackStockImpportNcc(_newTrnum); cAccount.DeleteOldStkTran(_newTrnum); if (BOtblTransaction.RollBackImportQty(_newTrnum)) BOtblTransaction.DeleteOldStkTran(_newTrnum); return; }
+                        { BOtblTransaction.UndoSupp(_newTrnum, false); return; }
                         BOtblHis.InsUpd("02", "Sửa nhập kho", "Số phiếu" + _trnum + " / Đã thanh toán " + _payAmt);
                         dataSet1.Tables["Table1"].Clear();
                         dataSet1.Tables["Table2"].Clear();

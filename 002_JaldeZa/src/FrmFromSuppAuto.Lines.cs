@@ -463,7 +463,7 @@ namespace JaldeZa
                    _remark, _user_id, _user_name, _imp_id2, false);
                 if (!_OK) return;
                 if (!InsTblAcctrans(_trnum, _trcode, _tran_date, _tran_time, _imp_id, _exp_id, _TotalAmt, _pay_cus_amt, _remarkStock, _user_id, _user_name, _imp_id2, _imp_name))
-                { BOtblAccTrans.RollbackStockImpportNcc(_trnum); cAccount.DeleteOldStkTran(_trnum); if (BOtblTransaction.RollBackImportQty(_trnum)) BOtblTransaction.DeleteOldStkTran(_trnum); return; }
+                { BOtblTransaction.UndoSupp(_trnum, false); return; }
             }
             else
             {
@@ -498,7 +498,7 @@ namespace JaldeZa
                        _remark, _user_id, _user_name, _imp_id2, true);
                     if (!_OK) return;
                     if (!InsTblAcctrans(_newtranum, _trcode, _tran_date, _tran_time, _imp_id, _exp_id, _TotalAmt, _pay_cus_amt, _remarkStock, _user_id, _user_name, _imp_id2, _imp_name))
-                    { BOtblAccTrans.RollbackStockImpportNcc(_newtranum); cAccount.DeleteOldStkTran(_newtranum); if (BOtblTransaction.RollBackImportQty(_newtranum)) BOtblTransaction.DeleteOldStkTran(_newtranum); return; }
+                    { BOtblTransaction.UndoSupp(_newtranum, false); return; }
 
                     BOtblHis.InsUpd("02", "Sửa nhập kho", "Số phiếu" + _trnum + " / Đã thanh toán " + _pay_cus_amt);
                 }
