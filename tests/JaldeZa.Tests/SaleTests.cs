@@ -428,32 +428,18 @@ namespace JaldeZa.Tests
         public void AnUnknownCustomerIdTakesTheEarlierCustomersDiscountOffTheTotal()
         {
             Customer("K00001", "G1", 10, 0, 0);
-            foreach (Func<Form> open in new Func<Form>[] { () => new FrmSaleFasts(), () => new FrmSaleTimeout(), () => new Pos.FrmSaleAuto(), () => new Pos.FrmSaleaAtoCompleteData() })
+            foreach (Func<Form> open in new Func<Form>[] { () => new FrmSaleFasts(), () => new FrmSaleTimeout(), () => new Pos.FrmSaleAuto(), () => new Pos.FrmSaleaAtoCompleteData(), () => new Pos.FrmSale() })
                 using (Form sale = open())
                 {
                     sale.Show();
                     Scan(sale, "000001");
                     BindCustomer(sale, "K00001");
+                    // Pos.FrmSale recalculates a known customer's discount only on the next change.
+                    Call(sale, "CalDiscount1");
                     Assert.Equal(9000.0, Money(sale, "Txt_TotalPay"));
                     Answering<Form>(f => { }, () => BindCustomer(sale, "K99999"));
                     Assert.Equal(10000.0, Money(sale, "Txt_TotalPay"));
                 }
-        }
-
-        [Fact]
-        public void AnUnknownCustomerIdOnTheRetailSaleScreenTakesTheEarlierCustomersDiscountOffTheTotal()
-        {
-            Customer("K00001", "G1", 10, 0, 0);
-            using (var sale = new Pos.FrmSale())
-            {
-                sale.Show();
-                Scan(sale, "000001");
-                BindCustomer(sale, "K00001");
-                Call(sale, "CalDiscount1");
-                Assert.Equal(9000.0, Money(sale, "Txt_TotalPay"));
-                Answering<Form>(f => { }, () => BindCustomer(sale, "K99999"));
-                Assert.Equal(10000.0, Money(sale, "Txt_TotalPay"));
-            }
         }
 
         [Fact]
